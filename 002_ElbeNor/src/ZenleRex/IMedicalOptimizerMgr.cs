@@ -1,0 +1,26 @@
+using System;
+
+namespace ZenleRex
+{
+    /// <summary>
+    /// Receives progress and start and finish hooks from the medical optimizer.
+    /// </summary>
+    public interface IMedicalOptimizerMgr
+    {
+        /// <summary>
+        /// Updates the progress.
+        /// </summary>
+        /// <param name="progress">Progress.</param>
+        void UpdateProgress(int progress);
+
+        /// <summary>
+        /// Use to do some processing before initialising the optimizer.
+        /// </summary>
+        void InitBefore();
+
+        /// <summary>
+        /// Use to do some processing after completing the optimizer.
+        /// </summary>
+        void InitAfter();
+    }
+}

@@ -1,0 +1,32 @@
+namespace ZenleRex.TaxEngine.T1135XML
+{
+	using System;
+	using System.Xml.Serialization;
+
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.cra-arc.gc.ca/xmlns/t1135/2021/1-0-0")]
+	[System.Xml.Serialization.XmlRootAttribute("ForeignPropertyIdentification", Namespace="http://www.cra-arc.gc.ca/xmlns/t1135/2021/1-0-0", IsNullable=false)]
+	public partial class ForeignPropertyIdentificationType
+	{
+		private object itemField;
+
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute("ForeignPropertyCostCategoryOne", typeof(ForeignPropertyCostCategoryOneType))]
+		[System.Xml.Serialization.XmlElementAttribute("ForeignPropertyCostCategoryTwo", typeof(ForeignPropertyCostCategoryTwoType))]
+		public object Item
+		{
+			get
+			{
+				return this.itemField;
+			}
+			set
+			{
+				this.itemField = value;
+			}
+		}
+	}
+}

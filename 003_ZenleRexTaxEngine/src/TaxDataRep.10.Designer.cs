@@ -1,0 +1,498 @@
+#pragma warning disable 1591
+
+namespace ZenleRex.TaxEngine {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("TaxDataRep")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class TaxDataRep : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class UserFederalTaxDataTable : global::System.Data.TypedTableBase<UserFederalTaxRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnLine1 = new global::System.Data.DataColumn("Line1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine1);
+                this.columnLine8 = new global::System.Data.DataColumn("Line8", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine8);
+                this.columnLine2_1 = new global::System.Data.DataColumn("Line2_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine2_1);
+                this.columnLine3_1 = new global::System.Data.DataColumn("Line3_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine3_1);
+                this.columnLine4_1 = new global::System.Data.DataColumn("Line4_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine4_1);
+                this.columnLine6_1 = new global::System.Data.DataColumn("Line6_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6_1);
+                this.columnLine7_1 = new global::System.Data.DataColumn("Line7_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine7_1);
+                this.columnLine8_1 = new global::System.Data.DataColumn("Line8_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine8_1);
+                this.columnLine2_2 = new global::System.Data.DataColumn("Line2_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine2_2);
+                this.columnLine3_2 = new global::System.Data.DataColumn("Line3_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine3_2);
+                this.columnLine4_2 = new global::System.Data.DataColumn("Line4_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine4_2);
+                this.columnLine6_2 = new global::System.Data.DataColumn("Line6_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6_2);
+                this.columnLine7_2 = new global::System.Data.DataColumn("Line7_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine7_2);
+                this.columnLine8_2 = new global::System.Data.DataColumn("Line8_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine8_2);
+                this.columnLine2_3 = new global::System.Data.DataColumn("Line2_3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine2_3);
+                this.columnLine3_3 = new global::System.Data.DataColumn("Line3_3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine3_3);
+                this.columnLine4_3 = new global::System.Data.DataColumn("Line4_3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine4_3);
+                this.columnLine6_3 = new global::System.Data.DataColumn("Line6_3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6_3);
+                this.columnLine7_3 = new global::System.Data.DataColumn("Line7_3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine7_3);
+                this.columnLine8_3 = new global::System.Data.DataColumn("Line8_3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine8_3);
+                this.columnLine2_4 = new global::System.Data.DataColumn("Line2_4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine2_4);
+                this.columnLine3_4 = new global::System.Data.DataColumn("Line3_4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine3_4);
+                this.columnLine4_4 = new global::System.Data.DataColumn("Line4_4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine4_4);
+                this.columnLine6_4 = new global::System.Data.DataColumn("Line6_4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6_4);
+                this.columnLine7_4 = new global::System.Data.DataColumn("Line7_4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine7_4);
+                this.columnLine8_4 = new global::System.Data.DataColumn("Line8_4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine8_4);
+                this.columnLine2_5 = new global::System.Data.DataColumn("Line2_5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine2_5);
+                this.columnLine3_5 = new global::System.Data.DataColumn("Line3_5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine3_5);
+                this.columnLine4_5 = new global::System.Data.DataColumn("Line4_5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine4_5);
+                this.columnLine6_5 = new global::System.Data.DataColumn("Line6_5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6_5);
+                this.columnLine7_5 = new global::System.Data.DataColumn("Line7_5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine7_5);
+                this.columnLine8_5 = new global::System.Data.DataColumn("Line8_5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine8_5);
+                this.columnLine300 = new global::System.Data.DataColumn("Line300", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine300);
+                this.columnLine301 = new global::System.Data.DataColumn("Line301", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine301);
+                this.columnLine302 = new global::System.Data.DataColumn("Line302", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine302);
+                this.columnLine303 = new global::System.Data.DataColumn("Line303", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine303);
+                this.columnLine303_4 = new global::System.Data.DataColumn("Line303_4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine303_4);
+                this.columnLine303Over = new global::System.Data.DataColumn("Line303Over", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine303Over);
+                this.columnLine305 = new global::System.Data.DataColumn("Line305", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine305);
+                this.columnLine305_1 = new global::System.Data.DataColumn("Line305_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine305_1);
+                this.columnLine352 = new global::System.Data.DataColumn("Line352", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine352);
+                this.columnLine352_1 = new global::System.Data.DataColumn("Line352_1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine352_1);
+                this.columnLine352_2 = new global::System.Data.DataColumn("Line352_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine352_2);
+                this.columnLine367 = new global::System.Data.DataColumn("Line367", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine367);
+                this.columnTot1 = new global::System.Data.DataColumn("Tot1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTot1);
+                this.columnLine304 = new global::System.Data.DataColumn("Line304", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine304);
+                this.columnLine308 = new global::System.Data.DataColumn("Line308", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine308);
+                this.columnLine307 = new global::System.Data.DataColumn("Line307", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine307);
+                this.columnLine310 = new global::System.Data.DataColumn("Line310", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine310);
+                this.columnLine310_P = new global::System.Data.DataColumn("Line310_P", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine310_P);
+                this.columnLine312 = new global::System.Data.DataColumn("Line312", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine312);
+                this.columnLine317 = new global::System.Data.DataColumn("Line317", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine317);
+                this.columnLine362 = new global::System.Data.DataColumn("Line362", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine362);
+                this.columnLine362_1 = new global::System.Data.DataColumn("Line362_1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine362_1);
+                this.columnLine395 = new global::System.Data.DataColumn("Line395", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine395);
+                this.columnLine395_1 = new global::System.Data.DataColumn("Line395_1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine395_1);
+                this.columnLine363 = new global::System.Data.DataColumn("Line363", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine363);
+                this.columnLine363_1 = new global::System.Data.DataColumn("Line363_1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine363_1);
+                this.columnLine369 = new global::System.Data.DataColumn("Line369", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine369);
+                this.columnLine313_1 = new global::System.Data.DataColumn("Line313_1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine313_1);
+                this.columnLine313 = new global::System.Data.DataColumn("Line313", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine313);
+                this.columnTot2 = new global::System.Data.DataColumn("Tot2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTot2);
+                this.columnLine314 = new global::System.Data.DataColumn("Line314", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine314);
+                this.columnLine316 = new global::System.Data.DataColumn("Line316", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine316);
+                this.columnL316_lstYer = new global::System.Data.DataColumn("L316_lstYer", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL316_lstYer);
+                this.columnLine318 = new global::System.Data.DataColumn("Line318", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine318);
+                this.columnLine318_1 = new global::System.Data.DataColumn("Line318_1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine318_1);
+                this.columnLine319 = new global::System.Data.DataColumn("Line319", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine319);
+                this.columnLine323 = new global::System.Data.DataColumn("Line323", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine323);
+                this.columnLine324_1 = new global::System.Data.DataColumn("Line324_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine324_1);
+                this.columnLine324_2 = new global::System.Data.DataColumn("Line324_2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine324_2);
+                this.columnLine324_3 = new global::System.Data.DataColumn("Line324_3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine324_3);
+                this.columnLine324 = new global::System.Data.DataColumn("Line324", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine324);
+                this.columnLine326 = new global::System.Data.DataColumn("Line326", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine326);
+                this.columnTot3 = new global::System.Data.DataColumn("Tot3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTot3);
+                this.columnTot3_1 = new global::System.Data.DataColumn("Tot3_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTot3_1);
+                this.columnTot4 = new global::System.Data.DataColumn("Tot4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTot4);
+                this.columnLine330 = new global::System.Data.DataColumn("Line330", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330);
+                this.columnLine330_1_1 = new global::System.Data.DataColumn("Line330_1_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_1_1);
+                this.columnLine330_1 = new global::System.Data.DataColumn("Line330_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_1);
+                this.columnLine330_2 = new global::System.Data.DataColumn("Line330_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_2);
+                this.columnLine330_A = new global::System.Data.DataColumn("Line330_A", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_A);
+                this.columnLine330_V = new global::System.Data.DataColumn("Line330_V", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_V);
+                this.columnLine330_M = new global::System.Data.DataColumn("Line330_M", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_M);
+                this.columnLine330_A2 = new global::System.Data.DataColumn("Line330_A2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_A2);
+                this.columnLine330_V2 = new global::System.Data.DataColumn("Line330_V2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_V2);
+                this.columnLine330_M2 = new global::System.Data.DataColumn("Line330_M2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_M2);
+                this.columnLine330QC = new global::System.Data.DataColumn("Line330QC", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330QC);
+                this.columnL330_AO = new global::System.Data.DataColumn("L330_AO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL330_AO);
+                this.columnL330_AO2 = new global::System.Data.DataColumn("L330_AO2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL330_AO2);
+                this.columnL330_N = new global::System.Data.DataColumn("L330_N", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL330_N);
+                this.columnL330_N2 = new global::System.Data.DataColumn("L330_N2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL330_N2);
+                this.columnLine330_TF = new global::System.Data.DataColumn("Line330_TF", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_TF);
+                this.columnLine330_TP = new global::System.Data.DataColumn("Line330_TP", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_TP);
+                this.columnLine330_FS = new global::System.Data.DataColumn("Line330_FS", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_FS);
+                this.columnLine330_PS = new global::System.Data.DataColumn("Line330_PS", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_PS);
+                this.columnLine330_O = new global::System.Data.DataColumn("Line330_O", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_O);
+                this.columnLine330_D = new global::System.Data.DataColumn("Line330_D", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_D);
+                this.columnLine330_DP = new global::System.Data.DataColumn("Line330_DP", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine330_DP);
+                this.columnLine331 = new global::System.Data.DataColumn("Line331", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine331);
+                this.columnLine332 = new global::System.Data.DataColumn("Line332", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine332);
+                this.columnLine332_1 = new global::System.Data.DataColumn("Line332_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine332_1);
+                this.columnLine335 = new global::System.Data.DataColumn("Line335", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine335);
+                this.columnLine338 = new global::System.Data.DataColumn("Line338", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine338);
+                this.columnLine349 = new global::System.Data.DataColumn("Line349", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine349);
+                this.columnL34990 = new global::System.Data.DataColumn("L34990", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL34990);
+                this.columnLine350 = new global::System.Data.DataColumn("Line350", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine350);
+                this.columnLine375 = new global::System.Data.DataColumn("Line375", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine375);
+                this.columnLine376 = new global::System.Data.DataColumn("Line376", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine376);
+                this.columnLine378 = new global::System.Data.DataColumn("Line378", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine378);
+                this.columnLine398 = new global::System.Data.DataColumn("Line398", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine398);
+                this.columnLine303Over.MaxLength = 5;
+                this.columnLine352_1.MaxLength = 5;
+                this.columnLine362_1.MaxLength = 5;
+                this.columnLine395_1.MaxLength = 5;
+                this.columnLine363_1.MaxLength = 5;
+                this.columnLine313_1.MaxLength = 5;
+                this.columnL316_lstYer.MaxLength = 5;
+                this.columnLine318_1.MaxLength = 5;
+                this.columnLine324_2.MaxLength = 5;
+                this.columnLine324_3.MaxLength = 5;
+                this.columnL330_AO.MaxLength = 7;
+                this.columnL330_AO2.MaxLength = 7;
+                this.columnL330_N.MaxLength = 32;
+                this.columnL330_N2.MaxLength = 32;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public UserFederalTaxRow NewUserFederalTaxRow() {
+                return ((UserFederalTaxRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new UserFederalTaxRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(UserFederalTaxRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.UserFederalTaxRowChanged != null)) {
+                    this.UserFederalTaxRowChanged(this, new UserFederalTaxRowChangeEvent(((UserFederalTaxRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.UserFederalTaxRowChanging != null)) {
+                    this.UserFederalTaxRowChanging(this, new UserFederalTaxRowChangeEvent(((UserFederalTaxRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.UserFederalTaxRowDeleted != null)) {
+                    this.UserFederalTaxRowDeleted(this, new UserFederalTaxRowChangeEvent(((UserFederalTaxRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.UserFederalTaxRowDeleting != null)) {
+                    this.UserFederalTaxRowDeleting(this, new UserFederalTaxRowChangeEvent(((UserFederalTaxRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveUserFederalTaxRow(UserFederalTaxRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "UserFederalTaxDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class UserFedFormsDataTable : global::System.Data.TypedTableBase<UserFedFormsRow> {
+            
+            private global::System.Data.DataColumn columnSIN;
+            
+            private global::System.Data.DataColumn columnSeq;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public UserFedFormsDataTable() {
+                this.TableName = "UserFedForms";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal UserFedFormsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected UserFedFormsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn SeqColumn {
+                get {
+                    return this.columnSeq;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public UserFedFormsRow this[int index] {
+                get {
+                    return ((UserFedFormsRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event UserFedFormsRowChangeEventHandler UserFedFormsRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event UserFedFormsRowChangeEventHandler UserFedFormsRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event UserFedFormsRowChangeEventHandler UserFedFormsRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event UserFedFormsRowChangeEventHandler UserFedFormsRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddUserFedFormsRow(UserFedFormsRow row) {
+                this.Rows.Add(row);
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,24 @@
+using System.Drawing;
+
+
+#if MACOS
+using ZenleRex.TaxEngine;
+using AppKit;
+using CoreGraphics;
+using CoreText;
+using Foundation;
+using static ZenleRex.TaxEngine.TaxFormLanguage;
+#endif
+
+namespace ZenleRex.Graphics
+{
+#if MACOS
+    public abstract class TaxFormDrawContext
+    {
+        public float xScale;
+        public float yScale;
+        public TaxFormLanguage drawLg;
+        protected TaxFormDrawContext() { }
+    }
+#endif
+}

@@ -1,0 +1,60 @@
+using System;
+
+using AppKit;
+
+using CoreGraphics;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Graphics {
+	/// <summary>
+	/// Copies the first pointCount points, and throws if the array holds fewer.
+	/// </summary>
+	public class TaxFormPolygon:TaxFormBasePolygon {		
+		public TaxFormPolygon () {
+			pointCount = 0;
+			}		
+
+		public TaxFormPolygon (STPointF[] points, int pointCount, string bgrndColor) {
+			this.pointCount = pointCount;
+			this.points = new STPointF[pointCount];
+			for (int i = 0; i < pointCount; i++) this.points[i] = points[i];
+			}
+
+		
+
+        public override void Draw(TaxFormDrawContext ctx) {
+						// An element draws only when its language is BOTH or matches the context's
+						// draw language.
+						if (FormLanguage != TaxFormLanguage.BOTH && FormLanguage != ctx.drawLg) return ;
+						Draw (ctx, 0, 0);
+						}
+
+		public override void Draw (TaxFormDrawContext ctx, int x_off, int y_off) {
+						if (FormLanguage != TaxFormLanguage.BOTH && FormLanguage != ctx.drawLg) return ;
+						try {
+                TaxFormMacDrawContext dgc = (TaxFormMacDrawContext)ctx;
+					}
+						catch (Exception) {
+							}
+			}
+
+		/// <summary>
+		/// Offsets are ignored, so the element prints at its own position.
+		/// </summary>
+		public override void Print (TaxFormDrawContext ctx, int xoff, int yoff) {
+			if (FormLanguage != TaxFormLanguage.BOTH && FormLanguage != ctx.drawLg) return;
+			Draw (ctx);
+			}
+
+		public override void PrintToPdf (TaxFormDrawContext ctx, int x_off, int y_off) {
+						if (FormLanguage != TaxFormLanguage.BOTH && FormLanguage != ctx.drawLg) return ;
+						try {
+							TaxFormMacDrawContext dgc = (TaxFormMacDrawContext)ctx;
+						}
+						catch (Exception) {
+							}
+			}
+
+		}
+
+	}
