@@ -1,5 +1,3 @@
-using DataFactoryPostgreSQL;
-
 namespace ZenleRex.TaxEngine
 {
   /// <summary>
