@@ -5,7 +5,6 @@ using System.IO;
 using ZenleRex.TaxEngine;
 using ZenleRex;
 
-using TaxFormMacOSGraphics;
 using Microsoft.macOS;
 using System.Text;
 

@@ -1,7 +1,7 @@
 using ZenleRex;
 using System.Data;
 using System.Text;
-using static ZenleRex.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 namespace ZenleRex.TaxEngine;
 
 /// <summary>

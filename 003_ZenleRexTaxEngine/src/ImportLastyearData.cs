@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using ZenleRex.TaxEngine2024;
-using ZenleRex.TaxEngine2024.TaxDataRep;
+using static ZenleRex.TaxEngine2024.TaxDataRep;
 
 namespace ZenleRex.TaxEngine;
 

@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Specialized;
-using TaxDataRep = ZenleRex.Data.TaxDataSet;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 namespace ZenleRex.TaxEngine
 {
     using System.Data;
 
-    using Data;
 
     public class ManitobaTaxProcessor : ProvincialTaxProcessor
     {

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 using System.Collections.Specialized;
 using System.Xml.XPath;
 using System.Xml.Xsl;

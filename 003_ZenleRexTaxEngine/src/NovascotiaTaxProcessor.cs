@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.Data;
-using TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 namespace ZenleRex.TaxEngine
 {

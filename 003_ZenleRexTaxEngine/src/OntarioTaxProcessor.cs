@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Collections.Specialized;
-using Gallevan.Utility;
 
 namespace ZenleRex.TaxEngine
 {

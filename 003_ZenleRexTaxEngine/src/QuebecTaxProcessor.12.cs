@@ -1,10 +1,8 @@
-using ZenleRex.TaxLibrary;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Data;
 using System.Collections.Specialized;
 using System.Xml.XPath;
-using Extensions;
 
 namespace ZenleRex.TaxEngine
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Specialized;
 using System.Data;
-using ZenleRex.TaxEngine.Properties;
 
 namespace ZenleRex.TaxEngine
 {

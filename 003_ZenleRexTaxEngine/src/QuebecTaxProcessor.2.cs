@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Xml;
 using System.Xml.Serialization;
-using ZenleRex.TaxEngine.Containers;
 using ZenleRex.TaxEngine.MRQXML;
 
 namespace ZenleRex.TaxEngine
@@ -50,7 +49,7 @@ namespace ZenleRex.TaxEngine
 
 		        // Only the Simple product edition sends the fixed preparer number. All other
 		        // editions send the configured preparer number.
-		        if (TaxApplication.ProductVersion != ProductVersion.Simple)
+		        if (TaxApplication.ProductVersion != ProductVersionType.Simple)
 		            tP1DDeclaration.InfoDeclaration.NoControleDecl.NoPrep = TaxApplication.QCPreparerNumber;
 		        else
 		            tP1DDeclaration.InfoDeclaration.NoControleDecl.NoPrep = "Z0000";

@@ -1,4 +1,3 @@
-using ZenleRex.Data;
 using System;
 using System.Collections.Specialized;
 using System.Data;

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Specialized;
-using TaxCalcBusLogic;
-using ZenleRex.TaxBusLogic;
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxAccess;
 
 namespace ZenleRex.TaxEngine
 {

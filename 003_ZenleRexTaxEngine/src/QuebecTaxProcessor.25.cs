@@ -2,12 +2,6 @@ using System.Reflection.Metadata;
 
 namespace ZenleRex.TaxEngine;
 
-using ZenleRex.Constants;
-using ZenleRex.TaxCache;
-using ZenleRex.TaxCalc;
-using ZenleRex.TaxReturn;
-using ZenleRex.TaxReturn.Process;
-using ZenleRexDBAdapter;
 using System;
 using System.Data.SQLite;
 using System.Security;

@@ -4,10 +4,7 @@ using System.Data;
 using System.Text;
 
 using ZenleRex;
-using ZenleRex.TaxEngine.Cached;
-using ZenleRex.TaxEngine.Non_Cached_Tables;
 
-using Data = ZenleRex.TaxQC.Data;
 using System.Runtime.CompilerServices;
 using System.Transactions;
 

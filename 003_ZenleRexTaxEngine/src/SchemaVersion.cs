@@ -1,5 +1,4 @@
 using System;
-using DataFactoryPostgreSQL;
 
 namespace ZenleRex.TaxEngine
 {
@@ -14,7 +13,7 @@ namespace ZenleRex.TaxEngine
       // as a damaged or blocked file rather than a version mismatch.
       if (driver.MajorVersion == -1)
       {
-        if (TaxApplication.taxFormLanguage == FormLanguage.English)
+        if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
         {
           throw new Exception("The return file is damaged or ZenleRex cannot read the file. Try to use a different folder to save and read returns. Also, the Antivirus tool may be preventing ZenleRex from saving and reading return files.");
         }

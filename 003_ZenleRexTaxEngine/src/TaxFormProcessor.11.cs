@@ -5,8 +5,7 @@ using System.Xml;
 using System.Data;
 using System.Security;
 using System.Security.Permissions;
-using TaxDataRep;
-using TaxCtrl;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 namespace ZenleRex.TaxEngine
 {

@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 using System.Collections.Specialized;
 using System.Resources;
 using System.Reflection;
-using VeltaNor;
 #if !OldDotNet
 using ZenleRex.TaxEngine.CRAXML;
 #endif

@@ -5,9 +5,7 @@ using System.Xml.Serialization;
 using System.IO;
 using System.Text;
 using ZenleRex.TaxEngine.CRAXML;
-using ZenleRex.TaxEngine.XML;
 using ZenleRex.TaxEngine.MRQXML;
-using SharedSchema.TaxFiler;
 
 namespace ZenleRex.TaxEngine
 {

@@ -2,7 +2,7 @@
 using System;
 using System.Text;
 using System.Data;
-using ZenleRex.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 #pragma warning disable CS0108 // name hides inherited
 

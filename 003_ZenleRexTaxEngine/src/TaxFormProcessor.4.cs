@@ -794,7 +794,7 @@ namespace ZenleRex.TaxEngine
         {
             // The RC71 checks run only in the INCUMBENT product. Other versions always get an
             // empty result.
-            if (TaxApplication.ProductVersion == TaxProductVersion.INCUMBENT)
+            if (TaxApplication.ProductVersion == ProductVersionType.INCUMBENT)
             {
                 bool xaaError = Nzero(GetValue("RC71", "L6507"));    // if Discount Number is entered n RC71
 

@@ -1,8 +1,5 @@
 using System;
 using System.Data;
-using ZenleRex.Util;
-using TaxEngineMacOS2024;
-using TaxEngineMacOS2024.NetfileInterface;
 
 namespace ZenleRex.TaxEngine
 {

@@ -29,7 +29,7 @@ namespace ZenleRex.TaxEngine
             {
                 product = "111M";
             }
-            if (TaxApplication.ProductVersion != default(ProductVersions))
+            if (TaxApplication.ProductVersion != default(ProductVersionType))
             {
                 product = "106K";
             }

@@ -12,7 +12,6 @@ using System.IO.Compression;
 using System.Security.Cryptography;
 
 
-using ValsaVel.Core;
 
 namespace ZenleRex.TaxEngine
 {
@@ -471,7 +470,7 @@ namespace ZenleRex.TaxEngine
                 // Outside NETFILE the software indicator is "F" and the discounter number appears
                 // only if RC71 L6507 is nonzero. In NETFILE the EFILE number and L490 are cleared,
                 // and this has side effects on the stored data.
-                if (TaxApplication.ProductVersion != ProductVersion.NETFILE)
+                if (TaxApplication.ProductVersion != ProductVersionType.NETFILE)
 
                 {
                     efileSoftInd = "F";
@@ -711,7 +710,7 @@ namespace ZenleRex.TaxEngine
                 // The bankruptcy slots (L5101, L5103, L5180) are filled only outside NETFILE.
                 // L5180 repeats the post-bankruptcy income for MB only; every other case writes
                 // zeros of the same width.
-                if (engMgr.IsBankrupt && TaxApplication.ProductVersion != ProductVersion.NETFILE)
+                if (engMgr.IsBankrupt && TaxApplication.ProductVersion != ProductVersionType.NETFILE)
                 {
                     barCode += "1"; //--L5101
                     string postBankruptInc = "000000000";
@@ -1061,7 +1060,7 @@ namespace ZenleRex.TaxEngine
                     barCode += "-153001-151991";
                 }
 
-                if (TaxApplication.ProductVersion != ProductVersion.NETFILE)
+                if (TaxApplication.ProductVersion != ProductVersionType.NETFILE)
                 {
                     if (HasDirectDeposit())
                     {
@@ -1187,7 +1186,7 @@ namespace ZenleRex.TaxEngine
                 XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
                 ns.Add("sfd", "http://www.cra-arc.gc.ca/xmlns/sfd/2026/1-0-0");
                 ns.Add("comm", "http://www.cra-arc.gc.ca/xmlns/comm/2026/1-0-0");
-                if (TaxApplication.ProductVersion != ProductVersion.NETFILE)
+                if (TaxApplication.ProductVersion != ProductVersionType.NETFILE)
                 {
                     ns.Add("ef", "http://www.cra-arc.gc.ca/xmlns/ef/2026/1-0-0");
                     ns.Add("efile", "http://www.cra-arc.gc.ca/xmlns/efile/2026/1-0-0");
@@ -1216,7 +1215,7 @@ namespace ZenleRex.TaxEngine
                 // schemaLocation is added by replacing text on the serialized root element. The
                 // match needs the root to be written exactly as "<efile:Efile xmlns" or
                 // "<net:Netfile xmlns"; any other form leaves the output unchanged.
-                if (TaxApplication.ProductVersion != ProductVersion.NETFILE)
+                if (TaxApplication.ProductVersion != ProductVersionType.NETFILE)
                 {
                     XmlizedString = XmlizedString.Replace("<efile:Efile xmlns", "<efile:Efile xsi:schemaLocation=\"http://www.cra-arc.gc.ca/xmlns/efile/2026/1-0-0 efile.xsd\" xmlns");
                 } else {

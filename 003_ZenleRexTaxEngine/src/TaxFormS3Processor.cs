@@ -4,7 +4,6 @@ using System.Diagnostics;
 
 using ZenleRex;
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.T1;
 
 namespace ZenleRex.TaxEngine
 {

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using System.Linq;
-using ZenleRex.TaxEngine.TaxDataRep;
-using ZenleRex.TaxEngine.FormLoader;
+using static ZenleRex.TaxEngine.TaxDataRep;
 using ZenleRex.TaxEngine.CRAXML;
 
 namespace ZenleRex.TaxEngine

@@ -1,4 +1,3 @@
-using ZenleRex.CommonLib;
 using ZenleRex.TaxEngine;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using FundCalc;
 using System.Linq.Expressions;
 
 

@@ -1,7 +1,6 @@
 using System;
 using Microsoft.Win32;
 using ZenleRex;
-using ZenleRex.Data;
 using System.Data;
 using System.Security.Cryptography;
 using System.Text;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using ZenleRex.General;
 
 namespace ZenleRex.TaxEngine
 {

@@ -1,4 +1,3 @@
-using ZenleRex.Data;
 using System;
 
 namespace ZenleRex.TaxEngine2024

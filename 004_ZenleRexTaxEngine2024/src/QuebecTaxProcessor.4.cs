@@ -1,5 +1,4 @@
 using System;
-using SharedProcs;
 namespace ZenleRex.TaxEngine2024
 {
    public partial class QuebecTaxProcessor : ProvincialTaxProcessor

@@ -23,7 +23,7 @@ namespace ZenleRex.TaxEngine2024
                 // The English text is shown only when the form language is English; every other
                 // language gets the French text.
                 throw new Exception(
-                    TaxApplication.taxFormLanguage == FormLanguage.English
+                    TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH
                         ? "The return file is damaged or ZenleRex cannot read the file. Try to use a different folder to save and read returns. Also, the Antivirus tool may be preventing ZenleRex from saving and reading return files."
                         : "Le fichier du déclaration est endommagé ou ZenleRex ne peut pas lire le fichier. Essayez d'utiliser un dossier différent pour enregistrer et ouvrir les déclarations. En outre, l'outil Antivirus pourrait empêcher ZenleRex d'enregistrer et de lire les fichiers.");
             }

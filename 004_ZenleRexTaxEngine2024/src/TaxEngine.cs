@@ -4,8 +4,7 @@ using System.Xml;
 using System.Collections;
 using System.Collections.Specialized;
 using System.Data.Common;
-using TaxDataRep;
-using TaxStateDataRep;
+using static ZenleRex.TaxEngine2024.TaxDataRep;
 using System.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.NetworkInformation;
@@ -75,6 +74,6 @@ namespace ZenleRex.TaxEngine2024
     public enum Platform { Efile, Windows, Mac, Android, iOS };
 
     public enum TaxEngineSeverity { INFO, WARNING, ERROR, SYSTEM_ERROR }
-    public enum ProductVersionType { NETFILE, EFILE, BACK_UP }
+    public enum ProductVersionType { NETFILE, EFILE, BACK_UP, ZenleRex = NETFILE, ZENLEREX_EXPRESS = NETFILE, QUEBEC = 6 }
 
 }

@@ -2,7 +2,6 @@ namespace ZenleRex.TaxEngine2024
 {
     using System;
     using System.Data;
-    using ZenleRex.TaxDataRep_2024;
     using ZenleRex.TaxEngine2024;
     public abstract partial class TaxFormProcessor : NetfileEfileHandlerInterface 
     {

@@ -1,8 +1,6 @@
 namespace ZenleRex.TaxEngine2024
 {
-    using Common;
     using ZenleRex;
-    using TaxEngine2023;
 
     public abstract partial class TaxProcessor : T5013ProcessorBase
     {

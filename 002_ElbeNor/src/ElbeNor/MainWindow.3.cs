@@ -9,11 +9,8 @@ using ZenleRex.Forms;
 using ZenleRex;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
-using TaxFormMacOSGraphics;
 using stflogging;
 using stfnetfile;
-using QueryInterface = TaxFormMacOSGraphics.QueryInterface;
-using TableReader = ZenleRex.TaxEngine.TableReader;
 using System.Runtime.CompilerServices;
 using ObjCRuntime;
 

@@ -8,8 +8,6 @@ using System.Collections.Generic;
 using CoreGraphics;
 using System.Reflection;
 using ZenleRex.TDD;
-using TaxFormMacOSGraphics;
-using Utility = ZenleRex.TaxEngine.TaxUtilities;
 using Application = ZenleRex.TaxEngine.TaxApplication;
 using ZenleRex.TaxEngine;
 using WebKit;

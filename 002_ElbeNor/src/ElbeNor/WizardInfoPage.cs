@@ -8,7 +8,6 @@ using CoreText;
 using CoreAnimation;
 using ZenleRex.TaxEngine;
 using ZenleRex.Graphics;
-using ZenleRex.TaxForm;
 using System.Runtime.CompilerServices;
 using ZenleRex;
 using System.Data;

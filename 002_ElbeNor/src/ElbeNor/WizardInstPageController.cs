@@ -7,7 +7,6 @@ using CoreText;
 using CoreAnimation;
 using ZenleRex.TaxEngine;
 using ZenleRex.Graphics;
-using ZenleRex.TaxForm;
 
 namespace ElbeNor
 {

@@ -3,11 +3,9 @@ using System;
 using Foundation;
 using AppKit;
 using CoreGraphics;
-using TaxFormGraphics;
 using ZenleRex;
 using ZenleRex.TaxEngine;
 using ZenleRex.Graphics;
-using ZenleRex.SQLServices;
 
 namespace ElbeNor
 {

@@ -6,7 +6,7 @@ using System.IO;
 namespace ZenleRex
 {
     using ZenleRex.TaxEngine;
-    using ZenleRex.TaxEngine.TaxDataRep;
+    using static ZenleRex.TaxEngine.TaxDataRep;
     using Graphics;
 
 

@@ -1,4 +1,4 @@
-using ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 using ZenleRex.TaxEngine;
 
 namespace ZenleRex
