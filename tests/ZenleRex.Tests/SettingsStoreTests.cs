@@ -22,5 +22,21 @@ namespace ZenleRex.Tests
             string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "GARLELOR", "2025", "AppProperties.dat");
             Assert.Contains("\"Return1:Colour\":\"Blue\"", File.ReadAllText(file));
         }
+
+        [Fact]
+        public void SaveFolders_DefaultToDocumentsAndEndWithASeparator()
+        {
+            TestHome.Use();
+            string sep = Path.DirectorySeparatorChar.ToString();
+            ApplicationStorage.SetProperty("TaxFileSaveDir", "");
+            Assert.Equal(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + sep, ApplicationStorage.TaxFileSaveDir);
+
+            // A folder chosen by the user is stored without a separator; returns and NETFILE
+            // files then go there.
+            string dir = Path.Combine(Path.GetTempPath(), "returns");
+            ApplicationStorage.TaxFileSaveDir = dir;
+            Assert.Equal(dir + sep, ApplicationStorage.TaxFileSaveDir);
+            Assert.Equal(dir + sep, ApplicationStorage.NetFileSaveDir);
+        }
     }
 }
