@@ -6,40 +6,15 @@ using TaxCalcBio;
 
 namespace ZenleRex.TaxEngine
 {
-    public class QuebecTaxProcessor : ProvincialTaxProcessor
+    public partial class QuebecTaxProcessor : ProvincialTaxProcessor
     {
-        private TaxQCDataRep _qcDataRep;
-        private TaxQCDataRep _spDataRep;
+        private static double MaxChildActInc = 163800;
+        private static double ChildActMaxCredit = 500;
+        private static double ChildActMaxCreditInfirm = 1000;
+        private static double ChildActMinContribInfirm = 125;
+        private static StringCollection _incomeTables = null;
+        static double Line50 = 2000;
 
-        private bool _isQcLinked;
-
-        TaxQCDataRep.TP_DRow TP_D;
-        TaxQCDataRep.TP_DRow SP_D;
-        TaxQCDataRep.QC_NETFILERow QC_NETFILE;
-        TaxQCDataRep.TP_GRRow TP_GR;
-        TaxQCDataRep.TP_PRow TP_P;
-        TaxQCDataRep.TP_P1Row TP_P1;
-        TaxQCDataRep.TP_TRow TP_T;
-        TaxQCDataRep.TP_RRow TP_R;
-        TaxQCDataRep.TP_BRow TP_B;
-        TaxQCDataRep.TP_ERow TP_E;
-        TaxQCDataRep.TP_KRow TP_K;
-        TaxQCDataRep.TP_HRow TP_H;
-        TaxQCDataRep.TP776_42Row TP776_42;  
-        
-        bool runOnceTP_Q;
-
-        private const double TP_V_Line37_Per = 0.2;
-        private static double MaxChildActInc;
-        private static double ChildActMaxCredit;
-        private static double ChildActMaxCreditInfirm;
-        private static double ChildActMinContribInfirm;
-        private static StringCollection _incomeTables;
-        static double Line50;
-
-        private double TP_D246 { get { return TP_D.Line250_1; } }
-        private double TP_D250 { get { return TP_D.Line250_3; } }
-        private double TPZ1029MD5 { get { return TP_D.TP1029_8_73_4; } }
 
         private void SetChildrenActivity(TaxQCDataRep.TP_D462Row TP_D462)
         {            

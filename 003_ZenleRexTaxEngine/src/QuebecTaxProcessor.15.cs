@@ -3,79 +3,45 @@ using System.Collections.Specialized;
 using System.Xml.Serialization;
 namespace ZenleRex.TaxEngine
 {
-	public class QuebecTaxProcessor : ProvincialTaxProcessor
+	public partial class QuebecTaxProcessor : ProvincialTaxProcessor
 	{
-		private TaxQCDataRep _qcDataRep;
 
-        TaxQCDataRep.TP_DRow TP_D;
-        TaxQCDataRep.TP_GRRow TP_GR;
-        TaxQCDataRep.TP_HRow TP_H;
-        TaxQCDataRep.TP_H_2Row TP_H_2;
 
 		#region AnnexeH values
 		static private string ErrorMessage = "";
-		static private double VAL_SHLine251;
-		static private double VAL_SHLine253;
-		static private double VAL_SHLine46Per;
-		static private double VAL_SHLine47_137;
-		static private double VAL_SHLine351;
-		static private double VAL_SHLine353;
-		static private double VAL_SHLine355Per;
-		static private double VAL_SHLine266Max;
-		static private double VAL_SHLine451;
+		static private double VAL_SHLine251 = 2906;
+		static private double VAL_SHLine253 = 25785;
+		static private double VAL_SHLine46Per = 0.16;
+		static private double VAL_SHLine47_137 = 1453;
+		static private double VAL_SHLine351 = 1453;
+		static private double VAL_SHLine353 = 25785;
+		static private double VAL_SHLine355Per = 0.16;
+		static private double VAL_SHLine266Max = 5200;
+		static private double VAL_SHLine451 = 1453;
 		#endregion
 
 		#region SJ values
-		static private double VAL_Pera;
-		static private double VAL_Perb;
-		static private double VAL_Pera2;
-		static private double VAL_Perb2;
-        static private double VAL_SJLine31Per;
-		static private double VAL_SJLine89;
-		static private double L458_Line10Max;
-        static private double VAL_SJLine88Per;
-		static private double VAL_SJLine88Max1Dep0;
-		static private double VAL_SJLine88Max1Dep1;
-		static private double VAL_SJLine88Max2Dep0;
-		static private double VAL_SJLine88Max2Dep1;
-		static private double VAL_SJLine88Max2Dep2;
-        static private double VAL_SJLine90Max;
-        static private double VAL_SJLine30Min;
-        static private double VAL_SJLine30Max;
+		static private double VAL_Pera = 0.65;
+		static private double VAL_Perb = 0.75;
+		static private double VAL_Pera2 = 0.70;
+		static private double VAL_Perb2 = 0.80;
+        static private double VAL_SJLine31Per = 0.05;
+		static private double VAL_SJLine89 = 69040;
+		static private double L458_Line10Max = 111845;
+        static private double VAL_SJLine88Per = 0.38;
+		static private double VAL_SJLine88Max1Dep0 = 7410;
+		static private double VAL_SJLine88Max1Dep1 = 9690;
+		static private double VAL_SJLine88Max2Dep0 = 14820;
+		static private double VAL_SJLine88Max2Dep1 = 17100;
+		static private double VAL_SJLine88Max2Dep2 = 19380;
+        static private double VAL_SJLine90Max = 19380;
+        static private double VAL_SJLine30Min = 600;
+        static private double VAL_SJLine30Max = 1200;
 
-		static double Line22;
-		static double Line34;
-		static double Line50;
-		static double Line54;
+		static double Line22 = 44015;
+		static double Line34 = 2000;
+		static double Line54 = 27065;
 		#endregion
-
-		public bool IsQcMaried
-		{
-			get
-			{
-				return IsMaried;
-			}
-		}
-
-		/// <summary>
-		/// Sums Line2013 over every TPZ1029MD5 row whose Line19 is non-zero; rows with a zero
-		/// Line19 add nothing, and an empty table gives 0.
-		/// </summary>
-		private double TPZ1029MD5
-		{
-			get
-			{
-				double sum = 0;
-				foreach (TaxQCDataRep.TPZ1029MD5Row row in _qcDataRep.TPZ1029MD5)
-				{
-					if (Nzero(row.Line19))
-					{
-						sum += row.Line2013;
-					}
-				}
-				return sum;
-			}
-		}
 
 		private void ProcessSH()
 		{

@@ -10,8 +10,6 @@ namespace ZenleRex.TaxEngine
 {
     public abstract partial class TaxFormProcessor : NetfileEfileHandlerInterface
     {
-        public abstract string ProcessForm();
-
         #region "T1135_XSD"
 
         /// <summary>

@@ -5,7 +5,7 @@ using System.Data;
 /// <summary>
 /// Includes all the common methods of the Quebec and Canada tax formulas.
 /// </summary>
-public abstract class TaxProcessor : T5013ProcessorBase
+public abstract partial class TaxProcessor : T5013ProcessorBase
 {
   private bool _IsQuebecReturn;
   private double _prorateFactor;
@@ -14,91 +14,10 @@ public abstract class TaxProcessor : T5013ProcessorBase
   private string _bankruptStr;
   private bool _isNewEmmigrant;
 
-  protected TaxEngineManager spouseEngMgr { get; }
   private double L318_Tot;
 
   public abstract double Line5860 { get; set; }
   public abstract double Line5860Max { get; }
-
-  // Max values for index query
-  private static double medicalExpMax;
-  private static double line363Max;
-  private static double line367MaxB;
-  private static double line369Max;
-  private static double s11MaxTransfer;
-
-  protected double SpouseNetIncome
-  {
-    get
-    {
-      TaxDataRep spData = SpData;
-      // If it is a married couple
-      if (IsMaried)
-      {
-        // The spouse's net income is year-end line 150 minus line 206. A single taxpayer counts as
-        // 0.
-        return spData.UserIncome.Line150_YE - spData.UserTaxableIncome.Line206;
-      }
-      else
-      {
-        return 0;
-      }
-    }
-  }
-
-  public TaxDataRep Data
-  {
-    get
-    {
-      return EngMgr.DataCache;
-    }
-  }
-
-  public TaxDataRep DataCache
-  {
-    get
-    {
-      return EngMgr.DataCache;
-    }
-  }
-
-  public TaxDataRep SpData
-  {
-    get
-    {
-      return spouseEngMgr.DataCache;
-    }
-  }
-
-  public double L5120
-  {
-    get
-    {
-      // The 10% credit applies only when the L312_C7 entry is present.
-      if (String.IsNullOrEmpty(userFederalTax.L312_C7))
-      {
-        return 0;
-      }
-      else
-      {
-        return 0.1 * userFederalTax.Line312_1;
-      }
-    }
-  }
-
-  /// <summary>
-  /// Line 236?Net income (line 234 less line 240) 
-  /// </summary>
-  protected bool MyIncMoreSpInc
-  {
-    get
-    {
-      double MyNetIncome = userNetIncome.Line236;
-      double SpouseNetIncome = this.SpouseNetIncome;
-
-      return MyNetIncome > SpouseNetIncome;
-    }
-  }
 
   /// <summary>
   /// Indicates if this return has a child younger than 6 living with the taxpayer.

@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Specialized;
+
+namespace ZenleRex.TaxEngine
+{
+    /// <summary>
+    /// The state of the processor that its pieces share, and the provincial hooks that the
+    /// provincial and Quebec processors override.
+    /// </summary>
+    public abstract partial class TaxProcessor
+    {
+        private bool _processingReturnRefresh;
+        private TaxEngineManager _spouseEngMgr;
+        protected bool isActive;
+        protected int returnId;
+        protected bool IsLinked;
+        protected string ProcessingTableName;
+        protected string ProcessingColName;
+        protected int ProcessingRowId;
+        private StringCollection _specialTabs;
+        private string _taxYear;
+        private bool _IsSinChanged;
+        private int _oldSin;
+        private bool _IsNewReturn;
+
+        // The bits of the three T1 "CN" filing conditions
+        protected uint CN1;
+        protected uint CN2;
+        protected uint CN3;
+
+        protected bool ClaimSpouseAmount;
+        protected bool ClaimingT778Credit;
+        protected bool IsThreeYearLate;
+        protected bool IsFourYearLate;
+
+        private TaxEngineManager.ProcessColumnChangedEventHandler columnChangedHandler;
+        private TaxApplication.ProcessEndLoadingEventHandler endLoadingHandler;
+        private TaxEngineManager.ProcessTableRefreshEventHandler tableRefreshEventHandler;
+        private TaxEngineManager.StartRefreshReturnEventHandler startRefreshReturnEventHandler;
+        private TaxEngineManager.EndRefreshReturnEventHandler endRefreshReturnEventHandler;
+        private TaxEngineManager.ProcessBeforeSaveHandler processBeforeSaveHandler;
+
+        protected int TaxYear
+        {
+            get { return 2025; }
+        }
+
+        #region Provincial hooks
+        // The provincial part of the T1206 (tax on split income) columns, and of line 58480.
+        protected virtual double T1206LineCol3 { get { return 0; } }
+        protected virtual double T1206LineCol4 { get { return 0; } }
+        protected virtual double T1206LineCol5 { get { return 0; } }
+        protected virtual double T1206LineCol6 { get { return 0; } }
+        protected virtual double T1206LineCol7 { get { return 0; } }
+        protected virtual double T1206LineCol8 { get { return 0; } }
+        protected virtual double T1206LineCol9 { get { return 0; } }
+        protected virtual double T1206LineCol10 { get { return 0; } }
+        protected virtual double T1206L5844 { get { return 0; } }
+        protected virtual double T1206L5848 { get { return 0; } }
+        protected virtual double L5848 { get { return 0; } }
+        protected virtual double SPL5848 { get { return 0; } }
+
+        public virtual void ClaimCredits(bool claim)
+        {
+        }
+
+        public virtual void ClaimProvSpousalCredits(bool claim)
+        {
+        }
+
+        public virtual void ProcessProvincialTax()
+        {
+        }
+
+        public virtual bool HandleProvincialTax(string tableName)
+        {
+            return false;
+        }
+
+        protected virtual void FixProvincialMed(int index)
+        {
+        }
+        #endregion
+    }
+}
