@@ -28,7 +28,7 @@ namespace ZenleRex.TaxEngine
             byte[] byteArray = encoding.GetBytes(pXmlString);
             return byteArray;
         }
-        private static int ErrorsCount = 0;
+        protected static int ErrorsCount = 0;
         /// <summary>
         /// Names a single-byte encoding, which differs from the UTF-8 helpers above; text outside
         /// Latin-1 cannot survive a conversion to it.

@@ -129,7 +129,7 @@ namespace ZenleRex.TaxEngine
                     userIncome.Line145 = 0;
             }
             
-            TaxFormS3Processor s3P = engMgr.GetProcessor("UserSchedule3") as TaxFormS3Processor;
+            TaxFormS3Processor s3P = engMgr.GetProcessor("UserSchedule3", 0) as TaxFormS3Processor;
             if (s3P != null)
             {
                 // Schedule 3 must run before ProcessT936, which reads its results. It also runs
@@ -141,7 +141,7 @@ namespace ZenleRex.TaxEngine
 
             if (!OptimizerIsOn)
             {
-                userIncome.Line117_1 = GetMultiValue(engMgr.RC62, engMgr.RC62.Line10Column);
+                userIncome.Line117_1 = GetMultiValue(engMgr.DataCache.RC62, engMgr.DataCache.RC62.Line10Column);
                 // A UCCB amount can't be reported by both spouses. When both are nonzero, an error
                 // is raised and this return's RC62 line 10 is cleared. Notification is turned on
                 // just for this write so that listeners see the change, then restored.

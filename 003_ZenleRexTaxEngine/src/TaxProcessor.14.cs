@@ -483,12 +483,12 @@ namespace ZenleRex.TaxEngine
             {
                 return;
             }
-            TaxFormProcessor processor = engMgr.GetProcessor("UserSchedule3");
+            TaxFormProcessor processor = engMgr.GetProcessor("UserSchedule3", 0);
             if (processor != null)
             {
                 processor.ProcessForm();
             }
-            ProcessNetIncome();
+            ProcessNetIncome(false);
         }
 
         /// <summary>
@@ -747,7 +747,7 @@ namespace ZenleRex.TaxEngine
             }
             if (_useT1163)
             {
-                TaxFormProcessor processor = engMgr.GetProcessor("T1163P1");
+                TaxFormProcessor processor = engMgr.GetProcessor("T1163P1", 0);
                 if (processor != null)
                 {
                     processor.ProcessForm();
@@ -857,7 +857,7 @@ namespace ZenleRex.TaxEngine
             {
                 row.L_E = t;
             }
-            TaxFormAMTProcessor processor = engMgr.GetProcessor("T_691") as TaxFormAMTProcessor;
+            TaxFormAMTProcessor processor = engMgr.GetProcessor("T_691", 0) as TaxFormAMTProcessor;
             // T691 is processed three times because the credit and minimum tax depend on each
             // other. Each pass rereads T691 L95 and L59 and narrows the limit in t.
             for (int i = 0; i < 3; i++)

@@ -553,7 +553,7 @@ namespace ZenleRex.TaxEngine
 		{
 			if (!_processingReturnRefresh)
 			{
-				ProcessIncome(calcTaxCredits: true);
+				ProcessIncome(processAll: true);
 			}
 		}
 	}
