@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Specialized;
-using TaxDataRep = ZenleRex.Data.TaxDataSet;
 
 namespace ZenleRex.TaxEngine
 {
     using System.Data;
-
-    using Data;
 
     public class ManitobaTaxProcessor : ProvincialTaxProcessor
     {
@@ -226,10 +223,10 @@ namespace ZenleRex.TaxEngine
                 }
                 if (Nzero(P428.L5839) && IsMaried && !engMgr.IsLinkedReturns)
                 {
-                    fwe.Add(TaxEngineNLS.ErrorMessage1(MSGID.FitnessClaimed,Data.TableName.MB428));
+                    fwe.Add(TaxEngineNLS.ErrorMessage1(MSGID.FitnessClaimed,"MB428"));
                 }
 
-                bool isLowTax = IsChecked(P428, Data.P428.Col.LowTax);
+                bool isLowTax = IsChecked(P428, "LowTax");
                 bool isSpouseLowTax = false;
                 if (engMgr.IsLinkedReturns)
                 {
@@ -267,7 +264,7 @@ namespace ZenleRex.TaxEngine
             {
                 PF479Errors.Add(TaxEngineNLS.ErrorMessage(MSGID.MBL6148_SANITY));
             }
-            if (engMgr.IsLinkedReturns && IsChecked(P479, Data.P479.Col.ClmIntr))
+            if (engMgr.IsLinkedReturns && IsChecked(P479, "ClmIntr"))
             {
                 PS2Row spouseS2 = spouseEngMgr.DataCache.PS2.Rows[rowId] as PS2Row;
                 // The spouse Schedule 2 transfer is flagged only when the spouse's Line1 or Line3
@@ -278,7 +275,7 @@ namespace ZenleRex.TaxEngine
                         PF479Errors.Add(TaxEngineNLS.ErrorMessage(MSGID.MB779S2Error));
                 }
             }
-            if (engMgr.IsLinkedReturns && IsChecked(P479, Data.P479.Col.check1) && Nzero(SP428.Line11))
+            if (engMgr.IsLinkedReturns && IsChecked(P479, "check1") && Nzero(SP428.Line11))
             {
                 PF479Errors.Add(TaxEngineNLS.ErrorMessage(MSGID.MB479ClmF5812));
             }
@@ -326,7 +323,7 @@ namespace ZenleRex.TaxEngine
         protected override TaxEngineMessageCollection GetProvincialFormErrors(String formName)
         {
             var msgCollector = new TaxEngineMessageCollection();
-            if (formName == TableName.PF479)
+            if (formName == "PF479")
             {
                 GetPF479Errors(msgCollector);
             }
@@ -360,21 +357,21 @@ namespace ZenleRex.TaxEngine
                     {
                         S500Limit = S500Limit + 1000;
                     }
-                    double value = engMgr.GetValue(engMgr.SpouseReturnId, Data.TableName.P428, Data.TableName.L5839);
+                    double value = engMgr.GetValue(engMgr.SpouseReturnId, "P428", "L5839");
                     if (value + P428.L5839 > S500Limit)
                     {
-                        m.Add(TaxEngineNLS.ErrorMessage1(MSGID.LNK_L365, Data.TableName.MB428));
+                        m.Add(TaxEngineNLS.ErrorMessage1(MSGID.LNK_L365, "MB428"));
                     }
 
                     SetArtAmount();
-                    double spouseAmount = engMgr.GetValue(engMgr.SpouseReturnId, Data.TableName.P428, Data.TableName.L5841);
+                    double spouseAmount = engMgr.GetValue(engMgr.SpouseReturnId, "P428", "L5841");
                     if (spouseAmount + P428.L5841 > Art500LimitAmount)
                     {
-                        m.Add(TaxEngineNLS.ErrorMessage1(MSGID.LNK_L370, Data.TableName.MB428));
+                        m.Add(TaxEngineNLS.ErrorMessage1(MSGID.LNK_L370, "MB428"));
                     }
                 }
 
-                if (engMgr.IsLinkedReturns && IsChecked(SP479, Data.P479.Col.ClmIntr))
+                if (engMgr.IsLinkedReturns && IsChecked(SP479, "ClmIntr"))
                 {
                     PS2Row p1S2 = engMgr.DataCache.PS2.Rows[rowId] as PS2Row;
                     if (Nzero(p1S2.Line1) || Nzero(p1S2.Line3))
@@ -389,7 +386,7 @@ namespace ZenleRex.TaxEngine
             get { return TaxGlobalContants.AdoptionExpMBMax; }
         }
 
-        protected override bool PromptForSPUCCB => IsChecked(P479, Data.P479.Col.check1);
+        protected override bool PromptForSPUCCB => IsChecked(P479, "check1");
 
         public override void ClaimCredits(bool claim)
         {
@@ -435,7 +432,7 @@ namespace ZenleRex.TaxEngine
 
         protected override double SpS2Line1()
         {
-            if (engMgr.IsLinkedReturns && IsChecked(SP479, Data.P479.Col.ClmIntr))
+            if (engMgr.IsLinkedReturns && IsChecked(SP479, "ClmIntr"))
             {
                 return 0;
             }
@@ -444,7 +441,7 @@ namespace ZenleRex.TaxEngine
 
         protected override double SpS2Line3()
         {
-            if (engMgr.IsLinkedReturns && IsChecked(SP479, Data.P479.Col.ClmIntr))
+            if (engMgr.IsLinkedReturns && IsChecked(SP479, "ClmIntr"))
             {
                 return 0;
             }
@@ -495,7 +492,7 @@ namespace ZenleRex.TaxEngine
             // claim argument is ignored.
             if (!row.IsClmIntrNull() && !row.IspstNull())
             {
-                if (IsChecked(row, Data.P479.Col.ClmIntr))
+                if (IsChecked(row, "ClmIntr"))
                 {
                     row.check1 = "Y";
                     row.check2 = "Y";
@@ -567,7 +564,7 @@ namespace ZenleRex.TaxEngine
             if (engMgr.IsLinkedReturns)
             {
                 var row1 = engMgr.DataCache.PS2.Rows[rowId] as PS2Row;
-                if (IsChecked(SP479, Data.P479.Col.ClmIntr))
+                if (IsChecked(SP479, "ClmIntr"))
                 {
                     // When the spouse claims these credits and this return has no transfer and no
                     // federal Line326, all PS2 and federal Schedule 2 lines are cleared so no
@@ -690,7 +687,7 @@ namespace ZenleRex.TaxEngine
             // Without the override flag, Line13 always follows the worksheet. With the override, a
             // user value is kept but capped at the worksheet maximum, except while loading, so
             // saved values are not changed when a file is opened.
-            if (!IsChecked(row, Data.P428.Col.L5820Over))
+            if (!IsChecked(row, "L5820Over"))
             {
                 if (!DblEqual(row.Line13, PWS.Line5820_6))
                     row.Line13 = PWS.Line5820_6;
@@ -706,7 +703,7 @@ namespace ZenleRex.TaxEngine
 
             // Same override rule as Line13: the worksheet value is forced unless the user overrode
             // it, and an overridden value is capped only outside loading.
-            if (!IsChecked(row, Data.P428.Col.L5840Over))
+            if (!IsChecked(row, "L5840Over"))
             {
                 if (!DblEqual(row.Line18, PWS.Line5840_6))
                     row.Line18 = PWS.Line5840_6;
@@ -841,7 +838,7 @@ namespace ZenleRex.TaxEngine
 
             // EnableInMemDbNotification is switched on for the writes and then set back to its old
             // value, so callers keep their own notification state.
-            if (!IsChecked(row, Data.P428.Col.L5833Over) || !IsMaried)
+            if (!IsChecked(row, "L5833Over") || !IsMaried)
             {
                 bool oldValue = engMgr.EnableInMemDbNotification;
                 engMgr.EnableInMemDbNotification = true;
@@ -874,7 +871,7 @@ namespace ZenleRex.TaxEngine
             {
                 // The note about the maximum is shown only when the user is editing L5839 itself;
                 // the column name is then cleared so the note is shown once per edit.
-                if (row.L5839 > 500 && ProcessingColName.Equals(Data.P428.Col.L5839))
+                if (row.L5839 > 500 && ProcessingColName.Equals("L5839"))
                 {
                     engMgr.ReportError2(TaxEngineSeverity.INFO, MSGID.FitnessArtMaxClaimed, "500", "18");
                     ProcessingColName = "";
@@ -1027,7 +1024,7 @@ namespace ZenleRex.TaxEngine
                     int dobYear = Convert.ToInt32(row.dob.Substring(0, 4));
                     // Age is the tax year minus the birth year only, so a child born in the year
                     // just 18 years back still counts.
-                    if (currentYear - dobYear <= 18 && count <= 4)
+                    if (TaxYear - dobYear <= 18 && count <= 4)
                     {
                         // A missing withTP value is treated the same as "Y".
                         if (row.IswithTPNull() || row.withTP.StartsWith("Y"))
@@ -1068,7 +1065,7 @@ namespace ZenleRex.TaxEngine
                 if (!drow.IsdobNull() && drow.dob.Length == 8)
                 {
                     int dobYear = Convert.ToInt32(drow.dob.Substring(0, 4));
-                    if (currentYear - dobYear <= 18)
+                    if (TaxYear - dobYear <= 18)
                     {
                         if (drow.IswithTPNull() || drow.withTP.StartsWith("Y"))
                         {
@@ -1084,7 +1081,7 @@ namespace ZenleRex.TaxEngine
             {
                 row.L6076 = count;
             }
-            if (IsChecked(P479, Data.P479.Col.check1))
+            if (IsChecked(P479, "check1"))
             {
                 P479.Line13_1 = count;
             }
@@ -1097,7 +1094,7 @@ namespace ZenleRex.TaxEngine
                 // Living apart is assumed unless the return is not for a deceased person, the
                 // status-3 spouse claim box is unchecked and all three P479 address lines are
                 // empty; only then does the Netfile L5527 flag decide.
-                if (!engMgr.IsDeceased && !(userInfo.MaritalStatus.Equals("3") && IsChecked(Netfile, Data.Netfile.L5522_1Column)) && GetString(P479, Data.P479.Col.Addr1).Length == 0 && GetString(P479, Data.P479.Col.Addr2).Length == 0 && GetString(P479, Data.P479.Col.Addr3).Length == 0)
+                if (!engMgr.IsDeceased && !(userInfo.MaritalStatus.Equals("3") && IsChecked(Netfile, Data.Netfile.L5522_1Column)) && GetString(P479, "Addr1").Length == 0 && GetString(P479, "Addr2").Length == 0 && GetString(P479, "Addr3").Length == 0)
                     return Netfile.L5527 == 1;
                 else
                     return true;
@@ -1114,14 +1111,14 @@ namespace ZenleRex.TaxEngine
             {
                 return;
             }
-            if (engMgr.IsLinkedReturns && ProcessingTableName.Equals(Data.TableName.P479))
+            if (engMgr.IsLinkedReturns && ProcessingTableName.Equals("P479"))
             {
-                if (ProcessingColName.Equals(Data.P479.Col.ClmIntr) || ProcessingColName.Equals(Data.P479.Col.pst))
+                if (ProcessingColName.Equals("ClmIntr") || ProcessingColName.Equals("pst"))
                 {
                     // In linked returns, ClmIntr and pst are mirrored: checking ClmIntr here sets
                     // the spouse to pst, and checking pst here sets the spouse to ClmIntr, so only
                     // one of the couple claims the credits.
-                    if (ProcessingColName.Equals(Data.P479.Col.ClmIntr) && IsChecked(row, Data.P479.Col.ClmIntr))
+                    if (ProcessingColName.Equals("ClmIntr") && IsChecked(row, "ClmIntr"))
                     {
                         row.check1 = "Y";
                         row.check2 = "Y";
@@ -1138,7 +1135,7 @@ namespace ZenleRex.TaxEngine
                             re_enter = true;
                         }
                     }
-                    else if (ProcessingColName.Equals(Data.P479.Col.pst) && IsChecked(row, Data.P479.Col.pst))
+                    else if (ProcessingColName.Equals("pst") && IsChecked(row, "pst"))
                     {
                         row.check1 = "no";
                         row.check2 = "no";
@@ -1206,7 +1203,7 @@ namespace ZenleRex.TaxEngine
                 engMgr.SetData(Data.P479, Data.P479.check1Column,  "###");
             }
             
-            if (IsChecked(row,Data.P479.Col.check1))
+            if (IsChecked(row,"check1"))
             {
                 row.Line4        = 195;
                 if (userAge >= 65)
@@ -1238,7 +1235,7 @@ namespace ZenleRex.TaxEngine
                 if (spouseDisable && !claimSpouseChkd && Zero(P428.Line11))
                     allowSpouseBenefit = false;
                 
-                if (allowSpouseBenefit && IsChecked(row, Data.P479.Col.check2))
+                if (allowSpouseBenefit && IsChecked(row, "check2"))
                 {
                     row.Line6 = 195;
                 }
@@ -1247,7 +1244,7 @@ namespace ZenleRex.TaxEngine
                     row.Line6 = 0;
                 }
 
-                if (allowSpouseBenefit && IsChecked(row, Data.P479.Col.check3) && SpouseAge() >= 65)
+                if (allowSpouseBenefit && IsChecked(row, "check3") && SpouseAge() >= 65)
                 {
                     row.Line7 = 113;
                 }
@@ -1256,7 +1253,7 @@ namespace ZenleRex.TaxEngine
                     row.Line7 = 0;
                 }
 
-                if (allowSpouseBenefit && IsChecked(row, Data.P479.Col.check4))
+                if (allowSpouseBenefit && IsChecked(row, "check4"))
                 {
                     // On linked returns, the spouse disability amount is allowed only when the
                     // spouse's federal worksheet Line316 is "Y".
@@ -1377,7 +1374,7 @@ namespace ZenleRex.TaxEngine
             // box checked, income under 63,500, and a return that is not more than three years
             // late. It is capped at 235, reduced by 1% of income over 40,000, and prorated by days
             // of residence.
-            if (hasSpes && IsChecked(P428, Data.P428.Col.LowTax) && DblLess(row.inc, _P479_6106CalMaxInc) && !IsThreeYearLate) // first page of form
+            if (hasSpes && IsChecked(P428, "LowTax") && DblLess(row.inc, _P479_6106CalMaxInc) && !IsThreeYearLate) // first page of form
             {
                 p479A.Line35 = Sub(p479A.L6106, row.Line26);
                 if (p479A.Line35 > 235)
@@ -1496,7 +1493,7 @@ namespace ZenleRex.TaxEngine
             row.Line5 = row.Line1 + row.Line4;
             row.Line6 = P428.Line75;
             row.Line7 = row.Line5 < row.Line6 ? row.Line5 : row.Line6;
-            if (IsChecked(row, Data.MBT1241.Col.Line8Over))
+            if (IsChecked(row, "Line8Over"))
             {
                 if (row.Line8 > row.Line7)
                 {
@@ -1640,7 +1637,7 @@ namespace ZenleRex.TaxEngine
                     // An infirm child (infirm "2") aged 18 or younger gets up to 500 of fees, plus
                     // another 500 when fees are at least 100; any other child under 18 gets only
                     // the fees, up to 500.
-                    if (!row.IsinfirmNull() && row.infirm.Equals("2") && currentYear - dobYear <= 18)
+                    if (!row.IsinfirmNull() && row.infirm.Equals("2") && TaxYear - dobYear <= 18)
                     {
 
                         if (!row.IsFitnNull())
@@ -1656,7 +1653,7 @@ namespace ZenleRex.TaxEngine
 
                         }
                     }
-                    else if ((currentYear - dobYear) < 18 && (!row.IsFitnNull()))
+                    else if ((TaxYear - dobYear) < 18 && (!row.IsFitnNull()))
                     {
                         if (row.Fitn <= 500)
                             val = val + row.Fitn;
@@ -1715,15 +1712,15 @@ namespace ZenleRex.TaxEngine
             {
                 // Changes to any of these child tables run the whole form again, since their
                 // results feed P479 or P428 lines.
-                case Data.TableName.MB479A:
-                case Data.TableName.P479MBRent:
+                case "MB479A":
+                case "P479MBRent":
                     ProcessP479();
                     return true;
-                case Data.TableName.MB428A:
-                case Data.TableName.MBT1241:
-                case Data.TableName.MBT1256:
-                case Data.TableName.MBT1256_1:
-                case Data.TableName.MBT1256_2:
+                case "MB428A":
+                case "MBT1241":
+                case "MBT1256":
+                case "MBT1256_1":
+                case "MBT1256_2":
                     ProcessP428();
                     return true;
                 default:

@@ -832,7 +832,7 @@ namespace ZenleRex.TaxEngine
                 bool isNul = true;
                 // The element name comes from ElemName of TIA01 and the element is created for
                 // every row; it is only attached when a value was found.
-                XmlNode ridX = xdoc.CreateElement(FormEngineMgr.ElemName(r.TIA01));
+                XmlNode ridX = xdoc.CreateElement(ElemName(r.TIA01));
                 switch (r.TIA02)
                 {
                     case "$":

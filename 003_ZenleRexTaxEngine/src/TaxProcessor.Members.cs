@@ -40,6 +40,31 @@ namespace ZenleRex.TaxEngine
         private TaxEngineManager.EndRefreshReturnEventHandler endRefreshReturnEventHandler;
         private TaxEngineManager.ProcessBeforeSaveHandler processBeforeSaveHandler;
 
+        private bool _isUseRC381;
+
+        /// <summary>
+        /// The CPP/QPP contributions are worked out on form RC381 instead of Schedule 8.
+        /// </summary>
+        public bool IsUsingRC381
+        {
+            get { return _isUseRC381; }
+        }
+
+        /// <summary>
+        /// RC381 (inter-provincial calculation of CPP and QPP contributions) is needed when the
+        /// slips hold contributions to the plan of the other jurisdiction: QPP for a resident
+        /// outside Quebec, CPP for a resident of Quebec.
+        /// </summary>
+        public static bool RequireRC381(TaxEngineManager engMgr)
+        {
+            TaxDataRep.T4DataTable t4 = engMgr.DataCache.T4;
+            if (engMgr.ProvSymbol.Equals("QC"))
+            {
+                return engMgr.GetMultiValue(t4, t4.Line16Column) > 0;
+            }
+            return engMgr.GetMultiValue(t4, t4.Line17Column) > 0;
+        }
+
         protected int TaxYear
         {
             get { return 2025; }
