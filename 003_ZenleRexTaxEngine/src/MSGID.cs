@@ -1,7 +1,7 @@
 namespace ZenleRex.TaxEngine
 {
     /// <summary>
-    /// Every member carries an explicit value, and together they run 0 through 853 with no gaps or
+    /// Every member carries an explicit value, and together they run 0 through 911 with no gaps or
     /// repeats. Code that casts integers to MSGID or sizes lookups by the enum depends on that. A
     /// new code should take the next free value before LAST_DO_NOT_USE. C# accepts two members with
     /// the same value without warning, so a copied number creates a silent alias that compares
@@ -911,13 +911,71 @@ namespace ZenleRex.TaxEngine
         NOA_IS_DEAD2 = 850,
         QcTp80APExpCode = 851,
         Feb28_05_DonationIn2024 = 852,
+        CDN6705_Prov = 853,
+        CDN6706_Prov = 854,
+        DependantChildNoSIN = 855,
+        ERR_ELIDEPDEP_MUST_F48 = 856,
+        ERR_ELI_DEP_INVALID_RELATIONSHIP = 857,
+        ERR_INVALID_AGE_FOR_F305 = 858,
+        ERR_NEGATIVEVALUE = 859,
+        ERR_ONLY_ONE_F305 = 860,
+        ERR_PERCENTAGE = 861,
+        ERR_PLEASE_ENTER_NETINC_FOR_F305 = 862,
+        E_FormNotCorrectlySet = 863,
+        FEATURE_401 = 864,
+        FEDIMP_MSG016 = 865,
+        FS5CallCRA = 866,
+        FS5DepCaregiverCare = 867,
+        Line313_1_Error = 868,
+        Line313_2_Error = 869,
+        Line658Error = 870,
+        Line659Error = 871,
+        MSG379 = 872,
+        MSG380 = 873,
+        MSG386 = 874,
+        MSG387 = 875,
+        MSG388 = 876,
+        MSG_PROV_CHANGED = 877,
+        MSG_TOOMANY_EXPENSES = 878,
+        MSGid63 = 879,
+        M_MAY_INC_SPS = 880,
+        NETINCREQUIRED = 881,
+        QualifyingDependantNoIncome = 882,
+        RC210_CANDIDATE = 883,
+        RC210_CANDIDATE_SINGLE = 884,
+        RETURNBEENSAVED = 885,
+        SAVEDRETURNS = 886,
+        SPLIT_LSplit_ERR = 887,
+        SPLIT_REQ1_ERR = 888,
+        SPLIT_TPQ1_ERR = 889,
+        S_BAD_SIN1 = 890,
+        S_INVALID_SIN = 891,
+        S_SWAP_SIN = 892,
+        T1135_B_MAX_FALSE = 893,
+        T1135_B_SECTION = 894,
+        T2125P_ROWS_ERR = 895,
+        T2125_ROWS_ERR = 896,
+        TAX_B2_APP_FORM_ERROR = 897,
+        TP128_DIS_MSG = 898,
+        TP80_DIS_MSG = 899,
+        TSM_HTML_AccountantReq = 900,
+        TSM_InvalidName = 901,
+        TSM_NoInvalidSIN = 902,
+        TSM_SinAlreadyExists = 903,
+        TSM_SpSIN_UN_Same = 904,
+        WANTTOSAVECHNGS = 905,
+        YOUWANTTOCOPY = 906,
+        YOUWANTTODELETE = 907,
+        _554 = 908,
+        msgLastTaxYearGreaterThanCurrentYear = 909,
+        msgMsgPromtConfirmYear = 910,
         /// <summary>
-        /// This is the end marker, not a real message. With codes running 0 to 852, its value 853
+        /// This is the end marker, not a real message. With codes running 0 to 910, its value 911
         /// equals the number of usable codes, so loops and array sizes can use it as the exclusive
         /// upper bound. It must stay the last and highest member, with its value raised by one for
         /// each code added, or anything sized by it will miss the new entries.
         /// </summary>
-        LAST_DO_NOT_USE = 853,
+        LAST_DO_NOT_USE = 911,
     }
 
 }

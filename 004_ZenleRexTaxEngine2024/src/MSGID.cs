@@ -707,6 +707,8 @@ public enum MSGID
 	PartnshipNoPartnrsInfo,
 	SoleProprioExpensesPartnship,
 	OtherIncFedNoQc,
+	Line658Error,
+	Line659Error,
 	/// <summary>
 	/// Sentinel that always sorts after every real message, so its numeric value equals the count
 	/// of members from 0 up to the last real one. Keep it last so it can size arrays or bound loops
