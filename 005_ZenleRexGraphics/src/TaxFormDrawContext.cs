@@ -5,7 +5,6 @@ using System.Drawing;
 using ZenleRex.TaxEngine;
 using AppKit;
 using CoreGraphics;
-using CoreText;
 using Foundation;
 using static ZenleRex.TaxEngine.TaxFormLanguage;
 #endif

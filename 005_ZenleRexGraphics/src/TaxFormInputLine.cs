@@ -3,7 +3,6 @@ using CoreGraphics;
 using Foundation;
 using ObjCRuntime;
 using AppKit;
-using CoreImage;
 
 using ZenleRex.TaxEngine;
 

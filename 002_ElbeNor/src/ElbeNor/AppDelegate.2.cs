@@ -4,7 +4,6 @@ using System.Net.Sockets;
 using System.Xml.Serialization;
 using System.Net.Http;
 using Foundation;
-using Security;
 using AppKit;
 using ObjCRuntime;
 using ZenleRex;

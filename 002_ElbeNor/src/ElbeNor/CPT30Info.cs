@@ -3,7 +3,6 @@ using ZenleRex.TaxEngine;
 using Foundation;
 using System.Data;
 using AppKit;
-using CoreText;
 
 namespace ElbeNor
 {

@@ -12,7 +12,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using CoreGraphics;
 using AppKit;
-using AVFoundation;
 using Foundation;
 using ZenleRex;
 using ZenleRex.Graphics;

@@ -8,7 +8,6 @@ using ZenleRex.TaxEngine;
 
 using System.Collections.Specialized;
 using System.Reflection;
-using CoreFoundation;
 using System.Security.Cryptography;
 
 

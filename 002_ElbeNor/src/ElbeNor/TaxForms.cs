@@ -5,8 +5,6 @@ using System.Reflection;
 using AppKit;
 using CoreGraphics;
 using Foundation;
-using Security;
-using SystemConfiguration;
 using ZenleRex.TaxEngine;
 using ZenleRex.Forms;
 

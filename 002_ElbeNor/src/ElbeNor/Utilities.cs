@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using AppKit;
 using Foundation;
 using CoreGraphics;
-using PrintCore;
-using SystemConfiguration;
 using ZenleRex.TaxEngine;
 using Tools;
 using BarCodeMac;

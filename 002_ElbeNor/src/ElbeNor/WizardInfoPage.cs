@@ -4,7 +4,6 @@ using Foundation;
 using AppKit;
 using WebKit;
 
-using CoreText;
 using CoreAnimation;
 using ZenleRex.TaxEngine;
 using ZenleRex.Graphics;

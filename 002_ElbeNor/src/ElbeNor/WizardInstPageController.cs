@@ -3,7 +3,6 @@ using System;
 using Foundation;
 using AppKit;
 using WebKit;
-using CoreText;
 using CoreAnimation;
 using ZenleRex.TaxEngine;
 using ZenleRex.Graphics;
