@@ -16,9 +16,7 @@ namespace AppKit
 
     public class NSApplicationDelegate : NSObject
     {
-        public virtual void WillFinishLaunching(NSNotification notification) { }
         public virtual void DidFinishLaunching(NSNotification notification) { }
-        public virtual void WillTerminate(NSNotification notification) { }
         public virtual NSApplicationTerminateReply ApplicationShouldTerminate(NSApplication sender) => NSApplicationTerminateReply.Now;
         public virtual bool OpenFile(NSApplication sender, string filename) => false;
         public virtual void OpenFiles(NSApplication sender, string[] filenames) { }
@@ -146,7 +144,6 @@ namespace AppKit
             app.MainMenu = Nib.MainMenu(d);
             d.AwakeFromNib();
             var n = new NSNotification("NSApplicationDidFinishLaunchingNotification", app);
-            app.Delegate?.WillFinishLaunching(n);
             foreach (var file in (args ?? new string[0]).Where(a => !a.StartsWith("-")))
                 app.Delegate?.OpenFile(app, file);
             app.Delegate?.DidFinishLaunching(n);
@@ -185,7 +182,6 @@ namespace AppKit
         public virtual void Terminate(NSObject sender)
         {
             if (Delegate != null && Delegate.ApplicationShouldTerminate(this) != NSApplicationTerminateReply.Now) return;
-            Delegate?.WillTerminate(new NSNotification("NSApplicationWillTerminateNotification", this));
             Console.Out.Flush();
             Environment.Exit(0);
         }
@@ -333,6 +329,14 @@ namespace AppKit
                         }
                         break;
                     }
+                case "double":
+                    switch (Outlet(arg))
+                    {
+                        case NSTableView t: t.OnDoubleClick(); break;
+                        case NSMatrix m: m.OnDoubleClick(); break;
+                        default: Console.WriteLine("double: no table or matrix " + arg); break;
+                    }
+                    break;
                 case "alert": alertAnswers.Enqueue(nint.Parse(arg, CultureInfo.InvariantCulture)); break;
                 case "panel": panelAnswers.Enqueue(arg == "cancel" ? null : line.Substring(6).Trim()); break;
                 case "dump": Dump(); break;

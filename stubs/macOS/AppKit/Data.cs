@@ -11,36 +11,17 @@ namespace AppKit
     public class NSTableColumn : NSObject
     {
         public NSTableColumn() { }
-        public NSTableColumn(string identifier) { Identifier = identifier; }
         public virtual string Identifier { get; set; }
-        public virtual NSCell DataCell { get; set; } = new NSTextFieldCell();
-    }
-
-    public class NSTableViewDataSource : NSObject
-    {
-        public virtual nint GetRowCount(NSTableView tableView) => 0;
-        public virtual NSObject GetObjectValue(NSTableView tableView, NSTableColumn tableColumn, nint row) => null;
-    }
-
-    public class NSTableViewDelegate : NSObject
-    {
-        public virtual void SelectionDidChange(NSNotification notification) { }
     }
 
     public class NSTableView : NSControl
     {
-        readonly List<NSTableColumn> columns = new List<NSTableColumn>();
-        public virtual NSTableViewDataSource DataSource { get; set; }
-        public virtual NSTableViewDelegate Delegate { get; set; }
-        public virtual NSTableColumn[] TableColumns() => columns.ToArray();
-        public virtual void AddColumn(NSTableColumn tableColumn) => columns.Add(tableColumn);
         public virtual nint SelectedRow { get; protected set; } = -1;
-        public virtual nint RowCount => DataSource?.GetRowCount(this) ?? 0;
+        public virtual nint RowCount => 0;
         public int Reloads { get; private set; }
         public virtual void ReloadData() => Reloads++;
         public virtual void SelectRow(nint row, bool byExtendingSelection) { SelectedRow = row; OnSelectionDidChange(); }
-        public virtual void DeselectAll(NSObject sender) { SelectedRow = -1; OnSelectionDidChange(); }
-        protected virtual void OnSelectionDidChange() => Delegate?.SelectionDidChange(new NSNotification("NSTableViewSelectionDidChangeNotification", this));
+        protected virtual void OnSelectionDidChange() { }
         public event EventHandler DoubleClick;
         internal void OnDoubleClick() => DoubleClick?.Invoke(this, EventArgs.Empty);
     }
@@ -67,8 +48,8 @@ namespace AppKit
     public class NSOutlineView : NSTableView
     {
         readonly HashSet<NSObject> expanded = new HashSet<NSObject>();
-        public new virtual NSOutlineViewDataSource DataSource { get; set; }
-        public new virtual NSOutlineViewDelegate Delegate { get; set; }
+        public virtual NSOutlineViewDataSource DataSource { get; set; }
+        public virtual NSOutlineViewDelegate Delegate { get; set; }
         List<NSObject> Rows()
         {
             var rows = new List<NSObject>();
@@ -88,24 +69,13 @@ namespace AppKit
         }
         public override nint RowCount => Rows().Count;
         public virtual NSObject ItemAtRow(nint row) { var rows = Rows(); return row >= 0 && row < rows.Count ? rows[(int)row] : null; }
-        public virtual nint RowForItem(NSObject item) => Rows().IndexOf(item);
-        public virtual bool IsItemExpanded(NSObject item) => expanded.Contains(item);
-        public virtual void ExpandItem(NSObject item) => ExpandItem(item, false);
-        public virtual void ExpandItem(NSObject item, bool expandChildren)
+        public virtual void ExpandItem(NSObject item)
         {
             if (item == null || DataSource == null || !DataSource.ItemExpandable(this, item) || expanded.Contains(item)) return;
             var n = new NSNotification("NSOutlineViewItemWillExpandNotification", this);
             Delegate?.ItemWillExpand(n);
             expanded.Add(item);
             Delegate?.ItemDidExpand(n);
-        }
-        public virtual void CollapseItem(NSObject item)
-        {
-            if (item == null || !expanded.Contains(item)) return;
-            var n = new NSNotification("NSOutlineViewItemWillCollapseNotification", this);
-            Delegate?.ItemWillCollapse(n);
-            expanded.Remove(item);
-            Delegate?.ItemDidCollapse(n);
         }
         protected override void OnSelectionDidChange() => Delegate?.SelectionDidChange(new NSNotification("NSOutlineViewSelectionDidChangeNotification", this));
     }
@@ -117,9 +87,11 @@ namespace AppKit
         public virtual void AddObject(NSObject obj) => Content = obj;
     }
 
+    // Its objects are its Content, a mutable array (as a nib's "prepares content" gives it).
     public class NSArrayController : NSObjectController
     {
-        protected readonly List<NSObject> objects = new List<NSObject>();
+        public NSArrayController() { Content = new NSMutableArray(); }
+        List<NSObject> objects => (Content as NSArray)?.items ?? new List<NSObject>();
         readonly SortedSet<nuint> selection = new SortedSet<nuint>();
         public virtual NSObject[] ArrangedObjects() => objects.ToArray();
         public virtual NSIndexSet SelectionIndexes { get { var s = new NSIndexSet(); foreach (var i in selection) s.Indexes.Add(i); return s; } set { selection.Clear(); if (value != null) foreach (var i in value.Indexes) selection.Add(i); } }
@@ -152,15 +124,13 @@ namespace AppKit
         public virtual nint Tag { get; set; }
         public virtual NSCellStateValue State { get; set; }
         public virtual NSMenu Submenu { get; set; }
-        public virtual Selector Action { get; set; }
-        public virtual NSObject Target { get; set; }
         public NSMenu Menu { get; internal set; }
         public event EventHandler Activated;
         // Called when the user's stand-in picks the item.
         internal bool Activate()
         {
-            if (Activated != null) { Activated(this, EventArgs.Empty); return true; }
-            return Action != null && NSApplication.SharedApplication.SendAction(Action, Target, this);
+            Activated?.Invoke(this, EventArgs.Empty);
+            return Activated != null;
         }
     }
 
@@ -175,9 +145,7 @@ namespace AppKit
         public virtual NSMenuItem[] Items => items.ToArray();
         public virtual void AddItem(NSMenuItem newItem) { items.Add(newItem); newItem.Menu = this; }
         public virtual NSMenuItem ItemWithTitle(string title) => items.FirstOrDefault(i => i.Title == title);
-        public virtual NSMenuItem ItemAt(nint index) => index >= 0 && index < items.Count ? items[(int)index] : null;
         public virtual void RemoveItemAt(nint index) => items.RemoveAt((int)index);
-        public virtual void RemoveItem(NSMenuItem item) => items.Remove(item);
         public virtual void RemoveAllItems() => items.Clear();
     }
 }

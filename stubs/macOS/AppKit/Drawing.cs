@@ -82,8 +82,6 @@ namespace AppKit
     public class NSCursor : NSObject
     {
         public static NSCursor PointingHandCursor { get; } = new NSCursor();
-        public static NSCursor ArrowCursor { get; } = new NSCursor();
-        public void Set() { }
     }
 
     public class NSImage : NSObject
@@ -137,7 +135,6 @@ namespace AppKit
 
     public class NSPrintInfo : NSObject
     {
-        public static NSPrintInfo SharedPrintInfo { get; set; } = new NSPrintInfo();
         public CGSize PaperSize { get; set; } = new CGSize(612, 792);
         public nfloat TopMargin { get; set; } = 72;
         public nfloat BottomMargin { get; set; } = 72;
@@ -161,8 +158,6 @@ namespace AppKit
         public NSView View { get; private set; }
         public NSPrintInfo PrintInfo { get; set; }
         public NSPrintPanel PrintPanel { get; set; } = new NSPrintPanel();
-        public bool ShowsPrintPanel { get; set; } = true;
-        public bool ShowsProgressPanel { get; set; } = true;
         public int PagesDrawn { get; private set; }
         public bool RunOperation()
         {

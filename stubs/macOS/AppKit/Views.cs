@@ -22,8 +22,6 @@ namespace AppKit
         public NSResponder(NativeHandle handle) : base(handle) { }
         public NSResponder(NSCoder coder) : base(coder) { }
         public virtual bool BecomeFirstResponder() => true;
-        public virtual bool ResignFirstResponder() => true;
-        public virtual bool AcceptsFirstResponder() => true;
     }
 
     public class NSView : NSResponder
@@ -46,12 +44,10 @@ namespace AppKit
         public virtual void ScrollPoint(CGPoint point) => ScrolledTo = point;
         public int FocusLocks { get; private set; }
         public virtual void LockFocus() => FocusLocks++;
-        public virtual void UnlockFocus() => FocusLocks--;
         public List<(CGRect rect, NSCursor cursor)> CursorRects { get; } = new List<(CGRect, NSCursor)>();
         public virtual void ResetCursorRects() => CursorRects.Clear();
         public virtual void AddCursorRect(CGRect aRect, NSCursor cursor) => CursorRects.Add((aRect, cursor));
         public virtual NSViewResizingMask AutoresizingMask { get; set; }
-        public virtual bool IsFlipped => false;
         public NSView Superview { get; private set; }
         public NSView[] Subviews => subviews.ToArray();
         public virtual NSWindow Window => window ?? Superview?.Window;
@@ -83,7 +79,6 @@ namespace AppKit
         public virtual bool AutohidesScrollers { get; set; }
         public virtual NSView DocumentView { get; set; }
         public virtual NSScroller VerticalScroller { get; set; } = new NSScroller();
-        public virtual NSScroller HorizontalScroller { get; set; } = new NSScroller();
         public virtual NSClipView ContentView { get; set; } = new NSClipView();
         public virtual CGSize ContentSize => Frame.Size;
     }
@@ -109,18 +104,13 @@ namespace AppKit
         public virtual NSCell Cell { get; set; } = new NSCell();
         public virtual string StringValue { get => Cell.StringValue; set => Cell.StringValue = value; }
         public virtual NSAttributedString AttributedStringValue { get => new NSAttributedString(StringValue); set => StringValue = value?.Value; }
-        public virtual int IntValue { get => int.TryParse(StringValue, out var v) ? v : 0; set => StringValue = value.ToString(); }
         public virtual float FloatValue { get => float.TryParse(StringValue, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var v) ? v : 0; set => StringValue = value.ToString(System.Globalization.CultureInfo.InvariantCulture); }
-        public virtual double DoubleValue { get => FloatValue; set => StringValue = value.ToString(System.Globalization.CultureInfo.InvariantCulture); }
         public virtual bool Enabled { get; set; } = true;
         public virtual NSFont Font { get; set; }
         public virtual NSTextAlignment Alignment { get; set; }
         public virtual NSCell SelectedCell => Cell;
-        public virtual Selector Action { get; set; }
-        public virtual NSObject Target { get; set; }
         public event EventHandler Activated;
         // Called when the user's stand-in acts on the control (see NSApplication's user events).
-        public void PerformClick(NSObject sender) { OnActivated(); if (Action != null) NSApplication.SharedApplication.SendAction(Action, Target, this); }
         protected internal virtual void OnActivated() => Activated?.Invoke(this, EventArgs.Empty);
     }
 
@@ -138,7 +128,6 @@ namespace AppKit
         public virtual bool Editable { get; set; } = true;
         public virtual bool Selectable { get; set; } = true;
         public virtual bool AllowsEditingTextAttributes { get; set; }
-        public virtual string PlaceholderString { get; set; }
         public virtual NSObject Formatter { get; set; }
         public event EventHandler Changed, EditingBegan, EditingEnded;
         public event EventHandler<NSControlTextErrorEventArgs> DidFailToValidatePartialString;
@@ -169,7 +158,6 @@ namespace AppKit
         public virtual nint SelectedIndex { get; private set; } = -1;
         public virtual nint Count => Values.Count;
         public virtual void Add(NSObject obj) => Values.Add(obj);
-        public virtual void RemoveAll() { Values.Clear(); SelectedIndex = -1; }
         public virtual void SelectItem(nint itemIndex) { SelectedIndex = itemIndex; if (itemIndex >= 0 && itemIndex < Values.Count) StringValue = Values[(int)itemIndex].ToString(); }
     }
 
@@ -193,9 +181,8 @@ namespace AppKit
 
     public class NSPopUpButton : NSButton
     {
-        public List<string> ItemTitles { get; } = new List<string>();
+        readonly List<string> ItemTitles = new List<string>();
         public virtual nint IndexOfSelectedItem { get; private set; } = -1;
-        public virtual nint ItemCount => ItemTitles.Count;
         public virtual string TitleOfSelectedItem => IndexOfSelectedItem >= 0 && IndexOfSelectedItem < ItemTitles.Count ? ItemTitles[(int)IndexOfSelectedItem] : null;
         public override string Title { get => TitleOfSelectedItem ?? ""; set => SelectItem(value); }
         public virtual void AddItem(string title) { ItemTitles.Remove(title); ItemTitles.Add(title); if (IndexOfSelectedItem < 0) IndexOfSelectedItem = 0; }
@@ -203,7 +190,6 @@ namespace AppKit
         public virtual void RemoveAllItems() { ItemTitles.Clear(); IndexOfSelectedItem = -1; }
         public virtual void SelectItem(nint index) => IndexOfSelectedItem = index >= 0 && index < ItemTitles.Count ? index : -1;
         public virtual void SelectItem(string title) => IndexOfSelectedItem = ItemTitles.IndexOf(title);
-        public virtual string ItemTitle(nint index) => ItemTitles[(int)index];
         public virtual nint IndexOfItem(string title) => ItemTitles.IndexOf(title);
         public virtual NSMenuItem SelectedItem => TitleOfSelectedItem == null ? null : new NSMenuItem(TitleOfSelectedItem) { Tag = IndexOfSelectedItem };
     }
@@ -228,9 +214,6 @@ namespace AppKit
     public class NSProgressIndicator : NSView
     {
         public bool Animating { get; private set; }
-        public virtual double DoubleValue { get; set; }
-        public virtual double MinValue { get; set; }
-        public virtual double MaxValue { get; set; } = 100;
         public virtual bool Indeterminate { get; set; }
         public virtual bool UsesThreadedAnimation { get; set; }
         public virtual void StartAnimation(NSObject sender) => Animating = true;
@@ -250,7 +233,6 @@ namespace AppKit
         public virtual bool Enabled { get; set; } = true;
         public virtual NSFont Font { get; set; }
         public virtual nint Tag { get; set; }
-        public virtual NSObject ObjectValue { get; set; }
     }
 
     public class NSActionCell : NSCell
@@ -280,12 +262,10 @@ namespace AppKit
     {
         public NSMatrix(CGRect frameRect, NSMatrixMode aMode, NSCell aCell, nint rowsHigh, nint colsWide) : base(frameRect)
         {
-            Mode = aMode;
             var cells = new List<NSCell>();
             for (int i = 0; i < rowsHigh * colsWide; i++) cells.Add(i == 0 ? aCell : (NSCell)Activator.CreateInstance(aCell.GetType()));
             Cells = cells.ToArray();
         }
-        public NSMatrixMode Mode { get; }
         public virtual NSCell[] Cells { get; }
         public virtual CGSize CellSize { get; set; }
         public virtual bool DrawsBackground { get; set; }
@@ -305,7 +285,6 @@ namespace AppKit
         public virtual NSObject Identifier { get; set; }
         public virtual string Label { get; set; } = "";
         public virtual NSView View { get; set; }
-        public NSTabView TabView { get; internal set; }
     }
 
     public class NSTabView : NSView
@@ -313,12 +292,10 @@ namespace AppKit
         readonly List<NSTabViewItem> items = new List<NSTabViewItem>();
         public virtual NSTabViewItem[] Items => items.ToArray();
         public virtual NSTabViewItem Selected { get; private set; }
-        public virtual nint Count => items.Count;
-        public virtual void Add(NSTabViewItem item) { items.Add(item); item.TabView = this; Selected ??= item; }
+        public virtual void Add(NSTabViewItem item) { items.Add(item); Selected ??= item; }
         public virtual void Remove(NSTabViewItem item) { items.Remove(item); if (Selected == item) Selected = items.FirstOrDefault(); }
         public virtual void Select(NSTabViewItem item) => Selected = item;
         public virtual void SelectAt(nint index) => Selected = items[(int)index];
-        public virtual nint IndexOf(NSTabViewItem item) => items.IndexOf(item);
     }
 
     public class NSText : NSView

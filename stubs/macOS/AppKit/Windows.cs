@@ -8,9 +8,6 @@ using ObjCRuntime;
 
 namespace AppKit
 {
-    [Flags] public enum NSWindowStyle : ulong { Borderless = 0, Titled = 1, Closable = 2, Miniaturizable = 4, Resizable = 8 }
-    public enum NSBackingStore : ulong { Retained = 0, Nonretained = 1, Buffered = 2 }
-
     public class NSWindowDelegate : NSObject
     {
         public virtual bool WindowShouldClose(NSObject sender) => true;
@@ -22,7 +19,6 @@ namespace AppKit
         public NSWindow() { }
         public NSWindow(NativeHandle handle) : base(handle) { }
         public NSWindow(NSCoder coder) : base(coder) { }
-        public NSWindow(CGRect contentRect, NSWindowStyle aStyle, NSBackingStore bufferingType, bool deferCreation) { Frame = contentRect; }
         NSView contentView;
         public virtual string Title { get; set; } = "";
         public virtual NSColor BackgroundColor { get; set; } = NSColor.White;
@@ -35,12 +31,10 @@ namespace AppKit
         public virtual NSWindowDelegate Delegate { get; set; }
         public virtual NSObject WeakDelegate { get => Delegate; set => Delegate = value as NSWindowDelegate; }
         public virtual NSWindowController WindowController { get; set; }
-        public virtual NSResponder FirstResponder { get; private set; }
         // The object whose nib holds this window as an outlet (its actions and outlets serve the user events).
         public NSObject NibOwner { get; internal set; }
         public event EventHandler WillClose;
         public virtual void SetFrame(CGRect frameRect, bool display) => Frame = frameRect;
-        public virtual bool MakeFirstResponder(NSResponder aResponder) { FirstResponder = aResponder; return true; }
         public virtual void MakeKeyAndOrderFront(NSObject sender) { IsVisible = true; NSApplication.SharedApplication.keyWindow = this; }
         public virtual void OrderFront(NSObject sender) => IsVisible = true;
         public virtual void OrderOut(NSObject sender) { IsVisible = false; if (NSApplication.SharedApplication.keyWindow == this) NSApplication.SharedApplication.keyWindow = null; }
@@ -76,14 +70,12 @@ namespace AppKit
         public NSWindowController(NSCoder coder) : base(coder) { }
         public NSWindowController(NSWindow window) { Window = window; }
         public NSWindowController(string windowNibName) { nibName = windowNibName; }
-        public virtual string WindowNibName => nibName;
         // The window is loaded from the "nib" the first time it is asked for, as AppKit does.
         public virtual NSWindow Window
         {
             get { if (window == null && nibName != null) LoadWindow(); return window; }
             set { window = value; if (value != null) value.WindowController = this; }
         }
-        public virtual bool IsWindowLoaded => window != null;
         public virtual void LoadWindow()
         {
             WindowWillLoad();
@@ -97,7 +89,6 @@ namespace AppKit
         }
         public virtual void WindowWillLoad() { }
         public virtual void WindowDidLoad() { }
-        public virtual void ShowWindow(NSObject sender) => Window.MakeKeyAndOrderFront(sender);
         public virtual void Close() => window?.Close();
     }
 
@@ -109,41 +100,32 @@ namespace AppKit
         public NSViewController(NativeHandle handle) : base(handle) { }
         public NSViewController(NSCoder coder) : base(coder) { }
         public NSViewController(string nibNameOrNull, NSBundle nibBundleOrNull) { nibName = nibNameOrNull; }
-        public virtual string NibName => nibName;
-        public virtual string Title { get; set; }
-        public virtual NSObject RepresentedObject { get; set; }
         // The view is loaded from the "nib" the first time it is asked for, as AppKit does.
         public virtual NSView View
         {
-            get { if (view == null) { LoadView(); ViewDidLoad(); } return view; }
+            get { if (view == null) LoadView(); return view; }
             set => view = value;
         }
-        public virtual bool IsViewLoaded => view != null;
         public virtual void LoadView()
         {
             view = (NSView)Nib.Create(Nib.DeclaredType(GetType(), "View", typeof(NSView)));
             Nib.Load(this);
             AwakeFromNib();
         }
-        public virtual void ViewDidLoad() { }
     }
-
-    public enum NSAlertStyle : ulong { Warning = 0, Informational = 1, Critical = 2 }
 
     // Shows its text on standard output and returns the answer the user events queued (by default the first button).
     public class NSAlert : NSObject
     {
         readonly List<string> buttons = new List<string>();
         public virtual string MessageText { get; set; } = "";
-        public virtual string InformativeText { get; set; } = "";
         public virtual NSImage Icon { get; set; }
-        public virtual NSAlertStyle AlertStyle { get; set; }
         public virtual NSWindow Window { get; } = new NSPanel();
         public virtual NSButton AddButton(string title) { buttons.Add(title); return new NSButton { Title = title }; }
         public virtual nint RunModal()
         {
             nint answer = NSApplication.SharedApplication.TakeAlertAnswer();
-            Console.WriteLine("alert: " + MessageText + (string.IsNullOrEmpty(InformativeText) ? "" : " | " + InformativeText) + " [" + string.Join(", ", buttons) + "] -> " + answer);
+            Console.WriteLine("alert: " + MessageText + " [" + string.Join(", ", buttons) + "] -> " + answer);
             return 999 + answer;
         }
         public virtual nint RunSheetModal(NSWindow window) => RunModal();
@@ -157,11 +139,7 @@ namespace AppKit
         public virtual string[] AllowedFileTypes { get; set; }
         public virtual NSUrl DirectoryUrl { get; set; }
         public virtual string NameFieldStringValue { get; set; } = "";
-        public virtual string Prompt { get; set; }
-        public virtual bool CanCreateDirectories { get; set; }
         public virtual NSUrl Url { get; protected set; }
-        public virtual NSUrl[] Urls => Url == null ? new NSUrl[0] : new[] { Url };
-        public virtual string Filename => Url?.Path;
         public virtual nint RunModal()
         {
             string path = NSApplication.SharedApplication.TakePanelAnswer();
@@ -175,7 +153,5 @@ namespace AppKit
     {
         public static NSOpenPanel OpenPanel => new NSOpenPanel();
         public virtual bool AllowsMultipleSelection { get; set; }
-        public virtual bool CanChooseFiles { get; set; } = true;
-        public virtual bool CanChooseDirectories { get; set; }
     }
 }

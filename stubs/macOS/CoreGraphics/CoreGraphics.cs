@@ -34,13 +34,6 @@ namespace CoreGraphics
         public nfloat Y { get => Location.Y; set => Location.Y = value; }
         public nfloat Width { get => Size.Width; set => Size.Width = value; }
         public nfloat Height { get => Size.Height; set => Size.Height = value; }
-        public nfloat Left => X;
-        public nfloat Top => Y;
-        public nfloat Right => X + Width;
-        public nfloat Bottom => Y + Height;
-        public nfloat GetMaxX() => X + Width;
-        public nfloat GetMaxY() => Y + Height;
-        public bool Contains(CGPoint p) => p.X >= X && p.X < X + Width && p.Y >= Y && p.Y < Y + Height;
         public override string ToString() => $"{{{Location}, {Size}}}";
     }
 

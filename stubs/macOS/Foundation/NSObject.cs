@@ -10,9 +10,7 @@ namespace Foundation
     {
         public RegisterAttribute() { }
         public RegisterAttribute(string name) { Name = name; }
-        public RegisterAttribute(string name, bool isWrapper) { Name = name; IsWrapper = isWrapper; }
         public string Name { get; set; }
-        public bool IsWrapper { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
@@ -65,7 +63,6 @@ namespace Foundation
     public class NSBundle : NSObject
     {
         public static NSBundle MainBundle { get; } = new NSBundle();
-        public string ResourcePath => AppContext.BaseDirectory;
         public string BundlePath => AppContext.BaseDirectory;
     }
 

@@ -20,11 +20,8 @@ namespace Foundation
 
     public class NSData : NSObject
     {
-        public byte[] Bytes { get; private set; } = new byte[0];
+        byte[] Bytes = new byte[0];
         public static NSData FromString(string s) => new NSData { Bytes = System.Text.Encoding.UTF8.GetBytes(s ?? "") };
-        public static NSData FromArray(byte[] bytes) => new NSData { Bytes = bytes };
-        public nuint Length => (nuint)Bytes.Length;
-        public System.IO.Stream AsStream() => new System.IO.MemoryStream(Bytes, false);
         public override string ToString() => System.Text.Encoding.UTF8.GetString(Bytes);
     }
 
@@ -45,10 +42,6 @@ namespace Foundation
         public static NSNumber FromBoolean(bool value) => new NSNumber(value);
         public static NSNumber FromFloat(float value) => new NSNumber(value);
         public static NSNumber FromInt32(int value) => new NSNumber(value);
-        public bool BoolValue => v != 0;
-        public int Int32Value => (int)v;
-        public float FloatValue => (float)v;
-        public double DoubleValue => v;
         public override string ToString() => v.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }
 
@@ -68,7 +61,6 @@ namespace Foundation
         readonly Uri uri;
         public NSUrl(string urlString) { uri = new Uri(urlString, UriKind.RelativeOrAbsolute); }
         public NSUrl(string path, bool isDir) { uri = new Uri(System.IO.Path.GetFullPath(path)); }
-        public static NSUrl FromFilename(string path) => new NSUrl(path, false);
         public string AbsoluteString => uri.IsAbsoluteUri ? uri.AbsoluteUri : uri.OriginalString;
         public string Path => uri.IsAbsoluteUri ? uri.LocalPath : uri.OriginalString;
         public override string ToString() => AbsoluteString;
@@ -80,24 +72,17 @@ namespace Foundation
         public NSIndexSet(nint index) { Indexes.Add((nuint)index); }
         public SortedSet<nuint> Indexes { get; } = new SortedSet<nuint>();
         public nuint Count => (nuint)Indexes.Count;
-        public nuint FirstIndex => Indexes.Count == 0 ? nuint.MaxValue : Indexes.Min;
         public nuint[] ToArray() => Indexes.ToArray();
     }
 
     public class NSArray : NSObject
     {
-        protected readonly List<NSObject> items = new List<NSObject>();
-        public NSArray() { }
-        public NSArray(IEnumerable<NSObject> objs) { items.AddRange(objs); }
+        internal readonly List<NSObject> items = new List<NSObject>();
         public nuint Count => (nuint)items.Count;
-        public T GetItem<T>(nuint index) where T : NSObject => (T)items[(int)index];
-        public static T[] ArrayFromHandle<T>(NSArray a) where T : NSObject => a.items.Cast<T>().ToArray();
-        public static NSArray FromNSObjects(params NSObject[] objs) => new NSArray(objs);
     }
 
     public class NSMutableArray : NSArray
     {
-        public void Add(NSObject obj) => items.Add(obj);
         public void RemoveAllObjects() => items.Clear();
     }
 
@@ -112,10 +97,6 @@ namespace Foundation
         public NSObject this[NSObject key] { get => ObjectForKey(key); set => dict[key] = value; }
         public NSObject this[NSString key] { get => ObjectForKey(key); set => dict[key] = value; }
         public NSObject this[string key] { get => ObjectForKey(new NSString(key)); set => dict[new NSString(key)] = value; }
-        public nuint Count => (nuint)dict.Count;
-        public NSObject[] Keys => dict.Keys.ToArray();
-        public NSObject[] Values => dict.Values.ToArray();
-        public bool ContainsKey(NSObject key) => dict.ContainsKey(key);
         public IEnumerator<KeyValuePair<NSObject, NSObject>> GetEnumerator() => dict.GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => dict.GetEnumerator();
     }
@@ -125,8 +106,6 @@ namespace Foundation
         public new static NSMutableDictionary FromObjectsAndKeys(object[] objects, object[] keys) { var d = new NSMutableDictionary(); d.Fill(objects, keys); return d; }
         public static NSMutableDictionary FromDictionary(NSDictionary other) { var d = new NSMutableDictionary(); foreach (var kv in other) d.dict[kv.Key] = kv.Value; return d; }
         public void Add(NSObject key, NSObject value) => dict[key] = value;
-        public void SetValueForKey(NSObject value, NSString key) => dict[key] = value;
-        public void Remove(NSObject key) => dict.Remove(key);
     }
 
     public class NSNumberFormatter : NSObject
