@@ -30,7 +30,7 @@ namespace AppKit
         public void Set() => NSGraphicsContext.CurrentContext?.GraphicsPort.SetFillColor(CGColor);
     }
 
-    [Flags] public enum NSFontTraitMask : ulong { Italic = 1, Bold = 2, Unbold = 4, NonStandardCharacterSet = 8, Narrow = 16, Expanded = 32, Condensed = 64, SmallCaps = 128, Poster = 256, Compressed = 512, FixedPitch = 1024, Unitalic = 16777216 }
+    [Flags] public enum NSFontTraitMask : ulong { Italic = 1, Bold = 2, Unbold = 4 }
 
     public class NSFont : NSObject
     {
@@ -58,8 +58,6 @@ namespace AppKit
     {
         public void SetParagraphStyle(NSParagraphStyle obj) => Alignment = obj.Alignment;
     }
-
-    public enum NSUnderlineStyle : long { None = 0, Single = 1, Thick = 2, Double = 9 }
 
     public static class NSStringAttributeKey
     {
@@ -130,8 +128,8 @@ namespace AppKit
         }
     }
 
-    public enum NSPrintingPaginationMode : ulong { Auto = 0, Fit = 1, Clip = 2 }
-    [Flags] public enum NSPrintPanelOptions : long { ShowsCopies = 1, ShowsPageRange = 2, ShowsPaperSize = 4, ShowsOrientation = 8, ShowsScaling = 16, ShowsPrintSelection = 32, ShowsPageSetupAccessory = 256, ShowsPreview = 131072 }
+    public enum NSPrintingPaginationMode : ulong { Auto = 0, Fit = 1 }
+    [Flags] public enum NSPrintPanelOptions : long { ShowsPrintSelection = 32 }
 
     public class NSPrintInfo : NSObject
     {

@@ -9,12 +9,12 @@ using ObjCRuntime;
 namespace AppKit
 {
     public enum NSCellStateValue : long { Mixed = -1, Off = 0, On = 1 }
-    [Flags] public enum NSViewResizingMask : ulong { NotSizable = 0, MinXMargin = 1, WidthSizable = 2, MaxXMargin = 4, MinYMargin = 8, HeightSizable = 16, MaxYMargin = 32 }
-    public enum NSTextAlignment : ulong { Left = 0, Right = 1, Center = 2, Justified = 3, Natural = 4 }
-    public enum NSButtonType : ulong { MomentaryLightButton = 0, PushOnPushOff = 1, Toggle = 2, Switch = 3, Radio = 4, MomentaryChange = 5, OnOff = 6, MomentaryPushIn = 7 }
-    public enum NSBezelStyle : ulong { RoundRect = 12, SmallSquare = 10, Rounded = 1 }
-    public enum NSCellImagePosition : ulong { NoImage = 0, ImageOnly = 1, ImageLeft = 2, ImageRight = 3, ImageBelow = 4, ImageAbove = 5, ImageOverlaps = 6 }
-    public enum NSMatrixMode : ulong { Radio = 0, Highlight = 1, List = 2, Track = 3 }
+    [Flags] public enum NSViewResizingMask : ulong { NotSizable = 0, WidthSizable = 2, HeightSizable = 16 }
+    public enum NSTextAlignment : ulong { Left = 0, Right = 1, Center = 2, Natural = 4 }
+    public enum NSButtonType : ulong { MomentaryLightButton = 0, PushOnPushOff = 1, Switch = 3, MomentaryChange = 5 }
+    public enum NSBezelStyle : ulong { Rounded = 1, SmallSquare = 10, RoundRect = 12 }
+    public enum NSCellImagePosition : ulong { NoImage = 0, ImageOverlaps = 6 }
+    public enum NSMatrixMode : ulong { Radio = 0, Highlight = 1 }
 
     public class NSResponder : NSObject
     {
@@ -62,7 +62,6 @@ namespace AppKit
         public virtual bool KnowsPageRange(ref NSRange aRange) => false;
         public virtual CGRect RectForPage(nint pageNumber) => Bounds;
         public virtual CGRect GetAlignmentRectForFrame(CGRect frame) => frame;
-        public virtual void Display() => DrawRect(Bounds);
         public virtual void Print(NSObject sender) => NSPrintOperation.FromView(this).RunOperation();
     }
 

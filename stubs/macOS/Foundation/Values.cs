@@ -114,5 +114,5 @@ namespace Foundation
         public bool AlwaysShowsDecimalSeparator { get; set; }
     }
 
-    public enum NSNumberFormatterStyle : ulong { None = 0, Decimal = 1, Currency = 2, Percent = 3 }
+    public enum NSNumberFormatterStyle : ulong { None = 0, Decimal = 1 }
 }
