@@ -250,7 +250,7 @@ namespace ZenleRex.TaxEngine.CRAXML {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="time")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
         public string T183ElectronicSignatureTime {
             get {
                 return this.t183ElectronicSignatureTimeField;
@@ -324,7 +324,7 @@ namespace ZenleRex.TaxEngine.CRAXML {
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="time")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
         public string RC71ElectronicSignatureTime {
             get {
                 return this.rC71ElectronicSignatureTimeField;

@@ -2,13 +2,314 @@ using System;
 using System.Xml.Serialization;
 namespace ZenleRex.TaxEngine.MRQXML
 {
-    [Serializable()]
-    [XmlType(AnonymousType = true, Namespace = "http://www.revenuquebec.ca/T3")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres
     {
+        
+        private string l23Field;
+        
+        private bool l23FieldSpecified;
+        
+        private string l24Field;
+        
+        private bool l24FieldSpecified;
+        
+        private string l25Field;
+        
+        private bool l25FieldSpecified;
+        
+        private string l26Field;
+        
+        private bool l26FieldSpecified;
+        
+        private string l261Field;
+        
+        private bool l261FieldSpecified;
+        
+        private string l27Field;
+        
+        private bool l27FieldSpecified;
+        
+        private string l28Field;
+        
+        private bool l28FieldSpecified;
+        
+        private string l29Field;
+        
+        private bool l29FieldSpecified;
+        
+        private string l30Field;
+        
+        private bool l30FieldSpecified;
+        
+        private string l34Field;
+        
+        private bool l34FieldSpecified;
+        
+        private indicateur l341Field;
+        
+        private bool l341FieldSpecified;
+        
+        private string l40Field;
+        
+        private bool l40FieldSpecified;
+        
+        private string lM53AField;
+        
+        private string lM53BField;
+        
+        private string lM53CField;
+        
+        private bool lM53CFieldSpecified;
+        
+        private string lM53DField;
+        
+        private bool lM53DFieldSpecified;
+        
+        private string lM531Field;
+        
+        private bool lM531FieldSpecified;
+        
+        private string lM532Field;
+        
+        private bool lM532FieldSpecified;
+        
+        private string lM533Field;
+        
+        private bool lM533FieldSpecified;
+        
+        private string lM534Field;
+        
+        private bool lM534FieldSpecified;
+        
+        private string lM535Field;
+        
+        private bool lM535FieldSpecified;
+        
+        private string lM536Field;
+        
+        private bool lM536FieldSpecified;
+        
+        private string lM537Field;
+        
+        private bool lM537FieldSpecified;
+        
+        private string lM538Field;
+        
+        private bool lM538FieldSpecified;
+        
+        private string m46Field;
+        
+        private bool m46FieldSpecified;
+        
+        private string m48Field;
+        
+        private bool m48FieldSpecified;
+        
+        private string m52Field;
+        
+        private bool m52FieldSpecified;
+        
+        private string m60Field;
+        
+        private bool m60FieldSpecified;
+        
+        private string m62Field;
+        
+        private bool m62FieldSpecified;
+        
+        private string n10Field;
+        
+        private bool n10FieldSpecified;
+        
+        private string n12Field;
+        
+        private bool n12FieldSpecified;
+        
+        private string n14Field;
+        
+        private bool n14FieldSpecified;
+        
+        private string n16Field;
+        
+        private bool n16FieldSpecified;
+        
+        private string n18Field;
+        
+        private bool n18FieldSpecified;
+        
+        private string n20Field;
+        
+        private bool n20FieldSpecified;
+        
+        private string n22Field;
+        
+        private bool n22FieldSpecified;
+        
+        private string n24Field;
+        
+        private bool n24FieldSpecified;
+        
+        private string n26Field;
+        
+        private bool n26FieldSpecified;
+        
+        private string n28Field;
+        
+        private bool n28FieldSpecified;
+        
+        private string n30Field;
+        
+        private bool n30FieldSpecified;
+        
+        private string n32Field;
+        
+        private bool n32FieldSpecified;
+        
+        private string n34Field;
+        
+        private bool n34FieldSpecified;
+        
+        private string n36Field;
+        
+        private bool n36FieldSpecified;
+        
+        private string n40Field;
+        
+        private bool n40FieldSpecified;
+        
+        private string n50Field;
+        
+        private bool n50FieldSpecified;
+        
+        private string n52Field;
+        
+        private bool n52FieldSpecified;
+        
+        private string n54Field;
+        
+        private bool n54FieldSpecified;
+        
+        private string n56Field;
+        
+        private bool n56FieldSpecified;
+        
+        private string n58Field;
+        
+        private bool n58FieldSpecified;
+        
+        private string n60Field;
+        
+        private bool n60FieldSpecified;
+        
+        private string n64Field;
+        
+        private bool n64FieldSpecified;
+        
+        private string n70Field;
+        
+        private bool n70FieldSpecified;
+        
+        private string n72Field;
+        
+        private bool n72FieldSpecified;
+        
+        private string n74Field;
+        
+        private bool n74FieldSpecified;
+        
+        private string n76Field;
+        
+        private bool n76FieldSpecified;
+        
+        private string n78Field;
+        
+        private bool n78FieldSpecified;
+        
+        private string n80Field;
+        
+        private bool n80FieldSpecified;
+        
+        private indicateur p5Field;
+        
+        private bool p5FieldSpecified;
+        
+        private string p10Field;
+        
+        private bool p10FieldSpecified;
+        
+        private string p12Field;
+        
+        private bool p12FieldSpecified;
+        
+        private string p13Field;
+        
+        private bool p13FieldSpecified;
+        
+        private string p14Field;
+        
+        private bool p14FieldSpecified;
+        
+        private string p15Field;
+        
+        private bool p15FieldSpecified;
+        
+        private string p18Field;
+        
+        private bool p18FieldSpecified;
+        
+        private string p38Field;
+        
+        private bool p38FieldSpecified;
+        
+        private string p22Field;
+        
+        private bool p22FieldSpecified;
+        
+        private string p29Field;
+        
+        private bool p29FieldSpecified;
+        
+        private string p52Field;
+        
+        private bool p52FieldSpecified;
+        
+        private string p54Field;
+        
+        private bool p54FieldSpecified;
+        
+        private string p56Field;
+        
+        private bool p56FieldSpecified;
+        
+        private byte p57Field;
+        
+        private bool p57FieldSpecified;
+        
+        private byte p58Field;
+        
+        private bool p58FieldSpecified;
+        
+        private byte p59Field;
+        
+        private bool p59FieldSpecified;
+        
+        private string p60Field;
+        
+        private bool p60FieldSpecified;
+        
+        private string p641Field;
+        
+        private bool p641FieldSpecified;
+        
+        private string p642Field;
+        
+        private bool p642FieldSpecified;
+        
+        private string p661Field;
+        
+        private bool p661FieldSpecified;
+        
+        private string p662Field;
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string L23 {
             get {

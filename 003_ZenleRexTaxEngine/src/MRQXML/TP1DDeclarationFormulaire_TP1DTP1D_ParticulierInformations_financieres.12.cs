@@ -4,6 +4,314 @@ using System.Xml.Serialization;
 namespace ZenleRex.TaxEngine.MRQXML {
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
         
+        private bool p662FieldSpecified;
+        
+        private string p681Field;
+        
+        private string q4Field;
+        
+        private bool p681FieldSpecified;
+        
+        private string p682Field;
+        
+        private bool p682FieldSpecified;
+        
+        private string p701Field;
+        
+        private bool p701FieldSpecified;
+        
+        private string p702Field;
+        
+        private bool p702FieldSpecified;
+        
+        private string p721Field;
+        
+        private bool p721FieldSpecified;
+        
+        private string p722Field;
+        
+        private bool p722FieldSpecified;
+        
+        private string p74Field;
+        
+        private bool p74FieldSpecified;
+        
+        private string p75Field;
+        
+        private bool p75FieldSpecified;
+        
+        private string p761Field;
+        
+        private bool p761FieldSpecified;
+        
+        private string p762Field;
+        
+        private bool p762FieldSpecified;
+        
+        private string p781Field;
+        
+        private bool p781FieldSpecified;
+        
+        private string p782Field;
+        
+        private bool p782FieldSpecified;
+        
+        private string p801Field;
+        
+        private bool p801FieldSpecified;
+        
+        private string p802Field;
+        
+        private bool p802FieldSpecified;
+        
+        private string p821Field;
+        
+        private bool p821FieldSpecified;
+        
+        private string p822Field;
+        
+        private bool p822FieldSpecified;
+        
+        private string p831Field;
+        
+        private bool p831FieldSpecified;
+        
+        private string p832Field;
+        
+        private bool p832FieldSpecified;
+        
+        private string p841Field;
+        
+        private bool p841FieldSpecified;
+        
+        private string p842Field;
+        
+        private bool p842FieldSpecified;
+        
+        private string p85Field;
+        
+        private bool p85FieldSpecified;
+        
+        private string p87Field;
+        
+        private bool p87FieldSpecified;
+        
+        private string p88Field;
+        
+        private bool p88FieldSpecified;
+        
+        private string p89Field;
+        
+        private bool p89FieldSpecified;
+        
+        private string p90Field;
+        
+        private bool p90FieldSpecified;
+        
+        private string r16Field;
+        
+        private bool r16FieldSpecified;
+        
+        private string r33Field;
+        
+        private bool r33FieldSpecified;
+        
+        private string q10Field;
+        
+        private bool q10FieldSpecified;
+        
+        private string q12Field;
+        
+        private bool q12FieldSpecified;
+        
+        private string q13Field;
+        
+        private bool q13FieldSpecified;
+        
+        private string q14Field;
+        
+        private bool q14FieldSpecified;
+        
+        private string q16Field;
+        
+        private bool q16FieldSpecified;
+        
+        private string q18Field;
+        
+        private bool q18FieldSpecified;
+        
+        private string q20Field;
+        
+        private bool q20FieldSpecified;
+        
+        private string q50Field;
+        
+        private bool q50FieldSpecified;
+        
+        private string q52Field;
+        
+        private bool q52FieldSpecified;
+        
+        private string q53Field;
+        
+        private bool q53FieldSpecified;
+        
+        private string r10Field;
+        
+        private bool r10FieldSpecified;
+        
+        private string r11Field;
+        
+        private bool r11FieldSpecified;
+        
+        private string r12Field;
+        
+        private bool r12FieldSpecified;
+        
+        private string r13Field;
+        
+        private bool r13FieldSpecified;
+        
+        private string r14Field;
+        
+        private bool r14FieldSpecified;
+        
+        private string r18Field;
+        
+        private bool r18FieldSpecified;
+        
+        private string r20Field;
+        
+        private bool r20FieldSpecified;
+        
+        private string r22Field;
+        
+        private bool r22FieldSpecified;
+        
+        private string r24Field;
+        
+        private bool r24FieldSpecified;
+        
+        private string r26Field;
+        
+        private bool r26FieldSpecified;
+        
+        private string r30Field;
+        
+        private bool r30FieldSpecified;
+        
+        private string f54377Field;
+        
+        private bool f54377FieldSpecified;
+        
+        private string r31Field;
+        
+        private bool r31FieldSpecified;
+        
+        private string r32Field;
+        
+        private bool r32FieldSpecified;
+        
+        private string r34Field;
+        
+        private bool r34FieldSpecified;
+        
+        private string r35Field;
+        
+        private bool r35FieldSpecified;
+        
+        private string r36Field;
+        
+        private bool r36FieldSpecified;
+        
+        private string r37Field;
+        
+        private bool r37FieldSpecified;
+        
+        private string r38Field;
+        
+        private bool r38FieldSpecified;
+        
+        private string f45000Field;
+        
+        private bool f45000FieldSpecified;
+        
+        private string r40Field;
+        
+        private bool r40FieldSpecified;
+        
+        private string f45100Field;
+        
+        private bool f45100FieldSpecified;
+        
+        private string r42Field;
+        
+        private bool r42FieldSpecified;
+        
+        private string r44Field;
+        
+        private bool r44FieldSpecified;
+        
+        private string s2Field;
+        
+        private bool s2FieldSpecified;
+        
+        private string s4Field;
+        
+        private bool s4FieldSpecified;
+        
+        private string s6Field;
+        
+        private bool s6FieldSpecified;
+        
+        private string s8Field;
+        
+        private bool s8FieldSpecified;
+        
+        private string s9Field;
+        
+        private bool s9FieldSpecified;
+        
+        private string s101Field;
+        
+        private bool s101FieldSpecified;
+        
+        private string s10Field;
+        
+        private bool s10FieldSpecified;
+        
+        private string s11Field;
+        
+        private bool s11FieldSpecified;
+        
+        private string s12Field;
+        
+        private bool s12FieldSpecified;
+        
+        private string s14Field;
+        
+        private bool s14FieldSpecified;
+        
+        private string s16Field;
+        
+        private bool s16FieldSpecified;
+        
+        private string t34Field;
+        
+        private bool t34FieldSpecified;
+        
+        private string t37Field;
+        
+        private bool t37FieldSpecified;
+        
+        private string t38Field;
+        
+        private bool t38FieldSpecified;
+        
+        private string t39Field;
+        
+        private bool t39FieldSpecified;
+        
         /// <summary>
         /// Any public bool named after a member plus "Specified" is treated by XmlSerializer as
         /// that member's presence flag. When P662Specified is false, the P662 element is left out

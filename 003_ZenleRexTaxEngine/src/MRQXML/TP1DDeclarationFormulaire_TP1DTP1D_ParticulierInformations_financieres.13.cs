@@ -2,12 +2,313 @@ namespace ZenleRex.TaxEngine.MRQXML {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.revenuquebec.ca/T3")]
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
+        
+        private string t40Field;
+        
+        private bool t40FieldSpecified;
+        
+        private indicateur t405Field;
+        
+        private bool t405FieldSpecified;
+        
+        private string t406Field;
+        
+        private bool t406FieldSpecified;
+        
+        private indicateur t4061Field;
+        
+        private bool t4061FieldSpecified;
+        
+        private indicateur t4062Field;
+        
+        private bool t4062FieldSpecified;
+        
+        private string t407Field;
+        
+        private bool t407FieldSpecified;
+        
+        private string t41Field;
+        
+        private bool t41FieldSpecified;
+        
+        private string t42Field;
+        
+        private bool t42FieldSpecified;
+        
+        private string t43Field;
+        
+        private bool t43FieldSpecified;
+        
+        private string t44Field;
+        
+        private bool t44FieldSpecified;
+        
+        private string t441Field;
+        
+        private bool t441FieldSpecified;
+        
+        private string t45Field;
+        
+        private bool t45FieldSpecified;
+        
+        private string t46Field;
+        
+        private bool t46FieldSpecified;
+        
+        private string t47Field;
+        
+        private bool t47FieldSpecified;
+        
+        private string t48Field;
+        
+        private bool t48FieldSpecified;
+        
+        private string t51Field;
+        
+        private bool t51FieldSpecified;
+        
+        private string t52Field;
+        
+        private bool t52FieldSpecified;
+        
+        private string t53Field;
+        
+        private bool t53FieldSpecified;
+        
+        private string t54Field;
+        
+        private bool t54FieldSpecified;
+        
+        private string t56Field;
+        
+        private bool t56FieldSpecified;
+        
+        private string t58Field;
+        
+        private bool t58FieldSpecified;
+        
+        private string t60Field;
+        
+        private bool t60FieldSpecified;
+        
+        private string t62Field;
+        
+        private bool t62FieldSpecified;
+        
+        private string t66Field;
+        
+        private bool t66FieldSpecified;
+        
+        private string aU1Field;
+        
+        private string aU101AField;
+        
+        private string aU102AField;
+        
+        private string aU2Field;
+        
+        private string aU201AField;
+        
+        private string aU202AField;
+        
+        private string aU312Field;
+        
+        private bool aU312FieldSpecified;
+        
+        private string aU32Field;
+        
+        private bool aU32FieldSpecified;
+        
+        private string aU5Field;
+        
+        private string aU6AField;
+        
+        private string v80Field;
+        
+        private bool v80FieldSpecified;
+        
+        private string v1Field;
+        
+        private bool v1FieldSpecified;
+        
+        private string v2Field;
+        
+        private bool v2FieldSpecified;
+        
+        private string v3Field;
+        
+        private bool v3FieldSpecified;
+        
+        private string v4Field;
+        
+        private bool v4FieldSpecified;
+        
+        private string v5AField;
+        
+        private bool v5AFieldSpecified;
+        
+        private string v5Field;
+        
+        private bool v5FieldSpecified;
+        
+        private string v6Field;
+        
+        private bool v6FieldSpecified;
+        
+        private string v7Field;
+        
+        private bool v7FieldSpecified;
+        
+        private string v8Field;
+        
+        private bool v8FieldSpecified;
+        
+        private string v9Field;
+        
+        private bool v9FieldSpecified;
+        
+        private string v10Field;
+        
+        private bool v10FieldSpecified;
+        
+        private string v11Field;
+        
+        private bool v11FieldSpecified;
+        
+        private string v12Field;
+        
+        private bool v12FieldSpecified;
+        
+        private string v13Field;
+        
+        private bool v13FieldSpecified;
+        
+        private string v14Field;
+        
+        private bool v14FieldSpecified;
+        
+        private string v21Field;
+        
+        private bool v21FieldSpecified;
+        
+        private string v22Field;
+        
+        private bool v22FieldSpecified;
+        
+        private string v23Field;
+        
+        private bool v23FieldSpecified;
+        
+        private string v25Field;
+        
+        private bool v25FieldSpecified;
+        
+        private string v26Field;
+        
+        private bool v26FieldSpecified;
+        
+        private string v27Field;
+        
+        private bool v27FieldSpecified;
+        
+        private string v28Field;
+        
+        private bool v28FieldSpecified;
+        
+        private string v29Field;
+        
+        private bool v29FieldSpecified;
+        
+        private string v30Field;
+        
+        private bool v30FieldSpecified;
+        
+        private string v31Field;
+        
+        private bool v31FieldSpecified;
+        
+        private string v33Field;
+        
+        private bool v33FieldSpecified;
+        
+        private string v34Field;
+        
+        private bool v34FieldSpecified;
+        
+        private string v35Field;
+        
+        private bool v35FieldSpecified;
+        
+        private string v351Field;
+        
+        private bool v351FieldSpecified;
+        
+        private string v352Field;
+        
+        private bool v352FieldSpecified;
+        
+        private string v353Field;
+        
+        private bool v353FieldSpecified;
+        
+        private string v354Field;
+        
+        private bool v354FieldSpecified;
+        
+        private string v36Field;
+        
+        private bool v36FieldSpecified;
+        
+        private string v37Field;
+        
+        private bool v37FieldSpecified;
+        
+        private string v371Field;
+        
+        private bool v371FieldSpecified;
+        
+        private string v372Field;
+        
+        private bool v372FieldSpecified;
+        
+        private string v38Field;
+        
+        private bool v38FieldSpecified;
+        
+        private string v39Field;
+        
+        private bool v39FieldSpecified;
+        
+        private string v40Field;
+        
+        private bool v40FieldSpecified;
+        
+        private string v411Field;
+        
+        private string v41Field;
+        
+        private bool v41FieldSpecified;
+        
+        private string v43Field;
+        
+        private bool v43FieldSpecified;
+        
+        private string v42Field;
+        
+        private bool v42FieldSpecified;
+        
+        private string v44Field;
+        
+        private bool v44FieldSpecified;
+        
+        private string v45Field;
+        
+        private bool v45FieldSpecified;
+        
+        private string v461Field;
+        
+        private bool v461FieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string T40 {

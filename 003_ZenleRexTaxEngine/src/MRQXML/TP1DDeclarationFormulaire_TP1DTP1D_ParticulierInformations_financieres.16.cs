@@ -1,5 +1,293 @@
 namespace ZenleRex.TaxEngine.MRQXML {
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
+        
+        private bool qF17FieldSpecified;
+        
+        private string qF18Field;
+        
+        private bool qF18FieldSpecified;
+        
+        private string qF19Field;
+        
+        private bool qF19FieldSpecified;
+        
+        private string qF25Field;
+        
+        private string qF26Field;
+        
+        private ulong qF27Field;
+        
+        private bool qF27FieldSpecified;
+        
+        private ulong qF28Field;
+        
+        private bool qF28FieldSpecified;
+        
+        private string qF29Field;
+        
+        private bool qF29FieldSpecified;
+        
+        private string qF30Field;
+        
+        private bool qF30FieldSpecified;
+        
+        private string qF31Field;
+        
+        private bool qF31FieldSpecified;
+        
+        private string qF32Field;
+        
+        private bool qF32FieldSpecified;
+        
+        private string qF33Field;
+        
+        private bool qF33FieldSpecified;
+        
+        private string qF34Field;
+        
+        private bool qF34FieldSpecified;
+        
+        private string qF35Field;
+        
+        private bool qF35FieldSpecified;
+        
+        private string qF36Field;
+        
+        private bool qF36FieldSpecified;
+        
+        private string qF37Field;
+        
+        private bool qF37FieldSpecified;
+        
+        private string qF371Field;
+        
+        private string qF38Field;
+        
+        private bool qF38FieldSpecified;
+        
+        private string qF39Field;
+        
+        private bool qF39FieldSpecified;
+        
+        private string qF40Field;
+        
+        private bool qF40FieldSpecified;
+        
+        private string qF41Field;
+        
+        private bool qF41FieldSpecified;
+        
+        private string qF42Field;
+        
+        private bool qF42FieldSpecified;
+        
+        private string qFA2Field;
+        
+        private bool qFA2FieldSpecified;
+        
+        private string qFA3Field;
+        
+        private bool qFA3FieldSpecified;
+        
+        private string qFA31Field;
+        
+        private bool qFA31FieldSpecified;
+        
+        private string qFA4Field;
+        
+        private bool qFA4FieldSpecified;
+        
+        private string qFB2Field;
+        
+        private bool qFB2FieldSpecified;
+        
+        private string qFB3Field;
+        
+        private bool qFB3FieldSpecified;
+        
+        private string qFB31Field;
+        
+        private bool qFB31FieldSpecified;
+        
+        private string qFB4Field;
+        
+        private bool qFB4FieldSpecified;
+        
+        private string qFC2Field;
+        
+        private bool qFC2FieldSpecified;
+        
+        private string qFC3Field;
+        
+        private bool qFC3FieldSpecified;
+        
+        private string qFC31Field;
+        
+        private bool qFC31FieldSpecified;
+        
+        private string qFC4Field;
+        
+        private bool qFC4FieldSpecified;
+        
+        private string qFD20Field;
+        
+        private bool qFD20FieldSpecified;
+        
+        private string qFD30Field;
+        
+        private bool qFD30FieldSpecified;
+        
+        private string qFD310Field;
+        
+        private bool qFD310FieldSpecified;
+        
+        private string qFD40Field;
+        
+        private bool qFD40FieldSpecified;
+        
+        private string qFD1Field;
+        
+        private string qFD2Field;
+        
+        private string qFD3Field;
+        
+        private string qFD4Field;
+        
+        private string qFD5Field;
+        
+        private indicateur qFE1Field;
+        
+        private bool qFE1FieldSpecified;
+        
+        private string qFE21Field;
+        
+        private string qFE22Field;
+        
+        private indicateur qFF3Field;
+        
+        private bool qFF3FieldSpecified;
+        
+        private indicateur qFF4Field;
+        
+        private bool qFF4FieldSpecified;
+        
+        private indicateur qFF5Field;
+        
+        private bool qFF5FieldSpecified;
+        
+        private indicateur qFF6Field;
+        
+        private bool qFF6FieldSpecified;
+        
+        private indicateur qFF7Field;
+        
+        private bool qFF7FieldSpecified;
+        
+        private indicateur qFF8Field;
+        
+        private bool qFF8FieldSpecified;
+        
+        private indicateur qFF9Field;
+        
+        private bool qFF9FieldSpecified;
+        
+        private byte qFF91Field;
+        
+        private bool qFF91FieldSpecified;
+        
+        private indicateur qFF10Field;
+        
+        private bool qFF10FieldSpecified;
+        
+        private string qFF1AField;
+        
+        private bool qFF1AFieldSpecified;
+        
+        private ulong qFF1BField;
+        
+        private bool qFF1BFieldSpecified;
+        
+        private string qFF1CField;
+        
+        private bool qFF1CFieldSpecified;
+        
+        private string qFF1DField;
+        
+        private bool qFF1DFieldSpecified;
+        
+        private string qFF1EField;
+        
+        private indicateur qFF11Field;
+        
+        private bool qFF11FieldSpecified;
+        
+        private string qF11AField;
+        
+        private bool qF11AFieldSpecified;
+        
+        private string qF12AField;
+        
+        private bool qF12AFieldSpecified;
+        
+        private string qF13AField;
+        
+        private bool qF13AFieldSpecified;
+        
+        private string qF11BField;
+        
+        private bool qF11BFieldSpecified;
+        
+        private string qF12BField;
+        
+        private bool qF12BFieldSpecified;
+        
+        private string qF13BField;
+        
+        private bool qF13BFieldSpecified;
+        
+        private string qFF12Field;
+        
+        private string qF11CField;
+        
+        private bool qF11CFieldSpecified;
+        
+        private string qF12CField;
+        
+        private bool qF12CFieldSpecified;
+        
+        private string qF13CField;
+        
+        private bool qF13CFieldSpecified;
+        
+        private indicateur qF23Field;
+        
+        private bool qF23FieldSpecified;
+        
+        private string qM1Field;
+        
+        private bool qM1FieldSpecified;
+        
+        private string qM2Field;
+        
+        private bool qM2FieldSpecified;
+        
+        private string qM4Field;
+        
+        private bool qM4FieldSpecified;
+        
+        private string qM5Field;
+        
+        private bool qM5FieldSpecified;
+        
+        private string qM6Field;
+        
+        private bool qM6FieldSpecified;
+        
+        private string qM7Field;
+        
+        private bool qM7FieldSpecified;
+        
+        private string qM8Field;
         /// <summary>
         /// XmlSerializer links this flag to QF17 through the "Specified" suffix in its name. When
         /// the flag is false, the QF17 element is left out of the output. When a document is read,

@@ -3,6 +3,298 @@ namespace ZenleRex.TaxEngine.MRQXML {
 	
 	
 	public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
+        
+        private bool qM8FieldSpecified;
+        
+        private string qM9Field;
+        
+        private bool qM9FieldSpecified;
+        
+        private string qM10Field;
+        
+        private bool qM10FieldSpecified;
+        
+        private string qM11Field;
+        
+        private bool qM11FieldSpecified;
+        
+        private string qM12Field;
+        
+        private bool qM12FieldSpecified;
+        
+        private ushort rP1Field;
+        
+        private bool rP1FieldSpecified;
+        
+        private string rP2Field;
+        
+        private string rP3Field;
+        
+        private string rP401Field;
+        
+        private string rP402Field;
+        
+        private string rP403Field;
+        
+        private string rP501Field;
+        
+        private codeProvince rP502Field;
+        
+        private bool rP502FieldSpecified;
+        
+        private string rP6Field;
+        
+        private string rP7Field;
+        
+        private string rP801Field;
+        
+        private string rP802Field;
+        
+        private string rP803Field;
+        
+        private string rP901Field;
+        
+        private codeProvince rP902Field;
+        
+        private bool rP902FieldSpecified;
+        
+        private string rP10Field;
+        
+        private string rP11Field;
+        
+        private ushort rP12Field;
+        
+        private bool rP12FieldSpecified;
+        
+        private ushort rP31Field;
+        
+        private bool rP31FieldSpecified;
+        
+        private byte rP40Field;
+        
+        private bool rP40FieldSpecified;
+        
+        private byte rP41Field;
+        
+        private bool rP41FieldSpecified;
+        
+        private byte rP42Field;
+        
+        private bool rP42FieldSpecified;
+        
+        private byte rP43Field;
+        
+        private bool rP43FieldSpecified;
+        
+        private byte rP44Field;
+        
+        private bool rP44FieldSpecified;
+        
+        private byte rP45Field;
+        
+        private bool rP45FieldSpecified;
+        
+        private string rP60Field;
+        
+        private bool rP60FieldSpecified;
+        
+        private string rP61Field;
+        
+        private bool rP61FieldSpecified;
+        
+        private string rP62Field;
+        
+        private bool rP62FieldSpecified;
+        
+        private string rP63Field;
+        
+        private bool rP63FieldSpecified;
+        
+        private string rP64Field;
+        
+        private bool rP64FieldSpecified;
+        
+        private string rP65Field;
+        
+        private bool rP65FieldSpecified;
+        
+        private byte rP66Field;
+        
+        private bool rP66FieldSpecified;
+        
+        private string rP67Field;
+        
+        private bool rP67FieldSpecified;
+        
+        private byte rP68Field;
+        
+        private bool rP68FieldSpecified;
+        
+        private string rP69Field;
+        
+        private bool rP69FieldSpecified;
+        
+        private string rP70Field;
+        
+        private bool rP70FieldSpecified;
+        
+        private string rP80Field;
+        
+        private bool rP80FieldSpecified;
+        
+        private string rP81Field;
+        
+        private bool rP81FieldSpecified;
+        
+        private string rP82Field;
+        
+        private bool rP82FieldSpecified;
+        
+        private string rP83Field;
+        
+        private bool rP83FieldSpecified;
+        
+        private byte rP84Field;
+        
+        private bool rP84FieldSpecified;
+        
+        private string rP85Field;
+        
+        private bool rP85FieldSpecified;
+        
+        private byte rP86Field;
+        
+        private bool rP86FieldSpecified;
+        
+        private string rP87Field;
+        
+        private bool rP87FieldSpecified;
+        
+        private string rP88Field;
+        
+        private bool rP88FieldSpecified;
+        
+        private string rP89Field;
+        
+        private bool rP89FieldSpecified;
+        
+        private string rP90Field;
+        
+        private bool rP90FieldSpecified;
+        
+        private string rP91Field;
+        
+        private bool rP91FieldSpecified;
+        
+        private string rP92Field;
+        
+        private bool rP92FieldSpecified;
+        
+        private string rP93Field;
+        
+        private bool rP93FieldSpecified;
+        
+        private string rP94Field;
+        
+        private bool rP94FieldSpecified;
+        
+        private string rP95Field;
+        
+        private bool rP95FieldSpecified;
+        
+        private byte rP96Field;
+        
+        private bool rP96FieldSpecified;
+        
+        private string rP97Field;
+        
+        private bool rP97FieldSpecified;
+        
+        private byte rP98Field;
+        
+        private bool rP98FieldSpecified;
+        
+        private string rP99Field;
+        
+        private bool rP99FieldSpecified;
+        
+        private string rP100Field;
+        
+        private bool rP100FieldSpecified;
+        
+        private string rP101Field;
+        
+        private bool rP101FieldSpecified;
+        
+        private string rP102Field;
+        
+        private bool rP102FieldSpecified;
+        
+        private string rP103Field;
+        
+        private bool rP103FieldSpecified;
+        
+        private string rP104Field;
+        
+        private bool rP104FieldSpecified;
+        
+        private string rP105Field;
+        
+        private bool rP105FieldSpecified;
+        
+        private string rP106Field;
+        
+        private bool rP106FieldSpecified;
+        
+        private string rP107Field;
+        
+        private bool rP107FieldSpecified;
+        
+        private string rP108Field;
+        
+        private bool rP108FieldSpecified;
+        
+        private string rP109Field;
+        
+        private bool rP109FieldSpecified;
+        
+        private string rP110Field;
+        
+        private bool rP110FieldSpecified;
+        
+        private string rP111Field;
+        
+        private bool rP111FieldSpecified;
+        
+        private string rP112Field;
+        
+        private bool rP112FieldSpecified;
+        
+        private indicateur rP117Field;
+        
+        private bool rP117FieldSpecified;
+        
+        private indicateur rPIND1Field;
+        
+        private bool rPIND1FieldSpecified;
+        
+        private string dD6Field;
+        
+        private bool dD6FieldSpecified;
+        
+        private string dD25Field;
+        
+        private bool dD25FieldSpecified;
+        
+        private string dD26Field;
+        
+        private bool dD26FieldSpecified;
+        
+        private string dD27Field;
+        
+        private bool dD27FieldSpecified;
+        
+        private string dD28Field;
 		
 		/// <summary>
 		/// XmlIgnore keeps this flag out of the XML, but XmlSerializer still looks it up by name. A

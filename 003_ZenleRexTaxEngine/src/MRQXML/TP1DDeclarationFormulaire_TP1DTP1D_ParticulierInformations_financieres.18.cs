@@ -1,6 +1,288 @@
 namespace ZenleRex.TaxEngine.MRQXML {
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
         
+        private bool dD28FieldSpecified;
+        
+        private string dD29Field;
+        
+        private bool dD29FieldSpecified;
+        
+        private string tM1Field;
+        
+        private string tM2Field;
+        
+        private string tM3Field;
+        
+        private string tM4Field;
+        
+        private string tM2001Field;
+        
+        private string tM2002Field;
+        
+        private string tM2003Field;
+        
+        private string tM21Field;
+        
+        private string tM22Field;
+        
+        private string tM23Field;
+        
+        private ushort tM24Field;
+        
+        private bool tM24FieldSpecified;
+        
+        private indicateur tM25Field;
+        
+        private bool tM25FieldSpecified;
+        
+        private string tM2601Field;
+        
+        private string tM2602Field;
+        
+        private indicateur tM27Field;
+        
+        private bool tM27FieldSpecified;
+        
+        private string tM28Field;
+        
+        private bool tM28FieldSpecified;
+        
+        private string tM29Field;
+        
+        private bool tM29FieldSpecified;
+        
+        private string tM30Field;
+        
+        private string tM31Field;
+        
+        private string tM32Field;
+        
+        private string tM33Field;
+        
+        private string tM34Field;
+        
+        private string tM35Field;
+        
+        private string tM36Field;
+        
+        private string tM37Field;
+        
+        private string tM38Field;
+        
+        private ushort tM4001Field;
+        
+        private bool tM4001FieldSpecified;
+        
+        private ushort tM4002Field;
+        
+        private bool tM4002FieldSpecified;
+        
+        private ushort tM4003Field;
+        
+        private bool tM4003FieldSpecified;
+        
+        private string tM41Field;
+        
+        private bool tM41FieldSpecified;
+        
+        private ushort tM4201Field;
+        
+        private bool tM4201FieldSpecified;
+        
+        private ushort tM4202Field;
+        
+        private bool tM4202FieldSpecified;
+        
+        private ushort tM4203Field;
+        
+        private bool tM4203FieldSpecified;
+        
+        private string tM43Field;
+        
+        private bool tM43FieldSpecified;
+        
+        private string tM44Field;
+        
+        private bool tM44FieldSpecified;
+        
+        private string tM45Field;
+        
+        private bool tM45FieldSpecified;
+        
+        private string tM46Field;
+        
+        private bool tM46FieldSpecified;
+        
+        private string aE10Field;
+        
+        private string aE20Field;
+        
+        private string aE30Field;
+        
+        private indicateur aE100Field;
+        
+        private bool aE100FieldSpecified;
+        
+        private string aE11010Field;
+        
+        private string aE11020Field;
+        
+        private string aE11030Field;
+        
+        private string aE120Field;
+        
+        private codeProvince aE12020Field;
+        
+        private bool aE12020FieldSpecified;
+        
+        private string aE130Field;
+        
+        private ushort aE140Field;
+        
+        private bool aE140FieldSpecified;
+        
+        private string aE510Field;
+        
+        private bool aE510FieldSpecified;
+        
+        private string aE520Field;
+        
+        private bool aE520FieldSpecified;
+        
+        private string aE1010Field;
+        
+        private bool aE1010FieldSpecified;
+        
+        private string aE1020Field;
+        
+        private bool aE1020FieldSpecified;
+        
+        private string aE1030Field;
+        
+        private bool aE1030FieldSpecified;
+        
+        private string aE1040Field;
+        
+        private bool aE1040FieldSpecified;
+        
+        private string aE1050Field;
+        
+        private bool aE1050FieldSpecified;
+        
+        private string aE1060Field;
+        
+        private bool aE1060FieldSpecified;
+        
+        private string aE1100Field;
+        
+        private bool aE1100FieldSpecified;
+        
+        private string aE1110Field;
+        
+        private bool aE1110FieldSpecified;
+        
+        private string aE1120Field;
+        
+        private bool aE1120FieldSpecified;
+        
+        private string aE1130Field;
+        
+        private bool aE1130FieldSpecified;
+        
+        private string aE1140Field;
+        
+        private bool aE1140FieldSpecified;
+        
+        private string aE1150Field;
+        
+        private bool aE1150FieldSpecified;
+        
+        private string aE1160Field;
+        
+        private bool aE1160FieldSpecified;
+        
+        private string aE1170Field;
+        
+        private bool aE1170FieldSpecified;
+        
+        private string aE1200Field;
+        
+        private bool aE1200FieldSpecified;
+        
+        private string aE1210Field;
+        
+        private bool aE1210FieldSpecified;
+        
+        private string aE2010Field;
+        
+        private bool aE2010FieldSpecified;
+        
+        private string aE2020Field;
+        
+        private bool aE2020FieldSpecified;
+        
+        private string aE2030Field;
+        
+        private bool aE2030FieldSpecified;
+        
+        private string aE20410Field;
+        
+        private bool aE20410FieldSpecified;
+        
+        private string aE2040Field;
+        
+        private bool aE2040FieldSpecified;
+        
+        private string aE2060Field;
+        
+        private bool aE2060FieldSpecified;
+        
+        private string aE2100Field;
+        
+        private bool aE2100FieldSpecified;
+        
+        private string aE21110Field;
+        
+        private bool aE21110FieldSpecified;
+        
+        private string aE21120Field;
+        
+        private bool aE21120FieldSpecified;
+        
+        private string aE2110Field;
+        
+        private bool aE2110FieldSpecified;
+        
+        private string aE2120Field;
+        
+        private bool aE2120FieldSpecified;
+        
+        private string aE2130Field;
+        
+        private bool aE2130FieldSpecified;
+        
+        private string aE2140Field;
+        
+        private bool aE2140FieldSpecified;
+        
+        private string aE2150Field;
+        
+        private bool aE2150FieldSpecified;
+        
+        private string aE2160Field;
+        
+        private bool aE2160FieldSpecified;
+        
+        private string aE2170Field;
+        
+        private bool aE2170FieldSpecified;
+        
+        private string aE2200Field;
+        
+        private bool aE2200FieldSpecified;
+        
+        private string aE2210Field;
+        
         /// <summary>
         /// Every property in this class maps to one child element. XmlSerializer writes those
         /// elements in the order the members are declared, so moving a property moves its element

@@ -4,6 +4,292 @@ using System.Xml.Schema;
 namespace ZenleRex.TaxEngine.MRQXML {
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
         
+        private bool aE2210FieldSpecified;
+        
+        private string aE3010Field;
+        
+        private bool aE3010FieldSpecified;
+        
+        private string aE3020Field;
+        
+        private bool aE3020FieldSpecified;
+        
+        private string aE3030Field;
+        
+        private bool aE3030FieldSpecified;
+        
+        private string aE30410Field;
+        
+        private bool aE30410FieldSpecified;
+        
+        private string aE3040Field;
+        
+        private bool aE3040FieldSpecified;
+        
+        private string aE3050Field;
+        
+        private bool aE3050FieldSpecified;
+        
+        private string aE3060Field;
+        
+        private bool aE3060FieldSpecified;
+        
+        private string aE3100Field;
+        
+        private bool aE3100FieldSpecified;
+        
+        private string aE31110Field;
+        
+        private bool aE31110FieldSpecified;
+        
+        private string aE31120Field;
+        
+        private bool aE31120FieldSpecified;
+        
+        private string aE3110Field;
+        
+        private bool aE3110FieldSpecified;
+        
+        private string aE3120Field;
+        
+        private bool aE3120FieldSpecified;
+        
+        private string aE3130Field;
+        
+        private bool aE3130FieldSpecified;
+        
+        private string aE3140Field;
+        
+        private bool aE3140FieldSpecified;
+        
+        private string aE3170Field;
+        
+        private bool aE3170FieldSpecified;
+        
+        private string aE3200Field;
+        
+        private bool aE3200FieldSpecified;
+        
+        private string aE3210Field;
+        
+        private bool aE3210FieldSpecified;
+        
+        private string aE11Field;
+        
+        private string aE21Field;
+        
+        private string aE31Field;
+        
+        private indicateur aE101Field;
+        
+        private bool aE101FieldSpecified;
+        
+        private string aE11011Field;
+        
+        private string aE11021Field;
+        
+        private string aE11031Field;
+        
+        private string aE121Field;
+        
+        private codeProvince aE12021Field;
+        
+        private bool aE12021FieldSpecified;
+        
+        private string aE131Field;
+        
+        private ushort aE141Field;
+        
+        private bool aE141FieldSpecified;
+        
+        private string aE511Field;
+        
+        private bool aE511FieldSpecified;
+        
+        private string aE521Field;
+        
+        private bool aE521FieldSpecified;
+        
+        private string aE1011Field;
+        
+        private bool aE1011FieldSpecified;
+        
+        private string aE1021Field;
+        
+        private bool aE1021FieldSpecified;
+        
+        private string aE1031Field;
+        
+        private bool aE1031FieldSpecified;
+        
+        private string aE1041Field;
+        
+        private bool aE1041FieldSpecified;
+        
+        private string aE1051Field;
+        
+        private bool aE1051FieldSpecified;
+        
+        private string aE1061Field;
+        
+        private bool aE1061FieldSpecified;
+        
+        private string aE1101Field;
+        
+        private bool aE1101FieldSpecified;
+        
+        private string aE1111Field;
+        
+        private bool aE1111FieldSpecified;
+        
+        private string aE1121Field;
+        
+        private bool aE1121FieldSpecified;
+        
+        private string aE1131Field;
+        
+        private bool aE1131FieldSpecified;
+        
+        private string aE1141Field;
+        
+        private bool aE1141FieldSpecified;
+        
+        private string aE1151Field;
+        
+        private bool aE1151FieldSpecified;
+        
+        private string aE1161Field;
+        
+        private bool aE1161FieldSpecified;
+        
+        private string aE1171Field;
+        
+        private bool aE1171FieldSpecified;
+        
+        private string aE1201Field;
+        
+        private bool aE1201FieldSpecified;
+        
+        private string aE1211Field;
+        
+        private bool aE1211FieldSpecified;
+        
+        private string aE2011Field;
+        
+        private bool aE2011FieldSpecified;
+        
+        private string aE2021Field;
+        
+        private bool aE2021FieldSpecified;
+        
+        private string aE2031Field;
+        
+        private bool aE2031FieldSpecified;
+        
+        private string aE20411Field;
+        
+        private bool aE20411FieldSpecified;
+        
+        private string aE2041Field;
+        
+        private bool aE2041FieldSpecified;
+        
+        private string aE2050Field;
+        
+        private bool aE2050FieldSpecified;
+        
+        private string aE2051Field;
+        
+        private bool aE2051FieldSpecified;
+        
+        private string aE2061Field;
+        
+        private bool aE2061FieldSpecified;
+        
+        private string aE2101Field;
+        
+        private bool aE2101FieldSpecified;
+        
+        private string aE21111Field;
+        
+        private bool aE21111FieldSpecified;
+        
+        private string aE21121Field;
+        
+        private bool aE21121FieldSpecified;
+        
+        private string aE2111Field;
+        
+        private bool aE2111FieldSpecified;
+        
+        private string aE2121Field;
+        
+        private bool aE2121FieldSpecified;
+        
+        private string aE2131Field;
+        
+        private bool aE2131FieldSpecified;
+        
+        private string aE2141Field;
+        
+        private bool aE2141FieldSpecified;
+        
+        private string aE2151Field;
+        
+        private bool aE2151FieldSpecified;
+        
+        private string aE2161Field;
+        
+        private bool aE2161FieldSpecified;
+        
+        private string aE2171Field;
+        
+        private bool aE2171FieldSpecified;
+        
+        private string aE2201Field;
+        
+        private bool aE2201FieldSpecified;
+        
+        private string aE2211Field;
+        
+        private bool aE2211FieldSpecified;
+        
+        private string aE3011Field;
+        
+        private bool aE3011FieldSpecified;
+        
+        private string aE3021Field;
+        
+        private bool aE3021FieldSpecified;
+        
+        private string aE3031Field;
+        
+        private bool aE3031FieldSpecified;
+        
+        private string aE30411Field;
+        
+        private bool aE30411FieldSpecified;
+        
+        private string aE3041Field;
+        
+        private bool aE3041FieldSpecified;
+        
+        private string aE3051Field;
+        
+        private bool aE3051FieldSpecified;
+        
+        private string aE3061Field;
+        
+        private bool aE3061FieldSpecified;
+        
+        private string aE3101Field;
+        
+        private bool aE3101FieldSpecified;
+        
+        private string aE31111Field;
+        
+        private bool aE31111FieldSpecified;
+        
         /// <summary>
         /// XmlSerializer maps this partial class onto the return's XML. Each element-backed
         /// property becomes one unqualified child element. Each bool ending in Specified is never

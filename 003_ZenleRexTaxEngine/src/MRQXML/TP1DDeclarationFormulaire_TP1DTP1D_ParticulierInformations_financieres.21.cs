@@ -4,6 +4,290 @@ namespace ZenleRex.TaxEngine.MRQXML {
     
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
         
+        private string bF78Field;
+        
+        private string aN08Field;
+        
+        private bool bF772FieldSpecified;
+        
+        private bool bF78FieldSpecified;
+        
+        private string bF79Field;
+        
+        private bool bF79FieldSpecified;
+        
+        private string bF80Field;
+        
+        private bool bF80FieldSpecified;
+        
+        private string bF81Field;
+        
+        private bool bF81FieldSpecified;
+        
+        private string bF82Field;
+        
+        private bool bF82FieldSpecified;
+        
+        private string bF83Field;
+        
+        private bool bF83FieldSpecified;
+        
+        private string bF84Field;
+        
+        private bool bF84FieldSpecified;
+        
+        private string bF85Field;
+        
+        private bool bF85FieldSpecified;
+        
+        private string bF90Field;
+        
+        private bool bF90FieldSpecified;
+        
+        private string bF92Field;
+        
+        private bool bF92FieldSpecified;
+        
+        private string bF94Field;
+        
+        private bool bF94FieldSpecified;
+        
+        private string bF96Field;
+        
+        private bool bF96FieldSpecified;
+        
+        private string bF97Field;
+        
+        private bool bF97FieldSpecified;
+        
+        private string bF98Field;
+        
+        private bool bF98FieldSpecified;
+        
+        private string pC10Field;
+        
+        private bool pC10FieldSpecified;
+        
+        private string pC11Field;
+        
+        private bool pC11FieldSpecified;
+        
+        private string pC13Field;
+        
+        private bool pC13FieldSpecified;
+        
+        private string aN09Field;
+        
+        private string aN10Field;
+        
+        private string aN11Field;
+        
+        private string aN1201Field;
+        
+        private string aN1202Field;
+        
+        private string aN1203Field;
+        
+        private string aN1301Field;
+        
+        private codeProvince aN1302Field;
+        
+        private bool aN1302FieldSpecified;
+        
+        private string aN14Field;
+        
+        private string aN15Field;
+        
+        private string aN16Field;
+        
+        private string aN17Field;
+        
+        private string aN18Field;
+        
+        private string aN19Field;
+        
+        private string aN20Field;
+        
+        private string hA1Field;
+        
+        private string hA2Field;
+        
+        private string hA3Field;
+        
+        private string hA401Field;
+        
+        private string hA402Field;
+        
+        private string hA403Field;
+        
+        private string hA5Field;
+        
+        private codeProvince hA5AField;
+        
+        private bool hA5AFieldSpecified;
+        
+        private string hA6Field;
+        
+        private string hA7Field;
+        
+        private string hA071Field;
+        
+        private string hA8Field;
+        
+        private string hA9Field;
+        
+        private string hA10Field;
+        
+        private string hA11Field;
+        
+        private string hA12Field;
+        
+        private string hA13Field;
+        
+        private string hA14Field;
+        
+        private string hA15Field;
+        
+        private string hA16Field;
+        
+        private indicateur hA17Field;
+        
+        private bool hA17FieldSpecified;
+        
+        private string hA18Field;
+        
+        private string hA19Field;
+        
+        private string hA20Field;
+        
+        private string hA25Field;
+        
+        private bool hA25FieldSpecified;
+        
+        private string hA26Field;
+        
+        private bool hA26FieldSpecified;
+        
+        private string hA26AField;
+        
+        private bool hA26AFieldSpecified;
+        
+        private string hA27Field;
+        
+        private bool hA27FieldSpecified;
+        
+        private string hA28Field;
+        
+        private bool hA28FieldSpecified;
+        
+        private string hA29Field;
+        
+        private bool hA29FieldSpecified;
+        
+        private string hA30Field;
+        
+        private bool hA30FieldSpecified;
+        
+        private string hA35Field;
+        
+        private bool hA35FieldSpecified;
+        
+        private string hA36Field;
+        
+        private bool hA36FieldSpecified;
+        
+        private string hA37Field;
+        
+        private bool hA37FieldSpecified;
+        
+        private string hA38Field;
+        
+        private bool hA38FieldSpecified;
+        
+        private string iNF01Field;
+        
+        private bool iNF01FieldSpecified;
+        
+        private string iNF02Field;
+        
+        private bool iNF02FieldSpecified;
+        
+        private string iNF03Field;
+        
+        private bool iNF03FieldSpecified;
+        
+        private string iNF04Field;
+        
+        private bool iNF04FieldSpecified;
+        
+        private string iNF05Field;
+        
+        private bool iNF05FieldSpecified;
+        
+        private string iNF06Field;
+        
+        private bool iNF06FieldSpecified;
+        
+        private string iNF07Field;
+        
+        private bool iNF07FieldSpecified;
+        
+        private string iNF08Field;
+        
+        private bool iNF08FieldSpecified;
+        
+        private string iNF09Field;
+        
+        private bool iNF09FieldSpecified;
+        
+        private string iNF15Field;
+        
+        private bool iNF15FieldSpecified;
+        
+        private string iNF16Field;
+        
+        private bool iNF16FieldSpecified;
+        
+        private string iNF19Field;
+        
+        private bool iNF19FieldSpecified;
+        
+        private string iNF20Field;
+        
+        private bool iNF20FieldSpecified;
+        
+        private string sA10Field;
+        
+        private bool sA10FieldSpecified;
+        
+        private string sA12Field;
+        
+        private bool sA12FieldSpecified;
+        
+        private string sA14Field;
+        
+        private bool sA14FieldSpecified;
+        
+        private indicateur sA31C1Field;
+        
+        private bool sA31C1FieldSpecified;
+        
+        private indicateur sA31C2Field;
+        
+        private bool sA31C2FieldSpecified;
+        
+        private string sA18Field;
+        
+        private bool sA18FieldSpecified;
+        
+        private string sA20Field;
+        
+        private bool sA20FieldSpecified;
+        
+        private string sA22Field;
+        
+        private bool sA22FieldSpecified;
+        
         /// <summary>
         /// XmlSerializer pairs this flag with the member named BF772 by name alone. The element is
         /// written only while the flag is true, and a read sets it to true when the element is

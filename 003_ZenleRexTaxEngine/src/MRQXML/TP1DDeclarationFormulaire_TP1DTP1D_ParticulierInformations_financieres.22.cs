@@ -1,6 +1,296 @@
 namespace ZenleRex.TaxEngine.MRQXML {
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
         
+        private string sA24Field;
+        
+        private bool sA24FieldSpecified;
+        
+        private string sA26Field;
+        
+        private bool sA26FieldSpecified;
+        
+        private string sA28Field;
+        
+        private bool sA28FieldSpecified;
+        
+        private string sA30Field;
+        
+        private bool sA30FieldSpecified;
+        
+        private string sA32Field;
+        
+        private bool sA32FieldSpecified;
+        
+        private string sA34Field;
+        
+        private bool sA34FieldSpecified;
+        
+        private string sA36Field;
+        
+        private bool sA36FieldSpecified;
+        
+        private string sA38Field;
+        
+        private bool sA38FieldSpecified;
+        
+        private string sA40Field;
+        
+        private bool sA40FieldSpecified;
+        
+        private string sA42Field;
+        
+        private bool sA42FieldSpecified;
+        
+        private string sA44Field;
+        
+        private bool sA44FieldSpecified;
+        
+        private string sA46Field;
+        
+        private bool sA46FieldSpecified;
+        
+        private string sA48Field;
+        
+        private bool sA48FieldSpecified;
+        
+        private string sA50Field;
+        
+        private bool sA50FieldSpecified;
+        
+        private string sA52Field;
+        
+        private bool sA52FieldSpecified;
+        
+        private string sA54Field;
+        
+        private bool sA54FieldSpecified;
+        
+        private string sA56Field;
+        
+        private bool sA56FieldSpecified;
+        
+        private string sA58Field;
+        
+        private bool sA58FieldSpecified;
+        
+        private string sA60Field;
+        
+        private bool sA60FieldSpecified;
+        
+        private indicateur mDR6Field;
+        
+        private bool mDR6FieldSpecified;
+        
+        private string mDR701Field;
+        
+        private string mDR702Field;
+        
+        private string mDR8Field;
+        
+        private string mDR9Field;
+        
+        private string mDR901Field;
+        
+        private string mDR10Field;
+        
+        private bool mDR10FieldSpecified;
+        
+        private string mDR101Field;
+        
+        private bool mDR101FieldSpecified;
+        
+        private string mDR102Field;
+        
+        private bool mDR102FieldSpecified;
+        
+        private string mDR103Field;
+        
+        private bool mDR103FieldSpecified;
+        
+        private string mDR104Field;
+        
+        private bool mDR104FieldSpecified;
+        
+        private string mDR105Field;
+        
+        private bool mDR105FieldSpecified;
+        
+        private string mDR106Field;
+        
+        private bool mDR106FieldSpecified;
+        
+        private string mDR107Field;
+        
+        private bool mDR107FieldSpecified;
+        
+        private string mDR11Field;
+        
+        private bool mDR11FieldSpecified;
+        
+        private string mDR111Field;
+        
+        private bool mDR111FieldSpecified;
+        
+        private string mDR112Field;
+        
+        private bool mDR112FieldSpecified;
+        
+        private string mDR113Field;
+        
+        private bool mDR113FieldSpecified;
+        
+        private string mDR114Field;
+        
+        private bool mDR114FieldSpecified;
+        
+        private string mDR115Field;
+        
+        private bool mDR115FieldSpecified;
+        
+        private string mDR116Field;
+        
+        private bool mDR116FieldSpecified;
+        
+        private string mDR117Field;
+        
+        private bool mDR117FieldSpecified;
+        
+        private string mDR12Field;
+        
+        private bool mDR12FieldSpecified;
+        
+        private string mDR121Field;
+        
+        private bool mDR121FieldSpecified;
+        
+        private string mDR122Field;
+        
+        private bool mDR122FieldSpecified;
+        
+        private string mDR123Field;
+        
+        private bool mDR123FieldSpecified;
+        
+        private string mDR124Field;
+        
+        private bool mDR124FieldSpecified;
+        
+        private string mDR125Field;
+        
+        private bool mDR125FieldSpecified;
+        
+        private string mDR126Field;
+        
+        private bool mDR126FieldSpecified;
+        
+        private string mDR127Field;
+        
+        private bool mDR127FieldSpecified;
+        
+        private string mDR13Field;
+        
+        private bool mDR13FieldSpecified;
+        
+        private string mDR131Field;
+        
+        private bool mDR131FieldSpecified;
+        
+        private string mDR132Field;
+        
+        private bool mDR132FieldSpecified;
+        
+        private string mDR133Field;
+        
+        private bool mDR133FieldSpecified;
+        
+        private string mDR134Field;
+        
+        private bool mDR134FieldSpecified;
+        
+        private string mDR135Field;
+        
+        private bool mDR135FieldSpecified;
+        
+        private string mDR136Field;
+        
+        private bool mDR136FieldSpecified;
+        
+        private string mDR137Field;
+        
+        private bool mDR137FieldSpecified;
+        
+        private string mDR14Field;
+        
+        private bool mDR14FieldSpecified;
+        
+        private string mDR141Field;
+        
+        private bool mDR141FieldSpecified;
+        
+        private string mDR142Field;
+        
+        private bool mDR142FieldSpecified;
+        
+        private string mDR143Field;
+        
+        private bool mDR143FieldSpecified;
+        
+        private string mDR144Field;
+        
+        private bool mDR144FieldSpecified;
+        
+        private string mDR145Field;
+        
+        private bool mDR145FieldSpecified;
+        
+        private string mDR146Field;
+        
+        private bool mDR146FieldSpecified;
+        
+        private string mDR147Field;
+        
+        private bool mDR147FieldSpecified;
+        
+        private string mDR15Field;
+        
+        private bool mDR15FieldSpecified;
+        
+        private string mDR151Field;
+        
+        private bool mDR151FieldSpecified;
+        
+        private string mDR152Field;
+        
+        private bool mDR152FieldSpecified;
+        
+        private string mDR153Field;
+        
+        private bool mDR153FieldSpecified;
+        
+        private string mDR154Field;
+        
+        private bool mDR154FieldSpecified;
+        
+        private string mDR155Field;
+        
+        private bool mDR155FieldSpecified;
+        
+        private string mDR156Field;
+        
+        private bool mDR156FieldSpecified;
+        
+        private string mDR157Field;
+        
+        private bool mDR157FieldSpecified;
+        
+        private string mDR16Field;
+        
+        private bool mDR16FieldSpecified;
+        
+        private string mDR161Field;
+        
+        private bool mDR161FieldSpecified;
+        
         /// <summary>
         /// The form section, one property per form field. XmlSerializer writes each property as a
         /// child element named after the property. Form=Unqualified means these child elements

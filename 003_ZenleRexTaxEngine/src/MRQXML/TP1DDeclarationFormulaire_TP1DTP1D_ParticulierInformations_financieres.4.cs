@@ -3,6 +3,296 @@ namespace ZenleRex.TaxEngine.MRQXML {
 
 
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
+        
+        private bool tP251AFieldSpecified;
+        
+        private string tP252AField;
+        
+        private bool tP252AFieldSpecified;
+        
+        private string tP255AField;
+        
+        private bool tP255AFieldSpecified;
+        
+        private string tP2519AField;
+        
+        private bool tP2519AFieldSpecified;
+        
+        private string tP2524AField;
+        
+        private bool tP2524AFieldSpecified;
+        
+        private string tP2543AField;
+        
+        private bool tP2543AFieldSpecified;
+        
+        private indicateur tP404Field;
+        
+        private bool tP404FieldSpecified;
+        
+        private indicateur tP405Field;
+        
+        private bool tP405FieldSpecified;
+        
+        private string tP406Field;
+        
+        private bool tP406FieldSpecified;
+        
+        private string tP413Field;
+        
+        private bool tP413FieldSpecified;
+        
+        private string tP414Field;
+        
+        private bool tP414FieldSpecified;
+        
+        private string tP4141Field;
+        
+        private bool tP4141FieldSpecified;
+        
+        private string tP4142Field;
+        
+        private bool tP4142FieldSpecified;
+        
+        private string tP4143Field;
+        
+        private bool tP4143FieldSpecified;
+        
+        private string tP415Field;
+        
+        private bool tP415FieldSpecified;
+        
+        private string tP422Field;
+        
+        private bool tP422FieldSpecified;
+        
+        private string tP424Field;
+        
+        private bool tP424FieldSpecified;
+        
+        private string tP425Field;
+        
+        private bool tP425FieldSpecified;
+        
+        private string tP430Field;
+        
+        private bool tP430FieldSpecified;
+        
+        private string tP432Field;
+        
+        private bool tP432FieldSpecified;
+        
+        private string tP437Field;
+        
+        private indicateur tP436Field;
+        
+        private bool tP436FieldSpecified;
+        
+        private string tP438Field;
+        
+        private bool tP438FieldSpecified;
+        
+        private string tP439Field;
+        
+        private bool tP439FieldSpecified;
+        
+        private indicateur tP4391Field;
+        
+        private bool tP4391FieldSpecified;
+        
+        private string tP441Field;
+        
+        private bool tP441FieldSpecified;
+        
+        private string tP442Field;
+        
+        private string tP44201Field;
+        
+        private bool tP44201FieldSpecified;
+        
+        private string tP44202Field;
+        
+        private bool tP44202FieldSpecified;
+        
+        private string tP44203Field;
+        
+        private bool tP44203FieldSpecified;
+        
+        private string tP44204Field;
+        
+        private bool tP44204FieldSpecified;
+        
+        private string tP44205Field;
+        
+        private bool tP44205FieldSpecified;
+        
+        private string tP44206Field;
+        
+        private bool tP44206FieldSpecified;
+        
+        private string tP443Field;
+        
+        private bool tP443FieldSpecified;
+        
+        private string tP4431Field;
+        
+        private indicateur tP444Field;
+        
+        private bool tP444FieldSpecified;
+        
+        private string tP445Field;
+        
+        private bool tP445FieldSpecified;
+        
+        private string tP446Field;
+        
+        private bool tP446FieldSpecified;
+        
+        private string tP447Field;
+        
+        private bool tP447FieldSpecified;
+        
+        private string tP449Field;
+        
+        private string tP450Field;
+        
+        private bool tP450FieldSpecified;
+        
+        private string tP451Field;
+        
+        private bool tP451FieldSpecified;
+        
+        private string tP4511Field;
+        
+        private bool tP4511FieldSpecified;
+        
+        private string tP4512Field;
+        
+        private bool tP4512FieldSpecified;
+        
+        private string tP452Field;
+        
+        private bool tP452FieldSpecified;
+        
+        private string tP453Field;
+        
+        private bool tP453FieldSpecified;
+        
+        private string tP454Field;
+        
+        private bool tP454FieldSpecified;
+        
+        private string tP455Field;
+        
+        private bool tP455FieldSpecified;
+        
+        private string tP456Field;
+        
+        private bool tP456FieldSpecified;
+        
+        private string tP457Field;
+        
+        private bool tP457FieldSpecified;
+        
+        private string tP458Field;
+        
+        private bool tP458FieldSpecified;
+        
+        private string tP459Field;
+        
+        private bool tP459FieldSpecified;
+        
+        private string tP4591Field;
+        
+        private bool tP4591FieldSpecified;
+        
+        private string tP4592Field;
+        
+        private bool tP4592FieldSpecified;
+        
+        private string tP4593Field;
+        
+        private bool tP4593FieldSpecified;
+        
+        private string tP4595Field;
+        
+        private string tP460Field;
+        
+        private bool tP460FieldSpecified;
+        
+        private string tP461Field;
+        
+        private string tP4611Field;
+        
+        private string tP462Field;
+        
+        private bool tP462FieldSpecified;
+        
+        private string tP46206Field;
+        
+        private bool tP46206FieldSpecified;
+        
+        private string tP46206AField;
+        
+        private bool tP46206AFieldSpecified;
+        
+        private string tP46207Field;
+        
+        private bool tP46207FieldSpecified;
+        
+        private string tP46207AField;
+        
+        private bool tP46207AFieldSpecified;
+        
+        private string tP46207BField;
+        
+        private bool tP46207BFieldSpecified;
+        
+        private string tP46209Field;
+        
+        private bool tP46209FieldSpecified;
+        
+        private string tP46210Field;
+        
+        private bool tP46210FieldSpecified;
+        
+        private string tP46215Field;
+        
+        private bool tP46215FieldSpecified;
+        
+        private string tP46218Field;
+        
+        private bool tP46218FieldSpecified;
+        
+        private string tP46219Field;
+        
+        private bool tP46219FieldSpecified;
+        
+        private string tP46225Field;
+        
+        private bool tP46225FieldSpecified;
+        
+        private string tP46225AField;
+        
+        private bool tP46225AFieldSpecified;
+        
+        private string tP46225BField;
+        
+        private bool tP46225BFieldSpecified;
+        
+        private string tP46230Field;
+        
+        private bool tP46230FieldSpecified;
+        
+        private string tP463Field;
+        
+        private bool tP463FieldSpecified;
+        
+        private string tP465Field;
+        
+        private bool tP465FieldSpecified;
+        
+        private string tP466Field;
         /// <summary>
         /// This partial class holds the financial-information section. XmlSerializer pairs each
         /// bool named XSpecified with the member X. When the flag is false, X is left out of the

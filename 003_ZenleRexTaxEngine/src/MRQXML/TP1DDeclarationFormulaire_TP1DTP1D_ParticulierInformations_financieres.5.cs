@@ -3,12 +3,309 @@ namespace ZenleRex.TaxEngine.MRQXML {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.revenuquebec.ca/T3")]
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
+        
+        private bool tP466FieldSpecified;
+        
+        private string tP468Field;
+        
+        private bool tP468FieldSpecified;
+        
+        private string tP470Field;
+        
+        private bool tP470FieldSpecified;
+        
+        private string tP474Field;
+        
+        private bool tP474FieldSpecified;
+        
+        private string tP478Field;
+        
+        private bool tP478FieldSpecified;
+        
+        private string tP480Field;
+        
+        private bool tP480FieldSpecified;
+        
+        private string tP515Field;
+        
+        private string tP516Field;
+        
+        private string tP517Field;
+        
+        private string tP475Field;
+        
+        private bool tP475FieldSpecified;
+        
+        private string tP479Field;
+        
+        private bool tP479FieldSpecified;
+        
+        private string tP481Field;
+        
+        private bool tP481FieldSpecified;
+        
+        private indicateur tP4811Field;
+        
+        private bool tP4811FieldSpecified;
+        
+        private indicateur tP4812Field;
+        
+        private bool tP4812FieldSpecified;
+        
+        private string tP4813Field;
+        
+        private bool tP4813FieldSpecified;
+        
+        private indicateur tP1971Field;
+        
+        private bool tP1971FieldSpecified;
+        
+        private indicateur tP1975Field;
+        
+        private bool tP1975FieldSpecified;
+        
+        private string a01Field;
+        
+        private string a22Field;
+        
+        private bool a22FieldSpecified;
+        
+        private string a29Field;
+        
+        private bool a29FieldSpecified;
+        
+        private string a30Field;
+        
+        private string a56Field;
+        
+        private bool a56FieldSpecified;
+        
+        private string a70Field;
+        
+        private bool a70FieldSpecified;
+        
+        private string b10Field;
+        
+        private bool b10FieldSpecified;
+        
+        private string b12Field;
+        
+        private bool b12FieldSpecified;
+        
+        private string b14Field;
+        
+        private bool b14FieldSpecified;
+        
+        private string b15Field;
+        
+        private bool b15FieldSpecified;
+        
+        private string b16Field;
+        
+        private bool b16FieldSpecified;
+        
+        private string b18Field;
+        
+        private bool b18FieldSpecified;
+        
+        private string b20Field;
+        
+        private bool b20FieldSpecified;
+        
+        private string b21Field;
+        
+        private bool b21FieldSpecified;
+        
+        private string b211Field;
+        
+        private string b22Field;
+        
+        private bool b22FieldSpecified;
+        
+        private string b27Field;
+        
+        private bool b27FieldSpecified;
+        
+        private string b28Field;
+        
+        private bool b28FieldSpecified;
+        
+        private string b30Field;
+        
+        private bool b30FieldSpecified;
+        
+        private string b31Field;
+        
+        private bool b31FieldSpecified;
+        
+        private string b32Field;
+        
+        private bool b32FieldSpecified;
+        
+        private string b34Field;
+        
+        private bool b34FieldSpecified;
+        
+        private string b341Field;
+        
+        private bool b341FieldSpecified;
+        
+        private string b342Field;
+        
+        private bool b342FieldSpecified;
+        
+        private string b343Field;
+        
+        private bool b343FieldSpecified;
+        
+        private string b344Field;
+        
+        private bool b344FieldSpecified;
+        
+        private string b345Field;
+        
+        private bool b345FieldSpecified;
+        
+        private string b346Field;
+        
+        private bool b346FieldSpecified;
+        
+        private string b347Field;
+        
+        private bool b347FieldSpecified;
+        
+        private string b3471Field;
+        
+        private bool b3471FieldSpecified;
+        
+        private string b348Field;
+        
+        private bool b348FieldSpecified;
+        
+        private string b349Field;
+        
+        private bool b349FieldSpecified;
+        
+        private string b36Field;
+        
+        private bool b36FieldSpecified;
+        
+        private string b361Field;
+        
+        private bool b361FieldSpecified;
+        
+        private string b37Field;
+        
+        private bool b37FieldSpecified;
+        
+        private string b39Field;
+        
+        private bool b39FieldSpecified;
+        
+        private string b40Field;
+        
+        private bool b40FieldSpecified;
+        
+        private string b41Field;
+        
+        private bool b41FieldSpecified;
+        
+        private string b42Field;
+        
+        private bool b42FieldSpecified;
+        
+        private string b43Field;
+        
+        private bool b43FieldSpecified;
+        
+        private string b44Field;
+        
+        private bool b44FieldSpecified;
+        
+        private string b45Field;
+        
+        private bool b45FieldSpecified;
+        
+        private string b46Field;
+        
+        private bool b46FieldSpecified;
+        
+        private string b47Field;
+        
+        private bool b47FieldSpecified;
+        
+        private string b48Field;
+        
+        private bool b48FieldSpecified;
+        
+        private string b50Field;
+        
+        private bool b50FieldSpecified;
+        
+        private string b60Field;
+        
+        private bool b60FieldSpecified;
+        
+        private string b62Field;
+        
+        private bool b62FieldSpecified;
+        
+        private string b64Field;
+        
+        private bool b64FieldSpecified;
+        
+        private string b66Field;
+        
+        private bool b66FieldSpecified;
+        
+        private string b67Field;
+        
+        private bool b67FieldSpecified;
+        
+        private string b69Field;
+        
+        private bool b69FieldSpecified;
+        
+        private indicateur c10Field;
+        
+        private bool c10FieldSpecified;
+        
+        private indicateur c11Field;
+        
+        private bool c11FieldSpecified;
+        
+        private indicateur c12Field;
+        
+        private bool c12FieldSpecified;
+        
+        private indicateur c13Field;
+        
+        private bool c13FieldSpecified;
+        
+        private indicateur c14Field;
+        
+        private bool c14FieldSpecified;
+        
+        private indicateur c15Field;
+        
+        private bool c15FieldSpecified;
+        
+        private indicateur c16Field;
+        
+        private bool c16FieldSpecified;
+        
+        private indicateur c17Field;
+        
+        private bool c17FieldSpecified;
+        
+        private string c381Field;
+        
+        private bool c381FieldSpecified;
+        
+        private string c39Field;
+        
+        private bool c39FieldSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]

@@ -5,6 +5,306 @@ namespace ZenleRex.TaxEngine.MRQXML
 
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
         
+        private bool eS1571FieldSpecified;
+        
+        private string eS1575Field;
+        
+        private bool eS1575FieldSpecified;
+        
+        private string eS1576Field;
+        
+        private bool eS1576FieldSpecified;
+        
+        private string eS1578Field;
+        
+        private bool eS1578FieldSpecified;
+        
+        private string eS1592Field;
+        
+        private bool eS1592FieldSpecified;
+        
+        private string eS1593Field;
+        
+        private bool eS1593FieldSpecified;
+        
+        private string eS1594Field;
+        
+        private bool eS1594FieldSpecified;
+        
+        private string eS1591Field;
+        
+        private bool eS1591FieldSpecified;
+        
+        private string eS1711Field;
+        
+        private bool eS1711FieldSpecified;
+        
+        private string eS1712Field;
+        
+        private bool eS1712FieldSpecified;
+        
+        private string eS184Field;
+        
+        private bool eS184FieldSpecified;
+        
+        private string eS1841Field;
+        
+        private bool eS1841FieldSpecified;
+        
+        private string eS100Field;
+        
+        private bool eS100FieldSpecified;
+        
+        private string eS103Field;
+        
+        private bool eS103FieldSpecified;
+        
+        private string eS104Field;
+        
+        private bool eS104FieldSpecified;
+        
+        private string eS107Field;
+        
+        private bool eS107FieldSpecified;
+        
+        private string eS108Field;
+        
+        private bool eS108FieldSpecified;
+        
+        private string eS109Field;
+        
+        private bool eS109FieldSpecified;
+        
+        private string eS112Field;
+        
+        private bool eS112FieldSpecified;
+        
+        private string eS116Field;
+        
+        private bool eS116FieldSpecified;
+        
+        private string eS117Field;
+        
+        private bool eS117FieldSpecified;
+        
+        private string eS118Field;
+        
+        private bool eS118FieldSpecified;
+        
+        private string eS119Field;
+        
+        private bool eS119FieldSpecified;
+        
+        private string eS122Field;
+        
+        private bool eS122FieldSpecified;
+        
+        private string eS124Field;
+        
+        private bool eS124FieldSpecified;
+        
+        private string eS126Field;
+        
+        private bool eS126FieldSpecified;
+        
+        private string eS127Field;
+        
+        private bool eS127FieldSpecified;
+        
+        private string eS128Field;
+        
+        private bool eS128FieldSpecified;
+        
+        private string eS129Field;
+        
+        private bool eS129FieldSpecified;
+        
+        private string eS131Field;
+        
+        private bool eS131FieldSpecified;
+        
+        private string eS135Field;
+        
+        private bool eS135FieldSpecified;
+        
+        private string eS136Field;
+        
+        private bool eS136FieldSpecified;
+        
+        private string eS137Field;
+        
+        private bool eS137FieldSpecified;
+        
+        private string eS138Field;
+        
+        private bool eS138FieldSpecified;
+        
+        private string eS139Field;
+        
+        private bool eS139FieldSpecified;
+        
+        private string eS146Field;
+        
+        private bool eS146FieldSpecified;
+        
+        private string eS150Field;
+        
+        private bool eS150FieldSpecified;
+        
+        private string eS151Field;
+        
+        private bool eS151FieldSpecified;
+        
+        private string eS153Field;
+        
+        private bool eS153FieldSpecified;
+        
+        private string eS154Field;
+        
+        private bool eS154FieldSpecified;
+        
+        private string eS155Field;
+        
+        private bool eS155FieldSpecified;
+        
+        private string eS158Field;
+        
+        private bool eS158FieldSpecified;
+        
+        private string eS160Field;
+        
+        private bool eS160FieldSpecified;
+        
+        private string eS162Field;
+        
+        private bool eS162FieldSpecified;
+        
+        private string eS172Field;
+        
+        private bool eS172FieldSpecified;
+        
+        private string eS183Field;
+        
+        private bool eS183FieldSpecified;
+        
+        private string eS190Field;
+        
+        private bool eS190FieldSpecified;
+        
+        private string eS201Field;
+        
+        private bool eS201FieldSpecified;
+        
+        private string eS213Field;
+        
+        private bool eS213FieldSpecified;
+        
+        private string eS215Field;
+        
+        private bool eS215FieldSpecified;
+        
+        private string eS224Field;
+        
+        private bool eS224FieldSpecified;
+        
+        private string eS233Field;
+        
+        private bool eS233FieldSpecified;
+        
+        private string eS234Field;
+        
+        private bool eS234FieldSpecified;
+        
+        private string eS235Field;
+        
+        private bool eS235FieldSpecified;
+        
+        private string eS244Field;
+        
+        private bool eS244FieldSpecified;
+        
+        private string eS2571Field;
+        
+        private bool eS2571FieldSpecified;
+        
+        private string e21Field;
+        
+        private bool e21FieldSpecified;
+        
+        private string e22Field;
+        
+        private bool e22FieldSpecified;
+        
+        private string e23Field;
+        
+        private bool e23FieldSpecified;
+        
+        private string e26Field;
+        
+        private bool e26FieldSpecified;
+        
+        private string e261Field;
+        
+        private bool e261FieldSpecified;
+        
+        private string e27Field;
+        
+        private bool e27FieldSpecified;
+        
+        private string e271Field;
+        
+        private bool e271FieldSpecified;
+        
+        private string e28Field;
+        
+        private bool e28FieldSpecified;
+        
+        private string e281Field;
+        
+        private bool e281FieldSpecified;
+        
+        private string e29Field;
+        
+        private bool e29FieldSpecified;
+        
+        private string e291Field;
+        
+        private bool e291FieldSpecified;
+        
+        private string e30Field;
+        
+        private bool e30FieldSpecified;
+        
+        private string e301Field;
+        
+        private bool e301FieldSpecified;
+        
+        private string e31Field;
+        
+        private bool e31FieldSpecified;
+        
+        private string e32Field;
+        
+        private bool e32FieldSpecified;
+        
+        private string e60Field;
+        
+        private bool e60FieldSpecified;
+        
+        private string f10Field;
+        
+        private bool f10FieldSpecified;
+        
+        private string f12Field;
+        
+        private bool f12FieldSpecified;
+        
+        private string f14Field;
+        
+        private bool f14FieldSpecified;
+        
+        private string f16Field;
+        
         /// <summary>
         /// XmlSerializer links this flag to the ES1571 element through the "Specified" name suffix.
         /// While the flag is false, ES1571 is left out of the written XML. When reading, the

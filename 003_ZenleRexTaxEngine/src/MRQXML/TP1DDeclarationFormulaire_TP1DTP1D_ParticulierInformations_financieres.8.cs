@@ -5,6 +5,314 @@ namespace ZenleRex.TaxEngine.MRQXML {
 
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
         
+        private bool f16FieldSpecified;
+        
+        private string f18Field;
+        
+        private bool f18FieldSpecified;
+        
+        private string f20Field;
+        
+        private bool f20FieldSpecified;
+        
+        private string f22Field;
+        
+        private bool f22FieldSpecified;
+        
+        private string f23Field;
+        
+        private bool f23FieldSpecified;
+        
+        private string f24Field;
+        
+        private bool f24FieldSpecified;
+        
+        private string f25Field;
+        
+        private bool f25FieldSpecified;
+        
+        private string f26Field;
+        
+        private bool f26FieldSpecified;
+        
+        private string f28Field;
+        
+        private bool f28FieldSpecified;
+        
+        private string f29Field;
+        
+        private bool f29FieldSpecified;
+        
+        private string f30Field;
+        
+        private bool f30FieldSpecified;
+        
+        private string f31Field;
+        
+        private bool f31FieldSpecified;
+        
+        private string f33Field;
+        
+        private bool f33FieldSpecified;
+        
+        private string f34Field;
+        
+        private bool f34FieldSpecified;
+        
+        private string f36Field;
+        
+        private bool f36FieldSpecified;
+        
+        private string f41Field;
+        
+        private bool f41FieldSpecified;
+        
+        private string f42Field;
+        
+        private bool f42FieldSpecified;
+        
+        private string f43Field;
+        
+        private bool f43FieldSpecified;
+        
+        private string f431Field;
+        
+        private bool f431FieldSpecified;
+        
+        private string f44Field;
+        
+        private bool f44FieldSpecified;
+        
+        private string f45Field;
+        
+        private bool f45FieldSpecified;
+        
+        private string f46Field;
+        
+        private bool f46FieldSpecified;
+        
+        private string f54Field;
+        
+        private bool f54FieldSpecified;
+        
+        private string f56Field;
+        
+        private bool f56FieldSpecified;
+        
+        private string f58Field;
+        
+        private bool f58FieldSpecified;
+        
+        private string f60Field;
+        
+        private bool f60FieldSpecified;
+        
+        private string f62Field;
+        
+        private bool f62FieldSpecified;
+        
+        private string f68Field;
+        
+        private bool f68FieldSpecified;
+        
+        private string f70Field;
+        
+        private bool f70FieldSpecified;
+        
+        private string f76Field;
+        
+        private bool f76FieldSpecified;
+        
+        private string f77Field;
+        
+        private bool f77FieldSpecified;
+        
+        private string f78Field;
+        
+        private bool f78FieldSpecified;
+        
+        private string f80Field;
+        
+        private bool f80FieldSpecified;
+        
+        private string f82Field;
+        
+        private bool f82FieldSpecified;
+        
+        private string f761Field;
+        
+        private bool f761FieldSpecified;
+        
+        private string f771Field;
+        
+        private bool f771FieldSpecified;
+        
+        private string f781Field;
+        
+        private bool f781FieldSpecified;
+        
+        private string f801Field;
+        
+        private bool f801FieldSpecified;
+        
+        private string f811Field;
+        
+        private bool f811FieldSpecified;
+        
+        private string f821Field;
+        
+        private bool f821FieldSpecified;
+        
+        private string g10Field;
+        
+        private bool g10FieldSpecified;
+        
+        private string g12Field;
+        
+        private bool g12FieldSpecified;
+        
+        private string g13Field;
+        
+        private bool g13FieldSpecified;
+        
+        private string g14Field;
+        
+        private bool g14FieldSpecified;
+        
+        private string g15Field;
+        
+        private bool g15FieldSpecified;
+        
+        private string g16Field;
+        
+        private bool g16FieldSpecified;
+        
+        private string g18Field;
+        
+        private bool g18FieldSpecified;
+        
+        private string g19Field;
+        
+        private bool g19FieldSpecified;
+        
+        private string g20Field;
+        
+        private bool g20FieldSpecified;
+        
+        private string g21Field;
+        
+        private bool g21FieldSpecified;
+        
+        private string g22Field;
+        
+        private bool g22FieldSpecified;
+        
+        private string g24Field;
+        
+        private bool g24FieldSpecified;
+        
+        private string g26Field;
+        
+        private bool g26FieldSpecified;
+        
+        private string g28Field;
+        
+        private bool g28FieldSpecified;
+        
+        private string g30Field;
+        
+        private bool g30FieldSpecified;
+        
+        private string g32Field;
+        
+        private bool g32FieldSpecified;
+        
+        private string g34Field;
+        
+        private bool g34FieldSpecified;
+        
+        private string g36Field;
+        
+        private bool g36FieldSpecified;
+        
+        private string g38Field;
+        
+        private bool g38FieldSpecified;
+        
+        private string g40Field;
+        
+        private bool g40FieldSpecified;
+        
+        private string g44Field;
+        
+        private bool g44FieldSpecified;
+        
+        private string g46Field;
+        
+        private bool g46FieldSpecified;
+        
+        private string g47Field;
+        
+        private bool g47FieldSpecified;
+        
+        private string g48Field;
+        
+        private bool g48FieldSpecified;
+        
+        private string g50Field;
+        
+        private bool g50FieldSpecified;
+        
+        private indicateur g51Field;
+        
+        private bool g51FieldSpecified;
+        
+        private string gC02Field;
+        
+        private bool gC02FieldSpecified;
+        
+        private indicateur g53Field;
+        
+        private bool g53FieldSpecified;
+        
+        private string gC06Field;
+        
+        private bool gC06FieldSpecified;
+        
+        private indicateur g55Field;
+        
+        private bool g55FieldSpecified;
+        
+        private string g54Field;
+        
+        private bool g54FieldSpecified;
+        
+        private string g56Field;
+        
+        private bool g56FieldSpecified;
+        
+        private string g58Field;
+        
+        private bool g58FieldSpecified;
+        
+        private string g60Field;
+        
+        private bool g60FieldSpecified;
+        
+        private string g63Field;
+        
+        private bool g63FieldSpecified;
+        
+        private string g68Field;
+        
+        private bool g68FieldSpecified;
+        
+        private string g75Field;
+        
+        private string g74Field;
+        
+        private bool g74FieldSpecified;
+        
         /// <summary>
         /// Schedule D financial-information lines for an individual's provincial return, mapped to
         /// XML through XmlSerializer. Each line is a pair: the value member and a bool with the

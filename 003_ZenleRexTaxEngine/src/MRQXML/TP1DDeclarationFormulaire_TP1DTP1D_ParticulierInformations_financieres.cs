@@ -3,6 +3,296 @@ namespace ZenleRex.TaxEngine.MRQXML {
 
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
         
+        private byte tP18Field;
+        
+        private bool tP18FieldSpecified;
+        
+        private string tP19Field;
+        
+        private indicateur tP2111Field;
+        
+        private bool tP2111FieldSpecified;
+        
+        private indicateur tP22Field;
+        
+        private indicateur tP23TField;
+        
+        private indicateur tP94Field;
+        
+        private string tP96Field;
+        
+        private bool tP96FieldSpecified;
+        
+        private string tP961Field;
+        
+        private string tP96AField;
+        
+        private string tP96BField;
+        
+        private string tP98Field;
+        
+        private string tP100Field;
+        
+        private string tP102Field;
+        
+        private string tP101Field;
+        
+        private string tP105Field;
+        
+        private string tP106Field;
+        
+        private string tP165Field;
+        
+        private string tP107Field;
+        
+        private string tP1071Field;
+        
+        private string tP110Field;
+        
+        private string tP1141Field;
+        
+        private string tP119Field;
+        
+        private string tP166Field;
+        
+        private string tP128Field;
+        
+        private indicateur tP1363Field;
+        
+        private string tP168Field;
+        
+        private string tP139Field;
+        
+        private string tP169Field;
+        
+        private string tP1481Field;
+        
+        private string tP149Field;
+        
+        private string tP153Field;
+        
+        private string tP154Field;
+        
+        private string tP15401Field;
+        
+        private string tP15415Field;
+        
+        private string tP1541Field;
+        
+        private string tP1542Field;
+        
+        private string tP1544Field;
+        
+        private string tP164Field;
+        
+        private string tP201Field;
+        
+        private string tP206Field;
+        
+        private string tP207Field;
+        
+        private bool tP19FieldSpecified;
+        
+        private indicateur tP2112Field;
+        
+        private bool tP2112FieldSpecified;
+        
+        private indicateur tP2113Field;
+        
+        private bool tP2113FieldSpecified;
+        
+        private bool tP22FieldSpecified;
+        
+        private indicateur tP23Field;
+        
+        private bool tP23FieldSpecified;
+        
+        private indicateur tP2401Field;
+        
+        private bool tP2401FieldSpecified;
+        
+        private indicateur tP2402Field;
+        
+        private bool tP2402FieldSpecified;
+        
+        private indicateur tP2501Field;
+        
+        private bool tP2501FieldSpecified;
+        
+        private indicateur tP2502Field;
+        
+        private bool tP2502FieldSpecified;
+        
+        private bool tP23TFieldSpecified;
+        
+        private bool tP94FieldSpecified;
+        
+        private indicateur tP95Field;
+        
+        private bool tP95FieldSpecified;
+        
+        private bool tP961FieldSpecified;
+        
+        private string tP962Field;
+        
+        private bool tP962FieldSpecified;
+        
+        private bool tP98FieldSpecified;
+        
+        private string tP981Field;
+        
+        private bool tP981FieldSpecified;
+        
+        private string tP982Field;
+        
+        private bool tP982FieldSpecified;
+        
+        private bool tP100FieldSpecified;
+        
+        private bool tP102FieldSpecified;
+        
+        private bool tP101FieldSpecified;
+        
+        private string tP1011Field;
+        
+        private bool tP1011FieldSpecified;
+        
+        private bool tP105FieldSpecified;
+        
+        private bool tP165FieldSpecified;
+        
+        private bool tP107FieldSpecified;
+        
+        private bool tP110FieldSpecified;
+        
+        private string tP111Field;
+        
+        private bool tP111FieldSpecified;
+        
+        private string tP114Field;
+        
+        private bool tP114FieldSpecified;
+        
+        private bool tP119FieldSpecified;
+        
+        private string tP122Field;
+        
+        private bool tP122FieldSpecified;
+        
+        private bool tP166FieldSpecified;
+        
+        private string tP167Field;
+        
+        private bool tP167FieldSpecified;
+        
+        private bool tP128FieldSpecified;
+        
+        private string tP130Field;
+        
+        private bool tP130FieldSpecified;
+        
+        private string tP136Field;
+        
+        private bool tP136FieldSpecified;
+        
+        private bool tP1363FieldSpecified;
+        
+        private bool tP168FieldSpecified;
+        
+        private bool tP139FieldSpecified;
+        
+        private string tP142Field;
+        
+        private bool tP142FieldSpecified;
+        
+        private string tP147Field;
+        
+        private bool tP147FieldSpecified;
+        
+        private string tP148Field;
+        
+        private bool tP148FieldSpecified;
+        
+        private bool tP169FieldSpecified;
+        
+        private bool tP154FieldSpecified;
+        
+        private bool tP15401FieldSpecified;
+        
+        private string tP15402Field;
+        
+        private bool tP15402FieldSpecified;
+        
+        private string tP15403Field;
+        
+        private bool tP15403FieldSpecified;
+        
+        private string tP15404Field;
+        
+        private bool tP15404FieldSpecified;
+        
+        private string tP15405Field;
+        
+        private bool tP15405FieldSpecified;
+        
+        private string tP15406Field;
+        
+        private bool tP15406FieldSpecified;
+        
+        private string tP15407Field;
+        
+        private bool tP15407FieldSpecified;
+        
+        private string tP15408Field;
+        
+        private bool tP15408FieldSpecified;
+        
+        private string tP15409Field;
+        
+        private bool tP15409FieldSpecified;
+        
+        private string tP15410Field;
+        
+        private bool tP15410FieldSpecified;
+        
+        private string tP15411Field;
+        
+        private bool tP15411FieldSpecified;
+        
+        private string tP15412Field;
+        
+        private bool tP15412FieldSpecified;
+        
+        private string tP15413Field;
+        
+        private bool tP15413FieldSpecified;
+        
+        private bool tP15415FieldSpecified;
+        
+        private string tP15419Field;
+        
+        private bool tP15419FieldSpecified;
+        
+        private bool tP1542FieldSpecified;
+        
+        private string tP1543Field;
+        
+        private bool tP1543FieldSpecified;
+        
+        private bool tP164FieldSpecified;
+        
+        private string tP199Field;
+        
+        private bool tP199FieldSpecified;
+        
+        private bool tP201FieldSpecified;
+        
+        private string tP205Field;
+        
+        private bool tP205FieldSpecified;
+        
+        private bool tP207FieldSpecified;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public byte TP18 {

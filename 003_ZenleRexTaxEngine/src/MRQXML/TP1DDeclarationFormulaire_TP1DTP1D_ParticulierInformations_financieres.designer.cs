@@ -1,11 +1,304 @@
 namespace ZenleRex.TaxEngine.MRQXML {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.revenuquebec.ca/T3")]
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
+        
+        private string x400Field;
+        
+        private bool x400FieldSpecified;
+        
+        private string x401Field;
+        
+        private bool x401FieldSpecified;
+        
+        private string x410Field;
+        
+        private bool x410FieldSpecified;
+        
+        private string x411Field;
+        
+        private bool x411FieldSpecified;
+        
+        private string xEA20Field;
+        
+        private bool xEA20FieldSpecified;
+        
+        private string xEA21Field;
+        
+        private bool xEA21FieldSpecified;
+        
+        private string xEA30Field;
+        
+        private bool xEA30FieldSpecified;
+        
+        private string xEA31Field;
+        
+        private bool xEA31FieldSpecified;
+        
+        private string xEA310Field;
+        
+        private bool xEA310FieldSpecified;
+        
+        private string xEA311Field;
+        
+        private bool xEA311FieldSpecified;
+        
+        private string xEA40Field;
+        
+        private bool xEA40FieldSpecified;
+        
+        private string xEA41Field;
+        
+        private bool xEA41FieldSpecified;
+        
+        private string xEB20Field;
+        
+        private bool xEB20FieldSpecified;
+        
+        private string xEB21Field;
+        
+        private bool xEB21FieldSpecified;
+        
+        private string xEB30Field;
+        
+        private bool xEB30FieldSpecified;
+        
+        private string xEB31Field;
+        
+        private bool xEB31FieldSpecified;
+        
+        private string xEB310Field;
+        
+        private bool xEB310FieldSpecified;
+        
+        private string xEB311Field;
+        
+        private bool xEB311FieldSpecified;
+        
+        private string xEB40Field;
+        
+        private bool xEB40FieldSpecified;
+        
+        private string xEB41Field;
+        
+        private bool xEB41FieldSpecified;
+        
+        private string xEC20Field;
+        
+        private bool xEC20FieldSpecified;
+        
+        private string xEC21Field;
+        
+        private bool xEC21FieldSpecified;
+        
+        private string xEC30Field;
+        
+        private bool xEC30FieldSpecified;
+        
+        private string xEC31Field;
+        
+        private bool xEC31FieldSpecified;
+        
+        private string xEC310Field;
+        
+        private bool xEC310FieldSpecified;
+        
+        private string xEC311Field;
+        
+        private bool xEC311FieldSpecified;
+        
+        private string xEC40Field;
+        
+        private bool xEC40FieldSpecified;
+        
+        private string xEC41Field;
+        
+        private bool xEC41FieldSpecified;
+        
+        private string xED20Field;
+        
+        private bool xED20FieldSpecified;
+        
+        private string xED21Field;
+        
+        private bool xED21FieldSpecified;
+        
+        private string xED30Field;
+        
+        private bool xED30FieldSpecified;
+        
+        private string xED31Field;
+        
+        private bool xED31FieldSpecified;
+        
+        private string xED310Field;
+        
+        private bool xED310FieldSpecified;
+        
+        private string xED311Field;
+        
+        private bool xED311FieldSpecified;
+        
+        private string xED40Field;
+        
+        private bool xED40FieldSpecified;
+        
+        private string xED41Field;
+        
+        private bool xED41FieldSpecified;
+        
+        private string x500Field;
+        
+        private bool x500FieldSpecified;
+        
+        private string x501Field;
+        
+        private bool x501FieldSpecified;
+        
+        private string x510Field;
+        
+        private bool x510FieldSpecified;
+        
+        private string x511Field;
+        
+        private bool x511FieldSpecified;
+        
+        private string x520Field;
+        
+        private bool x520FieldSpecified;
+        
+        private string x521Field;
+        
+        private bool x521FieldSpecified;
+        
+        private string x530Field;
+        
+        private bool x530FieldSpecified;
+        
+        private string x531Field;
+        
+        private bool x531FieldSpecified;
+        
+        private string x540Field;
+        
+        private bool x540FieldSpecified;
+        
+        private string x541Field;
+        
+        private bool x541FieldSpecified;
+        
+        private string x5410Field;
+        
+        private string x5411Field;
+        
+        private string x550Field;
+        
+        private bool x550FieldSpecified;
+        
+        private string x551Field;
+        
+        private bool x551FieldSpecified;
+        
+        private string x560Field;
+        
+        private bool x560FieldSpecified;
+        
+        private string x561Field;
+        
+        private bool x561FieldSpecified;
+        
+        private string x570Field;
+        
+        private bool x570FieldSpecified;
+        
+        private string x571Field;
+        
+        private bool x571FieldSpecified;
+        
+        private string x580Field;
+        
+        private bool x580FieldSpecified;
+        
+        private string x581Field;
+        
+        private bool x581FieldSpecified;
+        
+        private string x590Field;
+        
+        private bool x590FieldSpecified;
+        
+        private string x591Field;
+        
+        private bool x591FieldSpecified;
+        
+        private string x640Field;
+        
+        private bool x640FieldSpecified;
+        
+        private string x641Field;
+        
+        private bool x641FieldSpecified;
+        
+        private string x650Field;
+        
+        private bool x650FieldSpecified;
+        
+        private string x651Field;
+        
+        private bool x651FieldSpecified;
+        
+        private string x660Field;
+        
+        private bool x660FieldSpecified;
+        
+        private string x661Field;
+        
+        private bool x661FieldSpecified;
+        
+        private string x670Field;
+        
+        private bool x670FieldSpecified;
+        
+        private string x671Field;
+        
+        private bool x671FieldSpecified;
+        
+        private string x680Field;
+        
+        private bool x680FieldSpecified;
+        
+        private string x681Field;
+        
+        private bool x681FieldSpecified;
+        
+        private string x740Field;
+        
+        private bool x740FieldSpecified;
+        
+        private string x741Field;
+        
+        private bool x741FieldSpecified;
+        
+        private string x750Field;
+        
+        private bool x750FieldSpecified;
+        
+        private string x751Field;
+        
+        private bool x751FieldSpecified;
+        
+        private string yA0Field;
+        
+        private string yA1Field;
+        
+        private string yB0Field;
+        
+        private string yB1Field;
+        
+        private string yC0Field;
+        
+        private string yC1Field;
+        
+        private string yD0Field;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -2,6 +2,310 @@ namespace ZenleRex.TaxEngine.MRQXML {
     
     
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
+        
+        private string v46Field;
+        
+        private bool v46FieldSpecified;
+        
+        private string v47Field;
+        
+        private bool v47FieldSpecified;
+        
+        private string v48Field;
+        
+        private bool v48FieldSpecified;
+        
+        private string v49Field;
+        
+        private bool v49FieldSpecified;
+        
+        private string v50Field;
+        
+        private bool v50FieldSpecified;
+        
+        private string v511Field;
+        
+        private string v512Field;
+        
+        private string v513Field;
+        
+        private bool v513FieldSpecified;
+        
+        private string v51Field;
+        
+        private bool v51FieldSpecified;
+        
+        private string v59Field;
+        
+        private bool v59FieldSpecified;
+        
+        private string v60Field;
+        
+        private bool v60FieldSpecified;
+        
+        private string v61Field;
+        
+        private bool v61FieldSpecified;
+        
+        private string v62Field;
+        
+        private bool v62FieldSpecified;
+        
+        private string v63Field;
+        
+        private bool v63FieldSpecified;
+        
+        private string xB010Field;
+        
+        private string xB011Field;
+        
+        private string xB020Field;
+        
+        private string xB021Field;
+        
+        private string x10Field;
+        
+        private bool x10FieldSpecified;
+        
+        private string x11Field;
+        
+        private bool x11FieldSpecified;
+        
+        private string x20Field;
+        
+        private bool x20FieldSpecified;
+        
+        private string x21Field;
+        
+        private bool x21FieldSpecified;
+        
+        private string x30Field;
+        
+        private bool x30FieldSpecified;
+        
+        private string x31Field;
+        
+        private bool x31FieldSpecified;
+        
+        private string x40Field;
+        
+        private bool x40FieldSpecified;
+        
+        private string x41Field;
+        
+        private bool x41FieldSpecified;
+        
+        private string x50Field;
+        
+        private bool x50FieldSpecified;
+        
+        private string x51Field;
+        
+        private bool x51FieldSpecified;
+        
+        private string x60Field;
+        
+        private bool x60FieldSpecified;
+        
+        private string x61Field;
+        
+        private bool x61FieldSpecified;
+        
+        private string x70Field;
+        
+        private bool x70FieldSpecified;
+        
+        private string x71Field;
+        
+        private bool x71FieldSpecified;
+        
+        private string x80Field;
+        
+        private bool x80FieldSpecified;
+        
+        private string x81Field;
+        
+        private bool x81FieldSpecified;
+        
+        private string x90Field;
+        
+        private bool x90FieldSpecified;
+        
+        private string x91Field;
+        
+        private bool x91FieldSpecified;
+        
+        private string x100Field;
+        
+        private bool x100FieldSpecified;
+        
+        private string x101Field;
+        
+        private bool x101FieldSpecified;
+        
+        private string x1010Field;
+        
+        private string x1011Field;
+        
+        private string x110Field;
+        
+        private bool x110FieldSpecified;
+        
+        private string x111Field;
+        
+        private bool x111FieldSpecified;
+        
+        private string x1110Field;
+        
+        private string x1111Field;
+        
+        private string x120Field;
+        
+        private bool x120FieldSpecified;
+        
+        private string x121Field;
+        
+        private bool x121FieldSpecified;
+        
+        private string x130Field;
+        
+        private bool x130FieldSpecified;
+        
+        private string x131Field;
+        
+        private bool x131FieldSpecified;
+        
+        private string x140Field;
+        
+        private bool x140FieldSpecified;
+        
+        private string x141Field;
+        
+        private bool x141FieldSpecified;
+        
+        private string x160Field;
+        
+        private bool x160FieldSpecified;
+        
+        private string x161Field;
+        
+        private bool x161FieldSpecified;
+        
+        private string x250Field;
+        
+        private string x251Field;
+        
+        private string x260Field;
+        
+        private string x261Field;
+        
+        private ulong x270Field;
+        
+        private bool x270FieldSpecified;
+        
+        private ulong x271Field;
+        
+        private bool x271FieldSpecified;
+        
+        private ulong x280Field;
+        
+        private bool x280FieldSpecified;
+        
+        private ulong x281Field;
+        
+        private bool x281FieldSpecified;
+        
+        private string x290Field;
+        
+        private bool x290FieldSpecified;
+        
+        private string x291Field;
+        
+        private bool x291FieldSpecified;
+        
+        private string x300Field;
+        
+        private bool x300FieldSpecified;
+        
+        private string x301Field;
+        
+        private bool x301FieldSpecified;
+        
+        private string x310Field;
+        
+        private bool x310FieldSpecified;
+        
+        private string x311Field;
+        
+        private bool x311FieldSpecified;
+        
+        private string x320Field;
+        
+        private bool x320FieldSpecified;
+        
+        private string x321Field;
+        
+        private bool x321FieldSpecified;
+        
+        private string x330Field;
+        
+        private bool x330FieldSpecified;
+        
+        private string x331Field;
+        
+        private bool x331FieldSpecified;
+        
+        private string x340Field;
+        
+        private bool x340FieldSpecified;
+        
+        private string x341Field;
+        
+        private bool x341FieldSpecified;
+        
+        private string x350Field;
+        
+        private bool x350FieldSpecified;
+        
+        private string x351Field;
+        
+        private bool x351FieldSpecified;
+        
+        private string x360Field;
+        
+        private bool x360FieldSpecified;
+        
+        private string x361Field;
+        
+        private bool x361FieldSpecified;
+        
+        private string x370Field;
+        
+        private bool x370FieldSpecified;
+        
+        private string x371Field;
+        
+        private bool x371FieldSpecified;
+        
+        private string x3710Field;
+        
+        private string x3711Field;
+        
+        private string x380Field;
+        
+        private bool x380FieldSpecified;
+        
+        private string x381Field;
+        
+        private bool x381FieldSpecified;
+        
+        private string x390Field;
+        
+        private bool x390FieldSpecified;
+        
+        private string x391Field;
+        
+        private bool x391FieldSpecified;
 
         /// <summary>
         /// This part of the financial-information element maps each property to a child element.
