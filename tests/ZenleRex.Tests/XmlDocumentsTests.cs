@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -221,6 +222,54 @@ namespace ZenleRex.Tests
                 .OfType<XmlElement>().Select(e => e.LocalName).ToArray();
             Assert.Equal(new[] { "TP18", "TP2071", "C40", "MD81", "L23", "T40", "V46", "X400", "YD1", "SA24" }, written);
             AssertValid(doc, Schemas(RqSet));
+        }
+
+        // QuebecTaxProcessor.GenTable appends one element per map row to the serialized financial
+        // block, then reads the block back: an element the class does not hold is dropped
+        // silently, and a value of the wrong kind makes the read fail.
+        [Fact]
+        public void QuebecElementMap_LoadsAndEachElementSurvivesTheFinancialBlock()
+        {
+            var ds = new QCNetfileDS();
+            ds.ReadXml(Engine.GetManifestResourceStream($"{Engine.GetName().Name}.Provinces.Quebec.QCNetfileDS.xml"));
+            Assert.True(ds.Imponet.Count > 0);
+            Assert.Equal("TP_E", ds.AnnexeE[0]._Table);
+
+            var type = typeof(MRQ.TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres);
+            var serializer = new XmlSerializer(type);
+            var doc = new XmlDocument();
+            var empty = new StringWriter();
+            serializer.Serialize(empty, Activator.CreateInstance(type));
+            doc.LoadXml(empty.ToString());
+            var mapped = ds.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>())
+                .Where(r => r["Table"].ToString().Length != 0).ToList();
+            foreach (var row in mapped)
+            {
+                var name = row["TIA01"].ToString();
+                var element = doc.CreateElement(char.IsDigit(name[0]) ? "TP" + name : name);
+                element.InnerText = row["TIA02"].ToString() == "$" ? "12.34" : row["TIA02"].ToString() == "T" ? "X" : "1";
+                doc.DocumentElement.AppendChild(element);
+            }
+
+            var back = serializer.Deserialize(new XmlNodeReader(doc));
+            var ns = new XmlSerializerNamespaces();
+            ns.Add("ted", "http://www.revenuquebec.ca/T3");
+            var tp1d = new MRQ.TP1D
+            {
+                Declaration = new MRQ.TP1DDeclaration
+                {
+                    Formulaire_TP1D = new MRQ.TP1DDeclarationFormulaire_TP1D
+                    {
+                        TP1D_Particulier = new MRQ.TP1DDeclarationFormulaire_TP1DTP1D_Particulier
+                        {
+                            Informations_financieres = (MRQ.TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres)back,
+                        },
+                    },
+                },
+            };
+            var written = Write(tp1d, ns, out _);
+            Assert.Equal(mapped.Count, written.GetElementsByTagName("Informations_financieres")[0].ChildNodes.OfType<XmlElement>().Count());
+            AssertValid(written, Schemas(RqSet));
         }
     }
 }
