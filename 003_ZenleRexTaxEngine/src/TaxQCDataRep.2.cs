@@ -7,12 +7,6 @@ using System.Xml.Serialization;
 
 namespace ZenleRex.TaxEngine
 {
-    [Serializable()]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("TaxQCDataRep")]
-    [HelpKeyword("vs.data.DataSet")]
     public partial class TaxQCDataRep : DataSet
     {
         [Serializable()]

@@ -8,7 +8,7 @@ namespace ZenleRex.TaxEngine
 {
 public partial class TaxQCDataRep
 {
-	partial class TP232_1Row
+	public partial class TP232_1Row : DataRow
 	{
 		/// <summary>
 		/// Each LineNN property maps one worksheet amount to its own column of the TP232_1 table.
