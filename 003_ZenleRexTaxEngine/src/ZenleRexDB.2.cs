@@ -8,12 +8,6 @@ namespace ZenleRex.TaxEngine {
     using System.Xml.Serialization;
     
     
-    [Serializable()]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("ZenleRexDB")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class ZenleRexDB : DataSet {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         [DebuggerNonUserCodeAttribute()]

@@ -4,12 +4,6 @@ namespace ZenleRex.TaxEngine {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
 
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ZenleRexDB")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class ZenleRexDB : global::System.Data.DataSet {
 
 
@@ -17,8 +11,6 @@ namespace ZenleRex.TaxEngine {
         ///Represents the strongly named DataTable class.
         ///</summary>
 
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T777DataTable : global::System.Data.TypedTableBase<T777Row> {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
