@@ -748,8 +748,8 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "Line51", "Line52", "Line61", "Line41", "Line62", "Line42", "Line6T", "Line71", "Line72");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line51", "Line52", "Line61", "Line41", "Line62", "Line42", "Line6T", "Line71", "Line72");
             }
         }
         [Serializable]
@@ -5326,11 +5326,11 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line_G1", "LineL2", "LineB", "LineA", "LineJ", "LineK", "LineL", "LineP", "LineV", "LineW", "L211", "TsId");
-                ZenleRexDB.AddColumns(this, typeof(double), "LineG", "Line_G2", "LineG1", "LineR", "LineR1", "LineR2", "Seq", "LineE", "LineL9", "LineL9_1", "LineL10", "LineD");
-                ZenleRexDB.AddColumns(this, typeof(double), "LineN", "LO6", "LO7", "LO9", "LO10", "LO5", "LO8", "LineO", "LineBB", "LineB1", "LineB2", "LineC");
-                ZenleRexDB.AddColumns(this, typeof(double), "LineF", "LineM", "LineH", "L201", "LineA1", "LineL11", "LineL12", "LineL13");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineG", "Line_G2", "LineG1", "LineR", "LineR1", "LineR2", "LineE", "LineL9", "LineL9_1", "LineL10", "LineD", "LineN");
+                ZenleRexDB.AddColumns(this, typeof(double), "LO6", "LO7", "LO9", "LO10", "LO5", "LO8", "LineO", "LineBB", "LineB1", "LineB2", "LineC", "LineF");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineM", "LineH", "L201", "LineA1", "LineL11", "LineL12", "LineL13");
                 ZenleRexDB.AddColumns(this, typeof(string), "TsName", "Unlnk", "LineG_1", "LineI_1", "EmpNm");
             }
         }
@@ -5633,9 +5633,9 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineA", "LineB1", "LineB2", "LineK1", "LineC1", "LineC2", "LineD", "LineE", "LineF", "LineG", "LineH", "LineI");
-                ZenleRexDB.AddColumns(this, typeof(double), "LineK2", "LineL", "LineO", "LineM", "LineJ", "Seq", "Unlnk", "TsId");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineK2", "LineL", "LineO", "LineM", "LineJ", "Unlnk", "TsId");
                 ZenleRexDB.AddColumns(this, typeof(string), "TsName");
             }
         }
@@ -7163,9 +7163,9 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "Elect", "LineA", "Line2B", "Line2C", "Line2A", "Line2D", "Line2G", "LineB", "LineD", "LineF", "Line2O");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line2K", "Line2I", "Line2J", "Line2L", "Line2H", "LineC", "LineE", "LineG");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "Elect", "LineA", "Line2B", "Line2C", "Line2A", "Line2D", "Line2G", "LineB", "LineD", "LineF", "Line2O", "Line2K");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line2I", "Line2J", "Line2L", "Line2H", "LineC", "LineE", "LineG");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line2F", "Line2E", "Line2M", "Line2N");
             }
         }
@@ -9005,13 +9005,13 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "L9898", "L9937", "L9938", "L9974b", "Seq", "A11", "A51", "A12", "A52", "A13", "A53", "A14");
-                ZenleRexDB.AddColumns(this, typeof(double), "A54", "L9943f", "L9945", "A31", "A41", "A32", "A42", "A33", "A43", "A34", "A44", "L9925");
-                ZenleRexDB.AddColumns(this, typeof(double), "L9936", "L9943", "L9790", "Other12", "Other22", "subTotal", "L9661", "L9662", "L9663", "L9664", "L9711", "L9712");
-                ZenleRexDB.AddColumns(this, typeof(double), "L9713", "L9760", "L9764", "L9795", "L9796", "L9797", "L9798", "L9799", "L9802", "L9803", "L9804", "L9805");
-                ZenleRexDB.AddColumns(this, typeof(double), "L9808", "L9809", "L9810", "L9811", "L9814", "L9819", "L9820", "L9899", "L9899N", "L9942C", "L9941", "L9942");
-                ZenleRexDB.AddColumns(this, typeof(double), "L9942d", "L9952", "L9974e", "L9974", "L9946", "L9946N", "L9946_1", "L9946_2");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "L9898", "L9937", "L9938", "L9974b", "A11", "A51", "A12", "A52", "A13", "A53", "A14", "A54");
+                ZenleRexDB.AddColumns(this, typeof(double), "L9943f", "L9945", "A31", "A41", "A32", "A42", "A33", "A43", "A34", "A44", "L9925", "L9936");
+                ZenleRexDB.AddColumns(this, typeof(double), "L9943", "L9790", "Other12", "Other22", "subTotal", "L9661", "L9662", "L9663", "L9664", "L9711", "L9712", "L9713");
+                ZenleRexDB.AddColumns(this, typeof(double), "L9760", "L9764", "L9795", "L9796", "L9797", "L9798", "L9799", "L9802", "L9803", "L9804", "L9805", "L9808");
+                ZenleRexDB.AddColumns(this, typeof(double), "L9809", "L9810", "L9811", "L9814", "L9819", "L9820", "L9899", "L9899N", "L9942C", "L9941", "L9942", "L9942d");
+                ZenleRexDB.AddColumns(this, typeof(double), "L9952", "L9974e", "L9974", "L9946", "L9946N", "L9946_1", "L9946_2");
                 ZenleRexDB.AddColumns(this, typeof(string), "L5B_OV");
             }
         }
@@ -9420,10 +9420,10 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "Sub1", "Heat", "Elec", "Insu", "Maint", "Mort", "PropTax", "Oexp", "Sub2", "Pers", "Sub3");
-                ZenleRexDB.AddColumns(this, typeof(double), "Capit", "carried", "IncLoss", "Business", "Claim", "LineGtot", "LineIV", "O40", "O12", "O22", "O32", "Result");
-                ZenleRexDB.AddColumns(this, typeof(double), "P1Share", "P1Perc", "P2Share", "P2Perc", "P3Share", "P3Perc", "LineG", "LineF", "BN", "LineI", "Carried");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "Sub1", "Heat", "Elec", "Insu", "Maint", "Mort", "PropTax", "Oexp", "Sub2", "Pers", "Sub3", "Capit");
+                ZenleRexDB.AddColumns(this, typeof(double), "carried", "IncLoss", "Business", "Claim", "LineGtot", "LineIV", "O40", "O12", "O22", "O32", "Result", "P1Share");
+                ZenleRexDB.AddColumns(this, typeof(double), "P1Perc", "P2Share", "P2Perc", "P3Share", "P3Perc", "LineG", "LineF", "BN", "LineI", "Carried");
                 ZenleRexDB.AddColumns(this, typeof(string), "EPOP", "P1Name", "P2Name", "P3Name");
             }
         }
@@ -9457,13 +9457,13 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "Lbb1", "Lbii1", "LbT1", "Lba1", "La41", "Lbb2", "Lbii2", "LbT2", "Lba2", "La42", "Lc51");
-                ZenleRexDB.AddColumns(this, typeof(double), "Lci1", "Lc61", "Lcii1", "Lc21", "LcT1", "Lc71", "La81", "Lc52", "Lci2", "Lc62", "Lcii2", "Lc22");
-                ZenleRexDB.AddColumns(this, typeof(double), "LcT2", "Lc72", "La82", "La921", "La111", "La21", "La11", "La121", "La151", "La131", "La141", "La922");
-                ZenleRexDB.AddColumns(this, typeof(double), "La112", "La22", "La12", "La122", "La152", "La132", "La142", "LaT", "La61", "La62", "La52", "La31");
-                ZenleRexDB.AddColumns(this, typeof(double), "La32", "La71");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "La41t", "La42t");
+                ZenleRexDB.AddColumns(this, typeof(double), "Lbb1", "Lbii1", "LbT1", "Lba1", "La41", "Lbb2", "Lbii2", "LbT2", "Lba2", "La42", "Lc51", "Lci1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Lc61", "Lcii1", "Lc21", "LcT1", "Lc71", "La81", "Lc52", "Lci2", "Lc62", "Lcii2", "Lc22", "LcT2");
+                ZenleRexDB.AddColumns(this, typeof(double), "Lc72", "La82", "La921", "La111", "La21", "La11", "La121", "La151", "La131", "La141", "La922", "La112");
+                ZenleRexDB.AddColumns(this, typeof(double), "La22", "La12", "La122", "La152", "La132", "La142", "LaT", "La61", "La62", "La52", "La31", "La32");
+                ZenleRexDB.AddColumns(this, typeof(double), "La71");
             }
         }
         [Serializable]
@@ -9603,13 +9603,13 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "L9954", "L9956", "Line8", "Line9", "Line11", "Line10", "Line12", "Line19", "Line21", "Part2", "Line28", "Line30");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line40", "Line42", "Seq", "Line1", "Line2", "Line4", "Line5", "Line7", "Line3", "Line6", "Line13", "Line14");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line15", "Line16", "Line17", "Line18", "L19O", "Line20", "Line22", "Line23", "Line24", "Line25", "Line26", "Line27");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line29", "Line31", "Line32", "Line33", "Line34", "Line35", "Line36", "Line37", "Line38", "Line39", "Line41", "Line43");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line44", "Line45", "Line46", "Line47", "Line48", "Line49", "Line50", "Line51", "Line51Q", "Line52", "Line53", "Line54");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line56", "Line55", "Reqd");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line40", "Line42", "Line1", "Line2", "Line4", "Line5", "Line7", "Line3", "Line6", "Line13", "Line14", "Line15");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line16", "Line17", "Line18", "L19O", "Line20", "Line22", "Line23", "Line24", "Line25", "Line26", "Line27", "Line29");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line31", "Line32", "Line33", "Line34", "Line35", "Line36", "Line37", "Line38", "Line39", "Line41", "Line43", "Line44");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line45", "Line46", "Line47", "Line48", "Line49", "Line50", "Line51", "Line51Q", "Line52", "Line53", "Line54", "Line56");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line55", "Reqd");
                 ZenleRexDB.AddColumns(this, typeof(string), "L9955", "City", "Prov", "PC", "Jun25", "Street", "PC_frn", "Cntry", "Jun24");
             }
         }
@@ -10353,8 +10353,8 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "A9T_D");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "A9T_D");
             }
         }
         [Serializable]
@@ -10387,13 +10387,13 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "Lbb1", "Lbii1", "LbT1", "Lba1", "La41", "Lbb2", "Lbii2", "LbT2", "Lba2", "La42", "Lc51");
-                ZenleRexDB.AddColumns(this, typeof(double), "Lci1", "Lc61", "Lcii1", "Lc21", "LcT1", "Lc71", "La81", "Lc52", "Lci2", "Lc62", "Lcii2", "Lc22");
-                ZenleRexDB.AddColumns(this, typeof(double), "LcT2", "Lc72", "La82", "La991", "La111", "La21", "La11", "La121", "La151", "La131", "La141", "La992");
-                ZenleRexDB.AddColumns(this, typeof(double), "La112", "La22", "La12", "La122", "La152", "La132", "La142", "LaT", "G_Prc1", "DayY1", "DayY2", "LineG");
-                ZenleRexDB.AddColumns(this, typeof(double), "LineI", "Result", "La61", "La62", "La52", "La31", "La32", "La71", "La51", "La72");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "La41t", "La42t", "BN");
+                ZenleRexDB.AddColumns(this, typeof(double), "Lbb1", "Lbii1", "LbT1", "Lba1", "La41", "Lbb2", "Lbii2", "LbT2", "Lba2", "La42", "Lc51", "Lci1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Lc61", "Lcii1", "Lc21", "LcT1", "Lc71", "La81", "Lc52", "Lci2", "Lc62", "Lcii2", "Lc22", "LcT2");
+                ZenleRexDB.AddColumns(this, typeof(double), "Lc72", "La82", "La991", "La111", "La21", "La11", "La121", "La151", "La131", "La141", "La992", "La112");
+                ZenleRexDB.AddColumns(this, typeof(double), "La22", "La12", "La122", "La152", "La132", "La142", "LaT", "G_Prc1", "DayY1", "DayY2", "LineG", "LineI");
+                ZenleRexDB.AddColumns(this, typeof(double), "Result", "La61", "La62", "La52", "La31", "La32", "La71", "La51", "La72");
             }
         }
         [Serializable]
@@ -10579,8 +10579,8 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "Col1", "Zone", "trip", "Col2", "Col3", "Col4", "Col5", "Col6", "Col7");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "Col1", "Zone", "trip", "Col2", "Col3", "Col4", "Col5", "Col6", "Col7");
             }
         }
         [Serializable]
@@ -15978,16 +15978,15 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "L23_1", "L23_2");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "L104", "L112", "L201", "L203", "L210", "L211", "L221", "L202N", "L220N", "L204_1N", "L204");
-                ZenleRexDB.AddColumns(this, typeof(double), "L206", "L211_1", "L211_2", "L212", "L215", "L216", "L217", "L205N", "L213N", "L214N", "L301", "L303");
-                ZenleRexDB.AddColumns(this, typeof(double), "L310", "L311", "L321", "L302N", "L320N", "L304_1N", "L304", "L306", "L312", "L315", "L316", "L317");
-                ZenleRexDB.AddColumns(this, typeof(double), "L305N", "L311_1", "L311_2", "L313N", "L314N", "L102N", "L102", "L105N", "L105", "L113N", "L113", "L114N");
-                ZenleRexDB.AddColumns(this, typeof(double), "L114", "L120N", "L120", "L101", "L52", "L103", "L106", "L110", "L111", "L115", "L116", "L117");
-                ZenleRexDB.AddColumns(this, typeof(double), "L121", "L202", "L205", "L213", "L214", "L220", "L204_1", "L302", "L305", "L313", "L314", "L320");
-                ZenleRexDB.AddColumns(this, typeof(double), "L304_1");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq", "L23_1", "L23_2");
                 ZenleRexDB.AddColumns(this, typeof(string), "RType2", "RType3", "RType1", "L12_1", "L10", "L21_1", "L22_1", "L21_2", "L22_2", "L11_2", "L11_3", "L12");
                 ZenleRexDB.AddColumns(this, typeof(string), "L13", "L14");
+                ZenleRexDB.AddColumns(this, typeof(double), "L104", "L112", "L201", "L203", "L210", "L211", "L221", "L202N", "L220N", "L204_1N", "L204", "L206");
+                ZenleRexDB.AddColumns(this, typeof(double), "L211_1", "L211_2", "L212", "L215", "L216", "L217", "L205N", "L213N", "L214N", "L301", "L303", "L310");
+                ZenleRexDB.AddColumns(this, typeof(double), "L311", "L321", "L302N", "L320N", "L304_1N", "L304", "L306", "L312", "L315", "L316", "L317", "L305N");
+                ZenleRexDB.AddColumns(this, typeof(double), "L311_1", "L311_2", "L313N", "L314N", "L102N", "L102", "L105N", "L105", "L113N", "L113", "L114N", "L114");
+                ZenleRexDB.AddColumns(this, typeof(double), "L120N", "L120", "L101", "L52", "L103", "L106", "L110", "L111", "L115", "L116", "L117", "L121");
+                ZenleRexDB.AddColumns(this, typeof(double), "L202", "L205", "L213", "L214", "L220", "L204_1", "L302", "L305", "L313", "L314", "L320", "L304_1");
             }
         }
         [Serializable]
@@ -16020,10 +16019,10 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "L24");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "L35", "L36", "L43", "L44");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq", "L24");
                 ZenleRexDB.AddColumns(this, typeof(string), "L22", "L23", "L30", "L30_1", "L30_2", "L41", "L41_1", "L41_2", "L31", "L32_1", "L32_2", "L33");
                 ZenleRexDB.AddColumns(this, typeof(string), "L34", "L42_1", "L42_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "L35", "L36", "L43", "L44");
             }
         }
         [Serializable]
@@ -16304,10 +16303,10 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "Amt_T", "Amt_1", "Amt_2", "Amt_3", "Amt_4", "Amt_5", "Amt_6", "Amt_7", "Amt_8", "V900", "TVQ1_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "TVQ2_1", "TVQ1_2", "TVQ2_2", "TVQ1_3", "TVQ2_3", "TVQ1_4", "TVQ2_4", "TVQ1_5", "TVQ2_5", "TVQ1_6", "TVQ2_6", "TVQ1_7");
-                ZenleRexDB.AddColumns(this, typeof(double), "TVQ2_7", "TVQ1_8", "TVQ2_8");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "Amt_T", "Amt_1", "Amt_2", "Amt_3", "Amt_4", "Amt_5", "Amt_6", "Amt_7", "Amt_8", "V900", "TVQ1_1", "TVQ2_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "TVQ1_2", "TVQ2_2", "TVQ1_3", "TVQ2_3", "TVQ1_4", "TVQ2_4", "TVQ1_5", "TVQ2_5", "TVQ1_6", "TVQ2_6", "TVQ1_7", "TVQ2_7");
+                ZenleRexDB.AddColumns(this, typeof(double), "TVQ1_8", "TVQ2_8");
                 ZenleRexDB.AddColumns(this, typeof(string), "Sole", "Co_Par", "TVQ_1", "TVQ_2", "TVQ_3", "TVQ_4", "TVQ_5", "TVQ_6", "TVQ_7", "TVQ_8");
             }
         }
@@ -16632,9 +16631,9 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "Amt_3", "Amt_4", "Amt_5", "Amt_6", "Amt_7", "TVQ1_3", "TVQ2_3", "TVQ1_4", "TVQ2_4", "TVQ1_5", "TVQ2_5");
-                ZenleRexDB.AddColumns(this, typeof(double), "TVQ1_6", "TVQ2_6", "TVQ1_7", "TVQ2_7");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "Amt_3", "Amt_4", "Amt_5", "Amt_6", "Amt_7", "TVQ1_3", "TVQ2_3", "TVQ1_4", "TVQ2_4", "TVQ1_5", "TVQ2_5", "TVQ1_6");
+                ZenleRexDB.AddColumns(this, typeof(double), "TVQ2_6", "TVQ1_7", "TVQ2_7");
                 ZenleRexDB.AddColumns(this, typeof(string), "TVQ_3", "TVQ_4", "TVQ_5", "TVQ_6", "TVQ_7");
             }
         }
@@ -16668,8 +16667,8 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "Amt_3", "Amt_4", "Amt_5", "Amt_6", "Amt_7");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "Amt_3", "Amt_4", "Amt_5", "Amt_6", "Amt_7");
             }
         }
         [Serializable]
@@ -16702,9 +16701,9 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "Amt_3", "Amt_4", "Amt_5", "Amt_6", "Amt_7", "TVQ1_3", "TVQ2_3", "TVQ1_4", "TVQ2_4", "TVQ1_5", "TVQ2_5");
-                ZenleRexDB.AddColumns(this, typeof(double), "TVQ1_6", "TVQ2_6", "TVQ1_7", "TVQ2_7");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "Amt_3", "Amt_4", "Amt_5", "Amt_6", "Amt_7", "TVQ1_3", "TVQ2_3", "TVQ1_4", "TVQ2_4", "TVQ1_5", "TVQ2_5", "TVQ1_6");
+                ZenleRexDB.AddColumns(this, typeof(double), "TVQ2_6", "TVQ1_7", "TVQ2_7");
                 ZenleRexDB.AddColumns(this, typeof(string), "TVQ_3", "TVQ_4", "TVQ_5", "TVQ_6", "TVQ_7");
             }
         }
@@ -16789,10 +16788,10 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "LT_6", "L1_4", "L1_2", "L1_3", "L2_4", "L2_2", "L2_3", "L3_4", "L3_2", "L3_3", "L4_4");
-                ZenleRexDB.AddColumns(this, typeof(double), "L4_2", "L4_3", "L5_4", "L5_2", "L5_3", "L6_4", "L6_2", "L6_3", "LT_2", "LT_3", "LT_4", "L1_5");
-                ZenleRexDB.AddColumns(this, typeof(double), "L2_5", "L3_5", "L4_5", "L5_5", "L6_5", "LT_5", "L1_6", "L2_6", "L3_6", "L4_6", "L5_6", "L6_6");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "LT_6", "L1_4", "L1_2", "L1_3", "L2_4", "L2_2", "L2_3", "L3_4", "L3_2", "L3_3", "L4_4", "L4_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "L4_3", "L5_4", "L5_2", "L5_3", "L6_4", "L6_2", "L6_3", "LT_2", "LT_3", "LT_4", "L1_5", "L2_5");
+                ZenleRexDB.AddColumns(this, typeof(double), "L3_5", "L4_5", "L5_5", "L6_5", "LT_5", "L1_6", "L2_6", "L3_6", "L4_6", "L5_6", "L6_6");
             }
         }
         [Serializable]
@@ -16858,8 +16857,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
             }
         }
         [Serializable]
@@ -18020,8 +18018,8 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "L620", "L624", "L622", "L623", "L625", "L627", "L628", "L626", "L635", "L629", "L630");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "L620", "L624", "L622", "L623", "L625", "L627", "L628", "L626", "L635", "L629", "L630");
                 ZenleRexDB.AddColumns(this, typeof(string), "L630ov");
             }
         }
@@ -18055,9 +18053,9 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "L110C_1", "L50", "L51", "L110C_2", "L110C_3", "L60", "L61", "L62", "L63", "L64");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "L130", "L110_1", "L110_2", "L111", "L110_3", "L111_5", "L126", "L128");
+                ZenleRexDB.AddColumns(this, typeof(double), "L130", "L110_1", "L110_2", "L111", "L110_3", "L111_5", "L126", "L128");
             }
         }
         [Serializable]
@@ -18090,14 +18088,14 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "L264", "L314", "L315", "L317", "L319", "L201", "L200_1", "L200_2", "L200_3", "L200_4", "L200_5");
-                ZenleRexDB.AddColumns(this, typeof(double), "L200_6", "L200_7", "L200_8", "L200_9", "L248", "L210", "L212", "L220", "L222", "L228", "L234", "L234_2");
-                ZenleRexDB.AddColumns(this, typeof(double), "L234_3", "L240", "L242", "L246", "L248_1", "L250", "L248_2", "L248_3", "L248_4", "L256", "L250_12", "L250_9");
-                ZenleRexDB.AddColumns(this, typeof(double), "L250_10", "L250_11", "L254", "L250_13", "L253", "L253_1", "L255", "L255_1", "L258", "L267", "L265", "L266");
-                ZenleRexDB.AddColumns(this, typeof(double), "L273", "L268", "L269", "L270", "L271", "L272", "L276", "L274", "L277", "L280", "L278", "L279");
-                ZenleRexDB.AddColumns(this, typeof(double), "L281", "L283", "L282", "L284", "L285", "L286", "L300", "L301", "L300_1", "L303_1", "L303", "L304");
-                ZenleRexDB.AddColumns(this, typeof(double), "L302", "L306", "L305", "L316", "L317_1", "L318", "L330");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "L264", "L314", "L315", "L317", "L319", "L201", "L200_1", "L200_2", "L200_3", "L200_4", "L200_5", "L200_6");
+                ZenleRexDB.AddColumns(this, typeof(double), "L200_7", "L200_8", "L200_9", "L248", "L210", "L212", "L220", "L222", "L228", "L234", "L234_2", "L234_3");
+                ZenleRexDB.AddColumns(this, typeof(double), "L240", "L242", "L246", "L248_1", "L250", "L248_2", "L248_3", "L248_4", "L256", "L250_12", "L250_9", "L250_10");
+                ZenleRexDB.AddColumns(this, typeof(double), "L250_11", "L254", "L250_13", "L253", "L253_1", "L255", "L255_1", "L258", "L267", "L265", "L266", "L273");
+                ZenleRexDB.AddColumns(this, typeof(double), "L268", "L269", "L270", "L271", "L272", "L276", "L274", "L277", "L280", "L278", "L279", "L281");
+                ZenleRexDB.AddColumns(this, typeof(double), "L283", "L282", "L284", "L285", "L286", "L300", "L301", "L300_1", "L303_1", "L303", "L304", "L302");
+                ZenleRexDB.AddColumns(this, typeof(double), "L306", "L305", "L316", "L317_1", "L318", "L330");
                 ZenleRexDB.AddColumns(this, typeof(string), "L275", "L200C_1");
             }
         }
@@ -18131,9 +18129,9 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "L457", "L401_9", "L411_9", "L421_9", "L431_9", "L441_9", "L451_9", "L460", "L458");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "L409");
+                ZenleRexDB.AddColumns(this, typeof(double), "L457", "L401_9", "L411_9", "L421_9", "L431_9", "L441_9", "L451_9", "L460", "L458");
             }
         }
         [Serializable]
@@ -18166,10 +18164,10 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "L38", "L110", "L114", "L118", "L113", "L116", "L120", "L20");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "L6", "L7", "L8", "Abri", "L22_1", "L22_2", "L24_1", "L24_2", "L28", "L30", "L40", "L41");
                 ZenleRexDB.AddColumns(this, typeof(string), "L42");
+                ZenleRexDB.AddColumns(this, typeof(double), "L38", "L110", "L114", "L118", "L113", "L116", "L120", "L20");
             }
         }
         [Serializable]
@@ -18202,12 +18200,11 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "L130", "L264", "L255", "L240", "L220", "L122", "L124", "L126", "L128", "L142", "L132");
-                ZenleRexDB.AddColumns(this, typeof(double), "L134", "L136", "L138", "L140", "L146", "L144", "L148", "L218", "L248", "L200", "L202", "L204");
-                ZenleRexDB.AddColumns(this, typeof(double), "L206", "L208", "L210", "L212", "L214", "L216", "L222", "L224", "L226", "L228", "L230", "L232");
-                ZenleRexDB.AddColumns(this, typeof(double), "L234", "L236", "L238", "L239", "L242", "L246", "L250", "L252", "L254", "L253", "L256", "L264_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "L258");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "L130", "L264", "L255", "L240", "L220", "L122", "L124", "L126", "L128", "L142", "L132", "L134");
+                ZenleRexDB.AddColumns(this, typeof(double), "L136", "L138", "L140", "L146", "L144", "L148", "L218", "L248", "L200", "L202", "L204", "L206");
+                ZenleRexDB.AddColumns(this, typeof(double), "L208", "L210", "L212", "L214", "L216", "L222", "L224", "L226", "L228", "L230", "L232", "L234");
+                ZenleRexDB.AddColumns(this, typeof(double), "L236", "L238", "L239", "L242", "L246", "L250", "L252", "L254", "L253", "L256", "L264_1", "L258");
             }
         }
         public partial class TP80P3DataTable : TypedTableBase<TP80P3Row> {
@@ -18426,9 +18423,9 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq", "L524", "L500", "L502", "L501", "L514", "L505", "L506", "L508", "L510", "L512", "L518");
-                ZenleRexDB.AddColumns(this, typeof(double), "L516", "L522", "L526_1", "L526", "L527", "L530", "L528", "L532", "L534", "L536", "L527_1");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "L524", "L500", "L502", "L501", "L514", "L505", "L506", "L508", "L510", "L512", "L518", "L516");
+                ZenleRexDB.AddColumns(this, typeof(double), "L522", "L526_1", "L526", "L527", "L530", "L528", "L532", "L534", "L536", "L527_1");
             }
         }
         [Serializable]
@@ -18644,7 +18641,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line316");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line316_3", "Line235_7", "L314_2", "Line318_1", "Line318_2", "Line318_4", "Line318_3", "Line318_5", "Line318_6", "Line318_7", "Line318_8", "Line318_9");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line318_10", "Line318_11", "Line318_12", "Line318_13", "Line318Tot", "Line300_1", "Line300_2", "Line300_4", "Line300_3", "Line300_5", "Line300_6", "Line300_7");
@@ -18655,9 +18652,9 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line452_1", "Line452_2", "Line452_3", "Line452_4", "Line452_5", "Line452_11", "Line452_13", "Line452_14", "Line452_15", "Line452_16", "Line452_18", "Line452_19");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line452_20", "Line452_21", "Line235_16", "Line235_1_1", "Line235_1_2", "Line235_1_3", "Line235_1_4", "Line235_1", "Line235_2", "Line235_4", "Line235_6", "Line235_8");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line235_9", "Line235_12", "Line235_13", "Line235_3", "Line235_5", "Line235_10", "Line235_11", "Line235_14", "Line235_15", "Line235_17", "Line235_18", "Line235_19");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line235_20", "Line235_21", "Line1", "Line2", "Line3", "Line4", "Line5", "Seq", "Line331_4", "Line331_1", "Line331_2", "Line331_3");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line250_1", "Line250_2", "Line250_3", "Line250_4", "Line250_5", "Line250_6", "Line250_7", "Line250_8", "Line250_9", "Line235_24", "Line235_25", "Line235_26");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line235_26_1", "Line235_26_2", "Line318_FN", "Line318_LN");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line235_20", "Line235_21", "Line1", "Line2", "Line3", "Line4", "Line5", "Line331_4", "Line331_1", "Line331_2", "Line331_3", "Line250_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line250_2", "Line250_3", "Line250_4", "Line250_5", "Line250_6", "Line250_7", "Line250_8", "Line250_9", "Line235_24", "Line235_25", "Line235_26", "Line235_26_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line235_26_2", "Line318_FN", "Line318_LN");
             }
         }
         [Serializable]
@@ -19626,10 +19623,9 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "RLId", "Line50", "Line32", "Line21", "Line37", "Line30", "Line30_1", "Line22", "Line24", "Line25", "Line25_1", "Line31");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line33", "Line34", "Seq", "Perc", "Line57", "Line55", "Line26", "Line52", "Line53", "Line54", "Line56", "Line58");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line59");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line33", "Line34", "Perc", "Line57", "Line55", "Line26", "Line52", "Line53", "Line54", "Line56", "Line58", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Cname", "Joined", "JoinSeq");
             }
         }
