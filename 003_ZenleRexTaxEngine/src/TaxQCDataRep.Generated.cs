@@ -4371,6 +4371,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add("LineC21", typeof(double));
                 base.Columns.Add("LineI", typeof(double));
                 base.Columns.Add("Unlnk", typeof(double));
+                base.Columns.Add("LineA", typeof(double));
             }
             public RL16Row NewRL16Row() { return ((RL16Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL16Row(builder); }

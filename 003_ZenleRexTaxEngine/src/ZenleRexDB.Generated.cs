@@ -5432,7 +5432,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "LineC1", "LineC11", "LineC2", "LineC21", "LineI", "Unlnk");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineC1", "LineC11", "LineC2", "LineC21", "LineI", "Unlnk", "LineA");
             }
         }
         [Serializable]
