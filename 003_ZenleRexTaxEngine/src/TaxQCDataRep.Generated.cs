@@ -738,6 +738,37 @@ namespace ZenleRex.TaxEngine {
             }
             return type;
         }
+        [DebuggerNonUserCode]
+        internal static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs, string tableTypeName) {
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            TaxQCDataRep ds = new TaxQCDataRep();
+            global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+            any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+            any1.MinOccurs = new decimal(0);
+            any1.MaxOccurs = decimal.MaxValue;
+            any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+            sequence.Items.Add(any1);
+            global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+            any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+            any2.MinOccurs = new decimal(1);
+            any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+            sequence.Items.Add(any2);
+            global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+            attribute1.Name = "namespace";
+            attribute1.FixedValue = ds.Namespace;
+            type.Attributes.Add(attribute1);
+            global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+            attribute2.Name = "tableTypeName";
+            attribute2.FixedValue = tableTypeName;
+            type.Attributes.Add(attribute2);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if ((xs.Contains(dsSchema.TargetNamespace) == false)) {
+                xs.Add(dsSchema);
+            }
+            return type;
+        }
         public delegate void KEY128RowChangeEventHandler(object sender, KEY128RowChangeEvent e);
         public delegate void KEY80RowChangeEventHandler(object sender, KEY80RowChangeEvent e);
         public delegate void LE35RowChangeEventHandler(object sender, LE35RowChangeEvent e);
@@ -1154,6 +1185,7 @@ namespace ZenleRex.TaxEngine {
                 if ((this.KEY80RowDeleted != null)) { this.KEY80RowDeleted(this, new KEY80RowChangeEvent(((KEY80Row)(e.Row)), e.Action)); }
             }
             public void RemoveKEY80Row(KEY80Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "KEY80DataTable"); }
         }
         public partial class KEY80Row : DataRow {
             private KEY80DataTable tableKEY80;
@@ -5201,6 +5233,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T1135Row(builder); }
             protected override Type GetRowType() { return typeof(T1135Row); }
             public void RemoveT1135Row(T1135Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "T1135DataTable"); }
         }
         public partial class T1135Row : DataRow {
             private T1135DataTable tableT1135;
@@ -5911,6 +5944,7 @@ namespace ZenleRex.TaxEngine {
                 if ((this.TP_ARowDeleted != null)) { this.TP_ARowDeleted(this, new TP_ARowChangeEvent(((TP_ARow)(e.Row)), e.Action)); }
             }
             public void RemoveTP_ARow(TP_ARow row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "TP_ADataTable"); }
         }
         public partial class TP_ARow : DataRow {
             private TP_ADataTable tableTP_A;
@@ -7120,6 +7154,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_DRow(builder); }
             protected override Type GetRowType() { return typeof(TP_DRow); }
             public void RemoveTP_DRow(TP_DRow row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "TP_DDataTable"); }
         }
         public partial class TP_DRow : DataRow {
             private TP_DDataTable tableTP_D;
@@ -7530,6 +7565,7 @@ namespace ZenleRex.TaxEngine {
             }
             protected override DataTable CreateInstance() { return new TP_D_Y1DataTable(); }
             public void RemoveTP_D_Y1Row(TP_D_Y1Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "TP_D_Y1DataTable"); }
         }
         public partial class TP_D_Y1Row : DataRow {
             private TP_D_Y1DataTable tableTP_D_Y1;
@@ -10250,6 +10286,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_GRow(builder); }
             protected override Type GetRowType() { return typeof(TP_GRow); }
             public void RemoveTP_GRow(TP_GRow row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "TP_GDataTable"); }
         }
         public partial class TP_GRow : DataRow {
             private TP_GDataTable tableTP_G;
@@ -11791,6 +11828,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_HRow(builder); }
             protected override Type GetRowType() { return typeof(TP_HRow); }
             public void RemoveTP_HRow(TP_HRow row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "TP_HDataTable"); }
         }
         public partial class TP_HRow : DataRow {
             private TP_HDataTable tableTP_H;
@@ -12052,6 +12090,7 @@ namespace ZenleRex.TaxEngine {
             public event TP_JRowChangeEventHandler TP_JRowDeleting;
             public event TP_JRowChangeEventHandler TP_JRowDeleted;
             public void AddTP_JRow(TP_JRow row) { this.Rows.Add(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "TP_JDataTable"); }
         }
         public partial class TP_JRow : DataRow {
             private TP_JDataTable tableTP_J;
@@ -13636,6 +13675,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_LRow(builder); }
             protected override Type GetRowType() { return typeof(TP_LRow); }
             public void RemoveTP_LRow(TP_LRow row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "TP_LDataTable"); }
         }
         public partial class TP_LRow : DataRow {
             private TP_LDataTable tableTP_L;
@@ -16350,6 +16390,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine123 = base.Columns["Line123"];
                 this.columnLine124 = base.Columns["Line124"];
             }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "TP_UDataTable"); }
         }
         public partial class TP_URow : DataRow {
             private TP_UDataTable tableTP_U;
@@ -17815,6 +17856,7 @@ namespace ZenleRex.TaxEngine {
                 if ((this.TP1026_0_1_PRowDeleted != null)) { this.TP1026_0_1_PRowDeleted(this, new TP1026_0_1_PRowChangeEvent(((TP1026_0_1_PRow)(e.Row)), e.Action)); }
             }
             public void RemoveTP1026_0_1_PRow(TP1026_0_1_PRow row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "TP1026_0_1_PDataTable"); }
         }
         public partial class TP1026_0_1_PRow : DataRow {
             private TP1026_0_1_PDataTable tableTP1026_0_1_P;
@@ -22789,6 +22831,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP128Row(builder); }
             protected override Type GetRowType() { return typeof(TP128Row); }
             public void RemoveTP128Row(TP128Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "TP128DataTable"); }
         }
         public partial class TP128Row : DataRow {
             private TP128DataTable tableTP128;
@@ -25904,6 +25947,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnB22 = base.Columns["B22"];
                 this.columnB23 = base.Columns["B23"];
             }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "TP59DataTable"); }
         }
         public partial class TP59Row : DataRow {
             private TP59DataTable tableTP59;
@@ -26698,6 +26742,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP726_7Row(builder); }
             protected override Type GetRowType() { return typeof(TP726_7Row); }
             public void RemoveTP726_7Row(TP726_7Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "TP726_7DataTable"); }
         }
         public partial class TP726_7Row : DataRow {
             private TP726_7DataTable tableTP726_7;
@@ -29768,6 +29813,7 @@ namespace ZenleRex.TaxEngine {
             public event TP776_42RowChangeEventHandler TP776_42RowDeleting;
             public event TP776_42RowChangeEventHandler TP776_42RowDeleted;
             public void AddTP776_42Row(TP776_42Row row) { this.Rows.Add(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "TP776_42DataTable"); }
         }
         public partial class TP776_42Row : DataRow {
             private TP776_42DataTable tableTP776_42;
@@ -33237,6 +33283,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnL490 = base.Columns["L490"];
             }
             public void RemoveTP80P3Row(TP80P3Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TaxQCDataRep.GetTypedTableSchema(xs, "TP80P3DataTable"); }
         }
         public partial class TP80P3Row : DataRow {
             private TP80P3DataTable tableTP80P3;

@@ -67,6 +67,37 @@ namespace ZenleRex.TaxEngine {
             }
             return type;
         }
+        [DebuggerNonUserCode]
+        internal static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs, string tableTypeName) {
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            ZenleRexDB ds = new ZenleRexDB();
+            global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+            any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+            any1.MinOccurs = new decimal(0);
+            any1.MaxOccurs = decimal.MaxValue;
+            any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+            sequence.Items.Add(any1);
+            global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+            any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+            any2.MinOccurs = new decimal(1);
+            any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+            sequence.Items.Add(any2);
+            global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+            attribute1.Name = "namespace";
+            attribute1.FixedValue = ds.Namespace;
+            type.Attributes.Add(attribute1);
+            global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+            attribute2.Name = "tableTypeName";
+            attribute2.FixedValue = tableTypeName;
+            type.Attributes.Add(attribute2);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if ((xs.Contains(dsSchema.TargetNamespace) == false)) {
+                xs.Add(dsSchema);
+            }
+            return type;
+        }
         internal static void AddColumns(DataTable table, Type type, params string[] names) {
             foreach (string name in names) {
                 table.Columns.Add(name, type);
@@ -1620,6 +1651,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FS3_1Row(builder); }
             protected override Type GetRowType() { return typeof(FS3_1Row); }
             public void RemoveFS3_1Row(FS3_1Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "FS3_1DataTable"); }
         }
         public partial class FS3_1Row : DataRow {
             private FS3_1DataTable tableFS3_1;
@@ -2063,6 +2095,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new HistoryTabsRow(builder); }
             protected override Type GetRowType() { return typeof(HistoryTabsRow); }
             public void RemoveHistoryTabsRow(HistoryTabsRow row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "HistoryTabsDataTable"); }
         }
         public partial class HistoryTabsRow : DataRow {
             private HistoryTabsDataTable tableHistoryTabs;
@@ -2367,6 +2400,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new HST370_13Row(builder); }
             protected override Type GetRowType() { return typeof(HST370_13Row); }
             public void RemoveHST370_13Row(HST370_13Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "HST370_13DataTable"); }
         }
         public partial class HST370_13Row : DataRow {
             private HST370_13DataTable tableHST370_13;
@@ -6833,6 +6867,7 @@ namespace ZenleRex.TaxEngine {
                 if ((this.T1135RowDeleted != null)) { this.T1135RowDeleted(this, new T1135RowChangeEvent(((T1135Row)(e.Row)), e.Action)); }
             }
             public void RemoveT1135Row(T1135Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "T1135DataTable"); }
         }
         public partial class T1135Row : DataRow {
             private T1135DataTable tableT1135;
@@ -7673,6 +7708,7 @@ namespace ZenleRex.TaxEngine {
                 return cln;
             }
             protected override DataTable CreateInstance() { return new T1163P3DataTable(); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "T1163P3DataTable"); }
         }
         public partial class T1163P3Row : DataRow {
             private T1163P3DataTable tableT1163P3;
@@ -7858,6 +7894,7 @@ namespace ZenleRex.TaxEngine {
                 if ((this.T1172RowDeleted != null)) { this.T1172RowDeleted(this, new T1172RowChangeEvent(((T1172Row)(e.Row)), e.Action)); }
             }
             public void RemoveT1172Row(T1172Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "T1172DataTable"); }
         }
         public partial class T1172Row : DataRow {
             private T1172DataTable tableT1172;
@@ -8280,6 +8317,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T1198Row(builder); }
             protected override Type GetRowType() { return typeof(T1198Row); }
             public void RemoveT1198Row(T1198Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "T1198DataTable"); }
         }
         public partial class T1198Row : DataRow {
             private T1198DataTable tableT1198;
@@ -9382,6 +9420,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2042P3_1Row(builder); }
             protected override Type GetRowType() { return typeof(T2042P3_1Row); }
             public void RemoveT2042P3_1Row(T2042P3_1Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "T2042P3_1DataTable"); }
         }
         public partial class T2042P3_1Row : DataRow {
             private T2042P3_1DataTable tableT2042P3_1;
@@ -9993,6 +10032,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2124P2Row(builder); }
             protected override Type GetRowType() { return typeof(T2124P2Row); }
             public void RemoveT2124P2Row(T2124P2Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "T2124P2DataTable"); }
         }
         public partial class T2124P2Row : DataRow {
             private T2124P2DataTable tableT2124P2;
@@ -11404,6 +11444,7 @@ namespace ZenleRex.TaxEngine {
             public event T776P1RowChangeEventHandler T776P1RowDeleting;
             public event T776P1RowChangeEventHandler T776P1RowDeleted;
             public void AddT776P1Row(T776P1Row row) { this.Rows.Add(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "T776P1DataTable"); }
         }
         public partial class T776P1Row : DataRow {
             private T776P1DataTable tableT776P1;
@@ -11833,6 +11874,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T778ListRow(builder); }
             protected override Type GetRowType() { return typeof(T778ListRow); }
             public void RemoveT778ListRow(T778ListRow row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "T778ListDataTable"); }
         }
         public partial class T778ListRow : DataRow {
             private T778ListDataTable tableT778List;
@@ -12332,6 +12374,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_1_RRow(builder); }
             protected override Type GetRowType() { return typeof(TP_1_RRow); }
             public void RemoveTP_1_RRow(TP_1_RRow row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "TP_1_RDataTable"); }
         }
         public partial class TP_1_RRow : DataRow {
             private TP_1_RDataTable tableTP_1_R;
@@ -13051,6 +13094,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_DRow(builder); }
             protected override Type GetRowType() { return typeof(TP_DRow); }
             public void RemoveTP_DRow(TP_DRow row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "TP_DDataTable"); }
         }
         public partial class TP_DRow : DataRow {
             private TP_DDataTable tableTP_D;
@@ -13464,6 +13508,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_D107Row(builder); }
             protected override Type GetRowType() { return typeof(TP_D107Row); }
             public void RemoveTP_D107Row(TP_D107Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "TP_D107DataTable"); }
         }
         public partial class TP_D107Row : DataRow {
             private TP_D107DataTable tableTP_D107;
@@ -14121,6 +14166,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_G_2Row(builder); }
             protected override Type GetRowType() { return typeof(TP_G_2Row); }
             public void RemoveTP_G_2Row(TP_G_2Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "TP_G_2DataTable"); }
         }
         public partial class TP_G_2Row : DataRow {
             private TP_G_2DataTable tableTP_G_2;
@@ -15209,6 +15255,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_LRow(builder); }
             protected override Type GetRowType() { return typeof(TP_LRow); }
             public void RemoveTP_LRow(TP_LRow row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "TP_LDataTable"); }
         }
         public partial class TP_LRow : DataRow {
             private TP_LDataTable tableTP_L;
@@ -17819,6 +17866,7 @@ namespace ZenleRex.TaxEngine {
             public TP78Row this[int index] { get { return ((TP78Row)(this.Rows[index])); } }
             public void AddTP78Row(TP78Row row) { this.Rows.Add(row); }
             public void RemoveTP78Row(TP78Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "TP78DataTable"); }
         }
         public partial class TP78Row : DataRow {
             private TP78DataTable tableTP78;
@@ -18346,6 +18394,7 @@ namespace ZenleRex.TaxEngine {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP80P3_1Row(builder); }
             protected override Type GetRowType() { return typeof(TP80P3_1Row); }
             public void RemoveTP80P3_1Row(TP80P3_1Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "TP80P3_1DataTable"); }
         }
         public partial class TP80P3_1Row : DataRow {
             private TP80P3_1DataTable tableTP80P3_1;
@@ -19328,6 +19377,7 @@ namespace ZenleRex.TaxEngine {
                 if ((this.UserSchedule3RowDeleting != null)) { this.UserSchedule3RowDeleting(this, new UserSchedule3RowChangeEvent(((UserSchedule3Row)(e.Row)), e.Action)); }
             }
             public void RemoveUserSchedule3Row(UserSchedule3Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return ZenleRexDB.GetTypedTableSchema(xs, "UserSchedule3DataTable"); }
         }
         public partial class UserSchedule3Row : DataRow {
             private UserSchedule3DataTable tableUserSchedule3;

@@ -229,6 +229,37 @@ namespace ZenleRex.TDD.Schema {
             }
             return type;
         }
+        [DebuggerNonUserCode]
+        internal static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs, string tableTypeName) {
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            TDDDataRep ds = new TDDDataRep();
+            global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+            any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+            any1.MinOccurs = new decimal(0);
+            any1.MaxOccurs = decimal.MaxValue;
+            any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+            sequence.Items.Add(any1);
+            global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+            any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+            any2.MinOccurs = new decimal(1);
+            any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+            sequence.Items.Add(any2);
+            global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+            attribute1.Name = "namespace";
+            attribute1.FixedValue = ds.Namespace;
+            type.Attributes.Add(attribute1);
+            global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+            attribute2.Name = "tableTypeName";
+            attribute2.FixedValue = tableTypeName;
+            type.Attributes.Add(attribute2);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if ((xs.Contains(dsSchema.TargetNamespace) == false)) {
+                xs.Add(dsSchema);
+            }
+            return type;
+        }
         public delegate void BusinessInvestmentLossAmountsRowChangeEventHandler(object sender, BusinessInvestmentLossAmountsRowChangeEvent e);
         public delegate void CapitalGainDeductionRowChangeEventHandler(object sender, CapitalGainDeductionRowChangeEvent e);
         public delegate void CapitalGainLossRowChangeEventHandler(object sender, CapitalGainLossRowChangeEvent e);
@@ -2657,6 +2688,7 @@ namespace ZenleRex.TDD.Schema {
                 if ((this.T2202RowDeleted != null)) { this.T2202RowDeleted(this, new T2202RowChangeEvent(((T2202Row)(e.Row)), e.Action)); }
             }
             public void RemoveT2202Row(T2202Row row) { this.Rows.Remove(row); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TDDDataRep.GetTypedTableSchema(xs, "T2202DataTable"); }
         }
         public partial class T2202Row : DataRow {
             private T2202DataTable tableT2202;
