@@ -5,7 +5,7 @@ namespace ZenleRex.TaxEngine2024
 {
     /// <summary>
     /// The tables of a 2024 return that the import of last year's return reads, with their
-    /// columns. FS8 and T1163P1 have their own table classes; UserSchedule7 and FS15 have typed
+    /// columns. FS8, T1163P1 and UserSchedule3 have their own table classes; UserSchedule7 and FS15 have typed
     /// rows because the import reads them through those rows.
     /// </summary>
     public partial class TaxDataRep
@@ -98,35 +98,6 @@ namespace ZenleRex.TaxEngine2024
             "LA20:d Line1:d Line2:d Line3:d Line4:d Line5:d Line7:d LineA:d Line8:d Line9:d Line10:d Line13:d " +
             "Line11_1:d Line12_1:d LineB:d Line14:d Line16:d Line15:d Line17:d Line18_1:d Line19_2:d Line19:d " +
             "Line18:d",
-            "UserSchedule3|SIN:i Line151_2:d Line153_2:d Line151_3:d Line153_3:d Line136_2:d Line138_2:d " +
-            "Line136_3:d Line138_3:d Line136_4:d Line138_4:d Line109_2:d Line107_2:d Line106_1:d Line107_1:d " +
-            "Line106_2:d Line153_1:d Line161:d Line138:d Line158:d Line159:d Line110:d Line109_1:d Line110_1:d " +
-            "Line110_2:d Line179:s Line107:d Line124:d Line106P:d Line106:d Line107P:d Line109P:d Line109:d " +
-            "Line110P:d Line123P:d Line123:d Line124P:d Line136P:d Line136:d Line138P:d Line151P:d Line151:d " +
-            "Line153P:d Line153:d Line154P:d Line154:d Line155P:d Line155:d Line159Pd:d Line158Pd:d L17905:s " +
-            "L17906:s L19912:d L19911:d Line107AC_1:d Line107OE_1:d Line107AC_2:d Line107OE_2:d Line107_t:d " +
-            "Line110AC_1:d Line110OE_1:d Line110AC_2:d Line110OE_2:d Line110_t:d Line123_1:d Line123_2:d " +
-            "Line124_1:d Line124AC_1:d Line124OE_1:d Line124_2:d Line124AC_2:d Line124OE_2:d LineG:d " +
-            "Line136_1:d Line138_1:d Line138AC_1:d Line138OE_1:d Line138AC_2:d Line138OE_2:d Line138AC_3:d " +
-            "Line138OE_3:d Line151_1:d Line151_4:d Line151AC_1:d Line151OE_1:d Line151AC_2:d Line151OE_2:d " +
-            "Line153_4:d Line151AC_4:d Line151OE_4:d Line152:d Line152_1:d Line152_2:d Line152_3:d Line152_4:d " +
-            "Line15301_1:d Line152Ac_1:d Line152OE_1:d Line15301_2:d Line152Ac_2:d Line152OE_2:d Line15301_3:d " +
-            "Line152Ac_3:d Line152OE_3:d Line15301_4:d Line152Ac_4:d Line152OE_4:d Line15301:d Line154_1:d " +
-            "Line154_2:d Line155_1:d Line155AC_1:d Line155OE_1:d Line155_2:d Line155AC_2:d Line155OE_2:d " +
-            "Line158_1:d Line158Ac:d Line158Oe:d Line158_2:d Line159_1:d Line159Ac:d Line159Oe:d Line159_2:d " +
-            "LineB:d LineD:d Line176:d Line176N:d Line174:d LineH:d Line191:d Line178:d Line197:d Line192:d " +
-            "Line21:d Line23:d Line199:d Line1989:d Line107No_1:i Line107No_2:i Line107Na_1:s Line107Na_2:s " +
-            "Line107Y_1:i Line107Y_2:i Line110Ad_1:s Line110Ad_2:s Line110TY_1:s Line110TY_2:s Line110Pv_1:s " +
-            "Line110Pv_2:s Line110Y_1:i Line110Y_2:i Line124Ad_1:s Line124Ad_2:s Line124Pv_1:s Line124Pv_2:s " +
-            "Line124Y_1:i Line124Y_2:i Line138Ad_1:s Line138Ad_2:s Line138Ad_3:s Line138Ad_4:s Line138Y_1:i " +
-            "Line138Y_2:i Line138Y_3:i Line138Y_4:i Line138AC_4:d Line138OE_4:d IsCrypto:s Line153Fv_1:d " +
-            "Line153Fv_2:d Line153Fv_4:d Line153Md_1:s Line153Md_2:s Line153Md_4:s Line153Na_1:s Line153Na_2:s " +
-            "Line153Na_4:s Line153Y_1:i Line153Y_2:i Line153Y_4:i Line155Ad_1:s Line155Ad_2:s Line155Y_1:i " +
-            "Line155Y_2:i Line155_3:d Line158De:s Line158Y:i Line159De:s Line159Y:i Line276:d Line276_1:d " +
-            "Line176_1:d Line22:d Line24:d LineB2:d Line25:d Line26:d Line27:d Line28:d Line27_1:d Line28_1:d " +
-            "Line29:d Line30:d Line31:d Line32:d Line33:d Line34:d Line35:d Line35_1:d Line36:d Line36_1:d " +
-            "Line37:d Line38:d Line39:d Line39_1:d Line40:d Line41:d L19910:d Line43:d Line46:d Line47:d " +
-            "Line48_1:d Line48:d",
             "BusLoss|SIN:i L16_1:d L16:d LA:d L1:d L1_1:d L2:d L2_1:d L3:d L3_1:d L4:d L4_1:d L5_2:d L5:d " +
             "L5_1:d L6:d L6_1:d L7:d L14:d L8:s L9:s L10:s L11:s L12:s L13:d L15:d LB:d LC:d LD:d L17:d LE:d " +
             "LF:d LG:d Li:d",
@@ -262,6 +233,7 @@ namespace ZenleRex.TaxEngine2024
             this.DataSetName = "TaxDataRep";
             this.Tables.Add(new FS8DataTable());
             this.Tables.Add(new T1163P1DataTable());
+            this.Tables.Add(new UserSchedule3DataTable());
             DataSetLayout.AddTables(this, Layout, NewTable);
         }
 

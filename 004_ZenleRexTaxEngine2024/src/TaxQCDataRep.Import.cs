@@ -3,7 +3,7 @@ using System.Data;
 namespace ZenleRex.TaxEngine2024
 {
     /// <summary>
-    /// The Quebec tables of a 2024 return that the import of last year's return reads.
+    /// The Quebec tables of a 2024 return that the import of last year's return reads. TP350_1 and TP59 have their own table classes.
     /// </summary>
     public partial class TaxQCDataRep : DataSet
     {
@@ -53,19 +53,6 @@ namespace ZenleRex.TaxEngine2024
             "Line451_3:d Line452:d Line453:d Line454:d Line455:d Line456:d Line457:d Line458:d Line459:d " +
             "Line460:d Line462:d Line461:i Line463:d Line465:d Line466:d Line468:d Line470:d Line474:d " +
             "Line476:d Line478:d Line480:d Line475:d Line477:d Line479:d Line481:d",
-            "TP59|SIN:i Seq:i Type:s From:s to:s Line1:d Line2:d Line3:d Line4:d Line4_1:d Line5:d Line6:d " +
-            "Line6_1:d Line7:d Line8:d Line9:d Line10:d Line10_1:s Line11_1:s Line11:d Line12:d Line13:d " +
-            "Line14:d Line16:d Line25:s Line26:i Line27:i Line28:i Line29:d Line30:d Line31:d Line32:d " +
-            "Line33:d Line34:d Line35:d Line36:d Line37:d Line37_1:s Line38:d Line39:d Line40:d Line41:d " +
-            "L34_d1:s L34_d2:s L34_d3:s L34_c1:d L34_c2:d L34_c3:d L34_2_1:d L34_2_2:d L34_2_3:d L34_3_1:d " +
-            "L34_3_2:d L34_3_3:d L34_4_1:d L34_4_2:d L34_4_3:d L34_5_1:d L34_5_2:d L34_5_3:d L34_6_1:d " +
-            "L34_6_2:d L34_6_3:d L34_7_1:d L34_7_2:d L34_7_3:d L34_9_1:d L34_9_2:d L34_9_3:d L34_9:s " +
-            "L34_10_1:d L34_10_2:d L34_10_3:d Line50:d Line51:d Line52:d Line53:d Line54_1:s Line54:d Line55:d " +
-            "Line56:d Line57:d Line58:d Line59:d Line64:d Line65:d Line66:d Line67:d Line68:d Line74:d " +
-            "Line75:d A21:d A22:d A23:d A24:d A31:d A32:d A33:d A34:d A31_1:d A32_1:d A33_1:d A34_1:d A41:d " +
-            "A42:d A43:d A44:d A51:d A52:d A53:d A54:d A51_1:d A52_1:d A53_1:d A54_1:d A51_2:d A52_2:d A53_2:d " +
-            "A54_2:d A61:d A62:d A63:d A64:d A71:d A72:d A73:d A74:d A81:d A82:d A83:d A84:d A91:d A92:d A93:d " +
-            "A94:d A9T:d A6_7Ov:s A9Over:s A101:d A102:d A103:d A104:d B11:s B12:s B13:s B21:d B22:d B23:d",
             "TP_M|SIN:i Line46:d Line48:d Line52:d Line60:d Line62:d",
             "TP_T|SIN:i Line34:d Line44:d Line40:s Line48:s",
             "TP_K|SIN:i Line28:s Line36:d Line37:d Line40:d Line41:d Line42:d Line44:d L44Ov:s Line46:d " +
@@ -140,6 +127,8 @@ namespace ZenleRex.TaxEngine2024
         public TaxQCDataRep()
         {
             this.DataSetName = "TaxQCDataRep";
+            this.Tables.Add(new TP350_1DataTable());
+            this.Tables.Add(new TP59DataTable());
             DataSetLayout.AddTables(this, Layout, null);
         }
     }
