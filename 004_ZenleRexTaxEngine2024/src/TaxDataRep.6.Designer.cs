@@ -8,12 +8,6 @@ namespace ZenleRex.TaxEngine2024 {
     using System.Xml.Serialization;
     
     
-    [Serializable()]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("TaxDataRep")]
-    [HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TaxDataRep : DataSet {
         public partial class UserT778Row : DataRow {
             private UserT778DataTable tableUserT778;

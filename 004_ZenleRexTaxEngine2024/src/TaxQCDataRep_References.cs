@@ -3,12 +3,6 @@ namespace ZenleRex.TaxEngine2024 {
 
     #pragma warning disable 1591
 
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("TaxQCDataRep")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TaxQCDataRep : DataSet {
         /// <summary>
         /// Each field backs one typed table of this set; the constructor leaves these to InitClass,
