@@ -41,4 +41,11 @@ namespace ZenleRex.TaxEngine2024
             return string.Format(ErrorMessage(id), parm1, parm2, parm3, parm4, parm5);
         }
     }
+
+    /// <summary>
+    /// The messages a check of the 2024 return gives, one text each.
+    /// </summary>
+    public class TaxEngineMessageCollection : System.Collections.Specialized.StringCollection
+    {
+    }
 }
