@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
 using System.Data.Common;
-using System.ComponentModel.Design.CodeDom;
 using System.CodeDom;
 
 namespace ZenleRex.TaxEngine {

@@ -4,12 +4,6 @@ using System.Data;
 
 namespace ZenleRex.TaxEngine
 {
-    [Serializable]
-    [DesignerCategory("code")]
-    [ToolboxItem(true)]
-    [System.Xml.Serialization.XmlSchemaProvider("GetTypedDataSetSchema")]
-    [System.Xml.Serialization.XmlRoot("TaxDataRep")]
-    [System.ComponentModel.Design.HelpKeyword("vs.data.DataSet")]
     public partial class TaxDataRep : DataSet
     {
         [Serializable]

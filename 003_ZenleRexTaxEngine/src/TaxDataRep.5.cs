@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Data;
 using System.Diagnostics;
-using System.Data.SQLite;
 using Microsoft.Win32;
 using System.Data.Common;
 using System.Text.Json;
@@ -289,7 +288,7 @@ namespace ZenleRex.TaxEngine
             }
         }
 
-        public class ItemsTabSeqNumbRow : DataRow
+        public partial class ItemsTabSeqNumbRow : DataRow
         {
             private ItemsTabSeqNumbDataTable tableItemsTabSeqNumb;
 
@@ -652,7 +651,7 @@ namespace ZenleRex.TaxEngine
             }
         }
 
-        public class L104ItemsRow : DataRow
+        public partial class L104ItemsRow : DataRow
         {
             private L104ItemsDataTable tableL104Items;
 

@@ -8,12 +8,6 @@ using System.Diagnostics;
 
 namespace ZenleRex.TaxEngine
 {
-    [Serializable()]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("TaxDataRep")]
-    [HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TaxDataRep : DataSet
     {
         /// <summary>
@@ -137,7 +131,7 @@ namespace ZenleRex.TaxEngine
         /// <summary>
         /// Represents strongly named DataRow class.
         ///</summary>
-        public class PS12AttRow : DataRow
+        public partial class PS12AttRow : DataRow
         {
             private PS12AttDataTable tablePS12Att;
 
@@ -401,7 +395,7 @@ namespace ZenleRex.TaxEngine
         /// <summary>
         /// Represents strongly named DataRow class.
         ///</summary>
-        public class PS14Row : DataRow
+        public partial class PS14Row : DataRow
         {
             private PS14DataTable tablePS14;
 

@@ -1,6 +1,6 @@
 namespace ZenleRex.TaxEngine {
     public partial class TaxDataRep {
-        public class T1135_AT7Row : System.Data.DataRow {
+        public partial class T1135_AT7Row : System.Data.DataRow {
             private TaxDataRep.T1135_AT7DataTable tableT1135_AT7;
 
             [System.Diagnostics.DebuggerNonUserCode()]
