@@ -201,9 +201,10 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Line2", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("Psin", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Psin", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Fname", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Lname", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line1", typeof(double), null, MappingType.Element));
             }
             public AlimonyRow NewAlimonyRow() { return ((AlimonyRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AlimonyRow(builder); }
@@ -295,6 +296,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableAttachS3.Line132Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableAttachS3.Line132Column) || (((double)(this[this.tableAttachS3.Line132Column])) != value))) { this[this.tableAttachS3.Line132Column] = value; } }
             }
+            public bool IsLine131Null() { return this.IsNull(this.tableAttachS3.Line131Column); }
+            public bool IsACNull() { return this.IsNull(this.tableAttachS3.ACColumn); }
+            public bool IsOENull() { return this.IsNull(this.tableAttachS3.OEColumn); }
         }
 
         public partial class AttachS3_2DataTable : TypedTableBase<AttachS3_2Row> {
@@ -377,6 +381,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableAttachS3_2.Line132Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableAttachS3_2.Line132Column) || (((double)(this[this.tableAttachS3_2.Line132Column])) != value))) { this[this.tableAttachS3_2.Line132Column] = value; } }
             }
+            public bool IsLine131Null() { return this.IsNull(this.tableAttachS3_2.Line131Column); }
+            public bool IsACNull() { return this.IsNull(this.tableAttachS3_2.ACColumn); }
+            public bool IsOENull() { return this.IsNull(this.tableAttachS3_2.OEColumn); }
         }
 
         public partial class BCT1014DataTable : TypedTableBase<BCT1014Row> {
@@ -474,7 +481,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL6345);
                 this.columnLine6 = new DataColumn("Line6", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine6);
-                this.columnPart3 = new DataColumn("Part3", typeof(double), null, MappingType.Element);
+                this.columnPart3 = new DataColumn("Part3", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnPart3);
                 this.columnLine9 = new DataColumn("Line9", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine9);
@@ -528,9 +535,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableBCT1014.Line6Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableBCT1014.Line6Column) || (((double)(this[this.tableBCT1014.Line6Column])) != value))) { this[this.tableBCT1014.Line6Column] = value; } }
             }
-            public double Part3 {
-                get { try { return ((double)(this[this.tableBCT1014.Part3Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableBCT1014.Part3Column) || (((double)(this[this.tableBCT1014.Part3Column])) != value))) { this[this.tableBCT1014.Part3Column] = value; } }
+            public string Part3 {
+                get { try { return ((string)(this[this.tableBCT1014.Part3Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableBCT1014.Part3Column] = value; }
             }
             public double Line9 {
                 get { try { return ((double)(this[this.tableBCT1014.Line9Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -568,6 +575,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableBCT1014.Line18Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableBCT1014.Line18Column) || (((double)(this[this.tableBCT1014.Line18Column])) != value))) { this[this.tableBCT1014.Line18Column] = value; } }
             }
+            public bool IsPart3Null() { return this.IsNull(this.tableBCT1014.Part3Column); }
         }
 
         public partial class BCT1014_1DataTable : TypedTableBase<BCT1014_1Row> {
@@ -1757,6 +1765,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableCPT20.L2_9Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableCPT20.L2_9Column) || (((double)(this[this.tableCPT20.L2_9Column])) != value))) { this[this.tableCPT20.L2_9Column] = value; } }
             }
+            public bool IsLine17_1Null() { return this.IsNull(this.tableCPT20.Line17_1Column); }
         }
 
         public class CPT20RowChangeEvent : EventArgs {
@@ -2056,7 +2065,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnTuiTr_p2);
                 this.columnmedA = new DataColumn("medA", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnmedA);
-                this.columnmedAov = new DataColumn("medAov", typeof(double), null, MappingType.Element);
+                this.columnmedAov = new DataColumn("medAov", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnmedAov);
                 this.columnmedV = new DataColumn("medV", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnmedV);
@@ -2215,6 +2224,27 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableDependant.TuiTrClColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableDependant.TuiTrClColumn) || (((double)(this[this.tableDependant.TuiTrClColumn])) != value))) { this[this.tableDependant.TuiTrClColumn] = value; } }
             }
+            public bool IschildNull() { return this.IsNull(this.tableDependant.childColumn); }
+            public bool IsfnameNull() { return this.IsNull(this.tableDependant.fnameColumn); }
+            public bool IslnameNull() { return this.IsNull(this.tableDependant.lnameColumn); }
+            public bool IsdobNull() { return this.IsNull(this.tableDependant.dobColumn); }
+            public bool IswithTPNull() { return this.IsNull(this.tableDependant.withTPColumn); }
+            public bool Issin_dNull() { return this.IsNull(this.tableDependant.sin_dColumn); }
+            public bool IsrelatNull() { return this.IsNull(this.tableDependant.relatColumn); }
+            public bool IsinfirmNull() { return this.IsNull(this.tableDependant.infirmColumn); }
+            public bool IsFitnNull() { return this.IsNull(this.tableDependant.FitnColumn); }
+            public bool IsArtNull() { return this.IsNull(this.tableDependant.ArtColumn); }
+            public bool IsAdp_pNull() { return this.IsNull(this.tableDependant.Adp_pColumn); }
+            public bool IsclaimNull() { return this.IsNull(this.tableDependant.claimColumn); }
+            public bool IsInfirmClmNull() { return this.IsNull(this.tableDependant.InfirmClmColumn); }
+            public bool IsCaregiverClmNull() { return this.IsNull(this.tableDependant.CaregiverClmColumn); }
+            public bool IsTuiTr_pNull() { return this.IsNull(this.tableDependant.TuiTr_pColumn); }
+            public bool IsAdpNull() { return this.IsNull(this.tableDependant.AdpColumn); }
+            public bool IsTuiTrNull() { return this.IsNull(this.tableDependant.TuiTrColumn); }
+            public bool IsaddrNull() { return this.IsNull(this.tableDependant.addrColumn); }
+            public bool IsMedClmNull() { return this.IsNull(this.tableDependant.MedClmColumn); }
+            public bool IsTuiTr_pClNull() { return this.IsNull(this.tableDependant.TuiTr_pClColumn); }
+            public bool IsTuiTrClNull() { return this.IsNull(this.tableDependant.TuiTrClColumn); }
         }
 
         public partial class DependExpDataTable : TypedTableBase<DependExpRow> {
@@ -2352,6 +2382,10 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableDependExp.exp_qcColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableDependExp.exp_qcColumn) || (((double)(this[this.tableDependExp.exp_qcColumn])) != value))) { this[this.tableDependExp.exp_qcColumn] = value; } }
             }
+            public bool IsexpNull() { return this.IsNull(this.tableDependExp.expColumn); }
+            public bool IsfnameNull() { return this.IsNull(this.tableDependExp.fnameColumn); }
+            public bool IsprovNull() { return this.IsNull(this.tableDependExp.provColumn); }
+            public bool IsboardNull() { return this.IsNull(this.tableDependExp.boardColumn); }
         }
 
         public partial class DepExpDsplDataTable : TypedTableBase<DepExpDsplRow> {
@@ -2568,6 +2602,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableF17906.FieldColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableF17906.FieldColumn] = value; }
             }
+            public bool IsFieldNull() { return this.IsNull(this.tableF17906.FieldColumn); }
         }
 
         public partial class FCCA1972DataTable : TypedTableBase<FCCA1972Row> {
@@ -3201,6 +3236,13 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableForeignAddress.IndicatorColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableForeignAddress.IndicatorColumn] = value; }
             }
+            public bool IsStNameNull() { return this.IsNull(this.tableForeignAddress.StNameColumn); }
+            public bool IsStateNull() { return this.IsNull(this.tableForeignAddress.StateColumn); }
+            public bool IsZipCodeNull() { return this.IsNull(this.tableForeignAddress.ZipCodeColumn); }
+            public bool IsZipCodeExtNull() { return this.IsNull(this.tableForeignAddress.ZipCodeExtColumn); }
+            public bool IsCityNull() { return this.IsNull(this.tableForeignAddress.CityColumn); }
+            public bool IsCountryCodeNull() { return this.IsNull(this.tableForeignAddress.CountryCodeColumn); }
+            public bool IsIndicatorNull() { return this.IsNull(this.tableForeignAddress.IndicatorColumn); }
         }
 
         public partial class FS_ADataTable : TypedTableBase<FS_ARow> {
@@ -3681,6 +3723,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableFS12.L45354Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableFS12.L45354Column) || (((double)(this[this.tableFS12.L45354Column])) != value))) { this[this.tableFS12.L45354Column] = value; } }
             }
+            public bool IsL8OVNull() { return this.IsNull(this.tableFS12.L8OVColumn); }
         }
 
         public partial class FS12AttDataTable : TypedTableBase<FS12AttRow> {
@@ -3745,6 +3788,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableFS12Att.AmountColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableFS12Att.AmountColumn) || (((double)(this[this.tableFS12Att.AmountColumn])) != value))) { this[this.tableFS12Att.AmountColumn] = value; } }
             }
+            public bool IsSeqNull() { return this.IsNull(this.tableFS12Att.SeqColumn); }
         }
 
         public partial class FS12WDataTable : TypedTableBase<FS12WRow> {
@@ -3900,6 +3944,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableFS12WAtt.AmountColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableFS12WAtt.AmountColumn) || (((double)(this[this.tableFS12WAtt.AmountColumn])) != value))) { this[this.tableFS12WAtt.AmountColumn] = value; } }
             }
+            public bool IsSeqNull() { return this.IsNull(this.tableFS12WAtt.SeqColumn); }
         }
 
         public partial class FS13DataTable : TypedTableBase<FS13Row> {
@@ -4012,7 +4057,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine1_1);
                 this.columnL5478_1 = new DataColumn("L5478_1", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL5478_1);
-                base.Columns.Add(new DataColumn("Claim", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Claim", typeof(string), null, MappingType.Element));
             }
             public FS13Row NewFS13Row() { return ((FS13Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FS13Row(builder); }
@@ -4740,6 +4785,10 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableFS15.Line52Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableFS15.Line52Column) || (((double)(this[this.tableFS15.Line52Column])) != value))) { this[this.tableFS15.Line52Column] = value; } }
             }
+            public bool IsL68930Null() { return this.IsNull(this.tableFS15.L68930Column); }
+            public bool IsL68965Null() { return this.IsNull(this.tableFS15.L68965Column); }
+            public bool IsPriorInfoSetNull() { return this.IsNull(this.tableFS15.PriorInfoSetColumn); }
+            public bool IsL43OvNull() { return this.IsNull(this.tableFS15.L43OvColumn); }
         }
 
         public partial class FS3_1DataTable : TypedTableBase<FS3_1Row> {
@@ -4753,6 +4802,8 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnAC_9;
             private DataColumn columnOE_9;
             private DataColumn columnLine131;
+            private DataColumn columnLine132_10;
+            private DataColumn columnLine131_10;
             public FS3_1DataTable() {
                 this.TableName = "FS3_1";
                 this.BeginInit();
@@ -4783,6 +4834,8 @@ namespace ZenleRex.TaxEngine {
             public DataColumn AC_9Column { get { return this.columnAC_9; } }
             public DataColumn OE_9Column { get { return this.columnOE_9; } }
             public DataColumn Line131Column { get { return this.columnLine131; } }
+            public DataColumn Line132_10Column { get { return this.columnLine132_10; } }
+            public DataColumn Line131_10Column { get { return this.columnLine131_10; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public FS3_1Row this[int index] { get { return ((FS3_1Row)(this.Rows[index])); } }
@@ -4804,6 +4857,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnAC_9 = base.Columns["AC_9"];
                 this.columnOE_9 = base.Columns["OE_9"];
                 this.columnLine131 = base.Columns["Line131"];
+                this.columnLine132_10 = base.Columns["Line132_10"];
+                this.columnLine131_10 = base.Columns["Line131_10"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
@@ -4827,6 +4882,10 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnOE_9);
                 this.columnLine131 = new DataColumn("Line131", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine131);
+                this.columnLine132_10 = new DataColumn("Line132_10", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine132_10);
+                this.columnLine131_10 = new DataColumn("Line131_10", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine131_10);
             }
             public FS3_1Row NewFS3_1Row() { return ((FS3_1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FS3_1Row(builder); }

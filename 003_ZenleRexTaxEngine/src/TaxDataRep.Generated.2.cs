@@ -195,7 +195,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnmstatus2);
                 this.columnL303L1 = new DataColumn("L303L1", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL303L1);
-                this.columnL5109ov = new DataColumn("L5109ov", typeof(double), null, MappingType.Element);
+                this.columnL5109ov = new DataColumn("L5109ov", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnL5109ov);
                 this.columnL303L3 = new DataColumn("L303L3", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL303L3);
@@ -320,14 +320,18 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableFS5.L303L1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableFS5.L303L1Column) || (((double)(this[this.tableFS5.L303L1Column])) != value))) { this[this.tableFS5.L303L1Column] = value; } }
             }
-            public double L5109ov {
-                get { try { return ((double)(this[this.tableFS5.L5109ovColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableFS5.L5109ovColumn) || (((double)(this[this.tableFS5.L5109ovColumn])) != value))) { this[this.tableFS5.L5109ovColumn] = value; } }
+            public string L5109ov {
+                get { try { return ((string)(this[this.tableFS5.L5109ovColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableFS5.L5109ovColumn] = value; }
             }
             public double L303L3 {
                 get { try { return ((double)(this[this.tableFS5.L303L3Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableFS5.L303L3Column) || (((double)(this[this.tableFS5.L303L3Column])) != value))) { this[this.tableFS5.L303L3Column] = value; } }
             }
+            public bool IsL305FNNull() { return this.IsNull(this.tableFS5.L305FNColumn); }
+            public bool IsL305LNNull() { return this.IsNull(this.tableFS5.L305LNColumn); }
+            public bool IsL305sinNull() { return this.IsNull(this.tableFS5.L305sinColumn); }
+            public bool IsL5109ovNull() { return this.IsNull(this.tableFS5.L5109ovColumn); }
         }
 
         public partial class FS5ListDataTable : TypedTableBase<FS5ListRow> {
@@ -456,6 +460,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableFS5List.L307AD2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableFS5List.L307AD2Column] = value; }
             }
+            public bool IsL307FNNull() { return this.IsNull(this.tableFS5List.L307FNColumn); }
+            public bool IsL307LNNull() { return this.IsNull(this.tableFS5List.L307LNColumn); }
         }
 
         public partial class FS6DataTable : TypedTableBase<FS6Row> {
@@ -818,8 +824,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL46);
                 this.columnL48 = new DataColumn("L48", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL48);
-                base.Columns.Add(new DataColumn("L381_5", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("RC210", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L381_5", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("RC210", typeof(string), null, MappingType.Element));
             }
             public FS6Row NewFS6Row() { return ((FS6Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FS6Row(builder); }
@@ -1089,6 +1095,10 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableFS6.L48Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableFS6.L48Column) || (((double)(this[this.tableFS6.L48Column])) != value))) { this[this.tableFS6.L48Column] = value; } }
             }
+            public bool IsL391Null() { return this.IsNull(this.tableFS6.L391Column); }
+            public bool IsL382Null() { return this.IsNull(this.tableFS6.L382Column); }
+            public bool IsL381Null() { return this.IsNull(this.tableFS6.L381Column); }
+            public bool IsL392Null() { return this.IsNull(this.tableFS6.L392Column); }
         }
 
         public partial class FS8DataTable : TypedTableBase<FS8Row> {
@@ -2456,6 +2466,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableFS8.Line5_97Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableFS8.Line5_97Column) || (((double)(this[this.tableFS8.Line5_97Column])) != value))) { this[this.tableFS8.Line5_97Column] = value; } }
             }
+            public bool IsCPT30dt1Null() { return this.IsNull(this.tableFS8.CPT30dt1Column); }
+            public bool IsCPT30dt2Null() { return this.IsNull(this.tableFS8.CPT30dt2Column); }
+            public bool IsPr_elNull() { return this.IsNull(this.tableFS8.Pr_elColumn); }
         }
 
         public partial class FS8QDataTable : TypedTableBase<FS8QRow> {
@@ -5438,6 +5451,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableHistoryTabs.IdxColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableHistoryTabs.IdxColumn] = value; }
             }
+            public bool IsTnameNull() { return this.IsNull(this.tableHistoryTabs.TnameColumn); }
         }
 
         public partial class HistoryValuesDataTable : TypedTableBase<HistoryValuesRow> {
@@ -7513,6 +7527,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableMedItems.DtColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableMedItems.DtColumn] = value; }
             }
+            public bool IsDtNull() { return this.IsNull(this.tableMedItems.DtColumn); }
         }
 
         public partial class NBT1258DataTable : TypedTableBase<NBT1258Row> {
@@ -7791,6 +7806,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnL260TOSI;
             private DataColumn columnL5345_1;
             private DataColumn columnL5345_2;
+            private DataColumn columnL5522_b;
             public NETFILEDataTable() {
                 this.TableName = "NETFILE";
                 this.BeginInit();
@@ -7914,6 +7930,7 @@ namespace ZenleRex.TaxEngine {
             public DataColumn L260TOSIColumn { get { return this.columnL260TOSI; } }
             public DataColumn L5345_1Column { get { return this.columnL5345_1; } }
             public DataColumn L5345_2Column { get { return this.columnL5345_2; } }
+            public DataColumn L5522_bColumn { get { return this.columnL5522_b; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public NETFILERow this[int index] { get { return ((NETFILERow)(this.Rows[index])); } }
@@ -8028,6 +8045,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnL260TOSI = base.Columns["L260TOSI"];
                 this.columnL5345_1 = base.Columns["L5345_1"];
                 this.columnL5345_2 = base.Columns["L5345_2"];
+                this.columnL5522_b = base.Columns["L5522_b"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
@@ -8127,7 +8145,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL371);
                 this.columnL52080 = new DataColumn("L52080", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL52080);
-                this.columnL17700 = new DataColumn("L17700", typeof(double), null, MappingType.Element);
+                this.columnL17700 = new DataColumn("L17700", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnL17700);
                 this.columnIndAct2 = new DataColumn("IndAct2", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnIndAct2);
@@ -8167,7 +8185,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL5347_1);
                 this.columnL5347_2 = new DataColumn("L5347_2", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL5347_2);
-                this.columnL5522_3 = new DataColumn("L5522_3", typeof(double), null, MappingType.Element);
+                this.columnL5522_3 = new DataColumn("L5522_3", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnL5522_3);
                 this.columnL9919 = new DataColumn("L9919", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL9919);
@@ -8221,7 +8239,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL5532_1);
                 this.columnL5532 = new DataColumn("L5532", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL5532);
-                this.columnClrCCB = new DataColumn("ClrCCB", typeof(double), null, MappingType.Element);
+                this.columnClrCCB = new DataColumn("ClrCCB", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnClrCCB);
                 this.columnRL90P = new DataColumn("RL90P", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnRL90P);
@@ -8237,12 +8255,13 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL5345_1);
                 this.columnL5345_2 = new DataColumn("L5345_2", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL5345_2);
-                base.Columns.Add(new DataColumn("L5522_2", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("L5522_b", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L5522_2", typeof(string), null, MappingType.Element));
+                this.columnL5522_b = new DataColumn("L5522_b", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnL5522_b);
                 base.Columns.Add(new DataColumn("NAC", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("L488", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("DTchg", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("L9905", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L9905", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Device", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Not1stRet", typeof(double), null, MappingType.Element));
             }
@@ -8446,9 +8465,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableNETFILE.L52080Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableNETFILE.L52080Column) || (((double)(this[this.tableNETFILE.L52080Column])) != value))) { this[this.tableNETFILE.L52080Column] = value; } }
             }
-            public double L17700 {
-                get { try { return ((double)(this[this.tableNETFILE.L17700Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableNETFILE.L17700Column) || (((double)(this[this.tableNETFILE.L17700Column])) != value))) { this[this.tableNETFILE.L17700Column] = value; } }
+            public string L17700 {
+                get { try { return ((string)(this[this.tableNETFILE.L17700Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableNETFILE.L17700Column] = value; }
             }
             public string IndAct2 {
                 get { try { return ((string)(this[this.tableNETFILE.IndAct2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
@@ -8526,9 +8545,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableNETFILE.L5347_2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableNETFILE.L5347_2Column) || (((double)(this[this.tableNETFILE.L5347_2Column])) != value))) { this[this.tableNETFILE.L5347_2Column] = value; } }
             }
-            public double L5522_3 {
-                get { try { return ((double)(this[this.tableNETFILE.L5522_3Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableNETFILE.L5522_3Column) || (((double)(this[this.tableNETFILE.L5522_3Column])) != value))) { this[this.tableNETFILE.L5522_3Column] = value; } }
+            public string L5522_3 {
+                get { try { return ((string)(this[this.tableNETFILE.L5522_3Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableNETFILE.L5522_3Column] = value; }
             }
             public double L9919 {
                 get { try { return ((double)(this[this.tableNETFILE.L9919Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -8634,9 +8653,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableNETFILE.L5532Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableNETFILE.L5532Column) || (((double)(this[this.tableNETFILE.L5532Column])) != value))) { this[this.tableNETFILE.L5532Column] = value; } }
             }
-            public double ClrCCB {
-                get { try { return ((double)(this[this.tableNETFILE.ClrCCBColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableNETFILE.ClrCCBColumn) || (((double)(this[this.tableNETFILE.ClrCCBColumn])) != value))) { this[this.tableNETFILE.ClrCCBColumn] = value; } }
+            public string ClrCCB {
+                get { try { return ((string)(this[this.tableNETFILE.ClrCCBColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableNETFILE.ClrCCBColumn] = value; }
             }
             public string RL90P {
                 get { try { return ((string)(this[this.tableNETFILE.RL90PColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
@@ -8666,6 +8685,26 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableNETFILE.L5345_2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableNETFILE.L5345_2Column) || (((double)(this[this.tableNETFILE.L5345_2Column])) != value))) { this[this.tableNETFILE.L5345_2Column] = value; } }
             }
+            public bool IsL5522_1Null() { return this.IsNull(this.tableNETFILE.L5522_1Column); }
+            public bool IsMrtChDtNull() { return this.IsNull(this.tableNETFILE.MrtChDtColumn); }
+            public bool IsAFRdtNull() { return this.IsNull(this.tableNETFILE.AFRdtColumn); }
+            public bool IsMYtaxNull() { return this.IsNull(this.tableNETFILE.MYtaxColumn); }
+            public bool IsL5522_4Null() { return this.IsNull(this.tableNETFILE.L5522_4Column); }
+            public bool IsL5522_5Null() { return this.IsNull(this.tableNETFILE.L5522_5Column); }
+            public bool IsForAddrCRANull() { return this.IsNull(this.tableNETFILE.ForAddrCRAColumn); }
+            public bool IsIndActNull() { return this.IsNull(this.tableNETFILE.IndActColumn); }
+            public bool IsOrganNull() { return this.IsNull(this.tableNETFILE.OrganColumn); }
+            public bool IsDeadTaxtIndNull() { return this.IsNull(this.tableNETFILE.DeadTaxtIndColumn); }
+            public bool IsL490Null() { return this.IsNull(this.tableNETFILE.L490Column); }
+            public bool IsL17700Null() { return this.IsNull(this.tableNETFILE.L17700Column); }
+            public bool IsIndAct2Null() { return this.IsNull(this.tableNETFILE.IndAct2Column); }
+            public bool IsL5522_3Null() { return this.IsNull(this.tableNETFILE.L5522_3Column); }
+            public bool IsL5527_1Null() { return this.IsNull(this.tableNETFILE.L5527_1Column); }
+            public bool IsCAIR_NONull() { return this.IsNull(this.tableNETFILE.CAIR_NOColumn); }
+            public bool IsCAIRNull() { return this.IsNull(this.tableNETFILE.CAIRColumn); }
+            public bool IsCAIR2Null() { return this.IsNull(this.tableNETFILE.CAIR2Column); }
+            public bool IsT1LangNull() { return this.IsNull(this.tableNETFILE.T1LangColumn); }
+            public bool IsClrCCBNull() { return this.IsNull(this.tableNETFILE.ClrCCBColumn); }
         }
 
         public partial class NL428ADataTable : TypedTableBase<NL428ARow> {

@@ -1132,7 +1132,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine31);
                 this.columnLine36 = new DataColumn("Line36", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine36);
-                this.columnClear = new DataColumn("Clear", typeof(double), null, MappingType.Element);
+                this.columnClear = new DataColumn("Clear", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnClear);
                 this.columnLine1 = new DataColumn("Line1", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine1);
@@ -1225,9 +1225,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableON428A.Line36Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableON428A.Line36Column) || (((double)(this[this.tableON428A.Line36Column])) != value))) { this[this.tableON428A.Line36Column] = value; } }
             }
-            public double Clear {
-                get { try { return ((double)(this[this.tableON428A.ClearColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableON428A.ClearColumn) || (((double)(this[this.tableON428A.ClearColumn])) != value))) { this[this.tableON428A.ClearColumn] = value; } }
+            public string Clear {
+                get { try { return ((string)(this[this.tableON428A.ClearColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableON428A.ClearColumn] = value; }
             }
             public double Line1 {
                 get { try { return ((double)(this[this.tableON428A.Line1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -1369,6 +1369,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableON428A.Line40Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableON428A.Line40Column) || (((double)(this[this.tableON428A.Line40Column])) != value))) { this[this.tableON428A.Line40Column] = value; } }
             }
+            public bool IsClearNull() { return this.IsNull(this.tableON428A.ClearColumn); }
         }
 
         public partial class OnBenDataTable : TypedTableBase<OnBenRow> {
@@ -1431,10 +1432,10 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL6123);
                 this.columnL6108 = new DataColumn("L6108", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnL6108);
-                base.Columns.Add(new DataColumn("L6113", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("L6118", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("L6119", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("L6114", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L6113", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L6118", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L6119", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L6114", typeof(string), null, MappingType.Element));
             }
             public OnBenRow NewOnBenRow() { return ((OnBenRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OnBenRow(builder); }
@@ -1464,6 +1465,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableOnBen.L6108Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableOnBen.L6108Column] = value; }
             }
+            public bool IsL6108Null() { return this.IsNull(this.tableOnBen.L6108Column); }
         }
 
         public partial class OnSupDataTable : TypedTableBase<OnSupRow> {
@@ -3183,7 +3185,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine34_1);
                 this.columnLine10_3 = new DataColumn("Line10_3", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine10_3);
-                this.columnL5839Over = new DataColumn("L5839Over", typeof(double), null, MappingType.Element);
+                this.columnL5839Over = new DataColumn("L5839Over", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnL5839Over);
                 this.columnLine43_1 = new DataColumn("Line43_1", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine43_1);
@@ -3241,9 +3243,9 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnCheck1);
                 this.columnL58365 = new DataColumn("L58365", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL58365);
-                this.columnL58365Over = new DataColumn("L58365Over", typeof(double), null, MappingType.Element);
+                this.columnL58365Over = new DataColumn("L58365Over", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnL58365Over);
-                this.columnL5841Over = new DataColumn("L5841Over", typeof(double), null, MappingType.Element);
+                this.columnL5841Over = new DataColumn("L5841Over", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnL5841Over);
                 this.columnL5848Tot = new DataColumn("L5848Tot", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL5848Tot);
@@ -3880,9 +3882,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableP428.Line10_3Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableP428.Line10_3Column) || (((double)(this[this.tableP428.Line10_3Column])) != value))) { this[this.tableP428.Line10_3Column] = value; } }
             }
-            public double L5839Over {
-                get { try { return ((double)(this[this.tableP428.L5839OverColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableP428.L5839OverColumn) || (((double)(this[this.tableP428.L5839OverColumn])) != value))) { this[this.tableP428.L5839OverColumn] = value; } }
+            public string L5839Over {
+                get { try { return ((string)(this[this.tableP428.L5839OverColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableP428.L5839OverColumn] = value; }
             }
             public double Line43_1 {
                 get { try { return ((double)(this[this.tableP428.Line43_1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -3996,13 +3998,13 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableP428.L58365Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableP428.L58365Column) || (((double)(this[this.tableP428.L58365Column])) != value))) { this[this.tableP428.L58365Column] = value; } }
             }
-            public double L58365Over {
-                get { try { return ((double)(this[this.tableP428.L58365OverColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableP428.L58365OverColumn) || (((double)(this[this.tableP428.L58365OverColumn])) != value))) { this[this.tableP428.L58365OverColumn] = value; } }
+            public string L58365Over {
+                get { try { return ((string)(this[this.tableP428.L58365OverColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableP428.L58365OverColumn] = value; }
             }
-            public double L5841Over {
-                get { try { return ((double)(this[this.tableP428.L5841OverColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableP428.L5841OverColumn) || (((double)(this[this.tableP428.L5841OverColumn])) != value))) { this[this.tableP428.L5841OverColumn] = value; } }
+            public string L5841Over {
+                get { try { return ((string)(this[this.tableP428.L5841OverColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableP428.L5841OverColumn] = value; }
             }
             public double L5848Tot {
                 get { try { return ((double)(this[this.tableP428.L5848TotColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -4024,6 +4026,12 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableP428.L5838OverColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableP428.L5838OverColumn] = value; }
             }
+            public bool IsL5848OverNull() { return this.IsNull(this.tableP428.L5848OverColumn); }
+            public bool IsLowTaxNull() { return this.IsNull(this.tableP428.LowTaxColumn); }
+            public bool IsL5839OverNull() { return this.IsNull(this.tableP428.L5839OverColumn); }
+            public bool IsCheck1Null() { return this.IsNull(this.tableP428.Check1Column); }
+            public bool IsL58365OverNull() { return this.IsNull(this.tableP428.L58365OverColumn); }
+            public bool IsL5841OverNull() { return this.IsNull(this.tableP428.L5841OverColumn); }
         }
 
         public partial class P428WSDataTable : TypedTableBase<P428WSRow> {
@@ -5381,6 +5389,23 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableP479.Line70Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableP479.Line70Column) || (((double)(this[this.tableP479.Line70Column])) != value))) { this[this.tableP479.Line70Column] = value; } }
             }
+            public bool IsClmIntrNull() { return this.IsNull(this.tableP479.ClmIntrColumn); }
+            public bool IspstNull() { return this.IsNull(this.tableP479.pstColumn); }
+            public bool IsAddr1Null() { return this.IsNull(this.tableP479.Addr1Column); }
+            public bool IsAddr2Null() { return this.IsNull(this.tableP479.Addr2Column); }
+            public bool IsAddr3Null() { return this.IsNull(this.tableP479.Addr3Column); }
+            public bool Ischeck1Null() { return this.IsNull(this.tableP479.check1Column); }
+            public bool Ischeck2Null() { return this.IsNull(this.tableP479.check2Column); }
+            public bool Ischeck5Null() { return this.IsNull(this.tableP479.check5Column); }
+            public bool Ischeck6Null() { return this.IsNull(this.tableP479.check6Column); }
+            public bool Ischeck7Null() { return this.IsNull(this.tableP479.check7Column); }
+            public bool IsLine1Null() { return this.IsNull(this.tableP479.Line1Column); }
+            public bool IsP1PCNull() { return this.IsNull(this.tableP479.P1PCColumn); }
+            public bool IsP2PCNull() { return this.IsNull(this.tableP479.P2PCColumn); }
+            public bool IsL6325Null() { return this.IsNull(this.tableP479.L6325Column); }
+            public bool IsCel1Null() { return this.IsNull(this.tableP479.Cel1Column); }
+            public bool IsCel2Null() { return this.IsNull(this.tableP479.Cel2Column); }
+            public bool IsCel3Null() { return this.IsNull(this.tableP479.Cel3Column); }
         }
 
         public class P479RowChangeEvent : EventArgs {
@@ -5436,7 +5461,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnRentAmt = new DataColumn("RentAmt", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnRentAmt);
-                this.columnNbMonths = new DataColumn("NbMonths", typeof(double), null, MappingType.Element);
+                this.columnNbMonths = new DataColumn("NbMonths", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnNbMonths);
             }
             public P479MBRentRow NewP479MBRentRow() { return ((P479MBRentRow)(this.NewRow())); }
@@ -5451,10 +5476,12 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableP479MBRent.RentAmtColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableP479MBRent.RentAmtColumn) || (((double)(this[this.tableP479MBRent.RentAmtColumn])) != value))) { this[this.tableP479MBRent.RentAmtColumn] = value; } }
             }
-            public double NbMonths {
-                get { try { return ((double)(this[this.tableP479MBRent.NbMonthsColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableP479MBRent.NbMonthsColumn) || (((double)(this[this.tableP479MBRent.NbMonthsColumn])) != value))) { this[this.tableP479MBRent.NbMonthsColumn] = value; } }
+            public int NbMonths {
+                get { try { return ((int)(this[this.tableP479MBRent.NbMonthsColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableP479MBRent.NbMonthsColumn] = value; }
             }
+            public bool IsRentAmtNull() { return this.IsNull(this.tableP479MBRent.RentAmtColumn); }
+            public bool IsNbMonthsNull() { return this.IsNull(this.tableP479MBRent.NbMonthsColumn); }
         }
 
         public partial class P479NLDataTable : TypedTableBase<P479NLRow> {
@@ -5681,6 +5708,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableP479NS.AssistanceColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableP479NS.AssistanceColumn) || (((double)(this[this.tableP479NS.AssistanceColumn])) != value))) { this[this.tableP479NS.AssistanceColumn] = value; } }
             }
+            public bool IsCNameNull() { return this.IsNull(this.tableP479NS.CNameColumn); }
         }
 
         public partial class P479WSDataTable : TypedTableBase<P479WSRow> {
@@ -6285,6 +6313,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine4_1);
                 this.columnLine5 = new DataColumn("Line5", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine5);
+                base.Columns.Add(new DataColumn("Line20_1", typeof(string), null, MappingType.Element));
             }
             public PS11Row NewPS11Row() { return ((PS11Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PS11Row(builder); }

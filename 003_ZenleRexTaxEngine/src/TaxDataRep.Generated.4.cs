@@ -162,6 +162,7 @@ namespace ZenleRex.TaxEngine {
 
         public partial class RC210DataTable : TypedTableBase<RC210Row> {
             private DataColumn columnLine10;
+            private DataColumn columnLine11;
             public RC210DataTable() {
                 this.TableName = "RC210";
                 this.BeginInit();
@@ -183,6 +184,7 @@ namespace ZenleRex.TaxEngine {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
             public DataColumn Line10Column { get { return this.columnLine10; } }
+            public DataColumn Line11Column { get { return this.columnLine11; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RC210Row this[int index] { get { return ((RC210Row)(this.Rows[index])); } }
@@ -195,12 +197,15 @@ namespace ZenleRex.TaxEngine {
             protected override DataTable CreateInstance() { return new RC210DataTable(); }
             internal void InitVars() {
                 this.columnLine10 = base.Columns["Line10"];
+                this.columnLine11 = base.Columns["Line11"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnLine10 = new DataColumn("Line10", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine10);
+                this.columnLine11 = new DataColumn("Line11", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine11);
             }
             public RC210Row NewRC210Row() { return ((RC210Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RC210Row(builder); }
@@ -996,6 +1001,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableRC269.L3_4Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableRC269.L3_4Column) || (((double)(this[this.tableRC269.L3_4Column])) != value))) { this[this.tableRC269.L3_4Column] = value; } }
             }
+            public bool IsOvANull() { return this.IsNull(this.tableRC269.OvAColumn); }
+            public bool IsL28OvNull() { return this.IsNull(this.tableRC269.L28OvColumn); }
         }
 
         public partial class RC310DataTable : TypedTableBase<RC310Row> {
@@ -5524,7 +5531,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnUserAddr1);
                 this.columnUserAddr2 = new DataColumn("UserAddr2", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnUserAddr2);
-                this.columnL6505Ov = new DataColumn("L6505Ov", typeof(double), null, MappingType.Element);
+                this.columnL6505Ov = new DataColumn("L6505Ov", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnL6505Ov);
                 this.columnL6505 = new DataColumn("L6505", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL6505);
@@ -5568,7 +5575,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnSnTime);
                 this.columnSnTime2 = new DataColumn("SnTime2", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnSnTime2);
-                base.Columns.Add(new DataColumn("Discounted", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Discounted", typeof(string), null, MappingType.Element));
             }
             public RC71Row NewRC71Row() { return ((RC71Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RC71Row(builder); }
@@ -5590,9 +5597,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableRC71.UserAddr2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableRC71.UserAddr2Column] = value; }
             }
-            public double L6505Ov {
-                get { try { return ((double)(this[this.tableRC71.L6505OvColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableRC71.L6505OvColumn) || (((double)(this[this.tableRC71.L6505OvColumn])) != value))) { this[this.tableRC71.L6505OvColumn] = value; } }
+            public string L6505Ov {
+                get { try { return ((string)(this[this.tableRC71.L6505OvColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableRC71.L6505OvColumn] = value; }
             }
             public double L6505 {
                 get { try { return ((double)(this[this.tableRC71.L6505Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -5678,6 +5685,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableRC71.SnTime2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableRC71.SnTime2Column] = value; }
             }
+            public bool IsL6505OvNull() { return this.IsNull(this.tableRC71.L6505OvColumn); }
+            public bool IsSnDateNull() { return this.IsNull(this.tableRC71.SnDateColumn); }
+            public bool IsSnTimeNull() { return this.IsNull(this.tableRC71.SnTimeColumn); }
         }
 
         public partial class RC72DataTable : TypedTableBase<RC72Row> {
@@ -5810,6 +5820,8 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLineL11;
             private DataColumn columnLineL12;
             private DataColumn columnLineL13;
+            private DataColumn columnLineD1;
+            private DataColumn columnLineK1;
             public RL1DataTable() {
                 this.TableName = "RL1";
                 this.BeginInit();
@@ -5877,6 +5889,8 @@ namespace ZenleRex.TaxEngine {
             public DataColumn LineL11Column { get { return this.columnLineL11; } }
             public DataColumn LineL12Column { get { return this.columnLineL12; } }
             public DataColumn LineL13Column { get { return this.columnLineL13; } }
+            public DataColumn LineD1Column { get { return this.columnLineD1; } }
+            public DataColumn LineK1Column { get { return this.columnLineK1; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RL1Row this[int index] { get { return ((RL1Row)(this.Rows[index])); } }
@@ -5935,6 +5949,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineL11 = base.Columns["LineL11"];
                 this.columnLineL12 = base.Columns["LineL12"];
                 this.columnLineL13 = base.Columns["LineL13"];
+                this.columnLineD1 = base.Columns["LineD1"];
+                this.columnLineK1 = base.Columns["LineK1"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
@@ -6034,6 +6050,10 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLineL12);
                 this.columnLineL13 = new DataColumn("LineL13", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLineL13);
+                this.columnLineD1 = new DataColumn("LineD1", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLineD1);
+                this.columnLineK1 = new DataColumn("LineK1", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLineK1);
             }
             public RL1Row NewRL1Row() { return ((RL1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL1Row(builder); }
@@ -6151,6 +6171,14 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableRL1.LineL13Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableRL1.LineL13Column) || (((double)(this[this.tableRL1.LineL13Column])) != value))) { this[this.tableRL1.LineL13Column] = value; } }
             }
+            public bool IsLineANull() { return this.IsNull(this.tableRL1.LineAColumn); }
+            public bool IsUnlnkNull() { return this.IsNull(this.tableRL1.UnlnkColumn); }
+            public bool IsLineG_1Null() { return this.IsNull(this.tableRL1.LineG_1Column); }
+            public bool IsLineI_1Null() { return this.IsNull(this.tableRL1.LineI_1Column); }
+            public bool IsLineGNull() { return this.IsNull(this.tableRL1.LineGColumn); }
+            public bool IsLineR1Null() { return this.IsNull(this.tableRL1.LineR1Column); }
+            public bool IsLineR2Null() { return this.IsNull(this.tableRL1.LineR2Column); }
+            public bool IsLineENull() { return this.IsNull(this.tableRL1.LineEColumn); }
         }
 
         public partial class RL2DataTable : TypedTableBase<RL2Row> {
@@ -6172,6 +6200,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLineO;
             private DataColumn columnLineM;
             private DataColumn columnLineJ;
+            private DataColumn columnUnlnk;
             public RL2DataTable() {
                 this.TableName = "RL2";
                 this.BeginInit();
@@ -6210,6 +6239,7 @@ namespace ZenleRex.TaxEngine {
             public DataColumn LineOColumn { get { return this.columnLineO; } }
             public DataColumn LineMColumn { get { return this.columnLineM; } }
             public DataColumn LineJColumn { get { return this.columnLineJ; } }
+            public DataColumn UnlnkColumn { get { return this.columnUnlnk; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RL2Row this[int index] { get { return ((RL2Row)(this.Rows[index])); } }
@@ -6239,6 +6269,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineO = base.Columns["LineO"];
                 this.columnLineM = base.Columns["LineM"];
                 this.columnLineJ = base.Columns["LineJ"];
+                this.columnUnlnk = base.Columns["Unlnk"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
@@ -6278,8 +6309,9 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLineM);
                 this.columnLineJ = new DataColumn("LineJ", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLineJ);
-                base.Columns.Add(new DataColumn("Unlnk", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("TsId", typeof(double), null, MappingType.Element));
+                this.columnUnlnk = new DataColumn("Unlnk", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnUnlnk);
+                base.Columns.Add(new DataColumn("TsId", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("TsName", typeof(string), null, MappingType.Element));
             }
             public RL2Row NewRL2Row() { return ((RL2Row)(this.NewRow())); }
@@ -6362,6 +6394,23 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableRL2.LineJColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableRL2.LineJColumn) || (((double)(this[this.tableRL2.LineJColumn])) != value))) { this[this.tableRL2.LineJColumn] = value; } }
             }
+            public bool IsLineANull() { return this.IsNull(this.tableRL2.LineAColumn); }
+            public bool IsLineB1Null() { return this.IsNull(this.tableRL2.LineB1Column); }
+            public bool IsLineB2Null() { return this.IsNull(this.tableRL2.LineB2Column); }
+            public bool IsLineK1Null() { return this.IsNull(this.tableRL2.LineK1Column); }
+            public bool IsLineC1Null() { return this.IsNull(this.tableRL2.LineC1Column); }
+            public bool IsLineC2Null() { return this.IsNull(this.tableRL2.LineC2Column); }
+            public bool IsLineDNull() { return this.IsNull(this.tableRL2.LineDColumn); }
+            public bool IsLineENull() { return this.IsNull(this.tableRL2.LineEColumn); }
+            public bool IsLineFNull() { return this.IsNull(this.tableRL2.LineFColumn); }
+            public bool IsLineGNull() { return this.IsNull(this.tableRL2.LineGColumn); }
+            public bool IsLineHNull() { return this.IsNull(this.tableRL2.LineHColumn); }
+            public bool IsLineINull() { return this.IsNull(this.tableRL2.LineIColumn); }
+            public bool IsLineK2Null() { return this.IsNull(this.tableRL2.LineK2Column); }
+            public bool IsLineLNull() { return this.IsNull(this.tableRL2.LineLColumn); }
+            public bool IsLineONull() { return this.IsNull(this.tableRL2.LineOColumn); }
+            public bool IsLineMNull() { return this.IsNull(this.tableRL2.LineMColumn); }
+            public bool IsLineJNull() { return this.IsNull(this.tableRL2.LineJColumn); }
         }
 
         public partial class RRSP1ItemsDataTable : TypedTableBase<RRSP1ItemsRow> {
@@ -6909,9 +6958,9 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
-                this.columnFillingsHistory = new DataColumn("FillingsHistory", typeof(double), null, MappingType.Element);
+                this.columnFillingsHistory = new DataColumn("FillingsHistory", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnFillingsHistory);
-                this.columnFillings = new DataColumn("Fillings", typeof(double), null, MappingType.Element);
+                this.columnFillings = new DataColumn("Fillings", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnFillings);
                 this.columnFillingsTab = new DataColumn("FillingsTab", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnFillingsTab);
@@ -6926,13 +6975,13 @@ namespace ZenleRex.TaxEngine {
         public partial class SequenceNumbRow : DataRow {
             private SequenceNumbDataTable tableSequenceNumb;
             internal SequenceNumbRow(DataRowBuilder rb) : base(rb) { this.tableSequenceNumb = ((SequenceNumbDataTable)(this.Table)); }
-            public double FillingsHistory {
-                get { try { return ((double)(this[this.tableSequenceNumb.FillingsHistoryColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableSequenceNumb.FillingsHistoryColumn) || (((double)(this[this.tableSequenceNumb.FillingsHistoryColumn])) != value))) { this[this.tableSequenceNumb.FillingsHistoryColumn] = value; } }
+            public int FillingsHistory {
+                get { try { return ((int)(this[this.tableSequenceNumb.FillingsHistoryColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableSequenceNumb.FillingsHistoryColumn] = value; }
             }
-            public double Fillings {
-                get { try { return ((double)(this[this.tableSequenceNumb.FillingsColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableSequenceNumb.FillingsColumn) || (((double)(this[this.tableSequenceNumb.FillingsColumn])) != value))) { this[this.tableSequenceNumb.FillingsColumn] = value; } }
+            public int Fillings {
+                get { try { return ((int)(this[this.tableSequenceNumb.FillingsColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableSequenceNumb.FillingsColumn] = value; }
             }
             public int FillingsTab {
                 get { try { return ((int)(this[this.tableSequenceNumb.FillingsTabColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
@@ -7251,6 +7300,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableSKDep.ReimbColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableSKDep.ReimbColumn) || (((double)(this[this.tableSKDep.ReimbColumn])) != value))) { this[this.tableSKDep.ReimbColumn] = value; } }
             }
+            public bool IsPaidNull() { return this.IsNull(this.tableSKDep.PaidColumn); }
+            public bool IsReimbNull() { return this.IsNull(this.tableSKDep.ReimbColumn); }
         }
 
         public partial class SKT1279DataTable : TypedTableBase<SKT1279Row> {

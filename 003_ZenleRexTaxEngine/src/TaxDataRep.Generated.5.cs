@@ -752,6 +752,10 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT1032.L437_1_3Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT1032.L437_1_3Column) || (((double)(this[this.tableT1032.L437_1_3Column])) != value))) { this[this.tableT1032.L437_1_3Column] = value; } }
             }
+            public bool IsLSplitNull() { return this.IsNull(this.tableT1032.LSplitColumn); }
+            public bool IsLSpNull() { return this.IsNull(this.tableT1032.LSpColumn); }
+            public bool IsL_E_1Null() { return this.IsNull(this.tableT1032.L_E_1Column); }
+            public bool IsMM_1Null() { return this.IsNull(this.tableT1032.MM_1Column); }
         }
 
         public partial class T1135DataTable : TypedTableBase<T1135Row> {
@@ -1119,6 +1123,13 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("id_ind", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("from", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("to", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L1Nil", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L2Nil", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L3Nil", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L4Nil", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L5Nil", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L6Nil", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L7Nil", typeof(string), null, MappingType.Element));
             }
             public T1135Row NewT1135Row() { return ((T1135Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T1135Row(builder); }
@@ -1388,6 +1399,34 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT1135.L7_3_5Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT1135.L7_3_5Column) || (((double)(this[this.tableT1135.L7_3_5Column])) != value))) { this[this.tableT1135.L7_3_5Column] = value; } }
             }
+            public bool IsConfirmationNull() { return this.IsNull(this.tableT1135.ConfirmationColumn); }
+            public bool IsAorBNull() { return this.IsNull(this.tableT1135.AorBColumn); }
+            public bool Isid_codeNull() { return this.IsNull(this.tableT1135.id_codeColumn); }
+            public bool IsA_ANull() { return this.IsNull(this.tableT1135.A_AColumn); }
+            public bool IsA_BNull() { return this.IsNull(this.tableT1135.A_BColumn); }
+            public bool IsRevenuNull() { return this.IsNull(this.tableT1135.RevenuColumn); }
+            public bool IsIncNilNull() { return this.IsNull(this.tableT1135.IncNilColumn); }
+            public bool IsGorPNull() { return this.IsNull(this.tableT1135.GorPColumn); }
+            public bool IsGPNilNull() { return this.IsNull(this.tableT1135.GPNilColumn); }
+            public bool IsA1Null() { return this.IsNull(this.tableT1135.A1Column); }
+            public bool IsA2Null() { return this.IsNull(this.tableT1135.A2Column); }
+            public bool IsA3Null() { return this.IsNull(this.tableT1135.A3Column); }
+            public bool IsA4Null() { return this.IsNull(this.tableT1135.A4Column); }
+            public bool IsA5Null() { return this.IsNull(this.tableT1135.A5Column); }
+            public bool IsA6Null() { return this.IsNull(this.tableT1135.A6Column); }
+            public bool IsA7Null() { return this.IsNull(this.tableT1135.A7Column); }
+            public bool IsCnt1Null() { return this.IsNull(this.tableT1135.Cnt1Column); }
+            public bool IsCnt2Null() { return this.IsNull(this.tableT1135.Cnt2Column); }
+            public bool IsCnt3Null() { return this.IsNull(this.tableT1135.Cnt3Column); }
+            public bool Isc_pnameNull() { return this.IsNull(this.tableT1135.c_pnameColumn); }
+            public bool IsamendNull() { return this.IsNull(this.tableT1135.amendColumn); }
+            public bool Isc_dateNull() { return this.IsNull(this.tableT1135.c_dateColumn); }
+            public bool Isc_nameNull() { return this.IsNull(this.tableT1135.c_nameColumn); }
+            public bool Isc_tel2Null() { return this.IsNull(this.tableT1135.c_tel2Column); }
+            public bool Isc_addr1Null() { return this.IsNull(this.tableT1135.c_addr1Column); }
+            public bool Isc_addr2Null() { return this.IsNull(this.tableT1135.c_addr2Column); }
+            public bool Isc_pcNull() { return this.IsNull(this.tableT1135.c_pcColumn); }
+            public bool Isc_telNull() { return this.IsNull(this.tableT1135.c_telColumn); }
         }
 
         public partial class T1135_AT1DataTable : TypedTableBase<T1135_AT1Row> {
@@ -1488,6 +1527,12 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT1135_AT1.Col3Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT1135_AT1.Col3Column) || (((double)(this[this.tableT1135_AT1.Col3Column])) != value))) { this[this.tableT1135_AT1.Col3Column] = value; } }
             }
+            public bool IsGenNull() { return this.IsNull(this.tableT1135_AT1.GenColumn); }
+            public bool IsDescNull() { return this.IsNull(this.tableT1135_AT1.DescColumn); }
+            public bool IsCodeNull() { return this.IsNull(this.tableT1135_AT1.CodeColumn); }
+            public bool IsCol1Null() { return this.IsNull(this.tableT1135_AT1.Col1Column); }
+            public bool IsCol2Null() { return this.IsNull(this.tableT1135_AT1.Col2Column); }
+            public bool IsCol3Null() { return this.IsNull(this.tableT1135_AT1.Col3Column); }
         }
 
         public partial class T1135_AT2DataTable : TypedTableBase<T1135_AT2Row> {
@@ -1597,6 +1642,13 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT1135_AT2.Col4Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT1135_AT2.Col4Column) || (((double)(this[this.tableT1135_AT2.Col4Column])) != value))) { this[this.tableT1135_AT2.Col4Column] = value; } }
             }
+            public bool IsGenNull() { return this.IsNull(this.tableT1135_AT2.GenColumn); }
+            public bool IsDescNull() { return this.IsNull(this.tableT1135_AT2.DescColumn); }
+            public bool IsCodeNull() { return this.IsNull(this.tableT1135_AT2.CodeColumn); }
+            public bool IsCol1Null() { return this.IsNull(this.tableT1135_AT2.Col1Column); }
+            public bool IsCol2Null() { return this.IsNull(this.tableT1135_AT2.Col2Column); }
+            public bool IsCol3Null() { return this.IsNull(this.tableT1135_AT2.Col3Column); }
+            public bool IsCol4Null() { return this.IsNull(this.tableT1135_AT2.Col4Column); }
         }
 
         public partial class T1135_AT3DataTable : TypedTableBase<T1135_AT3Row> {
@@ -1706,6 +1758,13 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT1135_AT3.Col4Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT1135_AT3.Col4Column) || (((double)(this[this.tableT1135_AT3.Col4Column])) != value))) { this[this.tableT1135_AT3.Col4Column] = value; } }
             }
+            public bool IsGenNull() { return this.IsNull(this.tableT1135_AT3.GenColumn); }
+            public bool IsDescNull() { return this.IsNull(this.tableT1135_AT3.DescColumn); }
+            public bool IsCodeNull() { return this.IsNull(this.tableT1135_AT3.CodeColumn); }
+            public bool IsCol1Null() { return this.IsNull(this.tableT1135_AT3.Col1Column); }
+            public bool IsCol2Null() { return this.IsNull(this.tableT1135_AT3.Col2Column); }
+            public bool IsCol3Null() { return this.IsNull(this.tableT1135_AT3.Col3Column); }
+            public bool IsCol4Null() { return this.IsNull(this.tableT1135_AT3.Col4Column); }
         }
 
         public partial class T1135_AT4DataTable : TypedTableBase<T1135_AT4Row> {
@@ -1824,6 +1883,14 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT1135_AT4.Col5Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT1135_AT4.Col5Column) || (((double)(this[this.tableT1135_AT4.Col5Column])) != value))) { this[this.tableT1135_AT4.Col5Column] = value; } }
             }
+            public bool IsGenNull() { return this.IsNull(this.tableT1135_AT4.GenColumn); }
+            public bool IsDescNull() { return this.IsNull(this.tableT1135_AT4.DescColumn); }
+            public bool IsCodeNull() { return this.IsNull(this.tableT1135_AT4.CodeColumn); }
+            public bool IsCol1Null() { return this.IsNull(this.tableT1135_AT4.Col1Column); }
+            public bool IsCol2Null() { return this.IsNull(this.tableT1135_AT4.Col2Column); }
+            public bool IsCol3Null() { return this.IsNull(this.tableT1135_AT4.Col3Column); }
+            public bool IsCol4Null() { return this.IsNull(this.tableT1135_AT4.Col4Column); }
+            public bool IsCol5Null() { return this.IsNull(this.tableT1135_AT4.Col5Column); }
         }
 
         public partial class T1135_AT5DataTable : TypedTableBase<T1135_AT5Row> {
@@ -1933,6 +2000,13 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT1135_AT5.Col4Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT1135_AT5.Col4Column) || (((double)(this[this.tableT1135_AT5.Col4Column])) != value))) { this[this.tableT1135_AT5.Col4Column] = value; } }
             }
+            public bool IsGenNull() { return this.IsNull(this.tableT1135_AT5.GenColumn); }
+            public bool IsDescNull() { return this.IsNull(this.tableT1135_AT5.DescColumn); }
+            public bool IsCodeNull() { return this.IsNull(this.tableT1135_AT5.CodeColumn); }
+            public bool IsCol1Null() { return this.IsNull(this.tableT1135_AT5.Col1Column); }
+            public bool IsCol2Null() { return this.IsNull(this.tableT1135_AT5.Col2Column); }
+            public bool IsCol3Null() { return this.IsNull(this.tableT1135_AT5.Col3Column); }
+            public bool IsCol4Null() { return this.IsNull(this.tableT1135_AT5.Col4Column); }
         }
 
         public partial class T1135_AT6DataTable : TypedTableBase<T1135_AT6Row> {
@@ -2047,6 +2121,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableT1135_AT6.DescColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableT1135_AT6.DescColumn] = value; }
             }
+            public bool IsGenNull() { return this.IsNull(this.tableT1135_AT6.GenColumn); }
+            public bool IsDescNull() { return this.IsNull(this.tableT1135_AT6.DescColumn); }
         }
 
         public partial class T1135_AT7DataTable : TypedTableBase<T1135_AT7Row> {
@@ -2313,6 +2389,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         public partial class T1139Row : DataRow {
+            public bool IsElectNull() { return this.IsNull(this.tableT1139.ElectColumn); }
         }
 
         public partial class T1139FDataTable : TypedTableBase<T1139FRow> {
@@ -2575,6 +2652,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT1139F.LineGColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT1139F.LineGColumn) || (((double)(this[this.tableT1139F.LineGColumn])) != value))) { this[this.tableT1139F.LineGColumn] = value; } }
             }
+            public bool IsElectNull() { return this.IsNull(this.tableT1139F.ElectColumn); }
         }
 
         public partial class T1163P1DataTable : TypedTableBase<T1163P1Row> {
@@ -3060,6 +3138,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT1163P1.YourPerColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT1163P1.YourPerColumn) || (((double)(this[this.tableT1163P1.YourPerColumn])) != value))) { this[this.tableT1163P1.YourPerColumn] = value; } }
             }
+            public bool IsL_E_OVNull() { return this.IsNull(this.tableT1163P1.L_E_OVColumn); }
         }
 
         public partial class T1163P2DataTable : TypedTableBase<T1163P2Row> {
@@ -4725,6 +4804,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableT1172.PartBColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableT1172.PartBColumn] = value; }
             }
+            public bool IsPartBNull() { return this.IsNull(this.tableT1172.PartBColumn); }
         }
 
         public partial class T1175P1DataTable : TypedTableBase<T1175P1Row> {
@@ -7496,6 +7576,13 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableT183.SnTimeColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableT183.SnTimeColumn] = value; }
             }
+            public bool IsNOANull() { return this.IsNull(this.tableT183.NOAColumn); }
+            public bool IsSnDate2Null() { return this.IsNull(this.tableT183.SnDate2Column); }
+            public bool IsSnTime2Null() { return this.IsNull(this.tableT183.SnTime2Column); }
+            public bool IsLRNull() { return this.IsNull(this.tableT183.LRColumn); }
+            public bool IsNOA2Null() { return this.IsNull(this.tableT183.NOA2Column); }
+            public bool IsSnDateNull() { return this.IsNull(this.tableT183.SnDateColumn); }
+            public bool IsSnTimeNull() { return this.IsNull(this.tableT183.SnTimeColumn); }
         }
 
         public partial class T1ADataTable : TypedTableBase<T1ARow> {
@@ -7957,6 +8044,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT1ADJ_C.DeltaColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT1ADJ_C.DeltaColumn) || (((double)(this[this.tableT1ADJ_C.DeltaColumn])) != value))) { this[this.tableT1ADJ_C.DeltaColumn] = value; } }
             }
+            public bool IsAddMinusNull() { return this.IsNull(this.tableT1ADJ_C.AddMinusColumn); }
         }
 
         public partial class T1BDataTable : TypedTableBase<T1BRow> {

@@ -2428,6 +2428,19 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableT2042P1.WbSt5Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableT2042P1.WbSt5Column] = value; }
             }
+            public bool IspartpercNull() { return this.IsNull(this.tableT2042P1.partpercColumn); }
+            public bool IsnameNull() { return this.IsNull(this.tableT2042P1.nameColumn); }
+            public bool IsBN1Null() { return this.IsNull(this.tableT2042P1.BN1Column); }
+            public bool IsBN2Null() { return this.IsNull(this.tableT2042P1.BN2Column); }
+            public bool IsBN3Null() { return this.IsNull(this.tableT2042P1.BN3Column); }
+            public bool IsAccMethodNull() { return this.IsNull(this.tableT2042P1.AccMethodColumn); }
+            public bool IsWbCNull() { return this.IsNull(this.tableT2042P1.WbCColumn); }
+            public bool IsWbPercNull() { return this.IsNull(this.tableT2042P1.WbPercColumn); }
+            public bool IsWbSt1Null() { return this.IsNull(this.tableT2042P1.WbSt1Column); }
+            public bool IsWbSt2Null() { return this.IsNull(this.tableT2042P1.WbSt2Column); }
+            public bool IsWbSt3Null() { return this.IsNull(this.tableT2042P1.WbSt3Column); }
+            public bool IsWbSt4Null() { return this.IsNull(this.tableT2042P1.WbSt4Column); }
+            public bool IsWbSt5Null() { return this.IsNull(this.tableT2042P1.WbSt5Column); }
         }
 
         public partial class T2042P2DataTable : TypedTableBase<T2042P2Row> {
@@ -3091,6 +3104,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2042P2.L9946_1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2042P2.L9946_1Column) || (((double)(this[this.tableT2042P2.L9946_1Column])) != value))) { this[this.tableT2042P2.L9946_1Column] = value; } }
             }
+            public bool IsL5B_OVNull() { return this.IsNull(this.tableT2042P2.L5B_OVColumn); }
         }
 
         public partial class T2042P3DataTable : TypedTableBase<T2042P3Row> {
@@ -3914,6 +3928,10 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableT2042P4.P3NameColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableT2042P4.P3NameColumn] = value; }
             }
+            public bool IsEPOPNull() { return this.IsNull(this.tableT2042P4.EPOPColumn); }
+            public bool IsP1NameNull() { return this.IsNull(this.tableT2042P4.P1NameColumn); }
+            public bool IsP2NameNull() { return this.IsNull(this.tableT2042P4.P2NameColumn); }
+            public bool IsP3NameNull() { return this.IsNull(this.tableT2042P4.P3NameColumn); }
         }
 
         public partial class T2042P5DataTable : TypedTableBase<T2042P5Row> {
@@ -4428,6 +4446,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2042P5.La71Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2042P5.La71Column) || (((double)(this[this.tableT2042P5.La71Column])) != value))) { this[this.tableT2042P5.La71Column] = value; } }
             }
+            public bool IsLa41tNull() { return this.IsNull(this.tableT2042P5.La41tColumn); }
+            public bool IsLa42tNull() { return this.IsNull(this.tableT2042P5.La42tColumn); }
         }
 
         public partial class T2043DataTable : TypedTableBase<T2043Row> {
@@ -4771,6 +4791,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2043.L67078Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2043.L67078Column) || (((double)(this[this.tableT2043.L67078Column])) != value))) { this[this.tableT2043.L67078Column] = value; } }
             }
+            public bool IsClearNull() { return this.IsNull(this.tableT2043.ClearColumn); }
         }
 
         public partial class T2043AttDataTable : TypedTableBase<T2043AttRow> {
@@ -4888,6 +4909,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2043Att.CHA_6Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2043Att.CHA_6Column) || (((double)(this[this.tableT2043Att.CHA_6Column])) != value))) { this[this.tableT2043Att.CHA_6Column] = value; } }
             }
+            public bool IsSINNull() { return this.IsNull(this.tableT2043Att.SINColumn); }
         }
 
         public partial class T2048DataTable : TypedTableBase<T2048Row> {
@@ -5106,6 +5128,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2048.L16Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2048.L16Column) || (((double)(this[this.tableT2048.L16Column])) != value))) { this[this.tableT2048.L16Column] = value; } }
             }
+            public bool IsL16OvNull() { return this.IsNull(this.tableT2048.L16OvColumn); }
         }
 
         public partial class T2091DataTable : TypedTableBase<T2091Row> {
@@ -5384,7 +5407,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine19);
                 this.columnLine21 = new DataColumn("Line21", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine21);
-                this.columnPart2 = new DataColumn("Part2", typeof(double), null, MappingType.Element);
+                this.columnPart2 = new DataColumn("Part2", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnPart2);
                 this.columnLine28 = new DataColumn("Line28", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine28);
@@ -5430,7 +5453,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine17);
                 this.columnLine18 = new DataColumn("Line18", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine18);
-                this.columnL19O = new DataColumn("L19O", typeof(double), null, MappingType.Element);
+                this.columnL19O = new DataColumn("L19O", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnL19O);
                 this.columnLine20 = new DataColumn("Line20", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine20);
@@ -5498,7 +5521,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine56);
                 this.columnLine55 = new DataColumn("Line55", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine55);
-                base.Columns.Add(new DataColumn("Reqd", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Reqd", typeof(string), null, MappingType.Element));
             }
             public T2091Row NewT2091Row() { return ((T2091Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2091Row(builder); }
@@ -5564,9 +5587,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2091.Line21Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2091.Line21Column) || (((double)(this[this.tableT2091.Line21Column])) != value))) { this[this.tableT2091.Line21Column] = value; } }
             }
-            public double Part2 {
-                get { try { return ((double)(this[this.tableT2091.Part2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableT2091.Part2Column) || (((double)(this[this.tableT2091.Part2Column])) != value))) { this[this.tableT2091.Part2Column] = value; } }
+            public string Part2 {
+                get { try { return ((string)(this[this.tableT2091.Part2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT2091.Part2Column] = value; }
             }
             public double Line28 {
                 get { try { return ((double)(this[this.tableT2091.Line28Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -5656,9 +5679,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2091.Line18Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2091.Line18Column) || (((double)(this[this.tableT2091.Line18Column])) != value))) { this[this.tableT2091.Line18Column] = value; } }
             }
-            public double L19O {
-                get { try { return ((double)(this[this.tableT2091.L19OColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableT2091.L19OColumn) || (((double)(this[this.tableT2091.L19OColumn])) != value))) { this[this.tableT2091.L19OColumn] = value; } }
+            public string L19O {
+                get { try { return ((string)(this[this.tableT2091.L19OColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT2091.L19OColumn] = value; }
             }
             public double Line20 {
                 get { try { return ((double)(this[this.tableT2091.Line20Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -5792,6 +5815,17 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2091.Line55Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2091.Line55Column) || (((double)(this[this.tableT2091.Line55Column])) != value))) { this[this.tableT2091.Line55Column] = value; } }
             }
+            public bool IsL9955Null() { return this.IsNull(this.tableT2091.L9955Column); }
+            public bool IsCityNull() { return this.IsNull(this.tableT2091.CityColumn); }
+            public bool IsProvNull() { return this.IsNull(this.tableT2091.ProvColumn); }
+            public bool IsPCNull() { return this.IsNull(this.tableT2091.PCColumn); }
+            public bool IsPart2Null() { return this.IsNull(this.tableT2091.Part2Column); }
+            public bool IsJun25Null() { return this.IsNull(this.tableT2091.Jun25Column); }
+            public bool IsStreetNull() { return this.IsNull(this.tableT2091.StreetColumn); }
+            public bool IsPC_frnNull() { return this.IsNull(this.tableT2091.PC_frnColumn); }
+            public bool IsCntryNull() { return this.IsNull(this.tableT2091.CntryColumn); }
+            public bool IsJun24Null() { return this.IsNull(this.tableT2091.Jun24Column); }
+            public bool IsL19ONull() { return this.IsNull(this.tableT2091.L19OColumn); }
         }
 
         public partial class T2124P1DataTable : TypedTableBase<T2124P1Row> {
@@ -6632,6 +6666,25 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2124P1.L8963Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2124P1.L8963Column) || (((double)(this[this.tableT2124P1.L8963Column])) != value))) { this[this.tableT2124P1.L8963Column] = value; } }
             }
+            public bool IsnameNull() { return this.IsNull(this.tableT2124P1.nameColumn); }
+            public bool IsFdateNull() { return this.IsNull(this.tableT2124P1.FdateColumn); }
+            public bool IsTdateNull() { return this.IsNull(this.tableT2124P1.TdateColumn); }
+            public bool IsLastNull() { return this.IsNull(this.tableT2124P1.LastColumn); }
+            public bool IsBnameNull() { return this.IsNull(this.tableT2124P1.BnameColumn); }
+            public bool IsBaddrNull() { return this.IsNull(this.tableT2124P1.BaddrColumn); }
+            public bool IscityProvNull() { return this.IsNull(this.tableT2124P1.cityProvColumn); }
+            public bool IsICNull() { return this.IsNull(this.tableT2124P1.ICColumn); }
+            public bool Isbn1Null() { return this.IsNull(this.tableT2124P1.bn1Column); }
+            public bool Isbn2Null() { return this.IsNull(this.tableT2124P1.bn2Column); }
+            public bool Isbn3Null() { return this.IsNull(this.tableT2124P1.bn3Column); }
+            public bool IsAccMethodNull() { return this.IsNull(this.tableT2124P1.AccMethodColumn); }
+            public bool IsWbCNull() { return this.IsNull(this.tableT2124P1.WbCColumn); }
+            public bool IsWbSt1Null() { return this.IsNull(this.tableT2124P1.WbSt1Column); }
+            public bool IsWbSt2Null() { return this.IsNull(this.tableT2124P1.WbSt2Column); }
+            public bool IsWbSt3Null() { return this.IsNull(this.tableT2124P1.WbSt3Column); }
+            public bool IsWbSt4Null() { return this.IsNull(this.tableT2124P1.WbSt4Column); }
+            public bool IsWbSt5Null() { return this.IsNull(this.tableT2124P1.WbSt5Column); }
+            public bool IsWbPercNull() { return this.IsNull(this.tableT2124P1.WbPercColumn); }
         }
 
         public class T2124P1RowChangeEvent : EventArgs {
@@ -7111,6 +7164,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableT2124P2.P3nameColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableT2124P2.P3nameColumn] = value; }
             }
+            public bool IsP1nameNull() { return this.IsNull(this.tableT2124P2.P1nameColumn); }
+            public bool IsP2nameNull() { return this.IsNull(this.tableT2124P2.P2nameColumn); }
+            public bool IsP3nameNull() { return this.IsNull(this.tableT2124P2.P3nameColumn); }
         }
 
         public partial class T2124P3DataTable : TypedTableBase<T2124P3Row> {
@@ -7823,6 +7879,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2124P3.A95Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2124P3.A95Column) || (((double)(this[this.tableT2124P3.A95Column])) != value))) { this[this.tableT2124P3.A95Column] = value; } }
             }
+            public bool IsEPOPNull() { return this.IsNull(this.tableT2124P3.EPOPColumn); }
         }
 
         public partial class T2124P3_1DataTable : TypedTableBase<T2124P3_1Row> {
@@ -8466,6 +8523,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2124P4.La71Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2124P4.La71Column) || (((double)(this[this.tableT2124P4.La71Column])) != value))) { this[this.tableT2124P4.La71Column] = value; } }
             }
+            public bool IsLa41tNull() { return this.IsNull(this.tableT2124P4.La41tColumn); }
+            public bool IsLa42tNull() { return this.IsNull(this.tableT2124P4.La42tColumn); }
         }
 
         public partial class T2202DataTable : TypedTableBase<T2202Row> {
@@ -8509,6 +8568,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnLineB = new DataColumn("LineB", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLineB);
+                base.Columns.Add(new DataColumn("LineA", typeof(double), null, MappingType.Element));
             }
             public T2202Row NewT2202Row() { return ((T2202Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2202Row(builder); }
@@ -9032,7 +9092,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnForIts3);
                 this.columnForTts3 = new DataColumn("ForTts3", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnForTts3);
-                this.columnSub11O = new DataColumn("Sub11O", typeof(double), null, MappingType.Element);
+                this.columnSub11O = new DataColumn("Sub11O", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnSub11O);
                 this.columnSub11_1 = new DataColumn("Sub11_1", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnSub11_1);
@@ -9357,9 +9417,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2209.ForTts3Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2209.ForTts3Column) || (((double)(this[this.tableT2209.ForTts3Column])) != value))) { this[this.tableT2209.ForTts3Column] = value; } }
             }
-            public double Sub11O {
-                get { try { return ((double)(this[this.tableT2209.Sub11OColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableT2209.Sub11OColumn) || (((double)(this[this.tableT2209.Sub11OColumn])) != value))) { this[this.tableT2209.Sub11OColumn] = value; } }
+            public string Sub11O {
+                get { try { return ((string)(this[this.tableT2209.Sub11OColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT2209.Sub11OColumn] = value; }
             }
             public double Sub11_1 {
                 get { try { return ((double)(this[this.tableT2209.Sub11_1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -9645,6 +9705,10 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2209.LP5Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2209.LP5Column) || (((double)(this[this.tableT2209.LP5Column])) != value))) { this[this.tableT2209.LP5Column] = value; } }
             }
+            public bool IsSub11ONull() { return this.IsNull(this.tableT2209.Sub11OColumn); }
+            public bool IsForNm1Null() { return this.IsNull(this.tableT2209.ForNm1Column); }
+            public bool IsForNm2Null() { return this.IsNull(this.tableT2209.ForNm2Column); }
+            public bool IsForNm3Null() { return this.IsNull(this.tableT2209.ForNm3Column); }
         }
 
         public partial class T2222DataTable : TypedTableBase<T2222Row> {
@@ -10025,6 +10089,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableT2222.Line11_1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableT2222.Line11_1Column] = value; }
             }
+            public bool IsFDate1Null() { return this.IsNull(this.tableT2222.FDate1Column); }
+            public bool IsTDate1Null() { return this.IsNull(this.tableT2222.TDate1Column); }
         }
 
         public class T2222RowChangeEvent : EventArgs {
@@ -10121,6 +10187,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2222Att.ZoneColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2222Att.ZoneColumn) || (((double)(this[this.tableT2222Att.ZoneColumn])) != value))) { this[this.tableT2222Att.ZoneColumn] = value; } }
             }
+            public bool IsZoneNull() { return this.IsNull(this.tableT2222Att.ZoneColumn); }
         }
 
         public partial class T4DataTable : TypedTableBase<T4Row> {
@@ -10159,6 +10226,9 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine52;
             private DataColumn columnLine66;
             private DataColumn columnLine67;
+            private DataColumn columnLine78;
+            private DataColumn columnLine80;
+            private DataColumn columnLine77;
             public T4DataTable() {
                 this.TableName = "T4";
                 this.BeginInit();
@@ -10214,6 +10284,9 @@ namespace ZenleRex.TaxEngine {
             public DataColumn Line52Column { get { return this.columnLine52; } }
             public DataColumn Line66Column { get { return this.columnLine66; } }
             public DataColumn Line67Column { get { return this.columnLine67; } }
+            public DataColumn Line78Column { get { return this.columnLine78; } }
+            public DataColumn Line80Column { get { return this.columnLine80; } }
+            public DataColumn Line77Column { get { return this.columnLine77; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public T4Row this[int index] { get { return ((T4Row)(this.Rows[index])); } }
@@ -10260,6 +10333,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine52 = base.Columns["Line52"];
                 this.columnLine66 = base.Columns["Line66"];
                 this.columnLine67 = base.Columns["Line67"];
+                this.columnLine78 = base.Columns["Line78"];
+                this.columnLine80 = base.Columns["Line80"];
+                this.columnLine77 = base.Columns["Line77"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
@@ -10333,9 +10409,13 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine66);
                 this.columnLine67 = new DataColumn("Line67", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine67);
-                base.Columns.Add(new DataColumn("Line78", typeof(double), null, MappingType.Element));
+                this.columnLine78 = new DataColumn("Line78", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine78);
                 base.Columns.Add(new DataColumn("Line33", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("Line80", typeof(double), null, MappingType.Element));
+                this.columnLine80 = new DataColumn("Line80", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine80);
+                this.columnLine77 = new DataColumn("Line77", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine77);
             }
             public T4Row NewT4Row() { return ((T4Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T4Row(builder); }
@@ -10449,6 +10529,23 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT4.Line41Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT4.Line41Column) || (((double)(this[this.tableT4.Line41Column])) != value))) { this[this.tableT4.Line41Column] = value; } }
             }
+            public bool IsLine10Null() { return this.IsNull(this.tableT4.Line10Column); }
+            public bool IsLine14Null() { return this.IsNull(this.tableT4.Line14Column); }
+            public bool IsLine17Null() { return this.IsNull(this.tableT4.Line17Column); }
+            public bool IsLine55Null() { return this.IsNull(this.tableT4.Line55Column); }
+            public bool IsRLIdNull() { return this.IsNull(this.tableT4.RLIdColumn); }
+            public bool IsLine28_1Null() { return this.IsNull(this.tableT4.Line28_1Column); }
+            public bool IsLine28_3Null() { return this.IsNull(this.tableT4.Line28_3Column); }
+            public bool IsLine24Null() { return this.IsNull(this.tableT4.Line24Column); }
+            public bool IsLine26Null() { return this.IsNull(this.tableT4.Line26Column); }
+            public bool IsLine81Null() { return this.IsNull(this.tableT4.Line81Column); }
+            public bool IsLine16Null() { return this.IsNull(this.tableT4.Line16Column); }
+            public bool IsLine45Null() { return this.IsNull(this.tableT4.Line45Column); }
+            public bool IsLine29Null() { return this.IsNull(this.tableT4.Line29Column); }
+            public bool IsLine22Null() { return this.IsNull(this.tableT4.Line22Column); }
+            public bool IsLine56Null() { return this.IsNull(this.tableT4.Line56Column); }
+            public bool IsLine18Null() { return this.IsNull(this.tableT4.Line18Column); }
+            public bool IsEmpNmNull() { return this.IsNull(this.tableT4.EmpNmColumn); }
         }
 
         public partial class T4ARCADataTable : TypedTableBase<T4ARCARow> {
@@ -10512,7 +10609,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);
-                this.columnRLId = new DataColumn("RLId", typeof(double), null, MappingType.Element);
+                this.columnRLId = new DataColumn("RLId", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRLId);
                 this.columnLine14 = new DataColumn("Line14", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine14);
@@ -10539,9 +10636,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableT4ARCA.SeqColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableT4ARCA.SeqColumn] = value; }
             }
-            public double RLId {
-                get { try { return ((double)(this[this.tableT4ARCA.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableT4ARCA.RLIdColumn) || (((double)(this[this.tableT4ARCA.RLIdColumn])) != value))) { this[this.tableT4ARCA.RLIdColumn] = value; } }
+            public int RLId {
+                get { try { return ((int)(this[this.tableT4ARCA.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableT4ARCA.RLIdColumn] = value; }
             }
             public double Line14 {
                 get { try { return ((double)(this[this.tableT4ARCA.Line14Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -10567,6 +10664,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT4ARCA.Line22Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT4ARCA.Line22Column) || (((double)(this[this.tableT4ARCA.Line22Column])) != value))) { this[this.tableT4ARCA.Line22Column] = value; } }
             }
+            public bool IsRLIdNull() { return this.IsNull(this.tableT4ARCA.RLIdColumn); }
         }
 
         public partial class T4FHSADataTable : TypedTableBase<T4FHSARow> {
@@ -10578,6 +10676,13 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine28;
             private DataColumn columnDesc;
             private DataColumn columnLine30;
+            private DataColumn columnLine18;
+            private DataColumn columnLine20;
+            private DataColumn columnLine26_1;
+            private DataColumn columnLine32;
+            private DataColumn columnLine34;
+            private DataColumn columnLine36;
+            private DataColumn columnLine38;
             public T4FHSADataTable() {
                 this.TableName = "T4FHSA";
                 this.BeginInit();
@@ -10606,6 +10711,13 @@ namespace ZenleRex.TaxEngine {
             public DataColumn Line28Column { get { return this.columnLine28; } }
             public DataColumn DescColumn { get { return this.columnDesc; } }
             public DataColumn Line30Column { get { return this.columnLine30; } }
+            public DataColumn Line18Column { get { return this.columnLine18; } }
+            public DataColumn Line20Column { get { return this.columnLine20; } }
+            public DataColumn Line26_1Column { get { return this.columnLine26_1; } }
+            public DataColumn Line32Column { get { return this.columnLine32; } }
+            public DataColumn Line34Column { get { return this.columnLine34; } }
+            public DataColumn Line36Column { get { return this.columnLine36; } }
+            public DataColumn Line38Column { get { return this.columnLine38; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public T4FHSARow this[int index] { get { return ((T4FHSARow)(this.Rows[index])); } }
@@ -10625,12 +10737,19 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine28 = base.Columns["Line28"];
                 this.columnDesc = base.Columns["Desc"];
                 this.columnLine30 = base.Columns["Line30"];
+                this.columnLine18 = base.Columns["Line18"];
+                this.columnLine20 = base.Columns["Line20"];
+                this.columnLine26_1 = base.Columns["Line26_1"];
+                this.columnLine32 = base.Columns["Line32"];
+                this.columnLine34 = base.Columns["Line34"];
+                this.columnLine36 = base.Columns["Line36"];
+                this.columnLine38 = base.Columns["Line38"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);
-                this.columnRLId = new DataColumn("RLId", typeof(double), null, MappingType.Element);
+                this.columnRLId = new DataColumn("RLId", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRLId);
                 this.columnLine22 = new DataColumn("Line22", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine22);
@@ -10644,6 +10763,20 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnDesc);
                 this.columnLine30 = new DataColumn("Line30", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine30);
+                this.columnLine18 = new DataColumn("Line18", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine18);
+                this.columnLine20 = new DataColumn("Line20", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine20);
+                this.columnLine26_1 = new DataColumn("Line26_1", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine26_1);
+                this.columnLine32 = new DataColumn("Line32", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine32);
+                this.columnLine34 = new DataColumn("Line34", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine34);
+                this.columnLine36 = new DataColumn("Line36", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine36);
+                this.columnLine38 = new DataColumn("Line38", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine38);
             }
             public T4FHSARow NewT4FHSARow() { return ((T4FHSARow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T4FHSARow(builder); }
@@ -10657,9 +10790,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableT4FHSA.SeqColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableT4FHSA.SeqColumn] = value; }
             }
-            public double RLId {
-                get { try { return ((double)(this[this.tableT4FHSA.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableT4FHSA.RLIdColumn) || (((double)(this[this.tableT4FHSA.RLIdColumn])) != value))) { this[this.tableT4FHSA.RLIdColumn] = value; } }
+            public int RLId {
+                get { try { return ((int)(this[this.tableT4FHSA.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableT4FHSA.RLIdColumn] = value; }
             }
             public double Line22 {
                 get { try { return ((double)(this[this.tableT4FHSA.Line22Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -10685,6 +10818,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT4FHSA.Line30Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT4FHSA.Line30Column) || (((double)(this[this.tableT4FHSA.Line30Column])) != value))) { this[this.tableT4FHSA.Line30Column] = value; } }
             }
+            public bool IsRLIdNull() { return this.IsNull(this.tableT4FHSA.RLIdColumn); }
+            public bool IsDescNull() { return this.IsNull(this.tableT4FHSA.DescColumn); }
         }
 
         public partial class T5DataTable : TypedTableBase<T5Row> {
@@ -10796,7 +10931,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);
-                this.columnRLId = new DataColumn("RLId", typeof(double), null, MappingType.Element);
+                this.columnRLId = new DataColumn("RLId", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRLId);
                 this.columnLine13 = new DataColumn("Line13", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine13);
@@ -10855,9 +10990,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableT5.SeqColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableT5.SeqColumn] = value; }
             }
-            public double RLId {
-                get { try { return ((double)(this[this.tableT5.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableT5.RLIdColumn) || (((double)(this[this.tableT5.RLIdColumn])) != value))) { this[this.tableT5.RLIdColumn] = value; } }
+            public int RLId {
+                get { try { return ((int)(this[this.tableT5.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableT5.RLIdColumn] = value; }
             }
             public double Line13 {
                 get { try { return ((double)(this[this.tableT5.Line13Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -10935,6 +11070,18 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableT5.JoinSeqColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableT5.JoinSeqColumn] = value; }
             }
+            public bool IsRLIdNull() { return this.IsNull(this.tableT5.RLIdColumn); }
+            public bool IsLine18Null() { return this.IsNull(this.tableT5.Line18Column); }
+            public bool IsLine34Null() { return this.IsNull(this.tableT5.Line34Column); }
+            public bool IsLine15Null() { return this.IsNull(this.tableT5.Line15Column); }
+            public bool IsLine16Null() { return this.IsNull(this.tableT5.Line16Column); }
+            public bool IsPercNull() { return this.IsNull(this.tableT5.PercColumn); }
+            public bool IsExRateNull() { return this.IsNull(this.tableT5.ExRateColumn); }
+            public bool IsDescNull() { return this.IsNull(this.tableT5.DescColumn); }
+            public bool IsLine27Null() { return this.IsNull(this.tableT5.Line27Column); }
+            public bool IsCnameNull() { return this.IsNull(this.tableT5.CnameColumn); }
+            public bool IsJoinedNull() { return this.IsNull(this.tableT5.JoinedColumn); }
+            public bool IsJoinSeqNull() { return this.IsNull(this.tableT5.JoinSeqColumn); }
         }
 
         public partial class T5004DataTable : TypedTableBase<T5004Row> {
@@ -11172,7 +11319,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine14);
                 this.columnLine17 = new DataColumn("Line17", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnLine17);
-                this.columnRLId = new DataColumn("RLId", typeof(double), null, MappingType.Element);
+                this.columnRLId = new DataColumn("RLId", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRLId);
                 this.columnLine16 = new DataColumn("Line16", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine16);
@@ -11221,9 +11368,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableT5008.Line17Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableT5008.Line17Column] = value; }
             }
-            public double RLId {
-                get { try { return ((double)(this[this.tableT5008.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableT5008.RLIdColumn) || (((double)(this[this.tableT5008.RLIdColumn])) != value))) { this[this.tableT5008.RLIdColumn] = value; } }
+            public int RLId {
+                get { try { return ((int)(this[this.tableT5008.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableT5008.RLIdColumn] = value; }
             }
             public double Line16 {
                 get { try { return ((double)(this[this.tableT5008.Line16Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -11261,6 +11408,16 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableT5008.JoinSeqColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableT5008.JoinSeqColumn] = value; }
             }
+            public bool IsDescNull() { return this.IsNull(this.tableT5008.DescColumn); }
+            public bool IsCapGNull() { return this.IsNull(this.tableT5008.CapGColumn); }
+            public bool IsLine14Null() { return this.IsNull(this.tableT5008.Line14Column); }
+            public bool IsLine17Null() { return this.IsNull(this.tableT5008.Line17Column); }
+            public bool IsRLIdNull() { return this.IsNull(this.tableT5008.RLIdColumn); }
+            public bool IsPercNull() { return this.IsNull(this.tableT5008.PercColumn); }
+            public bool IsExRateNull() { return this.IsNull(this.tableT5008.ExRateColumn); }
+            public bool IsLine13Null() { return this.IsNull(this.tableT5008.Line13Column); }
+            public bool IsJoinedNull() { return this.IsNull(this.tableT5008.JoinedColumn); }
+            public bool IsJoinSeqNull() { return this.IsNull(this.tableT5008.JoinSeqColumn); }
         }
     }
 }

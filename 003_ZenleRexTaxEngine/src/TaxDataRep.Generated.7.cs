@@ -492,6 +492,35 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT5013.L151Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT5013.L151Column) || (((double)(this[this.tableT5013.L151Column])) != value))) { this[this.tableT5013.L151Column] = value; } }
             }
+            public bool IsLine1_sNull() { return this.IsNull(this.tableT5013.Line1_sColumn); }
+            public bool IsLine1_eNull() { return this.IsNull(this.tableT5013.Line1_eColumn); }
+            public bool IsNameNull() { return this.IsNull(this.tableT5013.NameColumn); }
+            public bool IsBNumbNull() { return this.IsNull(this.tableT5013.BNumbColumn); }
+            public bool IsLine2Null() { return this.IsNull(this.tableT5013.Line2Column); }
+            public bool IsLine3Null() { return this.IsNull(this.tableT5013.Line3Column); }
+            public bool IsLine10Null() { return this.IsNull(this.tableT5013.Line10Column); }
+            public bool IsLine20Null() { return this.IsNull(this.tableT5013.Line20Column); }
+            public bool IsLine20_1Null() { return this.IsNull(this.tableT5013.Line20_1Column); }
+            public bool IsLine21Null() { return this.IsNull(this.tableT5013.Line21Column); }
+            public bool IsLine23Null() { return this.IsNull(this.tableT5013.Line23Column); }
+            public bool IsLine26Null() { return this.IsNull(this.tableT5013.Line26Column); }
+            public bool IsLine34Null() { return this.IsNull(this.tableT5013.Line34Column); }
+            public bool IsLine35Null() { return this.IsNull(this.tableT5013.Line35Column); }
+            public bool IsLine37Null() { return this.IsNull(this.tableT5013.Line37Column); }
+            public bool IsLine39Null() { return this.IsNull(this.tableT5013.Line39Column); }
+            public bool IsLine41Null() { return this.IsNull(this.tableT5013.Line41Column); }
+            public bool IsLine43Null() { return this.IsNull(this.tableT5013.Line43Column); }
+            public bool IsLine55Null() { return this.IsNull(this.tableT5013.Line55Column); }
+            public bool IsLine81Null() { return this.IsNull(this.tableT5013.Line81Column); }
+            public bool IsLine124Null() { return this.IsNull(this.tableT5013.Line124Column); }
+            public bool IsLine136Null() { return this.IsNull(this.tableT5013.Line136Column); }
+            public bool IsLine156Null() { return this.IsNull(this.tableT5013.Line156Column); }
+            public bool IsLine162Null() { return this.IsNull(this.tableT5013.Line162Column); }
+            public bool IsLine164Null() { return this.IsNull(this.tableT5013.Line164Column); }
+            public bool IsLine166Null() { return this.IsNull(this.tableT5013.Line166Column); }
+            public bool IsLine168Null() { return this.IsNull(this.tableT5013.Line168Column); }
+            public bool IsLine170Null() { return this.IsNull(this.tableT5013.Line170Column); }
+            public bool IsLine237Null() { return this.IsNull(this.tableT5013.Line237Column); }
         }
 
         public class T5013RowChangeEvent : EventArgs {
@@ -3317,6 +3346,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT657P2_1.L_1OColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT657P2_1.L_1OColumn) || (((double)(this[this.tableT657P2_1.L_1OColumn])) != value))) { this[this.tableT657P2_1.L_1OColumn] = value; } }
             }
+            public bool IsL_FGoVNull() { return this.IsNull(this.tableT657P2_1.L_FGoVColumn); }
         }
 
         public partial class T657P3DataTable : TypedTableBase<T657P3Row> {
@@ -5138,6 +5168,18 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableT776P1.PrProvColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableT776P1.PrProvColumn] = value; }
             }
+            public bool IsP1FNameNull() { return this.IsNull(this.tableT776P1.P1FNameColumn); }
+            public bool IsP2FNameNull() { return this.IsNull(this.tableT776P1.P2FNameColumn); }
+            public bool IsP3FNameNull() { return this.IsNull(this.tableT776P1.P3FNameColumn); }
+            public bool IsP4FNameNull() { return this.IsNull(this.tableT776P1.P4FNameColumn); }
+            public bool IsPercNull() { return this.IsNull(this.tableT776P1.PercColumn); }
+            public bool IsSoleParNull() { return this.IsNull(this.tableT776P1.SoleParColumn); }
+            public bool IsnameNull() { return this.IsNull(this.tableT776P1.nameColumn); }
+            public bool IsfromNull() { return this.IsNull(this.tableT776P1.fromColumn); }
+            public bool IstoNull() { return this.IsNull(this.tableT776P1.toColumn); }
+            public bool IsCoParNull() { return this.IsNull(this.tableT776P1.CoParColumn); }
+            public bool IsPrCityNull() { return this.IsNull(this.tableT776P1.PrCityColumn); }
+            public bool IsPrProvNull() { return this.IsNull(this.tableT776P1.PrProvColumn); }
         }
 
         public partial class T776P2DataTable : TypedTableBase<T776P2Row> {
@@ -5798,6 +5840,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT776P3.LineIVColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT776P3.LineIVColumn) || (((double)(this[this.tableT776P3.LineIVColumn])) != value))) { this[this.tableT776P3.LineIVColumn] = value; } }
             }
+            public bool IsEPOPNull() { return this.IsNull(this.tableT776P3.EPOPColumn); }
         }
 
         public partial class T776P3_1DataTable : TypedTableBase<T776P3_1Row> {
@@ -7204,6 +7247,11 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT777.Line9Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT777.Line9Column) || (((double)(this[this.tableT777.Line9Column])) != value))) { this[this.tableT777.Line9Column] = value; } }
             }
+            public bool IsB5_ovNull() { return this.IsNull(this.tableT777.B5_ovColumn); }
+            public bool IsBd1Null() { return this.IsNull(this.tableT777.Bd1Column); }
+            public bool IsBd2Null() { return this.IsNull(this.tableT777.Bd2Column); }
+            public bool IsBd3Null() { return this.IsNull(this.tableT777.Bd3Column); }
+            public bool IsLine41ovNull() { return this.IsNull(this.tableT777.Line41ovColumn); }
         }
 
         public partial class T778ListDataTable : TypedTableBase<T778ListRow> {
@@ -7278,6 +7326,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT778List.RevColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT778List.RevColumn) || (((double)(this[this.tableT778List.RevColumn])) != value))) { this[this.tableT778List.RevColumn] = value; } }
             }
+            public bool IschildQCNull() { return this.IsNull(this.tableT778List.childQCColumn); }
+            public bool IsRelNull() { return this.IsNull(this.tableT778List.RelColumn); }
+            public bool IsRevNull() { return this.IsNull(this.tableT778List.RevColumn); }
         }
 
         public partial class T90DataTable : TypedTableBase<T90Row> {
@@ -9917,6 +9968,16 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserFederalTax.Line312_1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserFederalTax.Line312_1Column) || (((double)(this[this.tableUserFederalTax.Line312_1Column])) != value))) { this[this.tableUserFederalTax.Line312_1Column] = value; } }
             }
+            public bool IsLine303OverNull() { return this.IsNull(this.tableUserFederalTax.Line303OverColumn); }
+            public bool IsLine352_1Null() { return this.IsNull(this.tableUserFederalTax.Line352_1Column); }
+            public bool IsLine362_1Null() { return this.IsNull(this.tableUserFederalTax.Line362_1Column); }
+            public bool IsLine395_1Null() { return this.IsNull(this.tableUserFederalTax.Line395_1Column); }
+            public bool IsLine363_1Null() { return this.IsNull(this.tableUserFederalTax.Line363_1Column); }
+            public bool IsLine313_1Null() { return this.IsNull(this.tableUserFederalTax.Line313_1Column); }
+            public bool IsL316_lstYerNull() { return this.IsNull(this.tableUserFederalTax.L316_lstYerColumn); }
+            public bool IsLine318_1Null() { return this.IsNull(this.tableUserFederalTax.Line318_1Column); }
+            public bool IsL330_AONull() { return this.IsNull(this.tableUserFederalTax.L330_AOColumn); }
+            public bool IsL330_AO2Null() { return this.IsNull(this.tableUserFederalTax.L330_AO2Column); }
         }
 
         public class UserFederalTaxRowChangeEvent : EventArgs {
@@ -11218,6 +11279,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserFedWorkSheet.Line250_9Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserFedWorkSheet.Line250_9Column) || (((double)(this[this.tableUserFedWorkSheet.Line250_9Column])) != value))) { this[this.tableUserFedWorkSheet.Line250_9Column] = value; } }
             }
+            public bool IsLine316Null() { return this.IsNull(this.tableUserFedWorkSheet.Line316Column); }
         }
 
         public partial class UserFedWorkSheet_1DataTable : TypedTableBase<UserFedWorkSheet_1Row> {
@@ -11468,6 +11530,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnL5293;
             private DataColumn columnL5263N;
             private DataColumn columnL5267N;
+            private DataColumn columnLine150_YE;
             public UserIncomeDataTable() {
                 this.TableName = "UserIncome";
                 this.BeginInit();
@@ -11581,6 +11644,7 @@ namespace ZenleRex.TaxEngine {
             public DataColumn L5293Column { get { return this.columnL5293; } }
             public DataColumn L5263NColumn { get { return this.columnL5263N; } }
             public DataColumn L5267NColumn { get { return this.columnL5267N; } }
+            public DataColumn Line150_YEColumn { get { return this.columnLine150_YE; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public UserIncomeRow this[int index] { get { return ((UserIncomeRow)(this.Rows[index])); } }
@@ -11685,10 +11749,11 @@ namespace ZenleRex.TaxEngine {
                 this.columnL5293 = base.Columns["L5293"];
                 this.columnL5263N = base.Columns["L5263N"];
                 this.columnL5267N = base.Columns["L5267N"];
+                this.columnLine150_YE = base.Columns["Line150_YE"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
-                this.columnForeignProperty = new DataColumn("ForeignProperty", typeof(double), null, MappingType.Element);
+                this.columnForeignProperty = new DataColumn("ForeignProperty", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnForeignProperty);
                 this.columnLine141 = new DataColumn("Line141", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine141);
@@ -11878,6 +11943,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("L5292Nil", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("L5263Nil", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("L5267Nil", typeof(double), null, MappingType.Element));
+                this.columnLine150_YE = new DataColumn("Line150_YE", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine150_YE);
             }
             public UserIncomeRow NewUserIncomeRow() { return ((UserIncomeRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserIncomeRow(builder); }
@@ -11887,9 +11954,9 @@ namespace ZenleRex.TaxEngine {
         public partial class UserIncomeRow : DataRow {
             private UserIncomeDataTable tableUserIncome;
             internal UserIncomeRow(DataRowBuilder rb) : base(rb) { this.tableUserIncome = ((UserIncomeDataTable)(this.Table)); }
-            public double ForeignProperty {
-                get { try { return ((double)(this[this.tableUserIncome.ForeignPropertyColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserIncome.ForeignPropertyColumn) || (((double)(this[this.tableUserIncome.ForeignPropertyColumn])) != value))) { this[this.tableUserIncome.ForeignPropertyColumn] = value; } }
+            public string ForeignProperty {
+                get { try { return ((string)(this[this.tableUserIncome.ForeignPropertyColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserIncome.ForeignPropertyColumn] = value; }
             }
             public double Line141 {
                 get { try { return ((double)(this[this.tableUserIncome.Line141Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -12259,6 +12326,13 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserIncome.L5267NColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserIncome.L5267NColumn) || (((double)(this[this.tableUserIncome.L5267NColumn])) != value))) { this[this.tableUserIncome.L5267NColumn] = value; } }
             }
+            public double Line150_YE {
+                get { try { return ((double)(this[this.tableUserIncome.Line150_YEColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserIncome.Line150_YEColumn) || (((double)(this[this.tableUserIncome.Line150_YEColumn])) != value))) { this[this.tableUserIncome.Line150_YEColumn] = value; } }
+            }
+            public bool IsForeignPropertyNull() { return this.IsNull(this.tableUserIncome.ForeignPropertyColumn); }
+            public bool IsLine130Null() { return this.IsNull(this.tableUserIncome.Line130Column); }
+            public bool IsPrevYF266Null() { return this.IsNull(this.tableUserIncome.PrevYF266Column); }
         }
 
         public partial class UserInfoDataTable : TypedTableBase<UserInfoRow> {
@@ -12314,6 +12388,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnElectionsCanada;
             private DataColumn columnLinkedReturn;
             private DataColumn columnNameChanged;
+            private DataColumn columnSpouseNoInc;
             public UserInfoDataTable() {
                 this.TableName = "UserInfo";
                 this.BeginInit();
@@ -12386,6 +12461,7 @@ namespace ZenleRex.TaxEngine {
             public DataColumn ElectionsCanadaColumn { get { return this.columnElectionsCanada; } }
             public DataColumn LinkedReturnColumn { get { return this.columnLinkedReturn; } }
             public DataColumn NameChangedColumn { get { return this.columnNameChanged; } }
+            public DataColumn SpouseNoIncColumn { get { return this.columnSpouseNoInc; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public UserInfoRow this[int index] { get { return ((UserInfoRow)(this.Rows[index])); } }
@@ -12449,11 +12525,12 @@ namespace ZenleRex.TaxEngine {
                 this.columnElectionsCanada = base.Columns["ElectionsCanada"];
                 this.columnLinkedReturn = base.Columns["LinkedReturn"];
                 this.columnNameChanged = base.Columns["NameChanged"];
+                this.columnSpouseNoInc = base.Columns["SpouseNoInc"];
             }
             private void InitClass() {
                 this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSIN);
-                this.columnSpouseSelfEmployed = new DataColumn("SpouseSelfEmployed", typeof(double), null, MappingType.Element);
+                this.columnSpouseSelfEmployed = new DataColumn("SpouseSelfEmployed", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnSpouseSelfEmployed);
                 this.columnSpouceNetIncome = new DataColumn("SpouceNetIncome", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnSpouceNetIncome);
@@ -12477,7 +12554,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnEntryDate);
                 this.columnDateOfDeath = new DataColumn("DateOfDeath", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnDateOfDeath);
-                this.columnGSTCredit = new DataColumn("GSTCredit", typeof(double), null, MappingType.Element);
+                this.columnGSTCredit = new DataColumn("GSTCredit", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnGSTCredit);
                 this.columnSpouseDOB = new DataColumn("SpouseDOB", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnSpouseDOB);
@@ -12529,7 +12606,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnAdrCh);
                 this.columnMovDt = new DataColumn("MovDt", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnMovDt);
-                this.columnResDec31 = new DataColumn("ResDec31", typeof(double), null, MappingType.Element);
+                this.columnResDec31 = new DataColumn("ResDec31", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnResDec31);
                 this.columnEmail = new DataColumn("Email", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnEmail);
@@ -12557,14 +12634,15 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnNameChanged);
                 base.Columns.Add(new DataColumn("Confirmation", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("FileTmDt", typeof(string), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("SpouseNoInc", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("NetExlude", typeof(double), null, MappingType.Element));
+                this.columnSpouseNoInc = new DataColumn("SpouseNoInc", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnSpouseNoInc);
+                base.Columns.Add(new DataColumn("NetExlude", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Title", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("SpouseEntryDate", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ResCur", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ResSelf", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ThemeCL", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("MaritStChg", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("MaritStChg", typeof(string), null, MappingType.Element));
             }
             public UserInfoRow NewUserInfoRow() { return ((UserInfoRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserInfoRow(builder); }
@@ -12578,9 +12656,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableUserInfo.SINColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableUserInfo.SINColumn] = value; }
             }
-            public double SpouseSelfEmployed {
-                get { try { return ((double)(this[this.tableUserInfo.SpouseSelfEmployedColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserInfo.SpouseSelfEmployedColumn) || (((double)(this[this.tableUserInfo.SpouseSelfEmployedColumn])) != value))) { this[this.tableUserInfo.SpouseSelfEmployedColumn] = value; } }
+            public string SpouseSelfEmployed {
+                get { try { return ((string)(this[this.tableUserInfo.SpouseSelfEmployedColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserInfo.SpouseSelfEmployedColumn] = value; }
             }
             public double SpouceNetIncome {
                 get { try { return ((double)(this[this.tableUserInfo.SpouceNetIncomeColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -12626,9 +12704,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableUserInfo.DateOfDeathColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableUserInfo.DateOfDeathColumn] = value; }
             }
-            public double GSTCredit {
-                get { try { return ((double)(this[this.tableUserInfo.GSTCreditColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserInfo.GSTCreditColumn) || (((double)(this[this.tableUserInfo.GSTCreditColumn])) != value))) { this[this.tableUserInfo.GSTCreditColumn] = value; } }
+            public string GSTCredit {
+                get { try { return ((string)(this[this.tableUserInfo.GSTCreditColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserInfo.GSTCreditColumn] = value; }
             }
             public string SpouseDOB {
                 get { try { return ((string)(this[this.tableUserInfo.SpouseDOBColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
@@ -12730,9 +12808,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableUserInfo.MovDtColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableUserInfo.MovDtColumn] = value; }
             }
-            public double ResDec31 {
-                get { try { return ((double)(this[this.tableUserInfo.ResDec31Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserInfo.ResDec31Column) || (((double)(this[this.tableUserInfo.ResDec31Column])) != value))) { this[this.tableUserInfo.ResDec31Column] = value; } }
+            public string ResDec31 {
+                get { try { return ((string)(this[this.tableUserInfo.ResDec31Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserInfo.ResDec31Column] = value; }
             }
             public string Email {
                 get { try { return ((string)(this[this.tableUserInfo.EmailColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
@@ -12778,6 +12856,44 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableUserInfo.LinkedReturnColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableUserInfo.LinkedReturnColumn] = value; }
             }
+            public bool IsSpouseSelfEmployedNull() { return this.IsNull(this.tableUserInfo.SpouseSelfEmployedColumn); }
+            public bool IsMaritalStatusNull() { return this.IsNull(this.tableUserInfo.MaritalStatusColumn); }
+            public bool IsSpouseDODNull() { return this.IsNull(this.tableUserInfo.SpouseDODColumn); }
+            public bool IsEntryDateNull() { return this.IsNull(this.tableUserInfo.EntryDateColumn); }
+            public bool IsDateOfDeathNull() { return this.IsNull(this.tableUserInfo.DateOfDeathColumn); }
+            public bool IsGSTCreditNull() { return this.IsNull(this.tableUserInfo.GSTCreditColumn); }
+            public bool IsSpouseDOBNull() { return this.IsNull(this.tableUserInfo.SpouseDOBColumn); }
+            public bool IsSpouseSINNull() { return this.IsNull(this.tableUserInfo.SpouseSINColumn); }
+            public bool IsLastNameNull() { return this.IsNull(this.tableUserInfo.LastNameColumn); }
+            public bool IsFirstNameNull() { return this.IsNull(this.tableUserInfo.FirstNameColumn); }
+            public bool IsDateOfBirthNull() { return this.IsNull(this.tableUserInfo.DateOfBirthColumn); }
+            public bool IsAptNumbNull() { return this.IsNull(this.tableUserInfo.AptNumbColumn); }
+            public bool IsStreetNumbNull() { return this.IsNull(this.tableUserInfo.StreetNumbColumn); }
+            public bool IsCityNull() { return this.IsNull(this.tableUserInfo.CityColumn); }
+            public bool IsProvTerrNull() { return this.IsNull(this.tableUserInfo.ProvTerrColumn); }
+            public bool IsPostalCodeNull() { return this.IsNull(this.tableUserInfo.PostalCodeColumn); }
+            public bool IsSpouseFirstNameNull() { return this.IsNull(this.tableUserInfo.SpouseFirstNameColumn); }
+            public bool IsSpouseLastNameNull() { return this.IsNull(this.tableUserInfo.SpouseLastNameColumn); }
+            public bool IsFullAddressNull() { return this.IsNull(this.tableUserInfo.FullAddressColumn); }
+            public bool IsStreetNameNull() { return this.IsNull(this.tableUserInfo.StreetNameColumn); }
+            public bool IsPoBoxNull() { return this.IsNull(this.tableUserInfo.PoBoxColumn); }
+            public bool IsRRNull() { return this.IsNull(this.tableUserInfo.RRColumn); }
+            public bool IsPhoneHomeNull() { return this.IsNull(this.tableUserInfo.PhoneHomeColumn); }
+            public bool IsPhoneWorkNull() { return this.IsNull(this.tableUserInfo.PhoneWorkColumn); }
+            public bool IsPhExtNull() { return this.IsNull(this.tableUserInfo.PhExtColumn); }
+            public bool IsDepartureDateNull() { return this.IsNull(this.tableUserInfo.DepartureDateColumn); }
+            public bool IsLanguageNull() { return this.IsNull(this.tableUserInfo.LanguageColumn); }
+            public bool IsCareOfNull() { return this.IsNull(this.tableUserInfo.CareOfColumn); }
+            public bool IsInitialNull() { return this.IsNull(this.tableUserInfo.InitialColumn); }
+            public bool IsAdrChNull() { return this.IsNull(this.tableUserInfo.AdrChColumn); }
+            public bool IsMovDtNull() { return this.IsNull(this.tableUserInfo.MovDtColumn); }
+            public bool IsEmailNull() { return this.IsNull(this.tableUserInfo.EmailColumn); }
+            public bool IsTlicho2Null() { return this.IsNull(this.tableUserInfo.Tlicho2Column); }
+            public bool IsStNameNull() { return this.IsNull(this.tableUserInfo.StNameColumn); }
+            public bool IsFirstNationIdNull() { return this.IsNull(this.tableUserInfo.FirstNationIdColumn); }
+            public bool IsStreetNoNull() { return this.IsNull(this.tableUserInfo.StreetNoColumn); }
+            public bool IsCitizenNull() { return this.IsNull(this.tableUserInfo.CitizenColumn); }
+            public bool IsLinkedReturnNull() { return this.IsNull(this.tableUserInfo.LinkedReturnColumn); }
         }
 
         public partial class UserNetFederalTaxDataTable : TypedTableBase<UserNetFederalTaxRow> {
@@ -12975,7 +13091,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine424_1);
                 this.columnLine350 = new DataColumn("Line350", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine350);
-                this.columnL427Over = new DataColumn("L427Over", typeof(double), null, MappingType.Element);
+                this.columnL427Over = new DataColumn("L427Over", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnL427Over);
                 this.columnLine428 = new DataColumn("Line428", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine428);
@@ -13109,9 +13225,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserNetFederalTax.Line350Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserNetFederalTax.Line350Column) || (((double)(this[this.tableUserNetFederalTax.Line350Column])) != value))) { this[this.tableUserNetFederalTax.Line350Column] = value; } }
             }
-            public double L427Over {
-                get { try { return ((double)(this[this.tableUserNetFederalTax.L427OverColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserNetFederalTax.L427OverColumn) || (((double)(this[this.tableUserNetFederalTax.L427OverColumn])) != value))) { this[this.tableUserNetFederalTax.L427OverColumn] = value; } }
+            public string L427Over {
+                get { try { return ((string)(this[this.tableUserNetFederalTax.L427OverColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserNetFederalTax.L427OverColumn] = value; }
             }
             public double Line428 {
                 get { try { return ((double)(this[this.tableUserNetFederalTax.Line428Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -13149,6 +13265,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserNetFederalTax.Line418_2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserNetFederalTax.Line418_2Column) || (((double)(this[this.tableUserNetFederalTax.Line418_2Column])) != value))) { this[this.tableUserNetFederalTax.Line418_2Column] = value; } }
             }
+            public bool IsL427OverNull() { return this.IsNull(this.tableUserNetFederalTax.L427OverColumn); }
         }
 
         public partial class UserNetIncomeDataTable : TypedTableBase<UserNetIncomeRow> {

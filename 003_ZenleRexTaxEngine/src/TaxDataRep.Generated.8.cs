@@ -140,6 +140,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine23;
             private DataColumn columnLine24;
             private DataColumn columnLine25;
+            private DataColumn columnLine24_1;
             public UserSchedule11DataTable() {
                 this.TableName = "UserSchedule11";
                 this.BeginInit();
@@ -196,6 +197,7 @@ namespace ZenleRex.TaxEngine {
             public DataColumn Line23Column { get { return this.columnLine23; } }
             public DataColumn Line24Column { get { return this.columnLine24; } }
             public DataColumn Line25Column { get { return this.columnLine25; } }
+            public DataColumn Line24_1Column { get { return this.columnLine24_1; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public UserSchedule11Row this[int index] { get { return ((UserSchedule11Row)(this.Rows[index])); } }
@@ -243,28 +245,29 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine23 = base.Columns["Line23"];
                 this.columnLine24 = base.Columns["Line24"];
                 this.columnLine25 = base.Columns["Line25"];
+                this.columnLine24_1 = base.Columns["Line24_1"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnLine2P = new DataColumn("Line2P", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine2P);
-                this.columnLine3_1 = new DataColumn("Line3_1", typeof(double), null, MappingType.Element);
+                this.columnLine3_1 = new DataColumn("Line3_1", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLine3_1);
-                this.columnLine6_1 = new DataColumn("Line6_1", typeof(double), null, MappingType.Element);
+                this.columnLine6_1 = new DataColumn("Line6_1", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLine6_1);
-                this.columnL345 = new DataColumn("L345", typeof(double), null, MappingType.Element);
+                this.columnL345 = new DataColumn("L345", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnL345);
-                this.columnLine3_3 = new DataColumn("Line3_3", typeof(double), null, MappingType.Element);
+                this.columnLine3_3 = new DataColumn("Line3_3", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLine3_3);
-                this.columnLine3_2 = new DataColumn("Line3_2", typeof(double), null, MappingType.Element);
+                this.columnLine3_2 = new DataColumn("Line3_2", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLine3_2);
-                this.columnLine3_4 = new DataColumn("Line3_4", typeof(double), null, MappingType.Element);
+                this.columnLine3_4 = new DataColumn("Line3_4", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLine3_4);
-                this.columnLine6_3 = new DataColumn("Line6_3", typeof(double), null, MappingType.Element);
+                this.columnLine6_3 = new DataColumn("Line6_3", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLine6_3);
-                this.columnLine6_2 = new DataColumn("Line6_2", typeof(double), null, MappingType.Element);
+                this.columnLine6_2 = new DataColumn("Line6_2", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLine6_2);
-                this.columnLine6_4 = new DataColumn("Line6_4", typeof(double), null, MappingType.Element);
+                this.columnLine6_4 = new DataColumn("Line6_4", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLine6_4);
                 this.columnLine2_1 = new DataColumn("Line2_1", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine2_1);
@@ -319,7 +322,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine25 = new DataColumn("Line25", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine25);
                 base.Columns.Add(new DataColumn("Line17", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("Line24_1", typeof(double), null, MappingType.Element));
+                this.columnLine24_1 = new DataColumn("Line24_1", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnLine24_1);
             }
             public UserSchedule11Row NewUserSchedule11Row() { return ((UserSchedule11Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserSchedule11Row(builder); }
@@ -333,41 +337,41 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserSchedule11.Line2PColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserSchedule11.Line2PColumn) || (((double)(this[this.tableUserSchedule11.Line2PColumn])) != value))) { this[this.tableUserSchedule11.Line2PColumn] = value; } }
             }
-            public double Line3_1 {
-                get { try { return ((double)(this[this.tableUserSchedule11.Line3_1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserSchedule11.Line3_1Column) || (((double)(this[this.tableUserSchedule11.Line3_1Column])) != value))) { this[this.tableUserSchedule11.Line3_1Column] = value; } }
+            public int Line3_1 {
+                get { try { return ((int)(this[this.tableUserSchedule11.Line3_1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserSchedule11.Line3_1Column] = value; }
             }
-            public double Line6_1 {
-                get { try { return ((double)(this[this.tableUserSchedule11.Line6_1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserSchedule11.Line6_1Column) || (((double)(this[this.tableUserSchedule11.Line6_1Column])) != value))) { this[this.tableUserSchedule11.Line6_1Column] = value; } }
+            public int Line6_1 {
+                get { try { return ((int)(this[this.tableUserSchedule11.Line6_1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserSchedule11.Line6_1Column] = value; }
             }
-            public double L345 {
-                get { try { return ((double)(this[this.tableUserSchedule11.L345Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserSchedule11.L345Column) || (((double)(this[this.tableUserSchedule11.L345Column])) != value))) { this[this.tableUserSchedule11.L345Column] = value; } }
+            public string L345 {
+                get { try { return ((string)(this[this.tableUserSchedule11.L345Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserSchedule11.L345Column] = value; }
             }
-            public double Line3_3 {
-                get { try { return ((double)(this[this.tableUserSchedule11.Line3_3Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserSchedule11.Line3_3Column) || (((double)(this[this.tableUserSchedule11.Line3_3Column])) != value))) { this[this.tableUserSchedule11.Line3_3Column] = value; } }
+            public int Line3_3 {
+                get { try { return ((int)(this[this.tableUserSchedule11.Line3_3Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserSchedule11.Line3_3Column] = value; }
             }
-            public double Line3_2 {
-                get { try { return ((double)(this[this.tableUserSchedule11.Line3_2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserSchedule11.Line3_2Column) || (((double)(this[this.tableUserSchedule11.Line3_2Column])) != value))) { this[this.tableUserSchedule11.Line3_2Column] = value; } }
+            public int Line3_2 {
+                get { try { return ((int)(this[this.tableUserSchedule11.Line3_2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserSchedule11.Line3_2Column] = value; }
             }
-            public double Line3_4 {
-                get { try { return ((double)(this[this.tableUserSchedule11.Line3_4Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserSchedule11.Line3_4Column) || (((double)(this[this.tableUserSchedule11.Line3_4Column])) != value))) { this[this.tableUserSchedule11.Line3_4Column] = value; } }
+            public int Line3_4 {
+                get { try { return ((int)(this[this.tableUserSchedule11.Line3_4Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserSchedule11.Line3_4Column] = value; }
             }
-            public double Line6_3 {
-                get { try { return ((double)(this[this.tableUserSchedule11.Line6_3Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserSchedule11.Line6_3Column) || (((double)(this[this.tableUserSchedule11.Line6_3Column])) != value))) { this[this.tableUserSchedule11.Line6_3Column] = value; } }
+            public int Line6_3 {
+                get { try { return ((int)(this[this.tableUserSchedule11.Line6_3Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserSchedule11.Line6_3Column] = value; }
             }
-            public double Line6_2 {
-                get { try { return ((double)(this[this.tableUserSchedule11.Line6_2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserSchedule11.Line6_2Column) || (((double)(this[this.tableUserSchedule11.Line6_2Column])) != value))) { this[this.tableUserSchedule11.Line6_2Column] = value; } }
+            public int Line6_2 {
+                get { try { return ((int)(this[this.tableUserSchedule11.Line6_2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserSchedule11.Line6_2Column] = value; }
             }
-            public double Line6_4 {
-                get { try { return ((double)(this[this.tableUserSchedule11.Line6_4Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserSchedule11.Line6_4Column) || (((double)(this[this.tableUserSchedule11.Line6_4Column])) != value))) { this[this.tableUserSchedule11.Line6_4Column] = value; } }
+            public int Line6_4 {
+                get { try { return ((int)(this[this.tableUserSchedule11.Line6_4Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserSchedule11.Line6_4Column] = value; }
             }
             public double Line2_1 {
                 get { try { return ((double)(this[this.tableUserSchedule11.Line2_1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -473,6 +477,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserSchedule11.Line25Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserSchedule11.Line25Column) || (((double)(this[this.tableUserSchedule11.Line25Column])) != value))) { this[this.tableUserSchedule11.Line25Column] = value; } }
             }
+            public bool IsL345Null() { return this.IsNull(this.tableUserSchedule11.L345Column); }
         }
 
         public partial class UserSchedule2DataTable : TypedTableBase<UserSchedule2Row> {
@@ -491,6 +496,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine11;
             private DataColumn columnLine12;
             private DataColumn columnLine13;
+            private DataColumn columnClear;
             public UserSchedule2DataTable() {
                 this.TableName = "UserSchedule2";
                 this.BeginInit();
@@ -526,6 +532,7 @@ namespace ZenleRex.TaxEngine {
             public DataColumn Line11Column { get { return this.columnLine11; } }
             public DataColumn Line12Column { get { return this.columnLine12; } }
             public DataColumn Line13Column { get { return this.columnLine13; } }
+            public DataColumn ClearColumn { get { return this.columnClear; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public UserSchedule2Row this[int index] { get { return ((UserSchedule2Row)(this.Rows[index])); } }
@@ -552,6 +559,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine11 = base.Columns["Line11"];
                 this.columnLine12 = base.Columns["Line12"];
                 this.columnLine13 = base.Columns["Line13"];
+                this.columnClear = base.Columns["Clear"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
@@ -585,6 +593,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine12);
                 this.columnLine13 = new DataColumn("Line13", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine13);
+                this.columnClear = new DataColumn("Clear", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnClear);
             }
             public UserSchedule2Row NewUserSchedule2Row() { return ((UserSchedule2Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserSchedule2Row(builder); }
@@ -2019,6 +2029,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserSchedule3.Line1989Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserSchedule3.Line1989Column) || (((double)(this[this.tableUserSchedule3.Line1989Column])) != value))) { this[this.tableUserSchedule3.Line1989Column] = value; } }
             }
+            public bool IsLine179Null() { return this.IsNull(this.tableUserSchedule3.Line179Column); }
+            public bool IsL17905Null() { return this.IsNull(this.tableUserSchedule3.L17905Column); }
+            public bool IsL17906Null() { return this.IsNull(this.tableUserSchedule3.L17906Column); }
         }
 
         public partial class UserSchedule4DataTable : TypedTableBase<UserSchedule4Row> {
@@ -2492,8 +2505,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine15);
                 this.columnLine17 = new DataColumn("Line17", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine17);
-                base.Columns.Add(new DataColumn("Line16", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("Line18", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line16", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line18", typeof(string), null, MappingType.Element));
             }
             public UserSchedule7Row NewUserSchedule7Row() { return ((UserSchedule7Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserSchedule7Row(builder); }
@@ -2599,6 +2612,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserSchedule7.Line17Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserSchedule7.Line17Column) || (((double)(this[this.tableUserSchedule7.Line17Column])) != value))) { this[this.tableUserSchedule7.Line17Column] = value; } }
             }
+            public bool IsMaxItNull() { return this.IsNull(this.tableUserSchedule7.MaxItColumn); }
         }
 
         public partial class UserSchedule9DataTable : TypedTableBase<UserSchedule9Row> {
@@ -3042,6 +3056,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserT10.Line2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserT10.Line2Column) || (((double)(this[this.tableUserT10.Line2Column])) != value))) { this[this.tableUserT10.Line2Column] = value; } }
             }
+            public bool IsLine1Null() { return this.IsNull(this.tableUserT10.Line1Column); }
+            public bool IsLine2Null() { return this.IsNull(this.tableUserT10.Line2Column); }
         }
 
         public partial class UserT1Line104DataTable : TypedTableBase<UserT1Line104Row> {
@@ -3602,6 +3618,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine56;
             private DataColumn columnLine58;
             private DataColumn columnLine59;
+            private DataColumn columnLine38;
             public UserT3DataTable() {
                 this.TableName = "UserT3";
                 this.BeginInit();
@@ -3651,6 +3668,7 @@ namespace ZenleRex.TaxEngine {
             public DataColumn Line56Column { get { return this.columnLine56; } }
             public DataColumn Line58Column { get { return this.columnLine58; } }
             public DataColumn Line59Column { get { return this.columnLine59; } }
+            public DataColumn Line38Column { get { return this.columnLine38; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public UserT3Row this[int index] { get { return ((UserT3Row)(this.Rows[index])); } }
@@ -3691,12 +3709,13 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine56 = base.Columns["Line56"];
                 this.columnLine58 = base.Columns["Line58"];
                 this.columnLine59 = base.Columns["Line59"];
+                this.columnLine38 = base.Columns["Line38"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);
-                this.columnRLId = new DataColumn("RLId", typeof(double), null, MappingType.Element);
+                this.columnRLId = new DataColumn("RLId", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRLId);
                 this.columnLine50 = new DataColumn("Line50", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine50);
@@ -3752,6 +3771,9 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine58);
                 this.columnLine59 = new DataColumn("Line59", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine59);
+                base.Columns.Add(new DataColumn("Line26_1", typeof(double), null, MappingType.Element));
+                this.columnLine38 = new DataColumn("Line38", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine38);
             }
             public UserT3Row NewUserT3Row() { return ((UserT3Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserT3Row(builder); }
@@ -3765,9 +3787,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableUserT3.SeqColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableUserT3.SeqColumn] = value; }
             }
-            public double RLId {
-                get { try { return ((double)(this[this.tableUserT3.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserT3.RLIdColumn) || (((double)(this[this.tableUserT3.RLIdColumn])) != value))) { this[this.tableUserT3.RLIdColumn] = value; } }
+            public int RLId {
+                get { try { return ((int)(this[this.tableUserT3.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserT3.RLIdColumn] = value; }
             }
             public double Line50 {
                 get { try { return ((double)(this[this.tableUserT3.Line50Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -3873,6 +3895,21 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserT3.Line59Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserT3.Line59Column) || (((double)(this[this.tableUserT3.Line59Column])) != value))) { this[this.tableUserT3.Line59Column] = value; } }
             }
+            public bool IsRLIdNull() { return this.IsNull(this.tableUserT3.RLIdColumn); }
+            public bool IsLine21Null() { return this.IsNull(this.tableUserT3.Line21Column); }
+            public bool IsLine37Null() { return this.IsNull(this.tableUserT3.Line37Column); }
+            public bool IsLine30Null() { return this.IsNull(this.tableUserT3.Line30Column); }
+            public bool IsLine30_1Null() { return this.IsNull(this.tableUserT3.Line30_1Column); }
+            public bool IsLine24Null() { return this.IsNull(this.tableUserT3.Line24Column); }
+            public bool IsLine25Null() { return this.IsNull(this.tableUserT3.Line25Column); }
+            public bool IsLine25_1Null() { return this.IsNull(this.tableUserT3.Line25_1Column); }
+            public bool IsLine33Null() { return this.IsNull(this.tableUserT3.Line33Column); }
+            public bool IsLine34Null() { return this.IsNull(this.tableUserT3.Line34Column); }
+            public bool IsPercNull() { return this.IsNull(this.tableUserT3.PercColumn); }
+            public bool IsDescNull() { return this.IsNull(this.tableUserT3.DescColumn); }
+            public bool IsCnameNull() { return this.IsNull(this.tableUserT3.CnameColumn); }
+            public bool IsJoinedNull() { return this.IsNull(this.tableUserT3.JoinedColumn); }
+            public bool IsJoinSeqNull() { return this.IsNull(this.tableUserT3.JoinSeqColumn); }
         }
 
         public partial class UserT4ADataTable : TypedTableBase<UserT4ARow> {
@@ -4077,7 +4114,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);
-                this.columnRLId = new DataColumn("RLId", typeof(double), null, MappingType.Element);
+                this.columnRLId = new DataColumn("RLId", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRLId);
                 this.columnLine32 = new DataColumn("Line32", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine32);
@@ -4187,6 +4224,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine34);
                 base.Columns.Add(new DataColumn("Line116", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Line105_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line128", typeof(double), null, MappingType.Element));
             }
             public UserT4ARow NewUserT4ARow() { return ((UserT4ARow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserT4ARow(builder); }
@@ -4200,9 +4238,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableUserT4A.SeqColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableUserT4A.SeqColumn] = value; }
             }
-            public double RLId {
-                get { try { return ((double)(this[this.tableUserT4A.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserT4A.RLIdColumn) || (((double)(this[this.tableUserT4A.RLIdColumn])) != value))) { this[this.tableUserT4A.RLIdColumn] = value; } }
+            public int RLId {
+                get { try { return ((int)(this[this.tableUserT4A.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserT4A.RLIdColumn] = value; }
             }
             public double Line32 {
                 get { try { return ((double)(this[this.tableUserT4A.Line32Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -4408,6 +4446,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserT4A.Line24_1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserT4A.Line24_1Column) || (((double)(this[this.tableUserT4A.Line24_1Column])) != value))) { this[this.tableUserT4A.Line24_1Column] = value; } }
             }
+            public bool IsRLIdNull() { return this.IsNull(this.tableUserT4A.RLIdColumn); }
+            public bool IsLine15Null() { return this.IsNull(this.tableUserT4A.Line15Column); }
         }
 
         public partial class UserT4A28DataTable : TypedTableBase<UserT4A28Row> {
@@ -4538,6 +4578,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserT4AOAS.Line18Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserT4AOAS.Line18Column) || (((double)(this[this.tableUserT4AOAS.Line18Column])) != value))) { this[this.tableUserT4AOAS.Line18Column] = value; } }
             }
+            public bool IsLine18Null() { return this.IsNull(this.tableUserT4AOAS.Line18Column); }
         }
 
         public partial class UserT4APDataTable : TypedTableBase<UserT4APRow> {
@@ -4553,6 +4594,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine20;
             private DataColumn columnLine21;
             private DataColumn columnLine23;
+            private DataColumn columnLine22;
             public UserT4APDataTable() {
                 this.TableName = "UserT4AP";
                 this.BeginInit();
@@ -4585,6 +4627,7 @@ namespace ZenleRex.TaxEngine {
             public DataColumn Line20Column { get { return this.columnLine20; } }
             public DataColumn Line21Column { get { return this.columnLine21; } }
             public DataColumn Line23Column { get { return this.columnLine23; } }
+            public DataColumn Line22Column { get { return this.columnLine22; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public UserT4APRow this[int index] { get { return ((UserT4APRow)(this.Rows[index])); } }
@@ -4608,12 +4651,13 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine20 = base.Columns["Line20"];
                 this.columnLine21 = base.Columns["Line21"];
                 this.columnLine23 = base.Columns["Line23"];
+                this.columnLine22 = base.Columns["Line22"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);
-                this.columnRLId = new DataColumn("RLId", typeof(double), null, MappingType.Element);
+                this.columnRLId = new DataColumn("RLId", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRLId);
                 this.columnLine14 = new DataColumn("Line14", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine14);
@@ -4635,7 +4679,9 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine21);
                 this.columnLine23 = new DataColumn("Line23", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLine23);
-                base.Columns.Add(new DataColumn("Line21b", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line21b", typeof(string), null, MappingType.Element));
+                this.columnLine22 = new DataColumn("Line22", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine22);
             }
             public UserT4APRow NewUserT4APRow() { return ((UserT4APRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserT4APRow(builder); }
@@ -4649,9 +4695,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableUserT4AP.SeqColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableUserT4AP.SeqColumn] = value; }
             }
-            public double RLId {
-                get { try { return ((double)(this[this.tableUserT4AP.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserT4AP.RLIdColumn) || (((double)(this[this.tableUserT4AP.RLIdColumn])) != value))) { this[this.tableUserT4AP.RLIdColumn] = value; } }
+            public int RLId {
+                get { try { return ((int)(this[this.tableUserT4AP.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserT4AP.RLIdColumn] = value; }
             }
             public double Line14 {
                 get { try { return ((double)(this[this.tableUserT4AP.Line14Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -4693,6 +4739,16 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableUserT4AP.Line23Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableUserT4AP.Line23Column] = value; }
             }
+            public bool IsRLIdNull() { return this.IsNull(this.tableUserT4AP.RLIdColumn); }
+            public bool IsLine14Null() { return this.IsNull(this.tableUserT4AP.Line14Column); }
+            public bool IsLine15Null() { return this.IsNull(this.tableUserT4AP.Line15Column); }
+            public bool IsLine16Null() { return this.IsNull(this.tableUserT4AP.Line16Column); }
+            public bool IsLine17Null() { return this.IsNull(this.tableUserT4AP.Line17Column); }
+            public bool IsLine18Null() { return this.IsNull(this.tableUserT4AP.Line18Column); }
+            public bool IsLine19Null() { return this.IsNull(this.tableUserT4AP.Line19Column); }
+            public bool IsUnlnkNull() { return this.IsNull(this.tableUserT4AP.UnlnkColumn); }
+            public bool IsLine21Null() { return this.IsNull(this.tableUserT4AP.Line21Column); }
+            public bool IsLine23Null() { return this.IsNull(this.tableUserT4AP.Line23Column); }
         }
 
         public partial class UserT4EDataTable : TypedTableBase<UserT4ERow> {
@@ -4709,6 +4765,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine22;
             private DataColumn columnLine24;
             private DataColumn columnLine21;
+            private DataColumn columnLine15;
             public UserT4EDataTable() {
                 this.TableName = "UserT4E";
                 this.BeginInit();
@@ -4742,6 +4799,7 @@ namespace ZenleRex.TaxEngine {
             public DataColumn Line22Column { get { return this.columnLine22; } }
             public DataColumn Line24Column { get { return this.columnLine24; } }
             public DataColumn Line21Column { get { return this.columnLine21; } }
+            public DataColumn Line15Column { get { return this.columnLine15; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public UserT4ERow this[int index] { get { return ((UserT4ERow)(this.Rows[index])); } }
@@ -4766,12 +4824,13 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine22 = base.Columns["Line22"];
                 this.columnLine24 = base.Columns["Line24"];
                 this.columnLine21 = base.Columns["Line21"];
+                this.columnLine15 = base.Columns["Line15"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);
-                this.columnRLId = new DataColumn("RLId", typeof(double), null, MappingType.Element);
+                this.columnRLId = new DataColumn("RLId", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRLId);
                 this.columnLine36 = new DataColumn("Line36", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine36);
@@ -4795,7 +4854,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine24);
                 this.columnLine21 = new DataColumn("Line21", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine21);
-                base.Columns.Add(new DataColumn("Line15", typeof(double), null, MappingType.Element));
+                this.columnLine15 = new DataColumn("Line15", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine15);
                 base.Columns.Add(new DataColumn("Line17", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Line33", typeof(double), null, MappingType.Element));
             }
@@ -4811,9 +4871,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableUserT4E.SeqColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableUserT4E.SeqColumn] = value; }
             }
-            public double RLId {
-                get { try { return ((double)(this[this.tableUserT4E.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserT4E.RLIdColumn) || (((double)(this[this.tableUserT4E.RLIdColumn])) != value))) { this[this.tableUserT4E.RLIdColumn] = value; } }
+            public int RLId {
+                get { try { return ((int)(this[this.tableUserT4E.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserT4E.RLIdColumn] = value; }
             }
             public double Line36 {
                 get { try { return ((double)(this[this.tableUserT4E.Line36Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -4831,6 +4891,10 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserT4E.Line7Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserT4E.Line7Column) || (((double)(this[this.tableUserT4E.Line7Column])) != value))) { this[this.tableUserT4E.Line7Column] = value; } }
             }
+            public bool IsRLIdNull() { return this.IsNull(this.tableUserT4E.RLIdColumn); }
+            public bool IsDescNull() { return this.IsNull(this.tableUserT4E.DescColumn); }
+            public bool IsLine23Null() { return this.IsNull(this.tableUserT4E.Line23Column); }
+            public bool IsLine7Null() { return this.IsNull(this.tableUserT4E.Line7Column); }
         }
 
         public partial class UserT4PSDataTable : TypedTableBase<UserT4PSRow> {
@@ -4842,6 +4906,8 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine36;
             private DataColumn columnLine39;
             private DataColumn columnDesc;
+            private DataColumn columnLine25;
+            private DataColumn columnLine31;
             public UserT4PSDataTable() {
                 this.TableName = "UserT4PS";
                 this.BeginInit();
@@ -4870,6 +4936,8 @@ namespace ZenleRex.TaxEngine {
             public DataColumn Line36Column { get { return this.columnLine36; } }
             public DataColumn Line39Column { get { return this.columnLine39; } }
             public DataColumn DescColumn { get { return this.columnDesc; } }
+            public DataColumn Line25Column { get { return this.columnLine25; } }
+            public DataColumn Line31Column { get { return this.columnLine31; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public UserT4PSRow this[int index] { get { return ((UserT4PSRow)(this.Rows[index])); } }
@@ -4889,12 +4957,14 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine36 = base.Columns["Line36"];
                 this.columnLine39 = base.Columns["Line39"];
                 this.columnDesc = base.Columns["Desc"];
+                this.columnLine25 = base.Columns["Line25"];
+                this.columnLine31 = base.Columns["Line31"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);
-                this.columnRLId = new DataColumn("RLId", typeof(double), null, MappingType.Element);
+                this.columnRLId = new DataColumn("RLId", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRLId);
                 this.columnLine34 = new DataColumn("Line34", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine34);
@@ -4908,6 +4978,10 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine39);
                 this.columnDesc = new DataColumn("Desc", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnDesc);
+                this.columnLine25 = new DataColumn("Line25", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine25);
+                this.columnLine31 = new DataColumn("Line31", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine31);
             }
             public UserT4PSRow NewUserT4PSRow() { return ((UserT4PSRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserT4PSRow(builder); }
@@ -4921,9 +4995,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableUserT4PS.SeqColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableUserT4PS.SeqColumn] = value; }
             }
-            public double RLId {
-                get { try { return ((double)(this[this.tableUserT4PS.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserT4PS.RLIdColumn) || (((double)(this[this.tableUserT4PS.RLIdColumn])) != value))) { this[this.tableUserT4PS.RLIdColumn] = value; } }
+            public int RLId {
+                get { try { return ((int)(this[this.tableUserT4PS.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserT4PS.RLIdColumn] = value; }
             }
             public double Line34 {
                 get { try { return ((double)(this[this.tableUserT4PS.Line34Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -4949,6 +5023,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableUserT4PS.DescColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableUserT4PS.DescColumn] = value; }
             }
+            public bool IsRLIdNull() { return this.IsNull(this.tableUserT4PS.RLIdColumn); }
+            public bool IsDescNull() { return this.IsNull(this.tableUserT4PS.DescColumn); }
         }
 
         public partial class UserT4RIFDataTable : TypedTableBase<UserT4RIFRow> {
@@ -5015,7 +5091,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);
-                this.columnRLId = new DataColumn("RLId", typeof(double), null, MappingType.Element);
+                this.columnRLId = new DataColumn("RLId", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRLId);
                 this.columnLine16 = new DataColumn("Line16", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine16);
@@ -5044,9 +5120,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableUserT4RIF.SeqColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableUserT4RIF.SeqColumn] = value; }
             }
-            public double RLId {
-                get { try { return ((double)(this[this.tableUserT4RIF.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserT4RIF.RLIdColumn) || (((double)(this[this.tableUserT4RIF.RLIdColumn])) != value))) { this[this.tableUserT4RIF.RLIdColumn] = value; } }
+            public int RLId {
+                get { try { return ((int)(this[this.tableUserT4RIF.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserT4RIF.RLIdColumn] = value; }
             }
             public double Line16 {
                 get { try { return ((double)(this[this.tableUserT4RIF.Line16Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -5076,6 +5152,10 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserT4RIF.Line28Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserT4RIF.Line28Column) || (((double)(this[this.tableUserT4RIF.Line28Column])) != value))) { this[this.tableUserT4RIF.Line28Column] = value; } }
             }
+            public bool IsRLIdNull() { return this.IsNull(this.tableUserT4RIF.RLIdColumn); }
+            public bool IsLine16Null() { return this.IsNull(this.tableUserT4RIF.Line16Column); }
+            public bool IsLine24Null() { return this.IsNull(this.tableUserT4RIF.Line24Column); }
+            public bool IsLine22_1Null() { return this.IsNull(this.tableUserT4RIF.Line22_1Column); }
         }
 
         public partial class UserT4RSPDataTable : TypedTableBase<UserT4RSPRow> {
@@ -5154,7 +5234,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);
-                this.columnRLId = new DataColumn("RLId", typeof(double), null, MappingType.Element);
+                this.columnRLId = new DataColumn("RLId", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRLId);
                 this.columnLine22 = new DataColumn("Line22", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine22);
@@ -5191,9 +5271,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableUserT4RSP.SeqColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableUserT4RSP.SeqColumn] = value; }
             }
-            public double RLId {
-                get { try { return ((double)(this[this.tableUserT4RSP.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserT4RSP.RLIdColumn) || (((double)(this[this.tableUserT4RSP.RLIdColumn])) != value))) { this[this.tableUserT4RSP.RLIdColumn] = value; } }
+            public int RLId {
+                get { try { return ((int)(this[this.tableUserT4RSP.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserT4RSP.RLIdColumn] = value; }
             }
             public double Line22 {
                 get { try { return ((double)(this[this.tableUserT4RSP.Line22Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -5239,9 +5319,12 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserT4RSP.Line30Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserT4RSP.Line30Column) || (((double)(this[this.tableUserT4RSP.Line30Column])) != value))) { this[this.tableUserT4RSP.Line30Column] = value; } }
             }
+            public bool IsRLIdNull() { return this.IsNull(this.tableUserT4RSP.RLIdColumn); }
         }
 
         public partial class UserT5006DataTable : TypedTableBase<UserT5006Row> {
+            private DataColumn columnLine11;
+            private DataColumn columnLine11_1;
             public UserT5006DataTable() {
                 this.TableName = "UserT5006";
                 this.BeginInit();
@@ -5262,6 +5345,8 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn Line11Column { get { return this.columnLine11; } }
+            public DataColumn Line11_1Column { get { return this.columnLine11_1; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public UserT5006Row this[int index] { get { return ((UserT5006Row)(this.Rows[index])); } }
@@ -5273,10 +5358,16 @@ namespace ZenleRex.TaxEngine {
             }
             protected override DataTable CreateInstance() { return new UserT5006DataTable(); }
             internal void InitVars() {
+                this.columnLine11 = base.Columns["Line11"];
+                this.columnLine11_1 = base.Columns["Line11_1"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
+                this.columnLine11 = new DataColumn("Line11", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine11);
+                this.columnLine11_1 = new DataColumn("Line11_1", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine11_1);
             }
             public UserT5006Row NewUserT5006Row() { return ((UserT5006Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserT5006Row(builder); }
@@ -5293,6 +5384,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnRLId;
             private DataColumn columnLine11;
             private DataColumn columnDesc;
+            private DataColumn columnLine10;
             public UserT5007DataTable() {
                 this.TableName = "UserT5007";
                 this.BeginInit();
@@ -5317,6 +5409,7 @@ namespace ZenleRex.TaxEngine {
             public DataColumn RLIdColumn { get { return this.columnRLId; } }
             public DataColumn Line11Column { get { return this.columnLine11; } }
             public DataColumn DescColumn { get { return this.columnDesc; } }
+            public DataColumn Line10Column { get { return this.columnLine10; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public UserT5007Row this[int index] { get { return ((UserT5007Row)(this.Rows[index])); } }
@@ -5332,17 +5425,20 @@ namespace ZenleRex.TaxEngine {
                 this.columnRLId = base.Columns["RLId"];
                 this.columnLine11 = base.Columns["Line11"];
                 this.columnDesc = base.Columns["Desc"];
+                this.columnLine10 = base.Columns["Line10"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);
-                this.columnRLId = new DataColumn("RLId", typeof(double), null, MappingType.Element);
+                this.columnRLId = new DataColumn("RLId", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRLId);
                 this.columnLine11 = new DataColumn("Line11", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine11);
                 this.columnDesc = new DataColumn("Desc", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnDesc);
+                this.columnLine10 = new DataColumn("Line10", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine10);
             }
             public UserT5007Row NewUserT5007Row() { return ((UserT5007Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserT5007Row(builder); }
@@ -5356,9 +5452,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableUserT5007.SeqColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableUserT5007.SeqColumn] = value; }
             }
-            public double RLId {
-                get { try { return ((double)(this[this.tableUserT5007.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserT5007.RLIdColumn) || (((double)(this[this.tableUserT5007.RLIdColumn])) != value))) { this[this.tableUserT5007.RLIdColumn] = value; } }
+            public int RLId {
+                get { try { return ((int)(this[this.tableUserT5007.RLIdColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableUserT5007.RLIdColumn] = value; }
             }
             public double Line11 {
                 get { try { return ((double)(this[this.tableUserT5007.Line11Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -5368,6 +5464,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableUserT5007.DescColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableUserT5007.DescColumn] = value; }
             }
+            public bool IsRLIdNull() { return this.IsNull(this.tableUserT5007.RLIdColumn); }
+            public bool IsDescNull() { return this.IsNull(this.tableUserT5007.DescColumn); }
         }
 
         public partial class UserT778DataTable : TypedTableBase<UserT778Row> {
@@ -5661,17 +5759,17 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnCsin);
                 this.columnLineC1 = new DataColumn("LineC1", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLineC1);
-                this.columnCa = new DataColumn("Ca", typeof(double), null, MappingType.Element);
+                this.columnCa = new DataColumn("Ca", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnCa);
-                this.columnCb = new DataColumn("Cb", typeof(double), null, MappingType.Element);
+                this.columnCb = new DataColumn("Cb", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnCb);
-                this.columnCc = new DataColumn("Cc", typeof(double), null, MappingType.Element);
+                this.columnCc = new DataColumn("Cc", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnCc);
-                this.columnCd = new DataColumn("Cd", typeof(double), null, MappingType.Element);
+                this.columnCd = new DataColumn("Cd", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnCd);
-                this.columnCe = new DataColumn("Ce", typeof(double), null, MappingType.Element);
+                this.columnCe = new DataColumn("Ce", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnCe);
-                this.columnCf = new DataColumn("Cf", typeof(double), null, MappingType.Element);
+                this.columnCf = new DataColumn("Cf", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnCf);
                 this.columnLineD4 = new DataColumn("LineD4", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLineD4);
@@ -5848,6 +5946,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserT778.LineD25Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserT778.LineD25Column) || (((double)(this[this.tableUserT778.LineD25Column])) != value))) { this[this.tableUserT778.LineD25Column] = value; } }
             }
+            public bool IsWdwClmNull() { return this.IsNull(this.tableUserT778.WdwClmColumn); }
         }
 
         public partial class UserTaxableIncomeDataTable : TypedTableBase<UserTaxableIncomeRow> {
@@ -5884,6 +5983,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine257;
             private DataColumn columnL25999;
             private DataColumn columnLine257_1;
+            private DataColumn columnLine206;
             public UserTaxableIncomeDataTable() {
                 this.TableName = "UserTaxableIncome";
                 this.BeginInit();
@@ -5937,6 +6037,7 @@ namespace ZenleRex.TaxEngine {
             public DataColumn Line257Column { get { return this.columnLine257; } }
             public DataColumn L25999Column { get { return this.columnL25999; } }
             public DataColumn Line257_1Column { get { return this.columnLine257_1; } }
+            public DataColumn Line206Column { get { return this.columnLine206; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public UserTaxableIncomeRow this[int index] { get { return ((UserTaxableIncomeRow)(this.Rows[index])); } }
@@ -5981,6 +6082,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine257 = base.Columns["Line257"];
                 this.columnL25999 = base.Columns["L25999"];
                 this.columnLine257_1 = base.Columns["Line257_1"];
+                this.columnLine206 = base.Columns["Line206"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
@@ -6020,7 +6122,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine250);
                 this.columnLine256_4 = new DataColumn("Line256_4", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine256_4);
-                this.columnLine250_OV = new DataColumn("Line250_OV", typeof(double), null, MappingType.Element);
+                this.columnLine250_OV = new DataColumn("Line250_OV", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnLine250_OV);
                 this.columnLine249_1 = new DataColumn("Line249_1", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine249_1);
@@ -6050,6 +6152,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL25999);
                 this.columnLine257_1 = new DataColumn("Line257_1", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine257_1);
+                this.columnLine206 = new DataColumn("Line206", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine206);
             }
             public UserTaxableIncomeRow NewUserTaxableIncomeRow() { return ((UserTaxableIncomeRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserTaxableIncomeRow(builder); }
@@ -6131,9 +6235,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserTaxableIncome.Line256_4Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserTaxableIncome.Line256_4Column) || (((double)(this[this.tableUserTaxableIncome.Line256_4Column])) != value))) { this[this.tableUserTaxableIncome.Line256_4Column] = value; } }
             }
-            public double Line250_OV {
-                get { try { return ((double)(this[this.tableUserTaxableIncome.Line250_OVColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserTaxableIncome.Line250_OVColumn) || (((double)(this[this.tableUserTaxableIncome.Line250_OVColumn])) != value))) { this[this.tableUserTaxableIncome.Line250_OVColumn] = value; } }
+            public string Line250_OV {
+                get { try { return ((string)(this[this.tableUserTaxableIncome.Line250_OVColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserTaxableIncome.Line250_OVColumn] = value; }
             }
             public double Line249_1 {
                 get { try { return ((double)(this[this.tableUserTaxableIncome.Line249_1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -6191,6 +6295,11 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserTaxableIncome.Line257_1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserTaxableIncome.Line257_1Column) || (((double)(this[this.tableUserTaxableIncome.Line257_1Column])) != value))) { this[this.tableUserTaxableIncome.Line257_1Column] = value; } }
             }
+            public double Line206 {
+                get { try { return ((double)(this[this.tableUserTaxableIncome.Line206Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableUserTaxableIncome.Line206Column) || (((double)(this[this.tableUserTaxableIncome.Line206Column])) != value))) { this[this.tableUserTaxableIncome.Line206Column] = value; } }
+            }
+            public bool IsLine250_OVNull() { return this.IsNull(this.tableUserTaxableIncome.Line250_OVColumn); }
         }
 
         public partial class UserTaxResultDataTable : TypedTableBase<UserTaxResultRow> {
@@ -6489,7 +6598,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine483 = new DataColumn("Line483", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine483);
                 base.Columns.Add(new DataColumn("HasEmail", typeof(string), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("HasDD", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HasDD", typeof(string), null, MappingType.Element));
             }
             public UserTaxResultRow NewUserTaxResultRow() { return ((UserTaxResultRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserTaxResultRow(builder); }
@@ -6707,6 +6816,7 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableUserTaxResult.Line483Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableUserTaxResult.Line483Column) || (((double)(this[this.tableUserTaxResult.Line483Column])) != value))) { this[this.tableUserTaxResult.Line483Column] = value; } }
             }
+            public bool IsLine485Null() { return this.IsNull(this.tableUserTaxResult.Line485Column); }
         }
 
         public partial class UserTSlipFormsDataTable : TypedTableBase<UserTSlipFormsRow> {
@@ -7063,6 +7173,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableYTS14.Line13Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableYTS14.Line13Column) || (((double)(this[this.tableYTS14.Line13Column])) != value))) { this[this.tableYTS14.Line13Column] = value; } }
             }
+            public bool IsL7OvNull() { return this.IsNull(this.tableYTS14.L7OvColumn); }
+            public bool IsL14OvNull() { return this.IsNull(this.tableYTS14.L14OvColumn); }
         }
 
         public partial class YTS14CCA1DataTable : TypedTableBase<YTS14CCA1Row> {

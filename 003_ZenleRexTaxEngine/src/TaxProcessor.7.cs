@@ -37,7 +37,7 @@ public abstract class TaxProcessor : T5013ProcessorBase
       {
         // The spouse's net income is year-end line 150 minus line 206. A single taxpayer counts as
         // 0.
-        return spData.UserIncome.Line150_YE - spData.UserTaxableIncome.Line206;
+        return spData.UserIncome[0].Line150_YE - spData.UserTaxableIncome[0].Line206;
       }
       else
       {
