@@ -2019,7 +2019,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnArt);
                 this.columnAdp_p = new DataColumn("Adp_p", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnAdp_p);
-                this.columnclaim = new DataColumn("claim", typeof(double), null, MappingType.Element);
+                this.columnclaim = new DataColumn("claim", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnclaim);
                 this.columnFWS_2 = new DataColumn("FWS_2", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnFWS_2);
@@ -2047,19 +2047,19 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnDependClm);
                 this.columnaddr = new DataColumn("addr", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnaddr);
-                this.columnMedClm = new DataColumn("MedClm", typeof(double), null, MappingType.Element);
+                this.columnMedClm = new DataColumn("MedClm", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnMedClm);
                 this.columnmed = new DataColumn("med", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnmed);
                 this.columnmedP = new DataColumn("medP", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnmedP);
-                this.columnTuiTr_pCl = new DataColumn("TuiTr_pCl", typeof(double), null, MappingType.Element);
+                this.columnTuiTr_pCl = new DataColumn("TuiTr_pCl", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnTuiTr_pCl);
-                this.columnTuiTrCl = new DataColumn("TuiTrCl", typeof(double), null, MappingType.Element);
+                this.columnTuiTrCl = new DataColumn("TuiTrCl", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnTuiTrCl);
                 this.columnQC275 = new DataColumn("QC275", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnQC275);
-                this.columnIncNil = new DataColumn("IncNil", typeof(double), null, MappingType.Element);
+                this.columnIncNil = new DataColumn("IncNil", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnIncNil);
                 this.columnTuiTr_p2 = new DataColumn("TuiTr_p2", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnTuiTr_p2);
@@ -2148,9 +2148,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableDependant.Adp_pColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableDependant.Adp_pColumn) || (((double)(this[this.tableDependant.Adp_pColumn])) != value))) { this[this.tableDependant.Adp_pColumn] = value; } }
             }
-            public double claim {
-                get { try { return ((double)(this[this.tableDependant.claimColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableDependant.claimColumn) || (((double)(this[this.tableDependant.claimColumn])) != value))) { this[this.tableDependant.claimColumn] = value; } }
+            public string claim {
+                get { try { return ((string)(this[this.tableDependant.claimColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableDependant.claimColumn] = value; }
             }
             public double FWS_2 {
                 get { try { return ((double)(this[this.tableDependant.FWS_2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -2204,9 +2204,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableDependant.addrColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableDependant.addrColumn] = value; }
             }
-            public double MedClm {
-                get { try { return ((double)(this[this.tableDependant.MedClmColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableDependant.MedClmColumn) || (((double)(this[this.tableDependant.MedClmColumn])) != value))) { this[this.tableDependant.MedClmColumn] = value; } }
+            public string MedClm {
+                get { try { return ((string)(this[this.tableDependant.MedClmColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableDependant.MedClmColumn] = value; }
             }
             public double med {
                 get { try { return ((double)(this[this.tableDependant.medColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -2216,13 +2216,13 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableDependant.medPColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableDependant.medPColumn) || (((double)(this[this.tableDependant.medPColumn])) != value))) { this[this.tableDependant.medPColumn] = value; } }
             }
-            public double TuiTr_pCl {
-                get { try { return ((double)(this[this.tableDependant.TuiTr_pClColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableDependant.TuiTr_pClColumn) || (((double)(this[this.tableDependant.TuiTr_pClColumn])) != value))) { this[this.tableDependant.TuiTr_pClColumn] = value; } }
+            public string TuiTr_pCl {
+                get { try { return ((string)(this[this.tableDependant.TuiTr_pClColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableDependant.TuiTr_pClColumn] = value; }
             }
-            public double TuiTrCl {
-                get { try { return ((double)(this[this.tableDependant.TuiTrClColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableDependant.TuiTrClColumn) || (((double)(this[this.tableDependant.TuiTrClColumn])) != value))) { this[this.tableDependant.TuiTrClColumn] = value; } }
+            public string TuiTrCl {
+                get { try { return ((string)(this[this.tableDependant.TuiTrClColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableDependant.TuiTrClColumn] = value; }
             }
             public bool IschildNull() { return this.IsNull(this.tableDependant.childColumn); }
             public bool IsfnameNull() { return this.IsNull(this.tableDependant.fnameColumn); }

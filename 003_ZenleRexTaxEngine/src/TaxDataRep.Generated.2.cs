@@ -6923,19 +6923,19 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnDD4);
                 this.columnSin4 = new DataColumn("Sin4", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnSin4);
-                this.columnFn1 = new DataColumn("Fn1", typeof(double), null, MappingType.Element);
+                this.columnFn1 = new DataColumn("Fn1", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnFn1);
-                this.columnRel1 = new DataColumn("Rel1", typeof(double), null, MappingType.Element);
+                this.columnRel1 = new DataColumn("Rel1", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnRel1);
-                this.columnDY1 = new DataColumn("DY1", typeof(double), null, MappingType.Element);
+                this.columnDY1 = new DataColumn("DY1", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnDY1);
-                this.columnDM1 = new DataColumn("DM1", typeof(double), null, MappingType.Element);
+                this.columnDM1 = new DataColumn("DM1", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnDM1);
-                this.columnDD1 = new DataColumn("DD1", typeof(double), null, MappingType.Element);
+                this.columnDD1 = new DataColumn("DD1", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnDD1);
-                this.columnSin1 = new DataColumn("Sin1", typeof(double), null, MappingType.Element);
+                this.columnSin1 = new DataColumn("Sin1", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnSin1);
-                this.columnFn2 = new DataColumn("Fn2", typeof(double), null, MappingType.Element);
+                this.columnFn2 = new DataColumn("Fn2", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnFn2);
             }
             public MBDepRow NewMBDepRow() { return ((MBDepRow)(this.NewRow())); }
@@ -8258,7 +8258,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("L5522_2", typeof(string), null, MappingType.Element));
                 this.columnL5522_b = new DataColumn("L5522_b", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnL5522_b);
-                base.Columns.Add(new DataColumn("NAC", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("NAC", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("L488", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("DTchg", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("L9905", typeof(string), null, MappingType.Element));

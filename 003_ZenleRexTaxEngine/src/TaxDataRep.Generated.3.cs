@@ -5889,7 +5889,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine145);
                 this.columnLine146 = new DataColumn("Line146", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine146);
-                base.Columns.Add(new DataColumn("TaxYear", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("TaxYear", typeof(int), null, MappingType.Element));
             }
             public ProfileIncY1Row NewProfileIncY1Row() { return ((ProfileIncY1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ProfileIncY1Row(builder); }

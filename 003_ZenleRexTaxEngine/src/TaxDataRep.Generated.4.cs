@@ -6026,7 +6026,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLO8);
                 this.columnLineO = new DataColumn("LineO", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLineO);
-                this.columnEmpNm = new DataColumn("EmpNm", typeof(double), null, MappingType.Element);
+                this.columnEmpNm = new DataColumn("EmpNm", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnEmpNm);
                 this.columnLineBB = new DataColumn("LineBB", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLineBB);

@@ -2501,7 +2501,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);
-                this.columnElect = new DataColumn("Elect", typeof(double), null, MappingType.Element);
+                this.columnElect = new DataColumn("Elect", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnElect);
                 this.columnLineA = new DataColumn("LineA", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLineA);
@@ -2560,9 +2560,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableT1139F.SeqColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableT1139F.SeqColumn] = value; }
             }
-            public double Elect {
-                get { try { return ((double)(this[this.tableT1139F.ElectColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableT1139F.ElectColumn) || (((double)(this[this.tableT1139F.ElectColumn])) != value))) { this[this.tableT1139F.ElectColumn] = value; } }
+            public string Elect {
+                get { try { return ((string)(this[this.tableT1139F.ElectColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1139F.ElectColumn] = value; }
             }
             public double LineA {
                 get { try { return ((double)(this[this.tableT1139F.LineAColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -8011,7 +8011,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
-                this.columnAddMinus = new DataColumn("AddMinus", typeof(double), null, MappingType.Element);
+                this.columnAddMinus = new DataColumn("AddMinus", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnAddMinus);
                 this.columnNewAmt = new DataColumn("NewAmt", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnNewAmt);
@@ -8028,9 +8028,9 @@ namespace ZenleRex.TaxEngine {
         public partial class T1ADJ_CRow : DataRow {
             private T1ADJ_CDataTable tableT1ADJ_C;
             internal T1ADJ_CRow(DataRowBuilder rb) : base(rb) { this.tableT1ADJ_C = ((T1ADJ_CDataTable)(this.Table)); }
-            public double AddMinus {
-                get { try { return ((double)(this[this.tableT1ADJ_C.AddMinusColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableT1ADJ_C.AddMinusColumn) || (((double)(this[this.tableT1ADJ_C.AddMinusColumn])) != value))) { this[this.tableT1ADJ_C.AddMinusColumn] = value; } }
+            public string AddMinus {
+                get { try { return ((string)(this[this.tableT1ADJ_C.AddMinusColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT1ADJ_C.AddMinusColumn] = value; }
             }
             public double NewAmt {
                 get { try { return ((double)(this[this.tableT1ADJ_C.NewAmtColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }

@@ -44,9 +44,9 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("DD_BrNu", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("DD_InNu", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("DD_AcNu", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("DD_BrNu", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("DD_InNu", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("DD_AcNu", typeof(string), null, MappingType.Element));
             }
             public T1DDRow NewT1DDRow() { return ((T1DDRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T1DDRow(builder); }
@@ -2198,7 +2198,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnBN2);
                 this.columnBN3 = new DataColumn("BN3", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnBN3);
-                this.columnAccMethod = new DataColumn("AccMethod", typeof(double), null, MappingType.Element);
+                this.columnAccMethod = new DataColumn("AccMethod", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnAccMethod);
                 this.columnWbC = new DataColumn("WbC", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnWbC);
@@ -2214,7 +2214,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnWbSt4);
                 this.columnWbSt5 = new DataColumn("WbSt5", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnWbSt5);
-                base.Columns.Add(new DataColumn("IndCode", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("IndCode", typeof(string), null, MappingType.Element));
             }
             public T2042P1Row NewT2042P1Row() { return ((T2042P1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2042P1Row(builder); }
@@ -2396,9 +2396,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2042P1.BN3Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2042P1.BN3Column) || (((double)(this[this.tableT2042P1.BN3Column])) != value))) { this[this.tableT2042P1.BN3Column] = value; } }
             }
-            public double AccMethod {
-                get { try { return ((double)(this[this.tableT2042P1.AccMethodColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableT2042P1.AccMethodColumn) || (((double)(this[this.tableT2042P1.AccMethodColumn])) != value))) { this[this.tableT2042P1.AccMethodColumn] = value; } }
+            public string AccMethod {
+                get { try { return ((string)(this[this.tableT2042P1.AccMethodColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT2042P1.AccMethodColumn] = value; }
             }
             public string WbC {
                 get { try { return ((string)(this[this.tableT2042P1.WbCColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
@@ -10146,7 +10146,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnCol6);
                 this.columnCol7 = new DataColumn("Col7", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnCol7);
-                this.columnZone = new DataColumn("Zone", typeof(double), null, MappingType.Element);
+                this.columnZone = new DataColumn("Zone", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnZone);
                 this.columntrip = new DataColumn("trip", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columntrip);
@@ -10183,9 +10183,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT2222Att.Col7Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT2222Att.Col7Column) || (((double)(this[this.tableT2222Att.Col7Column])) != value))) { this[this.tableT2222Att.Col7Column] = value; } }
             }
-            public double Zone {
-                get { try { return ((double)(this[this.tableT2222Att.ZoneColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableT2222Att.ZoneColumn) || (((double)(this[this.tableT2222Att.ZoneColumn])) != value))) { this[this.tableT2222Att.ZoneColumn] = value; } }
+            public string Zone {
+                get { try { return ((string)(this[this.tableT2222Att.ZoneColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT2222Att.ZoneColumn] = value; }
             }
             public bool IsZoneNull() { return this.IsNull(this.tableT2222Att.ZoneColumn); }
         }
@@ -11152,7 +11152,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
-                this.columnYear = new DataColumn("Year", typeof(double), null, MappingType.Element);
+                this.columnYear = new DataColumn("Year", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnYear);
                 this.columnL6765 = new DataColumn("L6765", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL6765);
@@ -11183,9 +11183,9 @@ namespace ZenleRex.TaxEngine {
         public partial class T5004Row : DataRow {
             private T5004DataTable tableT5004;
             internal T5004Row(DataRowBuilder rb) : base(rb) { this.tableT5004 = ((T5004DataTable)(this.Table)); }
-            public double Year {
-                get { try { return ((double)(this[this.tableT5004.YearColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableT5004.YearColumn) || (((double)(this[this.tableT5004.YearColumn])) != value))) { this[this.tableT5004.YearColumn] = value; } }
+            public string Year {
+                get { try { return ((string)(this[this.tableT5004.YearColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableT5004.YearColumn] = value; }
             }
             public double L6765 {
                 get { try { return ((double)(this[this.tableT5004.L6765Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }

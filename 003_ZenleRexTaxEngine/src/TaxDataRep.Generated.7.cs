@@ -737,7 +737,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine30);
                 this.columnLine31 = new DataColumn("Line31", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine31);
-                this.columnQ1 = new DataColumn("Q1", typeof(double), null, MappingType.Element);
+                this.columnQ1 = new DataColumn("Q1", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnQ1);
                 this.columnQ2 = new DataColumn("Q2", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnQ2);
@@ -775,9 +775,9 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnQ18);
                 this.columnQ19 = new DataColumn("Q19", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnQ19);
-                this.columnQ20 = new DataColumn("Q20", typeof(double), null, MappingType.Element);
+                this.columnQ20 = new DataColumn("Q20", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnQ20);
-                this.columnQ21 = new DataColumn("Q21", typeof(double), null, MappingType.Element);
+                this.columnQ21 = new DataColumn("Q21", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnQ21);
             }
             public T657P1Row NewT657P1Row() { return ((T657P1Row)(this.NewRow())); }
@@ -9000,7 +9000,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine478);
                 this.columnLine479 = new DataColumn("Line479", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine479);
-                this.columnSMS = new DataColumn("SMS", typeof(double), null, MappingType.Element);
+                this.columnSMS = new DataColumn("SMS", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnSMS);
                 this.columnSnDate = new DataColumn("SnDate", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnSnDate);
@@ -12610,7 +12610,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnResDec31);
                 this.columnEmail = new DataColumn("Email", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnEmail);
-                this.columnTlicho2 = new DataColumn("Tlicho2", typeof(double), null, MappingType.Element);
+                this.columnTlicho2 = new DataColumn("Tlicho2", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnTlicho2);
                 this.columnTaxYear = new DataColumn("TaxYear", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnTaxYear);
@@ -12624,7 +12624,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnNameInit);
                 this.columnStreetNo = new DataColumn("StreetNo", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnStreetNo);
-                this.columnCitizen = new DataColumn("Citizen", typeof(double), null, MappingType.Element);
+                this.columnCitizen = new DataColumn("Citizen", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnCitizen);
                 this.columnElectionsCanada = new DataColumn("ElectionsCanada", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnElectionsCanada);
@@ -12634,13 +12634,13 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnNameChanged);
                 base.Columns.Add(new DataColumn("Confirmation", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("FileTmDt", typeof(string), null, MappingType.Element));
-                this.columnSpouseNoInc = new DataColumn("SpouseNoInc", typeof(double), null, MappingType.Element);
+                this.columnSpouseNoInc = new DataColumn("SpouseNoInc", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnSpouseNoInc);
                 base.Columns.Add(new DataColumn("NetExlude", typeof(string), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("Title", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Title", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("SpouseEntryDate", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ResCur", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("ResSelf", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("ResSelf", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ThemeCL", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("MaritStChg", typeof(string), null, MappingType.Element));
             }
@@ -12816,9 +12816,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableUserInfo.EmailColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableUserInfo.EmailColumn] = value; }
             }
-            public double Tlicho2 {
-                get { try { return ((double)(this[this.tableUserInfo.Tlicho2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserInfo.Tlicho2Column) || (((double)(this[this.tableUserInfo.Tlicho2Column])) != value))) { this[this.tableUserInfo.Tlicho2Column] = value; } }
+            public string Tlicho2 {
+                get { try { return ((string)(this[this.tableUserInfo.Tlicho2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserInfo.Tlicho2Column] = value; }
             }
             public double TaxYear {
                 get { try { return ((double)(this[this.tableUserInfo.TaxYearColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -12844,9 +12844,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableUserInfo.StreetNoColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableUserInfo.StreetNoColumn] = value; }
             }
-            public double Citizen {
-                get { try { return ((double)(this[this.tableUserInfo.CitizenColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserInfo.CitizenColumn) || (((double)(this[this.tableUserInfo.CitizenColumn])) != value))) { this[this.tableUserInfo.CitizenColumn] = value; } }
+            public string Citizen {
+                get { try { return ((string)(this[this.tableUserInfo.CitizenColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserInfo.CitizenColumn] = value; }
             }
             public string ElectionsCanada {
                 get { try { return ((string)(this[this.tableUserInfo.ElectionsCanadaColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }

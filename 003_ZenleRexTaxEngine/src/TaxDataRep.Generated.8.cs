@@ -3035,7 +3035,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
-                this.columnLine1 = new DataColumn("Line1", typeof(double), null, MappingType.Element);
+                this.columnLine1 = new DataColumn("Line1", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnLine1);
                 this.columnLine2 = new DataColumn("Line2", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine2);
@@ -3048,9 +3048,9 @@ namespace ZenleRex.TaxEngine {
         public partial class UserT10Row : DataRow {
             private UserT10DataTable tableUserT10;
             internal UserT10Row(DataRowBuilder rb) : base(rb) { this.tableUserT10 = ((UserT10DataTable)(this.Table)); }
-            public double Line1 {
-                get { try { return ((double)(this[this.tableUserT10.Line1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableUserT10.Line1Column) || (((double)(this[this.tableUserT10.Line1Column])) != value))) { this[this.tableUserT10.Line1Column] = value; } }
+            public string Line1 {
+                get { try { return ((string)(this[this.tableUserT10.Line1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableUserT10.Line1Column] = value; }
             }
             public double Line2 {
                 get { try { return ((double)(this[this.tableUserT10.Line2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
