@@ -47,6 +47,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnAmount = new DataColumn("Amount", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnAmount);
             }
@@ -5459,6 +5460,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnRentAmt = new DataColumn("RentAmt", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnRentAmt);
                 this.columnNbMonths = new DataColumn("NbMonths", typeof(int), null, MappingType.Element);
@@ -5659,6 +5661,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSIN);
+                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnCName = new DataColumn("CName", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnCName);
                 this.columnAmtColD = new DataColumn("AmtColD", typeof(double), null, MappingType.Element);

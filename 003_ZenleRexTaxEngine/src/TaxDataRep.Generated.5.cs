@@ -1482,6 +1482,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnGen = new DataColumn("Gen", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnGen);
                 this.columnDesc = new DataColumn("Desc", typeof(string), null, MappingType.Element);
@@ -1591,6 +1592,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnGen = new DataColumn("Gen", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnGen);
                 this.columnDesc = new DataColumn("Desc", typeof(string), null, MappingType.Element);
@@ -1707,6 +1709,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnGen = new DataColumn("Gen", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnGen);
                 this.columnDesc = new DataColumn("Desc", typeof(string), null, MappingType.Element);
@@ -1826,6 +1829,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnGen = new DataColumn("Gen", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnGen);
                 this.columnDesc = new DataColumn("Desc", typeof(string), null, MappingType.Element);
@@ -1949,6 +1953,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnGen = new DataColumn("Gen", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnGen);
                 this.columnDesc = new DataColumn("Desc", typeof(string), null, MappingType.Element);
@@ -2068,6 +2073,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnDes2 = new DataColumn("Des2", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnDes2);
                 this.columnCode = new DataColumn("Code", typeof(string), null, MappingType.Element);
@@ -8011,6 +8017,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnAddMinus = new DataColumn("AddMinus", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnAddMinus);
                 this.columnNewAmt = new DataColumn("NewAmt", typeof(double), null, MappingType.Element);

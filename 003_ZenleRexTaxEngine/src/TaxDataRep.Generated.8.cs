@@ -3035,6 +3035,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnLine1 = new DataColumn("Line1", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnLine1);
                 this.columnLine2 = new DataColumn("Line2", typeof(double), null, MappingType.Element);
@@ -7230,6 +7231,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnCol6 = new DataColumn("Col6", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnCol6);
                 this.columnCol4 = new DataColumn("Col4", typeof(double), null, MappingType.Element);
@@ -7330,6 +7332,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnCol6 = new DataColumn("Col6", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnCol6);
                 this.columnCol4 = new DataColumn("Col4", typeof(double), null, MappingType.Element);
