@@ -8566,9 +8566,10 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
-                this.columnLineB = new DataColumn("LineB", typeof(double), null, MappingType.Element);
+                this.columnLineB = new DataColumn("LineB", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLineB);
                 base.Columns.Add(new DataColumn("LineA", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("LineC", typeof(int), null, MappingType.Element));
             }
             public T2202Row NewT2202Row() { return ((T2202Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2202Row(builder); }
