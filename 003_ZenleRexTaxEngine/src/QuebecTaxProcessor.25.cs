@@ -3,7 +3,6 @@ using System.Reflection.Metadata;
 namespace ZenleRex.TaxEngine;
 
 using System;
-using System.Data.SQLite;
 using System.Security;
 
 public partial class QuebecTaxProcessor : ProvincialTaxProcessor

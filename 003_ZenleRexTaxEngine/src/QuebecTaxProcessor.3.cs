@@ -5,12 +5,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using ZenleRex.TaxEngine.MRQXML;
 using R = ZenleRex.TaxEngine.MRQXML;
-using static ZenleRex.TaxEngine.QuebecTable;
-using static ZenleRex.TaxEngine.ProvincialTaxFormsEntry;
-using static ZenleRex.TaxEngine.FieRow;
-using static ZenleRex.TaxEngine.TaxDataRepExt;
 using static ZenleRex.TaxEngine.TaxQCDataRep;
-using static ZenleRex.TaxEngine.FormEngineMgr;
 
 namespace ZenleRex.TaxEngine
 {

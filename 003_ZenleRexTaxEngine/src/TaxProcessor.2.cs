@@ -5,8 +5,6 @@ using System.Data;
 using System.Security.Cryptography;
 using System.Text;
 using ZenleRex.TaxEngine;
-using static ZenleRex.TaxConfig;
-using static ZenleRex.Utilities;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.VisualBasic;
 

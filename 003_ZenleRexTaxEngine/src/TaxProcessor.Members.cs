@@ -73,7 +73,7 @@ namespace ZenleRex.TaxEngine
         #region Provincial hooks
         // The provincial part of the T1206 (tax on split income) columns, and of line 58480.
         protected virtual double T1206LineCol3 { get { return 0; } }
-        protected virtual double T1206LineCol4 { get { return 0; } }
+        protected virtual double T1206LineCol4 { set { } }
         protected virtual double T1206LineCol5 { get { return 0; } }
         protected virtual double T1206LineCol6 { get { return 0; } }
         protected virtual double T1206LineCol7 { get { return 0; } }
