@@ -260,7 +260,7 @@ namespace ZenleRex.TaxEngine
 
         private void GetPF479Errors(StringCollection PF479Errors)
         {
-            var p479 = engMgr.DataCache.MB479A.Rows[rowId] as Data.TaxDataSet.MB479ARow;
+            var p479 = engMgr.DataCache.MB479A.Rows[rowId] as TaxDataRep.MB479ARow;
 
             if (Nzero(P479.Line52) && Zero(userIncome.Line122 + userIncome.Line135N + userIncome.Line137N))
             {
@@ -530,7 +530,7 @@ namespace ZenleRex.TaxEngine
         {
             var tot = 0.00;
             for (int i = 9; i <= 20; i++)
-                tot += engMgr.DataCache.P428.GetValue("Line" + Convert.ToString(i));
+                tot += engMgr.DataCache.P428.GetValue(engMgr.DataCache.P428.Columns["Line" + Convert.ToString(i)]);
 
             tot += P428.L5833;
             tot += P428.L5839;
@@ -583,7 +583,7 @@ namespace ZenleRex.TaxEngine
 
         private void ProcessMB428A()
         {
-            var p428A = engMgr.DataCache.MB428A.Rows[rowId] as Data.TaxDataSet.MB428ARow;
+            var p428A = engMgr.DataCache.MB428A.Rows[rowId] as TaxDataRep.MB428ARow;
             var s2    = engMgr.DataCache.PS2.Rows[rowId] as PS2Row;
             var isBankrupt = engMgr.IsBankrupt;
             float prorateFactor = isBankrupt ? 1.0f : ProrateFactor;
@@ -1007,7 +1007,7 @@ namespace ZenleRex.TaxEngine
 
         private void processMBDependants()
         {
-            var depRow = engMgr.DataCache.MBDep.Rows[rowId] as Data.TaxDataSet.MBDepRow;
+            var depRow = engMgr.DataCache.MBDep.Rows[rowId] as TaxDataRep.MBDepRow;
             if (depRow == null)
             {
                 return;
@@ -1018,7 +1018,7 @@ namespace ZenleRex.TaxEngine
 
             foreach(System.Data.DataRow item in engMgr.DataCache.Dependant.Rows)
             {
-                var row = item as Data.TaxDataSet.DependantRow;
+                var row = item as TaxDataRep.DependantRow;
                 // Dates of birth are only used when they are exactly eight characters; the year,
                 // month and day are read as positions 0–4, 4–2 and 6–2.
                 if (!row.IsdobNull() && row.dob.Length == 8)
@@ -1063,7 +1063,7 @@ namespace ZenleRex.TaxEngine
 
             foreach (System.Data.DataRow item in engMgr.DataCache.Dependant.Rows)
             {
-                var drow = item as Data.TaxDataSet.DependantRow;
+                var drow = item as TaxDataRep.DependantRow;
                 if (!drow.IsdobNull() && drow.dob.Length == 8)
                 {
                     int dobYear = Convert.ToInt32(drow.dob.Substring(0, 4));
@@ -1106,8 +1106,8 @@ namespace ZenleRex.TaxEngine
         protected override void ProcessP479()
         {
             ProcessWorkSheet();
-            var p479A = engMgr.DataCache.MB479A.Rows[rowId] as Data.TaxDataSet.MB479ARow;
-            var row = engMgr.DataCache.P479.Rows[rowId] as Data.TaxDataSet.P479Row;
+            var p479A = engMgr.DataCache.MB479A.Rows[rowId] as TaxDataRep.MB479ARow;
+            var row = engMgr.DataCache.P479.Rows[rowId] as TaxDataRep.P479Row;
             
             if (row == null)
             {
@@ -1484,7 +1484,7 @@ namespace ZenleRex.TaxEngine
 
         private void ProcessT1241()
         {
-            var row = engMgr.DataCache.MBT1241.Rows[rowId] as Data.TaxDataSet.MBT1241Row;
+            var row = engMgr.DataCache.MBT1241.Rows[rowId] as TaxDataRep.MBT1241Row;
             if (row == null)
             {
                 return;
@@ -1518,7 +1518,7 @@ namespace ZenleRex.TaxEngine
 
         private void ProcessT1256_2()
         {
-            var row = engMgr.DataCache.MBT1256_2.Rows[rowId] as Data.TaxDataSet.MBT1256_2Row;
+            var row = engMgr.DataCache.MBT1256_2.Rows[rowId] as TaxDataRep.MBT1256_2Row;
             if (row == null)
             {
                 return;
@@ -1561,7 +1561,7 @@ namespace ZenleRex.TaxEngine
 
         private void ProcessT1256_1()
         {
-            var row = engMgr.DataCache.MBT1256_1.Rows[rowId] as Data.TaxDataSet.MBT1256_1Row;
+            var row = engMgr.DataCache.MBT1256_1.Rows[rowId] as TaxDataRep.MBT1256_1Row;
             if (row == null)
             {
                 return;
@@ -1595,7 +1595,7 @@ namespace ZenleRex.TaxEngine
 
         private void ProcessT1256()
         {
-            var row = engMgr.DataCache.MBT1256.Rows[rowId] as Data.TaxDataSet.MBT1256Row;
+            var row = engMgr.DataCache.MBT1256.Rows[rowId] as TaxDataRep.MBT1256Row;
             if (row == null)
             {
                 return;

@@ -871,7 +871,7 @@ public partial class QuebecTaxProcessor : ProvincialTaxProcessor
             }
 
             TaxQCDataRep.TP_GRow TP_G = (TaxQCDataRep.TP_GRow)_qcDataRep.TP_G.Rows[0];
-            TP_G.L105Disp = (TaxApplication.taxFormLanguage == TaxEngine.Language.English ? "50.00" : "50,00");
+            TP_G.L105Disp = (TaxApplication.taxFormLanguage == TaxFormLanguage.English ? "50.00" : "50,00");
 
         return (Nzero(GetValue(_qcDataRep.TP_G, _qcDataRep.TP_G.Line108Column)) || Nzero(GetValue(_qcDataRep.TP_G, _qcDataRep.TP_G.Line44Column)) ||
             Nzero(GetValue(_qcDataRep.TP_G, _qcDataRep.TP_G.Line60Column))) || Nzero(GetValue(_qcDataRep.TP_G, _qcDataRep.TP_G.Line84Column)) ||

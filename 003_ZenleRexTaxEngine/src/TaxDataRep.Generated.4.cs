@@ -5525,7 +5525,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
-                this.columnDiscNumb = new DataColumn("DiscNumb", typeof(double), null, MappingType.Element);
+                this.columnDiscNumb = new DataColumn("DiscNumb", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnDiscNumb);
                 this.columnUserAddr1 = new DataColumn("UserAddr1", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnUserAddr1);
@@ -5585,9 +5585,9 @@ namespace ZenleRex.TaxEngine {
         public partial class RC71Row : DataRow {
             private RC71DataTable tableRC71;
             internal RC71Row(DataRowBuilder rb) : base(rb) { this.tableRC71 = ((RC71DataTable)(this.Table)); }
-            public double DiscNumb {
-                get { try { return ((double)(this[this.tableRC71.DiscNumbColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableRC71.DiscNumbColumn) || (((double)(this[this.tableRC71.DiscNumbColumn])) != value))) { this[this.tableRC71.DiscNumbColumn] = value; } }
+            public string DiscNumb {
+                get { try { return ((string)(this[this.tableRC71.DiscNumbColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableRC71.DiscNumbColumn] = value; }
             }
             public string UserAddr1 {
                 get { try { return ((string)(this[this.tableRC71.UserAddr1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }

@@ -411,7 +411,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL437_2_1);
                 this.columnL6805 = new DataColumn("L6805", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL6805);
-                this.columnL6806 = new DataColumn("L6806", typeof(int), null, MappingType.Element);
+                this.columnL6806 = new DataColumn("L6806", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL6806);
                 this.columnLine13 = new DataColumn("Line13", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine13);
@@ -576,9 +576,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT1032.L6805Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT1032.L6805Column) || (((double)(this[this.tableT1032.L6805Column])) != value))) { this[this.tableT1032.L6805Column] = value; } }
             }
-            public int L6806 {
-                get { try { return ((int)(this[this.tableT1032.L6806Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
-                set { this[this.tableT1032.L6806Column] = value; }
+            public double L6806 {
+                get { try { return ((double)(this[this.tableT1032.L6806Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1032.L6806Column) || (((double)(this[this.tableT1032.L6806Column])) != value))) { this[this.tableT1032.L6806Column] = value; } }
             }
             public double Line13 {
                 get { try { return ((double)(this[this.tableT1032.Line13Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }

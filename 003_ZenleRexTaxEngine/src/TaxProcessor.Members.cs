@@ -30,6 +30,16 @@ namespace ZenleRex.TaxEngine
 
         protected bool ClaimSpouseAmount;
         protected bool ClaimingT778Credit;
+        protected bool ClaimingEligibleDependant;
+        private bool _canClainEligibleDependant;
+        private double _usedNetIncome;
+        private bool _calledRecursively;
+        private bool _avoidInfiniteLoop;
+        private bool _ProvTaxHandlingNeeded;
+        private bool _ProcessNetFederalTaxNeedHandling;
+        private bool _skipT1032Processing;
+        private double _pensionTax;
+        private double _t4ARCAPensionTax;
         protected bool IsThreeYearLate;
         protected bool IsFourYearLate;
 
@@ -82,8 +92,6 @@ namespace ZenleRex.TaxEngine
         protected virtual double T1206LineCol10 { get { return 0; } }
         protected virtual double T1206L5844 { get { return 0; } }
         protected virtual double T1206L5848 { get { return 0; } }
-        protected virtual double L5848 { get { return 0; } }
-        protected virtual double SPL5848 { get { return 0; } }
 
         public virtual void ClaimCredits(bool claim)
         {
