@@ -75,6 +75,95 @@ namespace ZenleRex.TaxEngine
             return engMgr.GetMultiValue(t4, t4.Line17Column) > 0;
         }
 
+        /// <summary>
+        /// Schedule 8, CPP contributions and overpayment. Contributions to both plans go through
+        /// RC381 and a Quebec return through its own schedule; otherwise the employee's
+        /// contributions on employment income (T4 boxes 16 and 16A) are compared with those
+        /// required on the pensionable earnings (box 26, else box 14), and self-employment earnings
+        /// pay both shares, on the months and exemption that prorateNumber gives.
+        /// </summary>
+        protected void ProcessSchedule8()
+        {
+            _isUseRC381 = RequireRC381(engMgr);
+            if (_isUseRC381)
+            {
+                ProcessRC381(_IsQuebecReturn);
+                return;
+            }
+            if (_IsQuebecReturn)
+            {
+                ProcessQCSchedule8(HasSelfEmployment);
+                return;
+            }
+
+            TaxDataRep.FS8Row fs8 = engMgr.DataCache.FS8.Rows[rowId] as TaxDataRep.FS8Row;
+            if (fs8 == null || OptimizerIsOn)
+                return;
+
+            bool prorate, isPreviousElection;
+            double exemption;
+            int boxB, cpt30;
+            int months = prorateNumber(true, false, out prorate, out exemption, out boxB, out isPreviousElection, out cpt30);
+            if (months == 0 && !prorate)
+                months = 12;
+            double part = months / 12.0;
+
+            // Part 2: the year's maximum pensionable earnings, additional maximum and basic
+            // exemption for the months that contributions are required.
+            fs8.LineA = months;
+            fs8.LineB = DolMultiply(CppPensionableInc, part);
+            fs8.LineC = DolMultiply(CPPMaxAdditionalInc, part);
+            fs8.LineD = DolMultiply(CPPAdditionalContrib, part);
+            fs8.LineE = DblEqual(exemption, T2204MaxLine2) ? DolMultiply(exemption, part) : exemption;
+
+            double earnings = 0.0;
+            foreach (TaxDataRep.T4Row t4Row in engMgr.DataCache.T4.Rows)
+            {
+                earnings += Nzero(t4Row.Line26) ? t4Row.Line26 : t4Row.Line14;
+            }
+            double deducted = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line16Column);
+            double deducted2 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line16AColumn);
+            double selfEarnings = HasSelfEmployment ? userIncome.Line122 + userIncome.Line135 + userIncome.Line137
+                + userIncome.Line139 + userIncome.Line141 + userIncome.Line143 : 0.0;
+            if (selfEarnings < 0.0)
+                selfEarnings = 0.0;
+
+            // Employment: base (4.95%) and first additional (1%) contributions on the earnings
+            // between the exemption and the maximum, second additional (4%) above it.
+            double employment = LESSER(earnings, fs8.LineB);
+            double employmentBase = Sub(employment, fs8.LineE);
+            double required = DolMultiply(employmentBase, CPPContribPer + CPP_QPP_FirstContPer);
+            double required2 = DolMultiply(Sub(LESSER(earnings, fs8.LineC), fs8.LineB), CPP_QPP_SecContPer);
+            double overpaid = Sub(deducted, required) + Sub(deducted2, required2);
+            if (required > deducted)
+                required = deducted;
+            if (required2 > deducted2)
+                required2 = deducted2;
+
+            // Self-employment: both shares on the earnings left under the maximums.
+            double selfBase = Sub(LESSER(employment + selfEarnings, fs8.LineB), LESSER(employment, fs8.LineB));
+            if (employmentBase <= 0.0)
+                selfBase = Sub(selfBase, Sub(fs8.LineE, employment));
+            double selfContrib = DolMultiply(selfBase, CPPContribOnSelf + CPPFirstAddContripPer);
+            double selfBase2 = Sub(LESSER(earnings + selfEarnings, fs8.LineC), LESSER(earnings > fs8.LineB ? earnings : fs8.LineB, fs8.LineC));
+            double selfContrib2 = DolMultiply(selfBase2, CPPSecondAddContripPer);
+
+            // The employee's half of the base is a credit (lines 30800, 31000); the additional
+            // contributions and, on self-employment, the employer's half of the base are
+            // deductions (line 22215 for employment, line 22200 for self-employment).
+            double employeeBase = DolMultiply(required, CPPContribPer / (CPPContribPer + CPP_QPP_FirstContPer));
+            double selfBaseShare = DolMultiply(selfContrib, CPPContribPer / (CPPContribOnSelf + CPPFirstAddContripPer));
+            userFederalTax.Line308 = employeeBase;
+            userFederalTax.Line310 = selfBaseShare;
+            userNetIncome.Line222 = Sub(selfContrib, selfBaseShare) + selfContrib2;
+            userNetIncome.L22215 = Sub(required, employeeBase) + required2;
+            userTaxResult.Line421 = selfContrib + selfContrib2;
+
+            // Amounts under two cents are not refunded; a bankrupt or four-year-late return gets
+            // no refund of the overpayment.
+            userTaxResult.Line448 = (overpaid < 0.02 || engMgr.IsBankrupt || IsFourYearLate) ? 0.0 : overpaid;
+        }
+
         protected int TaxYear
         {
             get { return 2025; }
