@@ -3509,6 +3509,13 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnL231C;
             private DataColumn columnLine241_3;
             private DataColumn columnRefDesc;
+            private DataColumn columnSMS;
+            private DataColumn columnL981E;
+            private DataColumn columnL390_2;
+            private DataColumn columnLine51T;
+            private DataColumn columnLine101_3;
+            private DataColumn columnSP_ForInc;
+            private DataColumn columnL390_3;
             [DebuggerNonUserCode]
             public QC_NETFILEDataTable() {
                 this.TableName = "QC_NETFILE";
@@ -3531,6 +3538,13 @@ namespace ZenleRex.TaxEngine {
             public DataColumn L231CColumn { get { return this.columnL231C; } }
             public DataColumn Line241_3Column { get { return this.columnLine241_3; } }
             public DataColumn RefDescColumn { get { return this.columnRefDesc; } }
+            public DataColumn SMSColumn { get { return this.columnSMS; } }
+            public DataColumn L981EColumn { get { return this.columnL981E; } }
+            public DataColumn L390_2Column { get { return this.columnL390_2; } }
+            public DataColumn Line51TColumn { get { return this.columnLine51T; } }
+            public DataColumn Line101_3Column { get { return this.columnLine101_3; } }
+            public DataColumn SP_ForIncColumn { get { return this.columnSP_ForInc; } }
+            public DataColumn L390_3Column { get { return this.columnL390_3; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public QC_NETFILERow this[int index] { get { return ((QC_NETFILERow)(this.Rows[index])); } }
@@ -3550,6 +3564,13 @@ namespace ZenleRex.TaxEngine {
                 this.columnL231C = base.Columns["L231C"];
                 this.columnLine241_3 = base.Columns["Line241_3"];
                 this.columnRefDesc = base.Columns["RefDesc"];
+                this.columnSMS = base.Columns["SMS"];
+                this.columnL981E = base.Columns["L981E"];
+                this.columnL390_2 = base.Columns["L390_2"];
+                this.columnLine51T = base.Columns["Line51T"];
+                this.columnLine101_3 = base.Columns["Line101_3"];
+                this.columnSP_ForInc = base.Columns["SP_ForInc"];
+                this.columnL390_3 = base.Columns["L390_3"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
@@ -3561,9 +3582,15 @@ namespace ZenleRex.TaxEngine {
                 this.columnRefDesc = base.Columns.Add("RefDesc", typeof(string));
                 base.Columns.Add("AnxCnt", typeof(double));
                 base.Columns.Add("IsAmend", typeof(double));
-                base.Columns.Add("SMS", typeof(double));
+                this.columnSMS = base.Columns.Add("SMS", typeof(string));
                 base.Columns.Add("AdrCh", typeof(double));
                 base.Columns.Add("UnlinkRLs", typeof(double));
+                this.columnL981E = base.Columns.Add("L981E", typeof(string));
+                this.columnL390_2 = base.Columns.Add("L390_2", typeof(double));
+                this.columnLine51T = base.Columns.Add("Line51T", typeof(double));
+                this.columnLine101_3 = base.Columns.Add("Line101_3", typeof(double));
+                this.columnSP_ForInc = base.Columns.Add("SP_ForInc", typeof(double));
+                this.columnL390_3 = base.Columns.Add("L390_3", typeof(double));
             }
             public QC_NETFILERow NewQC_NETFILERow() { return ((QC_NETFILERow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new QC_NETFILERow(builder); }
@@ -3600,6 +3627,32 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableQC_NETFILE.RefDescColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'RefDesc\' in table \'QC_NETFILE\' is DBNull.", e); } }
                 set { this[this.tableQC_NETFILE.RefDescColumn] = value; }
             }
+            public string SMS {
+                get { try { return ((string)(this[this.tableQC_NETFILE.SMSColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'SMS\' in table \'QC_NETFILE\' is DBNull.", e); } }
+                set { this[this.tableQC_NETFILE.SMSColumn] = value; }
+            }
+            public string L981E {
+                get { try { return ((string)(this[this.tableQC_NETFILE.L981EColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L981E\' in table \'QC_NETFILE\' is DBNull.", e); } }
+                set { this[this.tableQC_NETFILE.L981EColumn] = value; }
+            }
+            public double L390_2 {
+                get { try { return ((double)(this[this.tableQC_NETFILE.L390_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L390_2\' in table \'QC_NETFILE\' is DBNull.", e); } }
+                set { this[this.tableQC_NETFILE.L390_2Column] = value; }
+            }
+            public double Line51T {
+                get { try { return ((double)(this[this.tableQC_NETFILE.Line51TColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line51T\' in table \'QC_NETFILE\' is DBNull.", e); } }
+                set { this[this.tableQC_NETFILE.Line51TColumn] = value; }
+            }
+            public double SP_ForInc {
+                get { try { return ((double)(this[this.tableQC_NETFILE.SP_ForIncColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'SP_ForInc\' in table \'QC_NETFILE\' is DBNull.", e); } }
+                set { this[this.tableQC_NETFILE.SP_ForIncColumn] = value; }
+            }
+            public double L390_3 {
+                get { try { return ((double)(this[this.tableQC_NETFILE.L390_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L390_3\' in table \'QC_NETFILE\' is DBNull.", e); } }
+                set { this[this.tableQC_NETFILE.L390_3Column] = value; }
+            }
+            public bool IsSMSNull() { return this.IsNull(this.tableQC_NETFILE.SMSColumn); }
+            public void SetSMSNull() { this[this.tableQC_NETFILE.SMSColumn] = global::System.Convert.DBNull; }
         }
         [Serializable]
         public partial class QCISDataTable : TypedTableBase<QCISRow> {
@@ -4365,6 +4418,23 @@ namespace ZenleRex.TaxEngine {
         }
         [Serializable]
         public partial class RL16DataTable : TypedTableBase<RL16Row> {
+            private DataColumn columnLineC1;
+            private DataColumn columnLineC2;
+            private DataColumn columnLineI;
+            private DataColumn columnUnlnk;
+            private DataColumn columnLineA;
+            private DataColumn columnLineJ;
+            private DataColumn columnDesc;
+            private DataColumn columnLineF;
+            private DataColumn columnLineG2;
+            private DataColumn columnLineB;
+            private DataColumn columnLineD;
+            private DataColumn columnLineG1;
+            private DataColumn columnLineE;
+            private DataColumn columnLineL;
+            private DataColumn columnLineK;
+            private DataColumn columnLineH;
+            private DataColumn columnLineG3;
             [DebuggerNonUserCode]
             public RL16DataTable() {
                 this.TableName = "RL16";
@@ -4381,6 +4451,23 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn LineC1Column { get { return this.columnLineC1; } }
+            public DataColumn LineC2Column { get { return this.columnLineC2; } }
+            public DataColumn LineIColumn { get { return this.columnLineI; } }
+            public DataColumn UnlnkColumn { get { return this.columnUnlnk; } }
+            public DataColumn LineAColumn { get { return this.columnLineA; } }
+            public DataColumn LineJColumn { get { return this.columnLineJ; } }
+            public DataColumn DescColumn { get { return this.columnDesc; } }
+            public DataColumn LineFColumn { get { return this.columnLineF; } }
+            public DataColumn LineG2Column { get { return this.columnLineG2; } }
+            public DataColumn LineBColumn { get { return this.columnLineB; } }
+            public DataColumn LineDColumn { get { return this.columnLineD; } }
+            public DataColumn LineG1Column { get { return this.columnLineG1; } }
+            public DataColumn LineEColumn { get { return this.columnLineE; } }
+            public DataColumn LineLColumn { get { return this.columnLineL; } }
+            public DataColumn LineKColumn { get { return this.columnLineK; } }
+            public DataColumn LineHColumn { get { return this.columnLineH; } }
+            public DataColumn LineG3Column { get { return this.columnLineG3; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RL16Row this[int index] { get { return ((RL16Row)(this.Rows[index])); } }
@@ -4394,16 +4481,45 @@ namespace ZenleRex.TaxEngine {
             protected override DataTable CreateInstance() { return new RL16DataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
+                this.columnLineC1 = base.Columns["LineC1"];
+                this.columnLineC2 = base.Columns["LineC2"];
+                this.columnLineI = base.Columns["LineI"];
+                this.columnUnlnk = base.Columns["Unlnk"];
+                this.columnLineA = base.Columns["LineA"];
+                this.columnLineJ = base.Columns["LineJ"];
+                this.columnDesc = base.Columns["Desc"];
+                this.columnLineF = base.Columns["LineF"];
+                this.columnLineG2 = base.Columns["LineG2"];
+                this.columnLineB = base.Columns["LineB"];
+                this.columnLineD = base.Columns["LineD"];
+                this.columnLineG1 = base.Columns["LineG1"];
+                this.columnLineE = base.Columns["LineE"];
+                this.columnLineL = base.Columns["LineL"];
+                this.columnLineK = base.Columns["LineK"];
+                this.columnLineH = base.Columns["LineH"];
+                this.columnLineG3 = base.Columns["LineG3"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("LineC1", typeof(double));
+                this.columnLineC1 = base.Columns.Add("LineC1", typeof(double));
                 base.Columns.Add("LineC11", typeof(double));
-                base.Columns.Add("LineC2", typeof(double));
+                this.columnLineC2 = base.Columns.Add("LineC2", typeof(double));
                 base.Columns.Add("LineC21", typeof(double));
-                base.Columns.Add("LineI", typeof(double));
-                base.Columns.Add("Unlnk", typeof(double));
-                base.Columns.Add("LineA", typeof(double));
+                this.columnLineI = base.Columns.Add("LineI", typeof(double));
+                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(double));
+                this.columnLineA = base.Columns.Add("LineA", typeof(double));
+                this.columnLineJ = base.Columns.Add("LineJ", typeof(double));
+                this.columnDesc = base.Columns.Add("Desc", typeof(string));
+                this.columnLineF = base.Columns.Add("LineF", typeof(double));
+                this.columnLineG2 = base.Columns.Add("LineG2", typeof(double));
+                this.columnLineB = base.Columns.Add("LineB", typeof(double));
+                this.columnLineD = base.Columns.Add("LineD", typeof(double));
+                this.columnLineG1 = base.Columns.Add("LineG1", typeof(double));
+                this.columnLineE = base.Columns.Add("LineE", typeof(double));
+                this.columnLineL = base.Columns.Add("LineL", typeof(double));
+                this.columnLineK = base.Columns.Add("LineK", typeof(double));
+                this.columnLineH = base.Columns.Add("LineH", typeof(double));
+                this.columnLineG3 = base.Columns.Add("LineG3", typeof(double));
             }
             public RL16Row NewRL16Row() { return ((RL16Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL16Row(builder); }
@@ -4466,6 +4582,13 @@ namespace ZenleRex.TaxEngine {
         }
         [Serializable]
         public partial class RL18DataTable : TypedTableBase<RL18Row> {
+            private DataColumn columnDesc;
+            private DataColumn columnLine20;
+            private DataColumn columnLine21;
+            private DataColumn columnLine17;
+            private DataColumn columnLine16;
+            private DataColumn columnLine21_1;
+            private DataColumn columnCapG;
             [DebuggerNonUserCode]
             public RL18DataTable() {
                 this.TableName = "RL18";
@@ -4482,6 +4605,13 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn DescColumn { get { return this.columnDesc; } }
+            public DataColumn Line20Column { get { return this.columnLine20; } }
+            public DataColumn Line21Column { get { return this.columnLine21; } }
+            public DataColumn Line17Column { get { return this.columnLine17; } }
+            public DataColumn Line16Column { get { return this.columnLine16; } }
+            public DataColumn Line21_1Column { get { return this.columnLine21_1; } }
+            public DataColumn CapGColumn { get { return this.columnCapG; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RL18Row this[int index] { get { return ((RL18Row)(this.Rows[index])); } }
@@ -4495,10 +4625,24 @@ namespace ZenleRex.TaxEngine {
             protected override DataTable CreateInstance() { return new RL18DataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
+                this.columnDesc = base.Columns["Desc"];
+                this.columnLine20 = base.Columns["Line20"];
+                this.columnLine21 = base.Columns["Line21"];
+                this.columnLine17 = base.Columns["Line17"];
+                this.columnLine16 = base.Columns["Line16"];
+                this.columnLine21_1 = base.Columns["Line21_1"];
+                this.columnCapG = base.Columns["CapG"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("Unlnk", typeof(double));
+                this.columnDesc = base.Columns.Add("Desc", typeof(string));
+                this.columnLine20 = base.Columns.Add("Line20", typeof(double));
+                this.columnLine21 = base.Columns.Add("Line21", typeof(double));
+                this.columnLine17 = base.Columns.Add("Line17", typeof(double));
+                this.columnLine16 = base.Columns.Add("Line16", typeof(double));
+                this.columnLine21_1 = base.Columns.Add("Line21_1", typeof(double));
+                this.columnCapG = base.Columns.Add("CapG", typeof(double));
             }
             public RL18Row NewRL18Row() { return ((RL18Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL18Row(builder); }
@@ -4514,6 +4658,12 @@ namespace ZenleRex.TaxEngine {
         }
         [Serializable]
         public partial class RL19DataTable : TypedTableBase<RL19Row> {
+            private DataColumn columnLineB;
+            private DataColumn columnLineD;
+            private DataColumn columnLineG;
+            private DataColumn columnLineC;
+            private DataColumn columnLineA;
+            private DataColumn columnLineH;
             [DebuggerNonUserCode]
             public RL19DataTable() {
                 this.TableName = "RL19";
@@ -4530,6 +4680,12 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn LineBColumn { get { return this.columnLineB; } }
+            public DataColumn LineDColumn { get { return this.columnLineD; } }
+            public DataColumn LineGColumn { get { return this.columnLineG; } }
+            public DataColumn LineCColumn { get { return this.columnLineC; } }
+            public DataColumn LineAColumn { get { return this.columnLineA; } }
+            public DataColumn LineHColumn { get { return this.columnLineH; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RL19Row this[int index] { get { return ((RL19Row)(this.Rows[index])); } }
@@ -4543,9 +4699,21 @@ namespace ZenleRex.TaxEngine {
             protected override DataTable CreateInstance() { return new RL19DataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
+                this.columnLineB = base.Columns["LineB"];
+                this.columnLineD = base.Columns["LineD"];
+                this.columnLineG = base.Columns["LineG"];
+                this.columnLineC = base.Columns["LineC"];
+                this.columnLineA = base.Columns["LineA"];
+                this.columnLineH = base.Columns["LineH"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                this.columnLineB = base.Columns.Add("LineB", typeof(double));
+                this.columnLineD = base.Columns.Add("LineD", typeof(double));
+                this.columnLineG = base.Columns.Add("LineG", typeof(double));
+                this.columnLineC = base.Columns.Add("LineC", typeof(double));
+                this.columnLineA = base.Columns.Add("LineA", typeof(double));
+                this.columnLineH = base.Columns.Add("LineH", typeof(double));
             }
             public RL19Row NewRL19Row() { return ((RL19Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL19Row(builder); }
@@ -4575,6 +4743,17 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLineRY;
             private DataColumn columnLineRS1;
             private DataColumn columnLineRQ;
+            private DataColumn columnLineRS;
+            private DataColumn columnLineCD;
+            private DataColumn columnLineRZ;
+            private DataColumn columnLineRG;
+            private DataColumn columnLineRL;
+            private DataColumn columnLineRI;
+            private DataColumn columnLineRT;
+            private DataColumn columnLineCB;
+            private DataColumn columnLineRH;
+            private DataColumn columnLineRJ;
+            private DataColumn columnLineRA;
             [DebuggerNonUserCode]
             public RL1ODataTable() {
                 this.TableName = "RL1O";
@@ -4605,6 +4784,17 @@ namespace ZenleRex.TaxEngine {
             public DataColumn LineRYColumn { get { return this.columnLineRY; } }
             public DataColumn LineRS1Column { get { return this.columnLineRS1; } }
             public DataColumn LineRQColumn { get { return this.columnLineRQ; } }
+            public DataColumn LineRSColumn { get { return this.columnLineRS; } }
+            public DataColumn LineCDColumn { get { return this.columnLineCD; } }
+            public DataColumn LineRZColumn { get { return this.columnLineRZ; } }
+            public DataColumn LineRGColumn { get { return this.columnLineRG; } }
+            public DataColumn LineRLColumn { get { return this.columnLineRL; } }
+            public DataColumn LineRIColumn { get { return this.columnLineRI; } }
+            public DataColumn LineRTColumn { get { return this.columnLineRT; } }
+            public DataColumn LineCBColumn { get { return this.columnLineCB; } }
+            public DataColumn LineRHColumn { get { return this.columnLineRH; } }
+            public DataColumn LineRJColumn { get { return this.columnLineRJ; } }
+            public DataColumn LineRAColumn { get { return this.columnLineRA; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RL1ORow this[int index] { get { return ((RL1ORow)(this.Rows[index])); } }
@@ -4632,6 +4822,17 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineRY = base.Columns["LineRY"];
                 this.columnLineRS1 = base.Columns["LineRS1"];
                 this.columnLineRQ = base.Columns["LineRQ"];
+                this.columnLineRS = base.Columns["LineRS"];
+                this.columnLineCD = base.Columns["LineCD"];
+                this.columnLineRZ = base.Columns["LineRZ"];
+                this.columnLineRG = base.Columns["LineRG"];
+                this.columnLineRL = base.Columns["LineRL"];
+                this.columnLineRI = base.Columns["LineRI"];
+                this.columnLineRT = base.Columns["LineRT"];
+                this.columnLineCB = base.Columns["LineCB"];
+                this.columnLineRH = base.Columns["LineRH"];
+                this.columnLineRJ = base.Columns["LineRJ"];
+                this.columnLineRA = base.Columns["LineRA"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
@@ -4649,7 +4850,17 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineRY = base.Columns.Add("LineRY", typeof(double));
                 this.columnLineRS1 = base.Columns.Add("LineRS1", typeof(double));
                 this.columnLineRQ = base.Columns.Add("LineRQ", typeof(double));
-                base.Columns.Add("LineRS", typeof(double));
+                this.columnLineRS = base.Columns.Add("LineRS", typeof(double));
+                this.columnLineCD = base.Columns.Add("LineCD", typeof(double));
+                this.columnLineRZ = base.Columns.Add("LineRZ", typeof(double));
+                this.columnLineRG = base.Columns.Add("LineRG", typeof(double));
+                this.columnLineRL = base.Columns.Add("LineRL", typeof(double));
+                this.columnLineRI = base.Columns.Add("LineRI", typeof(double));
+                this.columnLineRT = base.Columns.Add("LineRT", typeof(double));
+                this.columnLineCB = base.Columns.Add("LineCB", typeof(double));
+                this.columnLineRH = base.Columns.Add("LineRH", typeof(double));
+                this.columnLineRJ = base.Columns.Add("LineRJ", typeof(double));
+                this.columnLineRA = base.Columns.Add("LineRA", typeof(double));
             }
             public RL1ORow NewRL1ORow() { return ((RL1ORow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL1ORow(builder); }
@@ -4718,6 +4929,7 @@ namespace ZenleRex.TaxEngine {
         }
         [Serializable]
         public partial class RL22DataTable : TypedTableBase<RL22Row> {
+            private DataColumn columnLineA;
             [DebuggerNonUserCode]
             public RL22DataTable() {
                 this.TableName = "RL22";
@@ -4734,6 +4946,7 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn LineAColumn { get { return this.columnLineA; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RL22Row this[int index] { get { return ((RL22Row)(this.Rows[index])); } }
@@ -4747,9 +4960,11 @@ namespace ZenleRex.TaxEngine {
             protected override DataTable CreateInstance() { return new RL22DataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
+                this.columnLineA = base.Columns["LineA"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                this.columnLineA = base.Columns.Add("LineA", typeof(double));
             }
             public RL22Row NewRL22Row() { return ((RL22Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL22Row(builder); }
@@ -4765,6 +4980,17 @@ namespace ZenleRex.TaxEngine {
         }
         [Serializable]
         public partial class RL25DataTable : TypedTableBase<RL25Row> {
+            private DataColumn columnUnlnk;
+            private DataColumn columnDesc;
+            private DataColumn columnLineI;
+            private DataColumn columnLineB;
+            private DataColumn columnLineD;
+            private DataColumn columnLineD2;
+            private DataColumn columnLineA2;
+            private DataColumn columnLineE;
+            private DataColumn columnLineA1;
+            private DataColumn columnLineD3;
+            private DataColumn columnLineH;
             [DebuggerNonUserCode]
             public RL25DataTable() {
                 this.TableName = "RL25";
@@ -4781,6 +5007,17 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn UnlnkColumn { get { return this.columnUnlnk; } }
+            public DataColumn DescColumn { get { return this.columnDesc; } }
+            public DataColumn LineIColumn { get { return this.columnLineI; } }
+            public DataColumn LineBColumn { get { return this.columnLineB; } }
+            public DataColumn LineDColumn { get { return this.columnLineD; } }
+            public DataColumn LineD2Column { get { return this.columnLineD2; } }
+            public DataColumn LineA2Column { get { return this.columnLineA2; } }
+            public DataColumn LineEColumn { get { return this.columnLineE; } }
+            public DataColumn LineA1Column { get { return this.columnLineA1; } }
+            public DataColumn LineD3Column { get { return this.columnLineD3; } }
+            public DataColumn LineHColumn { get { return this.columnLineH; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RL25Row this[int index] { get { return ((RL25Row)(this.Rows[index])); } }
@@ -4794,10 +5031,31 @@ namespace ZenleRex.TaxEngine {
             protected override DataTable CreateInstance() { return new RL25DataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
+                this.columnUnlnk = base.Columns["Unlnk"];
+                this.columnDesc = base.Columns["Desc"];
+                this.columnLineI = base.Columns["LineI"];
+                this.columnLineB = base.Columns["LineB"];
+                this.columnLineD = base.Columns["LineD"];
+                this.columnLineD2 = base.Columns["LineD2"];
+                this.columnLineA2 = base.Columns["LineA2"];
+                this.columnLineE = base.Columns["LineE"];
+                this.columnLineA1 = base.Columns["LineA1"];
+                this.columnLineD3 = base.Columns["LineD3"];
+                this.columnLineH = base.Columns["LineH"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("Unlnk", typeof(double));
+                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(double));
+                this.columnDesc = base.Columns.Add("Desc", typeof(string));
+                this.columnLineI = base.Columns.Add("LineI", typeof(double));
+                this.columnLineB = base.Columns.Add("LineB", typeof(double));
+                this.columnLineD = base.Columns.Add("LineD", typeof(double));
+                this.columnLineD2 = base.Columns.Add("LineD2", typeof(double));
+                this.columnLineA2 = base.Columns.Add("LineA2", typeof(double));
+                this.columnLineE = base.Columns.Add("LineE", typeof(double));
+                this.columnLineA1 = base.Columns.Add("LineA1", typeof(double));
+                this.columnLineD3 = base.Columns.Add("LineD3", typeof(double));
+                this.columnLineH = base.Columns.Add("LineH", typeof(double));
             }
             public RL25Row NewRL25Row() { return ((RL25Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL25Row(builder); }
@@ -4813,6 +5071,7 @@ namespace ZenleRex.TaxEngine {
         }
         [Serializable]
         public partial class RL26DataTable : TypedTableBase<RL26Row> {
+            private DataColumn columnLineB;
             [DebuggerNonUserCode]
             public RL26DataTable() {
                 this.TableName = "RL26";
@@ -4829,6 +5088,7 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn LineBColumn { get { return this.columnLineB; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RL26Row this[int index] { get { return ((RL26Row)(this.Rows[index])); } }
@@ -4842,9 +5102,11 @@ namespace ZenleRex.TaxEngine {
             protected override DataTable CreateInstance() { return new RL26DataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
+                this.columnLineB = base.Columns["LineB"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                this.columnLineB = base.Columns.Add("LineB", typeof(double));
             }
             public RL26Row NewRL26Row() { return ((RL26Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL26Row(builder); }
@@ -4860,6 +5122,18 @@ namespace ZenleRex.TaxEngine {
         }
         [Serializable]
         public partial class RL3DataTable : TypedTableBase<RL3Row> {
+            private DataColumn columnLineJ;
+            private DataColumn columnLineA1;
+            private DataColumn columnLineA2;
+            private DataColumn columnUnlnk;
+            private DataColumn columnDesc;
+            private DataColumn columnLineF;
+            private DataColumn columnLineD;
+            private DataColumn columnLineG;
+            private DataColumn columnLineE;
+            private DataColumn columnLineK;
+            private DataColumn columnLineI;
+            private DataColumn columnLineH;
             [DebuggerNonUserCode]
             public RL3DataTable() {
                 this.TableName = "RL3";
@@ -4876,6 +5150,18 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn LineJColumn { get { return this.columnLineJ; } }
+            public DataColumn LineA1Column { get { return this.columnLineA1; } }
+            public DataColumn LineA2Column { get { return this.columnLineA2; } }
+            public DataColumn UnlnkColumn { get { return this.columnUnlnk; } }
+            public DataColumn DescColumn { get { return this.columnDesc; } }
+            public DataColumn LineFColumn { get { return this.columnLineF; } }
+            public DataColumn LineDColumn { get { return this.columnLineD; } }
+            public DataColumn LineGColumn { get { return this.columnLineG; } }
+            public DataColumn LineEColumn { get { return this.columnLineE; } }
+            public DataColumn LineKColumn { get { return this.columnLineK; } }
+            public DataColumn LineIColumn { get { return this.columnLineI; } }
+            public DataColumn LineHColumn { get { return this.columnLineH; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RL3Row this[int index] { get { return ((RL3Row)(this.Rows[index])); } }
@@ -4889,16 +5175,36 @@ namespace ZenleRex.TaxEngine {
             protected override DataTable CreateInstance() { return new RL3DataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
+                this.columnLineJ = base.Columns["LineJ"];
+                this.columnLineA1 = base.Columns["LineA1"];
+                this.columnLineA2 = base.Columns["LineA2"];
+                this.columnUnlnk = base.Columns["Unlnk"];
+                this.columnDesc = base.Columns["Desc"];
+                this.columnLineF = base.Columns["LineF"];
+                this.columnLineD = base.Columns["LineD"];
+                this.columnLineG = base.Columns["LineG"];
+                this.columnLineE = base.Columns["LineE"];
+                this.columnLineK = base.Columns["LineK"];
+                this.columnLineI = base.Columns["LineI"];
+                this.columnLineH = base.Columns["LineH"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("LineJ", typeof(double));
+                this.columnLineJ = base.Columns.Add("LineJ", typeof(double));
                 base.Columns.Add("LineB", typeof(double));
-                base.Columns.Add("LineA1", typeof(double));
-                base.Columns.Add("LineA2", typeof(double));
+                this.columnLineA1 = base.Columns.Add("LineA1", typeof(double));
+                this.columnLineA2 = base.Columns.Add("LineA2", typeof(double));
                 base.Columns.Add("LineA11", typeof(double));
                 base.Columns.Add("LineA21", typeof(double));
-                base.Columns.Add("Unlnk", typeof(double));
+                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(double));
+                this.columnDesc = base.Columns.Add("Desc", typeof(string));
+                this.columnLineF = base.Columns.Add("LineF", typeof(double));
+                this.columnLineD = base.Columns.Add("LineD", typeof(double));
+                this.columnLineG = base.Columns.Add("LineG", typeof(double));
+                this.columnLineE = base.Columns.Add("LineE", typeof(double));
+                this.columnLineK = base.Columns.Add("LineK", typeof(double));
+                this.columnLineI = base.Columns.Add("LineI", typeof(double));
+                this.columnLineH = base.Columns.Add("LineH", typeof(double));
             }
             public RL3Row NewRL3Row() { return ((RL3Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL3Row(builder); }
@@ -4914,6 +5220,12 @@ namespace ZenleRex.TaxEngine {
         }
         [Serializable]
         public partial class RL32DataTable : TypedTableBase<RL32Row> {
+            private DataColumn columnUnlnk;
+            private DataColumn columnDesc;
+            private DataColumn columnLineB;
+            private DataColumn columnLineD;
+            private DataColumn columnLineC;
+            private DataColumn columnLineA;
             [DebuggerNonUserCode]
             public RL32DataTable() {
                 this.TableName = "RL32";
@@ -4930,6 +5242,12 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn UnlnkColumn { get { return this.columnUnlnk; } }
+            public DataColumn DescColumn { get { return this.columnDesc; } }
+            public DataColumn LineBColumn { get { return this.columnLineB; } }
+            public DataColumn LineDColumn { get { return this.columnLineD; } }
+            public DataColumn LineCColumn { get { return this.columnLineC; } }
+            public DataColumn LineAColumn { get { return this.columnLineA; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RL32Row this[int index] { get { return ((RL32Row)(this.Rows[index])); } }
@@ -4943,10 +5261,21 @@ namespace ZenleRex.TaxEngine {
             protected override DataTable CreateInstance() { return new RL32DataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
+                this.columnUnlnk = base.Columns["Unlnk"];
+                this.columnDesc = base.Columns["Desc"];
+                this.columnLineB = base.Columns["LineB"];
+                this.columnLineD = base.Columns["LineD"];
+                this.columnLineC = base.Columns["LineC"];
+                this.columnLineA = base.Columns["LineA"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("Unlnk", typeof(double));
+                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(double));
+                this.columnDesc = base.Columns.Add("Desc", typeof(string));
+                this.columnLineB = base.Columns.Add("LineB", typeof(double));
+                this.columnLineD = base.Columns.Add("LineD", typeof(double));
+                this.columnLineC = base.Columns.Add("LineC", typeof(double));
+                this.columnLineA = base.Columns.Add("LineA", typeof(double));
             }
             public RL32Row NewRL32Row() { return ((RL32Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL32Row(builder); }
@@ -5009,6 +5338,17 @@ namespace ZenleRex.TaxEngine {
         }
         [Serializable]
         public partial class RL5DataTable : TypedTableBase<RL5Row> {
+            private DataColumn columnUnlnk;
+            private DataColumn columnDesc;
+            private DataColumn columnLineP;
+            private DataColumn columnLineB;
+            private DataColumn columnLineM;
+            private DataColumn columnLineD;
+            private DataColumn columnLineC;
+            private DataColumn columnLineE;
+            private DataColumn columnLineA;
+            private DataColumn columnLineK;
+            private DataColumn columnLineH;
             [DebuggerNonUserCode]
             public RL5DataTable() {
                 this.TableName = "RL5";
@@ -5025,6 +5365,17 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn UnlnkColumn { get { return this.columnUnlnk; } }
+            public DataColumn DescColumn { get { return this.columnDesc; } }
+            public DataColumn LinePColumn { get { return this.columnLineP; } }
+            public DataColumn LineBColumn { get { return this.columnLineB; } }
+            public DataColumn LineMColumn { get { return this.columnLineM; } }
+            public DataColumn LineDColumn { get { return this.columnLineD; } }
+            public DataColumn LineCColumn { get { return this.columnLineC; } }
+            public DataColumn LineEColumn { get { return this.columnLineE; } }
+            public DataColumn LineAColumn { get { return this.columnLineA; } }
+            public DataColumn LineKColumn { get { return this.columnLineK; } }
+            public DataColumn LineHColumn { get { return this.columnLineH; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RL5Row this[int index] { get { return ((RL5Row)(this.Rows[index])); } }
@@ -5038,11 +5389,32 @@ namespace ZenleRex.TaxEngine {
             protected override DataTable CreateInstance() { return new RL5DataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
+                this.columnUnlnk = base.Columns["Unlnk"];
+                this.columnDesc = base.Columns["Desc"];
+                this.columnLineP = base.Columns["LineP"];
+                this.columnLineB = base.Columns["LineB"];
+                this.columnLineM = base.Columns["LineM"];
+                this.columnLineD = base.Columns["LineD"];
+                this.columnLineC = base.Columns["LineC"];
+                this.columnLineE = base.Columns["LineE"];
+                this.columnLineA = base.Columns["LineA"];
+                this.columnLineK = base.Columns["LineK"];
+                this.columnLineH = base.Columns["LineH"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("LineJ", typeof(double));
-                base.Columns.Add("Unlnk", typeof(double));
+                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(double));
+                this.columnDesc = base.Columns.Add("Desc", typeof(string));
+                this.columnLineP = base.Columns.Add("LineP", typeof(double));
+                this.columnLineB = base.Columns.Add("LineB", typeof(double));
+                this.columnLineM = base.Columns.Add("LineM", typeof(double));
+                this.columnLineD = base.Columns.Add("LineD", typeof(double));
+                this.columnLineC = base.Columns.Add("LineC", typeof(double));
+                this.columnLineE = base.Columns.Add("LineE", typeof(double));
+                this.columnLineA = base.Columns.Add("LineA", typeof(double));
+                this.columnLineK = base.Columns.Add("LineK", typeof(double));
+                this.columnLineH = base.Columns.Add("LineH", typeof(double));
             }
             public RL5Row NewRL5Row() { return ((RL5Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL5Row(builder); }
@@ -5059,6 +5431,9 @@ namespace ZenleRex.TaxEngine {
         [Serializable]
         public partial class RL6DataTable : TypedTableBase<RL6Row> {
             private DataColumn columnLineG;
+            private DataColumn columnDesc;
+            private DataColumn columnLineA;
+            private DataColumn columnLineD;
             [DebuggerNonUserCode]
             public RL6DataTable() {
                 this.TableName = "RL6";
@@ -5076,6 +5451,9 @@ namespace ZenleRex.TaxEngine {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
             public DataColumn LineGColumn { get { return this.columnLineG; } }
+            public DataColumn DescColumn { get { return this.columnDesc; } }
+            public DataColumn LineAColumn { get { return this.columnLineA; } }
+            public DataColumn LineDColumn { get { return this.columnLineD; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RL6Row this[int index] { get { return ((RL6Row)(this.Rows[index])); } }
@@ -5090,11 +5468,17 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             internal void InitVars() {
                 this.columnLineG = base.Columns["LineG"];
+                this.columnDesc = base.Columns["Desc"];
+                this.columnLineA = base.Columns["LineA"];
+                this.columnLineD = base.Columns["LineD"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
                 this.columnLineG = base.Columns.Add("LineG", typeof(double));
                 base.Columns.Add("Unlnk", typeof(string));
+                this.columnDesc = base.Columns.Add("Desc", typeof(string));
+                this.columnLineA = base.Columns.Add("LineA", typeof(double));
+                this.columnLineD = base.Columns.Add("LineD", typeof(double));
             }
             public RL6Row NewRL6Row() { return ((RL6Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL6Row(builder); }
@@ -6576,6 +6960,67 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine1_3;
             private DataColumn columnLine1_4;
             private DataColumn columnLine21;
+            private DataColumn columnL36_2;
+            private DataColumn columnL33_1;
+            private DataColumn columnLine1_6;
+            private DataColumn columnLine41N;
+            private DataColumn columnLine42N;
+            private DataColumn columnL36_1;
+            private DataColumn columnLine22;
+            private DataColumn columnLine2_9;
+            private DataColumn columnLine20;
+            private DataColumn columnLine48;
+            private DataColumn columnLine27;
+            private DataColumn columnLine41;
+            private DataColumn columnLine50;
+            private DataColumn columnLine2_8;
+            private DataColumn columnL36_3;
+            private DataColumn columnLine42;
+            private DataColumn columnLine60;
+            private DataColumn columnLine46;
+            private DataColumn columnLine15;
+            private DataColumn columnLine62;
+            private DataColumn columnLine10;
+            private DataColumn columnLine32;
+            private DataColumn columnLine64;
+            private DataColumn columnLine28;
+            private DataColumn columnLine1_8;
+            private DataColumn columnLine2_3;
+            private DataColumn columnLine1_2;
+            private DataColumn columnLine37;
+            private DataColumn columnLine1_9;
+            private DataColumn columnLine2_7;
+            private DataColumn columnLine45;
+            private DataColumn columnLine31;
+            private DataColumn columnLine1_7;
+            private DataColumn columnLine2_6;
+            private DataColumn columnLine39;
+            private DataColumn columnLine12;
+            private DataColumn columnLine33;
+            private DataColumn columnLine36N;
+            private DataColumn columnLine69;
+            private DataColumn columnLine66;
+            private DataColumn columnLine34;
+            private DataColumn columnLine40;
+            private DataColumn columnLine16;
+            private DataColumn columnLine21_1;
+            private DataColumn columnLine67;
+            private DataColumn columnLine30;
+            private DataColumn columnLine2_4;
+            private DataColumn columnLine1_1;
+            private DataColumn columnLine47;
+            private DataColumn columnLine23;
+            private DataColumn columnLine46N;
+            private DataColumn columnLine44;
+            private DataColumn columnLine2_2;
+            private DataColumn columnLine18;
+            private DataColumn columnLine2_1;
+            private DataColumn columnLine2_5;
+            private DataColumn columnLine36;
+            private DataColumn columnLine62N;
+            private DataColumn columnLine1_5;
+            private DataColumn columnLine43;
+            private DataColumn columnL36_4;
             [DebuggerNonUserCode]
             public TP_BDataTable() {
                 this.TableName = "TP_B";
@@ -6596,6 +7041,67 @@ namespace ZenleRex.TaxEngine {
             public DataColumn Line1_3Column { get { return this.columnLine1_3; } }
             public DataColumn Line1_4Column { get { return this.columnLine1_4; } }
             public DataColumn Line21Column { get { return this.columnLine21; } }
+            public DataColumn L36_2Column { get { return this.columnL36_2; } }
+            public DataColumn L33_1Column { get { return this.columnL33_1; } }
+            public DataColumn Line1_6Column { get { return this.columnLine1_6; } }
+            public DataColumn Line41NColumn { get { return this.columnLine41N; } }
+            public DataColumn Line42NColumn { get { return this.columnLine42N; } }
+            public DataColumn L36_1Column { get { return this.columnL36_1; } }
+            public DataColumn Line22Column { get { return this.columnLine22; } }
+            public DataColumn Line2_9Column { get { return this.columnLine2_9; } }
+            public DataColumn Line20Column { get { return this.columnLine20; } }
+            public DataColumn Line48Column { get { return this.columnLine48; } }
+            public DataColumn Line27Column { get { return this.columnLine27; } }
+            public DataColumn Line41Column { get { return this.columnLine41; } }
+            public DataColumn Line50Column { get { return this.columnLine50; } }
+            public DataColumn Line2_8Column { get { return this.columnLine2_8; } }
+            public DataColumn L36_3Column { get { return this.columnL36_3; } }
+            public DataColumn Line42Column { get { return this.columnLine42; } }
+            public DataColumn Line60Column { get { return this.columnLine60; } }
+            public DataColumn Line46Column { get { return this.columnLine46; } }
+            public DataColumn Line15Column { get { return this.columnLine15; } }
+            public DataColumn Line62Column { get { return this.columnLine62; } }
+            public DataColumn Line10Column { get { return this.columnLine10; } }
+            public DataColumn Line32Column { get { return this.columnLine32; } }
+            public DataColumn Line64Column { get { return this.columnLine64; } }
+            public DataColumn Line28Column { get { return this.columnLine28; } }
+            public DataColumn Line1_8Column { get { return this.columnLine1_8; } }
+            public DataColumn Line2_3Column { get { return this.columnLine2_3; } }
+            public DataColumn Line1_2Column { get { return this.columnLine1_2; } }
+            public DataColumn Line37Column { get { return this.columnLine37; } }
+            public DataColumn Line1_9Column { get { return this.columnLine1_9; } }
+            public DataColumn Line2_7Column { get { return this.columnLine2_7; } }
+            public DataColumn Line45Column { get { return this.columnLine45; } }
+            public DataColumn Line31Column { get { return this.columnLine31; } }
+            public DataColumn Line1_7Column { get { return this.columnLine1_7; } }
+            public DataColumn Line2_6Column { get { return this.columnLine2_6; } }
+            public DataColumn Line39Column { get { return this.columnLine39; } }
+            public DataColumn Line12Column { get { return this.columnLine12; } }
+            public DataColumn Line33Column { get { return this.columnLine33; } }
+            public DataColumn Line36NColumn { get { return this.columnLine36N; } }
+            public DataColumn Line69Column { get { return this.columnLine69; } }
+            public DataColumn Line66Column { get { return this.columnLine66; } }
+            public DataColumn Line34Column { get { return this.columnLine34; } }
+            public DataColumn Line40Column { get { return this.columnLine40; } }
+            public DataColumn Line16Column { get { return this.columnLine16; } }
+            public DataColumn Line21_1Column { get { return this.columnLine21_1; } }
+            public DataColumn Line67Column { get { return this.columnLine67; } }
+            public DataColumn Line30Column { get { return this.columnLine30; } }
+            public DataColumn Line2_4Column { get { return this.columnLine2_4; } }
+            public DataColumn Line1_1Column { get { return this.columnLine1_1; } }
+            public DataColumn Line47Column { get { return this.columnLine47; } }
+            public DataColumn Line23Column { get { return this.columnLine23; } }
+            public DataColumn Line46NColumn { get { return this.columnLine46N; } }
+            public DataColumn Line44Column { get { return this.columnLine44; } }
+            public DataColumn Line2_2Column { get { return this.columnLine2_2; } }
+            public DataColumn Line18Column { get { return this.columnLine18; } }
+            public DataColumn Line2_1Column { get { return this.columnLine2_1; } }
+            public DataColumn Line2_5Column { get { return this.columnLine2_5; } }
+            public DataColumn Line36Column { get { return this.columnLine36; } }
+            public DataColumn Line62NColumn { get { return this.columnLine62N; } }
+            public DataColumn Line1_5Column { get { return this.columnLine1_5; } }
+            public DataColumn Line43Column { get { return this.columnLine43; } }
+            public DataColumn L36_4Column { get { return this.columnL36_4; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public TP_BRow this[int index] { get { return ((TP_BRow)(this.Rows[index])); } }
@@ -6613,6 +7119,67 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine1_3 = base.Columns["Line1_3"];
                 this.columnLine1_4 = base.Columns["Line1_4"];
                 this.columnLine21 = base.Columns["Line21"];
+                this.columnL36_2 = base.Columns["L36_2"];
+                this.columnL33_1 = base.Columns["L33_1"];
+                this.columnLine1_6 = base.Columns["Line1_6"];
+                this.columnLine41N = base.Columns["Line41N"];
+                this.columnLine42N = base.Columns["Line42N"];
+                this.columnL36_1 = base.Columns["L36_1"];
+                this.columnLine22 = base.Columns["Line22"];
+                this.columnLine2_9 = base.Columns["Line2_9"];
+                this.columnLine20 = base.Columns["Line20"];
+                this.columnLine48 = base.Columns["Line48"];
+                this.columnLine27 = base.Columns["Line27"];
+                this.columnLine41 = base.Columns["Line41"];
+                this.columnLine50 = base.Columns["Line50"];
+                this.columnLine2_8 = base.Columns["Line2_8"];
+                this.columnL36_3 = base.Columns["L36_3"];
+                this.columnLine42 = base.Columns["Line42"];
+                this.columnLine60 = base.Columns["Line60"];
+                this.columnLine46 = base.Columns["Line46"];
+                this.columnLine15 = base.Columns["Line15"];
+                this.columnLine62 = base.Columns["Line62"];
+                this.columnLine10 = base.Columns["Line10"];
+                this.columnLine32 = base.Columns["Line32"];
+                this.columnLine64 = base.Columns["Line64"];
+                this.columnLine28 = base.Columns["Line28"];
+                this.columnLine1_8 = base.Columns["Line1_8"];
+                this.columnLine2_3 = base.Columns["Line2_3"];
+                this.columnLine1_2 = base.Columns["Line1_2"];
+                this.columnLine37 = base.Columns["Line37"];
+                this.columnLine1_9 = base.Columns["Line1_9"];
+                this.columnLine2_7 = base.Columns["Line2_7"];
+                this.columnLine45 = base.Columns["Line45"];
+                this.columnLine31 = base.Columns["Line31"];
+                this.columnLine1_7 = base.Columns["Line1_7"];
+                this.columnLine2_6 = base.Columns["Line2_6"];
+                this.columnLine39 = base.Columns["Line39"];
+                this.columnLine12 = base.Columns["Line12"];
+                this.columnLine33 = base.Columns["Line33"];
+                this.columnLine36N = base.Columns["Line36N"];
+                this.columnLine69 = base.Columns["Line69"];
+                this.columnLine66 = base.Columns["Line66"];
+                this.columnLine34 = base.Columns["Line34"];
+                this.columnLine40 = base.Columns["Line40"];
+                this.columnLine16 = base.Columns["Line16"];
+                this.columnLine21_1 = base.Columns["Line21_1"];
+                this.columnLine67 = base.Columns["Line67"];
+                this.columnLine30 = base.Columns["Line30"];
+                this.columnLine2_4 = base.Columns["Line2_4"];
+                this.columnLine1_1 = base.Columns["Line1_1"];
+                this.columnLine47 = base.Columns["Line47"];
+                this.columnLine23 = base.Columns["Line23"];
+                this.columnLine46N = base.Columns["Line46N"];
+                this.columnLine44 = base.Columns["Line44"];
+                this.columnLine2_2 = base.Columns["Line2_2"];
+                this.columnLine18 = base.Columns["Line18"];
+                this.columnLine2_1 = base.Columns["Line2_1"];
+                this.columnLine2_5 = base.Columns["Line2_5"];
+                this.columnLine36 = base.Columns["Line36"];
+                this.columnLine62N = base.Columns["Line62N"];
+                this.columnLine1_5 = base.Columns["Line1_5"];
+                this.columnLine43 = base.Columns["Line43"];
+                this.columnL36_4 = base.Columns["L36_4"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
@@ -6620,7 +7187,67 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine1_3 = base.Columns.Add("Line1_3", typeof(double));
                 this.columnLine1_4 = base.Columns.Add("Line1_4", typeof(double));
                 this.columnLine21 = base.Columns.Add("Line21", typeof(double));
-                base.Columns.Add("L36_2", typeof(double));
+                this.columnL36_2 = base.Columns.Add("L36_2", typeof(double));
+                this.columnL33_1 = base.Columns.Add("L33_1", typeof(string));
+                this.columnLine1_6 = base.Columns.Add("Line1_6", typeof(double));
+                this.columnLine41N = base.Columns.Add("Line41N", typeof(double));
+                this.columnLine42N = base.Columns.Add("Line42N", typeof(double));
+                this.columnL36_1 = base.Columns.Add("L36_1", typeof(double));
+                this.columnLine22 = base.Columns.Add("Line22", typeof(double));
+                this.columnLine2_9 = base.Columns.Add("Line2_9", typeof(double));
+                this.columnLine20 = base.Columns.Add("Line20", typeof(double));
+                this.columnLine48 = base.Columns.Add("Line48", typeof(double));
+                this.columnLine27 = base.Columns.Add("Line27", typeof(double));
+                this.columnLine41 = base.Columns.Add("Line41", typeof(double));
+                this.columnLine50 = base.Columns.Add("Line50", typeof(double));
+                this.columnLine2_8 = base.Columns.Add("Line2_8", typeof(double));
+                this.columnL36_3 = base.Columns.Add("L36_3", typeof(double));
+                this.columnLine42 = base.Columns.Add("Line42", typeof(double));
+                this.columnLine60 = base.Columns.Add("Line60", typeof(double));
+                this.columnLine46 = base.Columns.Add("Line46", typeof(double));
+                this.columnLine15 = base.Columns.Add("Line15", typeof(double));
+                this.columnLine62 = base.Columns.Add("Line62", typeof(double));
+                this.columnLine10 = base.Columns.Add("Line10", typeof(double));
+                this.columnLine32 = base.Columns.Add("Line32", typeof(double));
+                this.columnLine64 = base.Columns.Add("Line64", typeof(double));
+                this.columnLine28 = base.Columns.Add("Line28", typeof(double));
+                this.columnLine1_8 = base.Columns.Add("Line1_8", typeof(double));
+                this.columnLine2_3 = base.Columns.Add("Line2_3", typeof(double));
+                this.columnLine1_2 = base.Columns.Add("Line1_2", typeof(double));
+                this.columnLine37 = base.Columns.Add("Line37", typeof(double));
+                this.columnLine1_9 = base.Columns.Add("Line1_9", typeof(double));
+                this.columnLine2_7 = base.Columns.Add("Line2_7", typeof(double));
+                this.columnLine45 = base.Columns.Add("Line45", typeof(double));
+                this.columnLine31 = base.Columns.Add("Line31", typeof(double));
+                this.columnLine1_7 = base.Columns.Add("Line1_7", typeof(double));
+                this.columnLine2_6 = base.Columns.Add("Line2_6", typeof(double));
+                this.columnLine39 = base.Columns.Add("Line39", typeof(double));
+                this.columnLine12 = base.Columns.Add("Line12", typeof(double));
+                this.columnLine33 = base.Columns.Add("Line33", typeof(double));
+                this.columnLine36N = base.Columns.Add("Line36N", typeof(double));
+                this.columnLine69 = base.Columns.Add("Line69", typeof(double));
+                this.columnLine66 = base.Columns.Add("Line66", typeof(double));
+                this.columnLine34 = base.Columns.Add("Line34", typeof(double));
+                this.columnLine40 = base.Columns.Add("Line40", typeof(double));
+                this.columnLine16 = base.Columns.Add("Line16", typeof(double));
+                this.columnLine21_1 = base.Columns.Add("Line21_1", typeof(double));
+                this.columnLine67 = base.Columns.Add("Line67", typeof(double));
+                this.columnLine30 = base.Columns.Add("Line30", typeof(double));
+                this.columnLine2_4 = base.Columns.Add("Line2_4", typeof(double));
+                this.columnLine1_1 = base.Columns.Add("Line1_1", typeof(double));
+                this.columnLine47 = base.Columns.Add("Line47", typeof(double));
+                this.columnLine23 = base.Columns.Add("Line23", typeof(double));
+                this.columnLine46N = base.Columns.Add("Line46N", typeof(double));
+                this.columnLine44 = base.Columns.Add("Line44", typeof(double));
+                this.columnLine2_2 = base.Columns.Add("Line2_2", typeof(double));
+                this.columnLine18 = base.Columns.Add("Line18", typeof(double));
+                this.columnLine2_1 = base.Columns.Add("Line2_1", typeof(double));
+                this.columnLine2_5 = base.Columns.Add("Line2_5", typeof(double));
+                this.columnLine36 = base.Columns.Add("Line36", typeof(double));
+                this.columnLine62N = base.Columns.Add("Line62N", typeof(double));
+                this.columnLine1_5 = base.Columns.Add("Line1_5", typeof(double));
+                this.columnLine43 = base.Columns.Add("Line43", typeof(double));
+                this.columnL36_4 = base.Columns.Add("L36_4", typeof(double));
             }
             public TP_BRow NewTP_BRow() { return ((TP_BRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_BRow(builder); }
@@ -6648,6 +7275,250 @@ namespace ZenleRex.TaxEngine {
             public double Line21 {
                 get { try { return ((double)(this[this.tableTP_B.Line21Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line21\' in table \'TP_B\' is DBNull.", e); } }
                 set { this[this.tableTP_B.Line21Column] = value; }
+            }
+            public double L36_2 {
+                get { try { return ((double)(this[this.tableTP_B.L36_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L36_2\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.L36_2Column] = value; }
+            }
+            public string L33_1 {
+                get { try { return ((string)(this[this.tableTP_B.L33_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L33_1\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.L33_1Column] = value; }
+            }
+            public double Line1_6 {
+                get { try { return ((double)(this[this.tableTP_B.Line1_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line1_6\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line1_6Column] = value; }
+            }
+            public double Line41N {
+                get { try { return ((double)(this[this.tableTP_B.Line41NColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line41N\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line41NColumn] = value; }
+            }
+            public double Line42N {
+                get { try { return ((double)(this[this.tableTP_B.Line42NColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line42N\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line42NColumn] = value; }
+            }
+            public double L36_1 {
+                get { try { return ((double)(this[this.tableTP_B.L36_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L36_1\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.L36_1Column] = value; }
+            }
+            public double Line22 {
+                get { try { return ((double)(this[this.tableTP_B.Line22Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line22\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line22Column] = value; }
+            }
+            public double Line2_9 {
+                get { try { return ((double)(this[this.tableTP_B.Line2_9Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line2_9\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line2_9Column] = value; }
+            }
+            public double Line20 {
+                get { try { return ((double)(this[this.tableTP_B.Line20Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line20\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line20Column] = value; }
+            }
+            public double Line48 {
+                get { try { return ((double)(this[this.tableTP_B.Line48Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line48\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line48Column] = value; }
+            }
+            public double Line27 {
+                get { try { return ((double)(this[this.tableTP_B.Line27Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line27\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line27Column] = value; }
+            }
+            public double Line41 {
+                get { try { return ((double)(this[this.tableTP_B.Line41Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line41\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line41Column] = value; }
+            }
+            public double Line50 {
+                get { try { return ((double)(this[this.tableTP_B.Line50Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line50\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line50Column] = value; }
+            }
+            public double Line2_8 {
+                get { try { return ((double)(this[this.tableTP_B.Line2_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line2_8\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line2_8Column] = value; }
+            }
+            public double L36_3 {
+                get { try { return ((double)(this[this.tableTP_B.L36_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L36_3\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.L36_3Column] = value; }
+            }
+            public double Line42 {
+                get { try { return ((double)(this[this.tableTP_B.Line42Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line42\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line42Column] = value; }
+            }
+            public double Line60 {
+                get { try { return ((double)(this[this.tableTP_B.Line60Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line60\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line60Column] = value; }
+            }
+            public double Line46 {
+                get { try { return ((double)(this[this.tableTP_B.Line46Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line46\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line46Column] = value; }
+            }
+            public double Line15 {
+                get { try { return ((double)(this[this.tableTP_B.Line15Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line15\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line15Column] = value; }
+            }
+            public double Line62 {
+                get { try { return ((double)(this[this.tableTP_B.Line62Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line62\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line62Column] = value; }
+            }
+            public double Line10 {
+                get { try { return ((double)(this[this.tableTP_B.Line10Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line10\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line10Column] = value; }
+            }
+            public double Line32 {
+                get { try { return ((double)(this[this.tableTP_B.Line32Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line32\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line32Column] = value; }
+            }
+            public double Line64 {
+                get { try { return ((double)(this[this.tableTP_B.Line64Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line64\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line64Column] = value; }
+            }
+            public double Line28 {
+                get { try { return ((double)(this[this.tableTP_B.Line28Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line28\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line28Column] = value; }
+            }
+            public double Line1_8 {
+                get { try { return ((double)(this[this.tableTP_B.Line1_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line1_8\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line1_8Column] = value; }
+            }
+            public double Line2_3 {
+                get { try { return ((double)(this[this.tableTP_B.Line2_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line2_3\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line2_3Column] = value; }
+            }
+            public double Line1_2 {
+                get { try { return ((double)(this[this.tableTP_B.Line1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line1_2\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line1_2Column] = value; }
+            }
+            public double Line37 {
+                get { try { return ((double)(this[this.tableTP_B.Line37Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line37\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line37Column] = value; }
+            }
+            public double Line1_9 {
+                get { try { return ((double)(this[this.tableTP_B.Line1_9Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line1_9\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line1_9Column] = value; }
+            }
+            public double Line2_7 {
+                get { try { return ((double)(this[this.tableTP_B.Line2_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line2_7\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line2_7Column] = value; }
+            }
+            public double Line45 {
+                get { try { return ((double)(this[this.tableTP_B.Line45Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line45\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line45Column] = value; }
+            }
+            public double Line31 {
+                get { try { return ((double)(this[this.tableTP_B.Line31Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line31\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line31Column] = value; }
+            }
+            public double Line1_7 {
+                get { try { return ((double)(this[this.tableTP_B.Line1_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line1_7\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line1_7Column] = value; }
+            }
+            public double Line2_6 {
+                get { try { return ((double)(this[this.tableTP_B.Line2_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line2_6\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line2_6Column] = value; }
+            }
+            public double Line39 {
+                get { try { return ((double)(this[this.tableTP_B.Line39Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line39\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line39Column] = value; }
+            }
+            public double Line12 {
+                get { try { return ((double)(this[this.tableTP_B.Line12Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line12\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line12Column] = value; }
+            }
+            public double Line33 {
+                get { try { return ((double)(this[this.tableTP_B.Line33Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line33\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line33Column] = value; }
+            }
+            public double Line36N {
+                get { try { return ((double)(this[this.tableTP_B.Line36NColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line36N\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line36NColumn] = value; }
+            }
+            public double Line69 {
+                get { try { return ((double)(this[this.tableTP_B.Line69Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line69\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line69Column] = value; }
+            }
+            public double Line66 {
+                get { try { return ((double)(this[this.tableTP_B.Line66Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line66\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line66Column] = value; }
+            }
+            public double Line34 {
+                get { try { return ((double)(this[this.tableTP_B.Line34Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line34\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line34Column] = value; }
+            }
+            public double Line40 {
+                get { try { return ((double)(this[this.tableTP_B.Line40Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line40\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line40Column] = value; }
+            }
+            public double Line16 {
+                get { try { return ((double)(this[this.tableTP_B.Line16Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line16\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line16Column] = value; }
+            }
+            public double Line21_1 {
+                get { try { return ((double)(this[this.tableTP_B.Line21_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line21_1\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line21_1Column] = value; }
+            }
+            public double Line67 {
+                get { try { return ((double)(this[this.tableTP_B.Line67Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line67\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line67Column] = value; }
+            }
+            public double Line30 {
+                get { try { return ((double)(this[this.tableTP_B.Line30Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line30\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line30Column] = value; }
+            }
+            public double Line2_4 {
+                get { try { return ((double)(this[this.tableTP_B.Line2_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line2_4\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line2_4Column] = value; }
+            }
+            public double Line1_1 {
+                get { try { return ((double)(this[this.tableTP_B.Line1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line1_1\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line1_1Column] = value; }
+            }
+            public double Line47 {
+                get { try { return ((double)(this[this.tableTP_B.Line47Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line47\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line47Column] = value; }
+            }
+            public double Line23 {
+                get { try { return ((double)(this[this.tableTP_B.Line23Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line23\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line23Column] = value; }
+            }
+            public double Line46N {
+                get { try { return ((double)(this[this.tableTP_B.Line46NColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line46N\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line46NColumn] = value; }
+            }
+            public double Line44 {
+                get { try { return ((double)(this[this.tableTP_B.Line44Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line44\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line44Column] = value; }
+            }
+            public double Line2_2 {
+                get { try { return ((double)(this[this.tableTP_B.Line2_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line2_2\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line2_2Column] = value; }
+            }
+            public double Line18 {
+                get { try { return ((double)(this[this.tableTP_B.Line18Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line18\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line18Column] = value; }
+            }
+            public double Line2_1 {
+                get { try { return ((double)(this[this.tableTP_B.Line2_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line2_1\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line2_1Column] = value; }
+            }
+            public double Line2_5 {
+                get { try { return ((double)(this[this.tableTP_B.Line2_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line2_5\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line2_5Column] = value; }
+            }
+            public double Line36 {
+                get { try { return ((double)(this[this.tableTP_B.Line36Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line36\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line36Column] = value; }
+            }
+            public double Line62N {
+                get { try { return ((double)(this[this.tableTP_B.Line62NColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line62N\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line62NColumn] = value; }
+            }
+            public double Line1_5 {
+                get { try { return ((double)(this[this.tableTP_B.Line1_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line1_5\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line1_5Column] = value; }
+            }
+            public double Line43 {
+                get { try { return ((double)(this[this.tableTP_B.Line43Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line43\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.Line43Column] = value; }
+            }
+            public double L36_4 {
+                get { try { return ((double)(this[this.tableTP_B.L36_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L36_4\' in table \'TP_B\' is DBNull.", e); } }
+                set { this[this.tableTP_B.L36_4Column] = value; }
             }
             public bool IsLine14Null() { return this.IsNull(this.tableTP_B.Line14Column); }
             public void SetLine14Null() { this[this.tableTP_B.Line14Column] = global::System.Convert.DBNull; }
@@ -7138,7 +8009,227 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn AuthNumColumn { get { return this.columnAuthNum; } }
+            public DataColumn SNColumn { get { return this.columnSN; } }
+            public DataColumn SPColumn { get { return this.columnSP; } }
+            public DataColumn LgColumn { get { return this.columnLg; } }
             public DataColumn SexColumn { get { return this.columnSex; } }
+            public DataColumn StCpRRColumn { get { return this.columnStCpRR; } }
+            public DataColumn Line13Column { get { return this.columnLine13; } }
+            public DataColumn Line18_1Column { get { return this.columnLine18_1; } }
+            public DataColumn Line18_2Column { get { return this.columnLine18_2; } }
+            public DataColumn Line18Column { get { return this.columnLine18; } }
+            public DataColumn Line19Column { get { return this.columnLine19; } }
+            public DataColumn Line19_1Column { get { return this.columnLine19_1; } }
+            public DataColumn Line24Column { get { return this.columnLine24; } }
+            public DataColumn Line31Column { get { return this.columnLine31; } }
+            public DataColumn Line51Column { get { return this.columnLine51; } }
+            public DataColumn L511Column { get { return this.columnL511; } }
+            public DataColumn Line52NColumn { get { return this.columnLine52N; } }
+            public DataColumn Line52Column { get { return this.columnLine52; } }
+            public DataColumn Line37Column { get { return this.columnLine37; } }
+            public DataColumn Line96Column { get { return this.columnLine96; } }
+            public DataColumn Line96_1Column { get { return this.columnLine96_1; } }
+            public DataColumn Line97Column { get { return this.columnLine97; } }
+            public DataColumn Line98Column { get { return this.columnLine98; } }
+            public DataColumn Line98_1Column { get { return this.columnLine98_1; } }
+            public DataColumn Line100Column { get { return this.columnLine100; } }
+            public DataColumn Line94Column { get { return this.columnLine94; } }
+            public DataColumn Line95Column { get { return this.columnLine95; } }
+            public DataColumn Line101_1Column { get { return this.columnLine101_1; } }
+            public DataColumn Line101_2Column { get { return this.columnLine101_2; } }
+            public DataColumn Line101Column { get { return this.columnLine101; } }
+            public DataColumn Line102Column { get { return this.columnLine102; } }
+            public DataColumn Line102_1Column { get { return this.columnLine102_1; } }
+            public DataColumn Line102_2Column { get { return this.columnLine102_2; } }
+            public DataColumn Line105Column { get { return this.columnLine105; } }
+            public DataColumn Line106Column { get { return this.columnLine106; } }
+            public DataColumn Line107Column { get { return this.columnLine107; } }
+            public DataColumn Line110Column { get { return this.columnLine110; } }
+            public DataColumn Line111Column { get { return this.columnLine111; } }
+            public DataColumn Line114Column { get { return this.columnLine114; } }
+            public DataColumn Line119Column { get { return this.columnLine119; } }
+            public DataColumn Line122Column { get { return this.columnLine122; } }
+            public DataColumn Line123Column { get { return this.columnLine123; } }
+            public DataColumn Line166Column { get { return this.columnLine166; } }
+            public DataColumn Line167Column { get { return this.columnLine167; } }
+            public DataColumn Line169Column { get { return this.columnLine169; } }
+            public DataColumn Line128Column { get { return this.columnLine128; } }
+            public DataColumn Line128_1Column { get { return this.columnLine128_1; } }
+            public DataColumn Line128_2Column { get { return this.columnLine128_2; } }
+            public DataColumn Line1286a1Column { get { return this.columnLine1286a1; } }
+            public DataColumn Line1286b1Column { get { return this.columnLine1286b1; } }
+            public DataColumn Line130_1Column { get { return this.columnLine130_1; } }
+            public DataColumn Line130_2Column { get { return this.columnLine130_2; } }
+            public DataColumn Line130_3Column { get { return this.columnLine130_3; } }
+            public DataColumn Line130Column { get { return this.columnLine130; } }
+            public DataColumn Line168Column { get { return this.columnLine168; } }
+            public DataColumn Line136Column { get { return this.columnLine136; } }
+            public DataColumn Line139Column { get { return this.columnLine139; } }
+            public DataColumn Line142Column { get { return this.columnLine142; } }
+            public DataColumn Line147Column { get { return this.columnLine147; } }
+            public DataColumn Line148Column { get { return this.columnLine148; } }
+            public DataColumn Line149Column { get { return this.columnLine149; } }
+            public DataColumn Line153Column { get { return this.columnLine153; } }
+            public DataColumn Line154Column { get { return this.columnLine154; } }
+            public DataColumn Line165Column { get { return this.columnLine165; } }
+            public DataColumn Line164Column { get { return this.columnLine164; } }
+            public DataColumn Line199Column { get { return this.columnLine199; } }
+            public DataColumn Line201Column { get { return this.columnLine201; } }
+            public DataColumn Line205_1Column { get { return this.columnLine205_1; } }
+            public DataColumn Line205_2Column { get { return this.columnLine205_2; } }
+            public DataColumn Line205Column { get { return this.columnLine205; } }
+            public DataColumn Line206Column { get { return this.columnLine206; } }
+            public DataColumn Line207Column { get { return this.columnLine207; } }
+            public DataColumn Line212Column { get { return this.columnLine212; } }
+            public DataColumn Line214Column { get { return this.columnLine214; } }
+            public DataColumn Line215Column { get { return this.columnLine215; } }
+            public DataColumn Line224Column { get { return this.columnLine224; } }
+            public DataColumn Line225Column { get { return this.columnLine225; } }
+            public DataColumn Line228Column { get { return this.columnLine228; } }
+            public DataColumn Line231Column { get { return this.columnLine231; } }
+            public DataColumn Line231_1Column { get { return this.columnLine231_1; } }
+            public DataColumn Line231_2Column { get { return this.columnLine231_2; } }
+            public DataColumn Line231_3Column { get { return this.columnLine231_3; } }
+            public DataColumn Line234Column { get { return this.columnLine234; } }
+            public DataColumn Line236Column { get { return this.columnLine236; } }
+            public DataColumn Line241Column { get { return this.columnLine241; } }
+            public DataColumn Line241_1Column { get { return this.columnLine241_1; } }
+            public DataColumn Line241_2Column { get { return this.columnLine241_2; } }
+            public DataColumn Line245Column { get { return this.columnLine245; } }
+            public DataColumn Line246Column { get { return this.columnLine246; } }
+            public DataColumn Line248Column { get { return this.columnLine248; } }
+            public DataColumn Line248NColumn { get { return this.columnLine248N; } }
+            public DataColumn Line248_1Column { get { return this.columnLine248_1; } }
+            public DataColumn Line249Column { get { return this.columnLine249; } }
+            public DataColumn Line250Column { get { return this.columnLine250; } }
+            public DataColumn Line252Column { get { return this.columnLine252; } }
+            public DataColumn Line254Column { get { return this.columnLine254; } }
+            public DataColumn Line256Column { get { return this.columnLine256; } }
+            public DataColumn Line260Column { get { return this.columnLine260; } }
+            public DataColumn Line275Column { get { return this.columnLine275; } }
+            public DataColumn Line276Column { get { return this.columnLine276; } }
+            public DataColumn Line277Column { get { return this.columnLine277; } }
+            public DataColumn Line278Column { get { return this.columnLine278; } }
+            public DataColumn Line279Column { get { return this.columnLine279; } }
+            public DataColumn Line286Column { get { return this.columnLine286; } }
+            public DataColumn Line287Column { get { return this.columnLine287; } }
+            public DataColumn Line287_1Column { get { return this.columnLine287_1; } }
+            public DataColumn Line287_2Column { get { return this.columnLine287_2; } }
+            public DataColumn Line287_3Column { get { return this.columnLine287_3; } }
+            public DataColumn Line289Column { get { return this.columnLine289; } }
+            public DataColumn Line289_1Column { get { return this.columnLine289_1; } }
+            public DataColumn Line289TColumn { get { return this.columnLine289T; } }
+            public DataColumn Line289CColumn { get { return this.columnLine289C; } }
+            public DataColumn Line290Column { get { return this.columnLine290; } }
+            public DataColumn Line292Column { get { return this.columnLine292; } }
+            public DataColumn Line293Column { get { return this.columnLine293; } }
+            public DataColumn Line293_1Column { get { return this.columnLine293_1; } }
+            public DataColumn Line293_2Column { get { return this.columnLine293_2; } }
+            public DataColumn Line295Column { get { return this.columnLine295; } }
+            public DataColumn Line295_1Column { get { return this.columnLine295_1; } }
+            public DataColumn Line295_2Column { get { return this.columnLine295_2; } }
+            public DataColumn Line295_3Column { get { return this.columnLine295_3; } }
+            public DataColumn Line295_4Column { get { return this.columnLine295_4; } }
+            public DataColumn Line295_5Column { get { return this.columnLine295_5; } }
+            public DataColumn Line296Column { get { return this.columnLine296; } }
+            public DataColumn Line297Column { get { return this.columnLine297; } }
+            public DataColumn Line298Column { get { return this.columnLine298; } }
+            public DataColumn Line299Column { get { return this.columnLine299; } }
+            public DataColumn Line350Column { get { return this.columnLine350; } }
+            public DataColumn Line358Column { get { return this.columnLine358; } }
+            public DataColumn Line359Column { get { return this.columnLine359; } }
+            public DataColumn Line361Column { get { return this.columnLine361; } }
+            public DataColumn Line367Column { get { return this.columnLine367; } }
+            public DataColumn Line376Column { get { return this.columnLine376; } }
+            public DataColumn L376_1Column { get { return this.columnL376_1; } }
+            public DataColumn Line377Column { get { return this.columnLine377; } }
+            public DataColumn Line377_1Column { get { return this.columnLine377_1; } }
+            public DataColumn Line378Column { get { return this.columnLine378; } }
+            public DataColumn Line381Column { get { return this.columnLine381; } }
+            public DataColumn Line385Column { get { return this.columnLine385; } }
+            public DataColumn Line388Column { get { return this.columnLine388; } }
+            public DataColumn Line389Column { get { return this.columnLine389; } }
+            public DataColumn Line390Column { get { return this.columnLine390; } }
+            public DataColumn Line3901Column { get { return this.columnLine3901; } }
+            public DataColumn Line391Column { get { return this.columnLine391; } }
+            public DataColumn Line392Column { get { return this.columnLine392; } }
+            public DataColumn Line393_1Column { get { return this.columnLine393_1; } }
+            public DataColumn Line393Column { get { return this.columnLine393; } }
+            public DataColumn Line395Column { get { return this.columnLine395; } }
+            public DataColumn Line396Column { get { return this.columnLine396; } }
+            public DataColumn L397_1Column { get { return this.columnL397_1; } }
+            public DataColumn Line397_1Column { get { return this.columnLine397_1; } }
+            public DataColumn Line397Column { get { return this.columnLine397; } }
+            public DataColumn Line398Column { get { return this.columnLine398; } }
+            public DataColumn Line398_1Column { get { return this.columnLine398_1; } }
+            public DataColumn Line399Column { get { return this.columnLine399; } }
+            public DataColumn Line401Column { get { return this.columnLine401; } }
+            public DataColumn L401AColumn { get { return this.columnL401A; } }
+            public DataColumn Line406Column { get { return this.columnLine406; } }
+            public DataColumn Line413Column { get { return this.columnLine413; } }
+            public DataColumn Line414Column { get { return this.columnLine414; } }
+            public DataColumn Line415Column { get { return this.columnLine415; } }
+            public DataColumn Line422Column { get { return this.columnLine422; } }
+            public DataColumn Line424Column { get { return this.columnLine424; } }
+            public DataColumn Line425Column { get { return this.columnLine425; } }
+            public DataColumn Line430Column { get { return this.columnLine430; } }
+            public DataColumn Line431Column { get { return this.columnLine431; } }
+            public DataColumn Line432Column { get { return this.columnLine432; } }
+            public DataColumn Line437Column { get { return this.columnLine437; } }
+            public DataColumn Line437_1Column { get { return this.columnLine437_1; } }
+            public DataColumn Line438Column { get { return this.columnLine438; } }
+            public DataColumn Line438_1Column { get { return this.columnLine438_1; } }
+            public DataColumn Line439Column { get { return this.columnLine439; } }
+            public DataColumn Line441Column { get { return this.columnLine441; } }
+            public DataColumn Line442Column { get { return this.columnLine442; } }
+            public DataColumn Line443Column { get { return this.columnLine443; } }
+            public DataColumn Line443_1Column { get { return this.columnLine443_1; } }
+            public DataColumn Line443_2Column { get { return this.columnLine443_2; } }
+            public DataColumn Line443_3Column { get { return this.columnLine443_3; } }
+            public DataColumn Line443_4Column { get { return this.columnLine443_4; } }
+            public DataColumn Line443_5Column { get { return this.columnLine443_5; } }
+            public DataColumn Line443_6Column { get { return this.columnLine443_6; } }
+            public DataColumn Line445Column { get { return this.columnLine445; } }
+            public DataColumn Line446Column { get { return this.columnLine446; } }
+            public DataColumn Line447Column { get { return this.columnLine447; } }
+            public DataColumn Line449Column { get { return this.columnLine449; } }
+            public DataColumn Line449NColumn { get { return this.columnLine449N; } }
+            public DataColumn Line450Column { get { return this.columnLine450; } }
+            public DataColumn Line451Column { get { return this.columnLine451; } }
+            public DataColumn Line451_1Column { get { return this.columnLine451_1; } }
+            public DataColumn Line451_2Column { get { return this.columnLine451_2; } }
+            public DataColumn Line451_3Column { get { return this.columnLine451_3; } }
+            public DataColumn Line452Column { get { return this.columnLine452; } }
+            public DataColumn Line453Column { get { return this.columnLine453; } }
+            public DataColumn Line454Column { get { return this.columnLine454; } }
+            public DataColumn Line455Column { get { return this.columnLine455; } }
+            public DataColumn Line456Column { get { return this.columnLine456; } }
+            public DataColumn Line457Column { get { return this.columnLine457; } }
+            public DataColumn Line458Column { get { return this.columnLine458; } }
+            public DataColumn Line459Column { get { return this.columnLine459; } }
+            public DataColumn Line460Column { get { return this.columnLine460; } }
+            public DataColumn Line462Column { get { return this.columnLine462; } }
+            public DataColumn Line461Column { get { return this.columnLine461; } }
+            public DataColumn Line463Column { get { return this.columnLine463; } }
+            public DataColumn Line465Column { get { return this.columnLine465; } }
+            public DataColumn Line466Column { get { return this.columnLine466; } }
+            public DataColumn Line468Column { get { return this.columnLine468; } }
+            public DataColumn Line470Column { get { return this.columnLine470; } }
+            public DataColumn Line474Column { get { return this.columnLine474; } }
+            public DataColumn Line476Column { get { return this.columnLine476; } }
+            public DataColumn Line478Column { get { return this.columnLine478; } }
+            public DataColumn Line480_1Column { get { return this.columnLine480_1; } }
+            public DataColumn Line480Column { get { return this.columnLine480; } }
+            public DataColumn Line475Column { get { return this.columnLine475; } }
+            public DataColumn Line477Column { get { return this.columnLine477; } }
+            public DataColumn Line479Column { get { return this.columnLine479; } }
+            public DataColumn Line481Column { get { return this.columnLine481; } }
+            public DataColumn emailColumn { get { return this.columnemail; } }
+            public DataColumn L551Column { get { return this.columnL551; } }
+            public DataColumn L5000Column { get { return this.columnL5000; } }
+            public DataColumn L4811Column { get { return this.columnL4811; } }
+            public DataColumn L4813Column { get { return this.columnL4813; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public TP_DRow this[int index] { get { return ((TP_DRow)(this.Rows[index])); } }
@@ -7162,12 +8253,916 @@ namespace ZenleRex.TaxEngine {
             internal TP_DRow(DataRowBuilder rb) : base(rb) {
                 this.tableTP_D = ((TP_DDataTable)(this.Table));
             }
+            public string AuthNum {
+                get { try { return ((string)(this[this.tableTP_D.AuthNumColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'AuthNum\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.AuthNumColumn] = value; }
+            }
+            public string SN {
+                get { try { return ((string)(this[this.tableTP_D.SNColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'SN\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.SNColumn] = value; }
+            }
+            public string SP {
+                get { try { return ((string)(this[this.tableTP_D.SPColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'SP\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.SPColumn] = value; }
+            }
+            public string Lg {
+                get { try { return ((string)(this[this.tableTP_D.LgColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Lg\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.LgColumn] = value; }
+            }
             public string Sex {
                 get { try { return ((string)(this[this.tableTP_D.SexColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Sex\' in table \'TP_D\' is DBNull.", e); } }
                 set { this[this.tableTP_D.SexColumn] = value; }
             }
+            public string StCpRR {
+                get { try { return ((string)(this[this.tableTP_D.StCpRRColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'StCpRR\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.StCpRRColumn] = value; }
+            }
+            public string Line13 {
+                get { try { return ((string)(this[this.tableTP_D.Line13Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line13\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line13Column] = value; }
+            }
+            public string Line18_1 {
+                get { try { return ((string)(this[this.tableTP_D.Line18_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line18_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line18_1Column] = value; }
+            }
+            public string Line18_2 {
+                get { try { return ((string)(this[this.tableTP_D.Line18_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line18_2\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line18_2Column] = value; }
+            }
+            public string Line18 {
+                get { try { return ((string)(this[this.tableTP_D.Line18Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line18\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line18Column] = value; }
+            }
+            public double Line19 {
+                get { try { return ((double)(this[this.tableTP_D.Line19Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line19\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line19Column] = value; }
+            }
+            public string Line19_1 {
+                get { try { return ((string)(this[this.tableTP_D.Line19_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line19_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line19_1Column] = value; }
+            }
+            public string Line24 {
+                get { try { return ((string)(this[this.tableTP_D.Line24Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line24\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line24Column] = value; }
+            }
+            public string Line31 {
+                get { try { return ((string)(this[this.tableTP_D.Line31Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line31\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line31Column] = value; }
+            }
+            public double Line51 {
+                get { try { return ((double)(this[this.tableTP_D.Line51Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line51\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line51Column] = value; }
+            }
+            public string L511 {
+                get { try { return ((string)(this[this.tableTP_D.L511Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L511\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.L511Column] = value; }
+            }
+            public string Line52N {
+                get { try { return ((string)(this[this.tableTP_D.Line52NColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line52N\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line52NColumn] = value; }
+            }
+            public string Line52 {
+                get { try { return ((string)(this[this.tableTP_D.Line52Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line52\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line52Column] = value; }
+            }
+            public string Line37 {
+                get { try { return ((string)(this[this.tableTP_D.Line37Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line37\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line37Column] = value; }
+            }
+            public double Line96 {
+                get { try { return ((double)(this[this.tableTP_D.Line96Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line96\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line96Column] = value; }
+            }
+            public double Line96_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line96_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line96_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line96_1Column] = value; }
+            }
+            public double Line97 {
+                get { try { return ((double)(this[this.tableTP_D.Line97Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line97\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line97Column] = value; }
+            }
+            public double Line98 {
+                get { try { return ((double)(this[this.tableTP_D.Line98Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line98\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line98Column] = value; }
+            }
+            public double Line98_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line98_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line98_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line98_1Column] = value; }
+            }
+            public double Line100 {
+                get { try { return ((double)(this[this.tableTP_D.Line100Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line100\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line100Column] = value; }
+            }
+            public string Line94 {
+                get { try { return ((string)(this[this.tableTP_D.Line94Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line94\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line94Column] = value; }
+            }
+            public string Line95 {
+                get { try { return ((string)(this[this.tableTP_D.Line95Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line95\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line95Column] = value; }
+            }
+            public double Line101_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line101_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line101_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line101_1Column] = value; }
+            }
+            public double Line101_2 {
+                get { try { return ((double)(this[this.tableTP_D.Line101_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line101_2\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line101_2Column] = value; }
+            }
+            public double Line101 {
+                get { try { return ((double)(this[this.tableTP_D.Line101Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line101\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line101Column] = value; }
+            }
+            public double Line102 {
+                get { try { return ((double)(this[this.tableTP_D.Line102Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line102\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line102Column] = value; }
+            }
+            public double Line102_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line102_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line102_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line102_1Column] = value; }
+            }
+            public double Line102_2 {
+                get { try { return ((double)(this[this.tableTP_D.Line102_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line102_2\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line102_2Column] = value; }
+            }
+            public double Line105 {
+                get { try { return ((double)(this[this.tableTP_D.Line105Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line105\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line105Column] = value; }
+            }
+            public int Line106 {
+                get { try { return ((int)(this[this.tableTP_D.Line106Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line106\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line106Column] = value; }
+            }
+            public double Line107 {
+                get { try { return ((double)(this[this.tableTP_D.Line107Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line107\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line107Column] = value; }
+            }
+            public double Line110 {
+                get { try { return ((double)(this[this.tableTP_D.Line110Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line110\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line110Column] = value; }
+            }
+            public double Line111 {
+                get { try { return ((double)(this[this.tableTP_D.Line111Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line111\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line111Column] = value; }
+            }
+            public double Line114 {
+                get { try { return ((double)(this[this.tableTP_D.Line114Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line114\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line114Column] = value; }
+            }
+            public double Line119 {
+                get { try { return ((double)(this[this.tableTP_D.Line119Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line119\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line119Column] = value; }
+            }
+            public double Line122 {
+                get { try { return ((double)(this[this.tableTP_D.Line122Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line122\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line122Column] = value; }
+            }
+            public double Line123 {
+                get { try { return ((double)(this[this.tableTP_D.Line123Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line123\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line123Column] = value; }
+            }
+            public double Line166 {
+                get { try { return ((double)(this[this.tableTP_D.Line166Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line166\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line166Column] = value; }
+            }
+            public double Line167 {
+                get { try { return ((double)(this[this.tableTP_D.Line167Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line167\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line167Column] = value; }
+            }
+            public double Line169 {
+                get { try { return ((double)(this[this.tableTP_D.Line169Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line169\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line169Column] = value; }
+            }
+            public double Line128 {
+                get { try { return ((double)(this[this.tableTP_D.Line128Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line128\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line128Column] = value; }
+            }
+            public double Line128_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line128_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line128_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line128_1Column] = value; }
+            }
+            public double Line128_2 {
+                get { try { return ((double)(this[this.tableTP_D.Line128_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line128_2\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line128_2Column] = value; }
+            }
+            public double Line1286a1 {
+                get { try { return ((double)(this[this.tableTP_D.Line1286a1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line1286a1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line1286a1Column] = value; }
+            }
+            public double Line1286b1 {
+                get { try { return ((double)(this[this.tableTP_D.Line1286b1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line1286b1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line1286b1Column] = value; }
+            }
+            public double Line130_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line130_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line130_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line130_1Column] = value; }
+            }
+            public double Line130_2 {
+                get { try { return ((double)(this[this.tableTP_D.Line130_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line130_2\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line130_2Column] = value; }
+            }
+            public double Line130_3 {
+                get { try { return ((double)(this[this.tableTP_D.Line130_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line130_3\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line130_3Column] = value; }
+            }
+            public double Line130 {
+                get { try { return ((double)(this[this.tableTP_D.Line130Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line130\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line130Column] = value; }
+            }
+            public double Line168 {
+                get { try { return ((double)(this[this.tableTP_D.Line168Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line168\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line168Column] = value; }
+            }
+            public double Line136 {
+                get { try { return ((double)(this[this.tableTP_D.Line136Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line136\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line136Column] = value; }
+            }
+            public double Line139 {
+                get { try { return ((double)(this[this.tableTP_D.Line139Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line139\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line139Column] = value; }
+            }
+            public double Line142 {
+                get { try { return ((double)(this[this.tableTP_D.Line142Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line142\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line142Column] = value; }
+            }
+            public double Line147 {
+                get { try { return ((double)(this[this.tableTP_D.Line147Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line147\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line147Column] = value; }
+            }
+            public double Line148 {
+                get { try { return ((double)(this[this.tableTP_D.Line148Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line148\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line148Column] = value; }
+            }
+            public int Line149 {
+                get { try { return ((int)(this[this.tableTP_D.Line149Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line149\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line149Column] = value; }
+            }
+            public int Line153 {
+                get { try { return ((int)(this[this.tableTP_D.Line153Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line153\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line153Column] = value; }
+            }
+            public double Line154 {
+                get { try { return ((double)(this[this.tableTP_D.Line154Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line154\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line154Column] = value; }
+            }
+            public double Line165 {
+                get { try { return ((double)(this[this.tableTP_D.Line165Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line165\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line165Column] = value; }
+            }
+            public double Line164 {
+                get { try { return ((double)(this[this.tableTP_D.Line164Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line164\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line164Column] = value; }
+            }
+            public double Line199 {
+                get { try { return ((double)(this[this.tableTP_D.Line199Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line199\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line199Column] = value; }
+            }
+            public double Line201 {
+                get { try { return ((double)(this[this.tableTP_D.Line201Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line201\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line201Column] = value; }
+            }
+            public double Line205_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line205_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line205_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line205_1Column] = value; }
+            }
+            public double Line205_2 {
+                get { try { return ((double)(this[this.tableTP_D.Line205_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line205_2\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line205_2Column] = value; }
+            }
+            public double Line205 {
+                get { try { return ((double)(this[this.tableTP_D.Line205Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line205\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line205Column] = value; }
+            }
+            public int Line206 {
+                get { try { return ((int)(this[this.tableTP_D.Line206Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line206\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line206Column] = value; }
+            }
+            public double Line207 {
+                get { try { return ((double)(this[this.tableTP_D.Line207Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line207\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line207Column] = value; }
+            }
+            public double Line212 {
+                get { try { return ((double)(this[this.tableTP_D.Line212Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line212\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line212Column] = value; }
+            }
+            public double Line214 {
+                get { try { return ((double)(this[this.tableTP_D.Line214Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line214\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line214Column] = value; }
+            }
+            public double Line215 {
+                get { try { return ((double)(this[this.tableTP_D.Line215Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line215\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line215Column] = value; }
+            }
+            public int Line224 {
+                get { try { return ((int)(this[this.tableTP_D.Line224Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line224\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line224Column] = value; }
+            }
+            public double Line225 {
+                get { try { return ((double)(this[this.tableTP_D.Line225Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line225\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line225Column] = value; }
+            }
+            public double Line228 {
+                get { try { return ((double)(this[this.tableTP_D.Line228Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line228\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line228Column] = value; }
+            }
+            public double Line231 {
+                get { try { return ((double)(this[this.tableTP_D.Line231Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line231\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line231Column] = value; }
+            }
+            public double Line231_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line231_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line231_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line231_1Column] = value; }
+            }
+            public double Line231_2 {
+                get { try { return ((double)(this[this.tableTP_D.Line231_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line231_2\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line231_2Column] = value; }
+            }
+            public double Line231_3 {
+                get { try { return ((double)(this[this.tableTP_D.Line231_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line231_3\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line231_3Column] = value; }
+            }
+            public double Line234 {
+                get { try { return ((double)(this[this.tableTP_D.Line234Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line234\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line234Column] = value; }
+            }
+            public double Line236 {
+                get { try { return ((double)(this[this.tableTP_D.Line236Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line236\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line236Column] = value; }
+            }
+            public double Line241 {
+                get { try { return ((double)(this[this.tableTP_D.Line241Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line241\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line241Column] = value; }
+            }
+            public double Line241_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line241_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line241_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line241_1Column] = value; }
+            }
+            public double Line241_2 {
+                get { try { return ((double)(this[this.tableTP_D.Line241_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line241_2\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line241_2Column] = value; }
+            }
+            public double Line245 {
+                get { try { return ((double)(this[this.tableTP_D.Line245Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line245\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line245Column] = value; }
+            }
+            public double Line246 {
+                get { try { return ((double)(this[this.tableTP_D.Line246Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line246\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line246Column] = value; }
+            }
+            public double Line248 {
+                get { try { return ((double)(this[this.tableTP_D.Line248Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line248\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line248Column] = value; }
+            }
+            public double Line248N {
+                get { try { return ((double)(this[this.tableTP_D.Line248NColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line248N\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line248NColumn] = value; }
+            }
+            public int Line248_1 {
+                get { try { return ((int)(this[this.tableTP_D.Line248_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line248_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line248_1Column] = value; }
+            }
+            public int Line249 {
+                get { try { return ((int)(this[this.tableTP_D.Line249Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line249\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line249Column] = value; }
+            }
+            public double Line250 {
+                get { try { return ((double)(this[this.tableTP_D.Line250Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line250\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line250Column] = value; }
+            }
+            public double Line252 {
+                get { try { return ((double)(this[this.tableTP_D.Line252Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line252\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line252Column] = value; }
+            }
+            public double Line254 {
+                get { try { return ((double)(this[this.tableTP_D.Line254Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line254\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line254Column] = value; }
+            }
+            public double Line256 {
+                get { try { return ((double)(this[this.tableTP_D.Line256Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line256\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line256Column] = value; }
+            }
+            public double Line260 {
+                get { try { return ((double)(this[this.tableTP_D.Line260Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line260\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line260Column] = value; }
+            }
+            public double Line275 {
+                get { try { return ((double)(this[this.tableTP_D.Line275Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line275\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line275Column] = value; }
+            }
+            public double Line276 {
+                get { try { return ((double)(this[this.tableTP_D.Line276Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line276\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line276Column] = value; }
+            }
+            public int Line277 {
+                get { try { return ((int)(this[this.tableTP_D.Line277Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line277\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line277Column] = value; }
+            }
+            public double Line278 {
+                get { try { return ((double)(this[this.tableTP_D.Line278Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line278\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line278Column] = value; }
+            }
+            public double Line279 {
+                get { try { return ((double)(this[this.tableTP_D.Line279Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line279\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line279Column] = value; }
+            }
+            public int Line286 {
+                get { try { return ((int)(this[this.tableTP_D.Line286Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line286\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line286Column] = value; }
+            }
+            public double Line287 {
+                get { try { return ((double)(this[this.tableTP_D.Line287Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line287\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line287Column] = value; }
+            }
+            public double Line287_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line287_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line287_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line287_1Column] = value; }
+            }
+            public double Line287_2 {
+                get { try { return ((double)(this[this.tableTP_D.Line287_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line287_2\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line287_2Column] = value; }
+            }
+            public double Line287_3 {
+                get { try { return ((double)(this[this.tableTP_D.Line287_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line287_3\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line287_3Column] = value; }
+            }
+            public double Line289 {
+                get { try { return ((double)(this[this.tableTP_D.Line289Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line289\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line289Column] = value; }
+            }
+            public double Line289_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line289_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line289_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line289_1Column] = value; }
+            }
+            public double Line289T {
+                get { try { return ((double)(this[this.tableTP_D.Line289TColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line289T\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line289TColumn] = value; }
+            }
+            public int Line289C {
+                get { try { return ((int)(this[this.tableTP_D.Line289CColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line289C\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line289CColumn] = value; }
+            }
+            public double Line290 {
+                get { try { return ((double)(this[this.tableTP_D.Line290Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line290\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line290Column] = value; }
+            }
+            public double Line292 {
+                get { try { return ((double)(this[this.tableTP_D.Line292Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line292\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line292Column] = value; }
+            }
+            public double Line293 {
+                get { try { return ((double)(this[this.tableTP_D.Line293Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line293\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line293Column] = value; }
+            }
+            public double Line293_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line293_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line293_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line293_1Column] = value; }
+            }
+            public double Line293_2 {
+                get { try { return ((double)(this[this.tableTP_D.Line293_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line293_2\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line293_2Column] = value; }
+            }
+            public double Line295 {
+                get { try { return ((double)(this[this.tableTP_D.Line295Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line295\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line295Column] = value; }
+            }
+            public double Line295_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line295_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line295_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line295_1Column] = value; }
+            }
+            public double Line295_2 {
+                get { try { return ((double)(this[this.tableTP_D.Line295_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line295_2\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line295_2Column] = value; }
+            }
+            public double Line295_3 {
+                get { try { return ((double)(this[this.tableTP_D.Line295_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line295_3\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line295_3Column] = value; }
+            }
+            public double Line295_4 {
+                get { try { return ((double)(this[this.tableTP_D.Line295_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line295_4\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line295_4Column] = value; }
+            }
+            public double Line295_5 {
+                get { try { return ((double)(this[this.tableTP_D.Line295_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line295_5\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line295_5Column] = value; }
+            }
+            public int Line296 {
+                get { try { return ((int)(this[this.tableTP_D.Line296Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line296\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line296Column] = value; }
+            }
+            public double Line297 {
+                get { try { return ((double)(this[this.tableTP_D.Line297Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line297\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line297Column] = value; }
+            }
+            public double Line298 {
+                get { try { return ((double)(this[this.tableTP_D.Line298Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line298\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line298Column] = value; }
+            }
+            public double Line299 {
+                get { try { return ((double)(this[this.tableTP_D.Line299Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line299\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line299Column] = value; }
+            }
+            public double Line350 {
+                get { try { return ((double)(this[this.tableTP_D.Line350Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line350\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line350Column] = value; }
+            }
+            public double Line358 {
+                get { try { return ((double)(this[this.tableTP_D.Line358Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line358\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line358Column] = value; }
+            }
+            public double Line359 {
+                get { try { return ((double)(this[this.tableTP_D.Line359Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line359\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line359Column] = value; }
+            }
+            public double Line361 {
+                get { try { return ((double)(this[this.tableTP_D.Line361Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line361\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line361Column] = value; }
+            }
+            public double Line367 {
+                get { try { return ((double)(this[this.tableTP_D.Line367Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line367\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line367Column] = value; }
+            }
+            public double Line376 {
+                get { try { return ((double)(this[this.tableTP_D.Line376Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line376\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line376Column] = value; }
+            }
+            public double Line377 {
+                get { try { return ((double)(this[this.tableTP_D.Line377Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line377\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line377Column] = value; }
+            }
+            public double Line377_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line377_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line377_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line377_1Column] = value; }
+            }
+            public double Line378 {
+                get { try { return ((double)(this[this.tableTP_D.Line378Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line378\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line378Column] = value; }
+            }
+            public double Line381 {
+                get { try { return ((double)(this[this.tableTP_D.Line381Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line381\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line381Column] = value; }
+            }
+            public double Line385 {
+                get { try { return ((double)(this[this.tableTP_D.Line385Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line385\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line385Column] = value; }
+            }
+            public double Line388 {
+                get { try { return ((double)(this[this.tableTP_D.Line388Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line388\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line388Column] = value; }
+            }
+            public double Line389 {
+                get { try { return ((double)(this[this.tableTP_D.Line389Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line389\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line389Column] = value; }
+            }
+            public double Line390 {
+                get { try { return ((double)(this[this.tableTP_D.Line390Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line390\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line390Column] = value; }
+            }
+            public string Line3901 {
+                get { try { return ((string)(this[this.tableTP_D.Line3901Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line3901\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line3901Column] = value; }
+            }
+            public double Line391 {
+                get { try { return ((double)(this[this.tableTP_D.Line391Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line391\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line391Column] = value; }
+            }
+            public double Line392 {
+                get { try { return ((double)(this[this.tableTP_D.Line392Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line392\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line392Column] = value; }
+            }
+            public double Line393_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line393_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line393_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line393_1Column] = value; }
+            }
+            public double Line393 {
+                get { try { return ((double)(this[this.tableTP_D.Line393Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line393\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line393Column] = value; }
+            }
+            public double Line395 {
+                get { try { return ((double)(this[this.tableTP_D.Line395Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line395\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line395Column] = value; }
+            }
+            public double Line396 {
+                get { try { return ((double)(this[this.tableTP_D.Line396Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line396\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line396Column] = value; }
+            }
+            public double L397_1 {
+                get { try { return ((double)(this[this.tableTP_D.L397_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L397_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.L397_1Column] = value; }
+            }
+            public double Line397_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line397_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line397_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line397_1Column] = value; }
+            }
+            public double Line397 {
+                get { try { return ((double)(this[this.tableTP_D.Line397Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line397\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line397Column] = value; }
+            }
+            public double Line398 {
+                get { try { return ((double)(this[this.tableTP_D.Line398Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line398\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line398Column] = value; }
+            }
+            public double Line398_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line398_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line398_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line398_1Column] = value; }
+            }
+            public double Line399 {
+                get { try { return ((double)(this[this.tableTP_D.Line399Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line399\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line399Column] = value; }
+            }
+            public double Line401 {
+                get { try { return ((double)(this[this.tableTP_D.Line401Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line401\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line401Column] = value; }
+            }
+            public string L401A {
+                get { try { return ((string)(this[this.tableTP_D.L401AColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401A\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.L401AColumn] = value; }
+            }
+            public double Line406 {
+                get { try { return ((double)(this[this.tableTP_D.Line406Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line406\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line406Column] = value; }
+            }
+            public double Line413 {
+                get { try { return ((double)(this[this.tableTP_D.Line413Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line413\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line413Column] = value; }
+            }
+            public double Line414 {
+                get { try { return ((double)(this[this.tableTP_D.Line414Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line414\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line414Column] = value; }
+            }
+            public double Line415 {
+                get { try { return ((double)(this[this.tableTP_D.Line415Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line415\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line415Column] = value; }
+            }
+            public double Line422 {
+                get { try { return ((double)(this[this.tableTP_D.Line422Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line422\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line422Column] = value; }
+            }
+            public double Line424 {
+                get { try { return ((double)(this[this.tableTP_D.Line424Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line424\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line424Column] = value; }
+            }
+            public double Line425 {
+                get { try { return ((double)(this[this.tableTP_D.Line425Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line425\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line425Column] = value; }
+            }
+            public double Line430 {
+                get { try { return ((double)(this[this.tableTP_D.Line430Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line430\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line430Column] = value; }
+            }
+            public double Line431 {
+                get { try { return ((double)(this[this.tableTP_D.Line431Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line431\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line431Column] = value; }
+            }
+            public double Line432 {
+                get { try { return ((double)(this[this.tableTP_D.Line432Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line432\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line432Column] = value; }
+            }
+            public string Line437 {
+                get { try { return ((string)(this[this.tableTP_D.Line437Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line437\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line437Column] = value; }
+            }
+            public string Line437_1 {
+                get { try { return ((string)(this[this.tableTP_D.Line437_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line437_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line437_1Column] = value; }
+            }
+            public double Line438 {
+                get { try { return ((double)(this[this.tableTP_D.Line438Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line438\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line438Column] = value; }
+            }
+            public double Line439 {
+                get { try { return ((double)(this[this.tableTP_D.Line439Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line439\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line439Column] = value; }
+            }
+            public double Line441 {
+                get { try { return ((double)(this[this.tableTP_D.Line441Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line441\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line441Column] = value; }
+            }
+            public int Line442 {
+                get { try { return ((int)(this[this.tableTP_D.Line442Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line442\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line442Column] = value; }
+            }
+            public double Line443 {
+                get { try { return ((double)(this[this.tableTP_D.Line443Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line443\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line443Column] = value; }
+            }
+            public double Line443_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line443_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line443_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line443_1Column] = value; }
+            }
+            public double Line443_2 {
+                get { try { return ((double)(this[this.tableTP_D.Line443_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line443_2\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line443_2Column] = value; }
+            }
+            public double Line443_3 {
+                get { try { return ((double)(this[this.tableTP_D.Line443_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line443_3\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line443_3Column] = value; }
+            }
+            public double Line443_4 {
+                get { try { return ((double)(this[this.tableTP_D.Line443_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line443_4\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line443_4Column] = value; }
+            }
+            public double Line443_5 {
+                get { try { return ((double)(this[this.tableTP_D.Line443_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line443_5\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line443_5Column] = value; }
+            }
+            public double Line443_6 {
+                get { try { return ((double)(this[this.tableTP_D.Line443_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line443_6\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line443_6Column] = value; }
+            }
+            public double Line445 {
+                get { try { return ((double)(this[this.tableTP_D.Line445Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line445\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line445Column] = value; }
+            }
+            public double Line446 {
+                get { try { return ((double)(this[this.tableTP_D.Line446Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line446\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line446Column] = value; }
+            }
+            public double Line447 {
+                get { try { return ((double)(this[this.tableTP_D.Line447Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line447\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line447Column] = value; }
+            }
+            public int Line449 {
+                get { try { return ((int)(this[this.tableTP_D.Line449Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line449\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line449Column] = value; }
+            }
+            public int Line449N {
+                get { try { return ((int)(this[this.tableTP_D.Line449NColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line449N\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line449NColumn] = value; }
+            }
+            public double Line450 {
+                get { try { return ((double)(this[this.tableTP_D.Line450Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line450\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line450Column] = value; }
+            }
+            public double Line451 {
+                get { try { return ((double)(this[this.tableTP_D.Line451Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line451\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line451Column] = value; }
+            }
+            public double Line451_1 {
+                get { try { return ((double)(this[this.tableTP_D.Line451_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line451_1\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line451_1Column] = value; }
+            }
+            public double Line451_2 {
+                get { try { return ((double)(this[this.tableTP_D.Line451_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line451_2\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line451_2Column] = value; }
+            }
+            public double Line451_3 {
+                get { try { return ((double)(this[this.tableTP_D.Line451_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line451_3\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line451_3Column] = value; }
+            }
+            public double Line452 {
+                get { try { return ((double)(this[this.tableTP_D.Line452Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line452\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line452Column] = value; }
+            }
+            public double Line453 {
+                get { try { return ((double)(this[this.tableTP_D.Line453Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line453\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line453Column] = value; }
+            }
+            public double Line454 {
+                get { try { return ((double)(this[this.tableTP_D.Line454Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line454\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line454Column] = value; }
+            }
+            public double Line455 {
+                get { try { return ((double)(this[this.tableTP_D.Line455Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line455\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line455Column] = value; }
+            }
+            public double Line456 {
+                get { try { return ((double)(this[this.tableTP_D.Line456Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line456\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line456Column] = value; }
+            }
+            public double Line457 {
+                get { try { return ((double)(this[this.tableTP_D.Line457Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line457\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line457Column] = value; }
+            }
+            public double Line458 {
+                get { try { return ((double)(this[this.tableTP_D.Line458Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line458\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line458Column] = value; }
+            }
+            public double Line459 {
+                get { try { return ((double)(this[this.tableTP_D.Line459Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line459\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line459Column] = value; }
+            }
+            public double Line460 {
+                get { try { return ((double)(this[this.tableTP_D.Line460Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line460\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line460Column] = value; }
+            }
+            public double Line462 {
+                get { try { return ((double)(this[this.tableTP_D.Line462Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line462\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line462Column] = value; }
+            }
+            public int Line461 {
+                get { try { return ((int)(this[this.tableTP_D.Line461Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line461\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line461Column] = value; }
+            }
+            public double Line463 {
+                get { try { return ((double)(this[this.tableTP_D.Line463Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line463\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line463Column] = value; }
+            }
+            public double Line465 {
+                get { try { return ((double)(this[this.tableTP_D.Line465Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line465\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line465Column] = value; }
+            }
+            public double Line466 {
+                get { try { return ((double)(this[this.tableTP_D.Line466Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line466\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line466Column] = value; }
+            }
+            public double Line468 {
+                get { try { return ((double)(this[this.tableTP_D.Line468Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line468\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line468Column] = value; }
+            }
+            public double Line470 {
+                get { try { return ((double)(this[this.tableTP_D.Line470Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line470\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line470Column] = value; }
+            }
+            public double Line474 {
+                get { try { return ((double)(this[this.tableTP_D.Line474Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line474\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line474Column] = value; }
+            }
+            public double Line476 {
+                get { try { return ((double)(this[this.tableTP_D.Line476Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line476\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line476Column] = value; }
+            }
+            public double Line478 {
+                get { try { return ((double)(this[this.tableTP_D.Line478Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line478\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line478Column] = value; }
+            }
+            public double Line480 {
+                get { try { return ((double)(this[this.tableTP_D.Line480Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line480\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line480Column] = value; }
+            }
+            public double Line475 {
+                get { try { return ((double)(this[this.tableTP_D.Line475Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line475\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line475Column] = value; }
+            }
+            public double Line477 {
+                get { try { return ((double)(this[this.tableTP_D.Line477Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line477\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line477Column] = value; }
+            }
+            public double Line479 {
+                get { try { return ((double)(this[this.tableTP_D.Line479Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line479\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line479Column] = value; }
+            }
+            public double Line481 {
+                get { try { return ((double)(this[this.tableTP_D.Line481Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line481\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.Line481Column] = value; }
+            }
+            public string email {
+                get { try { return ((string)(this[this.tableTP_D.emailColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'email\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.emailColumn] = value; }
+            }
+            public string L551 {
+                get { try { return ((string)(this[this.tableTP_D.L551Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L551\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.L551Column] = value; }
+            }
+            public string L5000 {
+                get { try { return ((string)(this[this.tableTP_D.L5000Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L5000\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.L5000Column] = value; }
+            }
+            public int L4811 {
+                get { try { return ((int)(this[this.tableTP_D.L4811Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L4811\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.L4811Column] = value; }
+            }
+            public int L4813 {
+                get { try { return ((int)(this[this.tableTP_D.L4813Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L4813\' in table \'TP_D\' is DBNull.", e); } }
+                set { this[this.tableTP_D.L4813Column] = value; }
+            }
             public bool IsSexNull() { return this.IsNull(this.tableTP_D.SexColumn); }
             public void SetSexNull() { this[this.tableTP_D.SexColumn] = global::System.Convert.DBNull; }
+            public bool IsStCpRRNull() { return this.IsNull(this.tableTP_D.StCpRRColumn); }
+            public void SetStCpRRNull() { this[this.tableTP_D.StCpRRColumn] = global::System.Convert.DBNull; }
+            public bool IsLine13Null() { return this.IsNull(this.tableTP_D.Line13Column); }
+            public void SetLine13Null() { this[this.tableTP_D.Line13Column] = global::System.Convert.DBNull; }
+            public bool IsLine18_1Null() { return this.IsNull(this.tableTP_D.Line18_1Column); }
+            public void SetLine18_1Null() { this[this.tableTP_D.Line18_1Column] = global::System.Convert.DBNull; }
+            public bool IsLine18_2Null() { return this.IsNull(this.tableTP_D.Line18_2Column); }
+            public void SetLine18_2Null() { this[this.tableTP_D.Line18_2Column] = global::System.Convert.DBNull; }
+            public bool IsLine18Null() { return this.IsNull(this.tableTP_D.Line18Column); }
+            public void SetLine18Null() { this[this.tableTP_D.Line18Column] = global::System.Convert.DBNull; }
+            public bool IsLine19Null() { return this.IsNull(this.tableTP_D.Line19Column); }
+            public void SetLine19Null() { this[this.tableTP_D.Line19Column] = global::System.Convert.DBNull; }
+            public bool IsLine19_1Null() { return this.IsNull(this.tableTP_D.Line19_1Column); }
+            public void SetLine19_1Null() { this[this.tableTP_D.Line19_1Column] = global::System.Convert.DBNull; }
+            public bool IsLine24Null() { return this.IsNull(this.tableTP_D.Line24Column); }
+            public void SetLine24Null() { this[this.tableTP_D.Line24Column] = global::System.Convert.DBNull; }
+            public bool IsLine52Null() { return this.IsNull(this.tableTP_D.Line52Column); }
+            public void SetLine52Null() { this[this.tableTP_D.Line52Column] = global::System.Convert.DBNull; }
+            public bool IsLine37Null() { return this.IsNull(this.tableTP_D.Line37Column); }
+            public void SetLine37Null() { this[this.tableTP_D.Line37Column] = global::System.Convert.DBNull; }
+            public bool IsLine96Null() { return this.IsNull(this.tableTP_D.Line96Column); }
+            public void SetLine96Null() { this[this.tableTP_D.Line96Column] = global::System.Convert.DBNull; }
+            public bool IsLine98Null() { return this.IsNull(this.tableTP_D.Line98Column); }
+            public void SetLine98Null() { this[this.tableTP_D.Line98Column] = global::System.Convert.DBNull; }
+            public bool IsLine100Null() { return this.IsNull(this.tableTP_D.Line100Column); }
+            public void SetLine100Null() { this[this.tableTP_D.Line100Column] = global::System.Convert.DBNull; }
+            public bool IsLine437Null() { return this.IsNull(this.tableTP_D.Line437Column); }
+            public void SetLine437Null() { this[this.tableTP_D.Line437Column] = global::System.Convert.DBNull; }
+            public bool IsLine459Null() { return this.IsNull(this.tableTP_D.Line459Column); }
+            public void SetLine459Null() { this[this.tableTP_D.Line459Column] = global::System.Convert.DBNull; }
+            public bool IsemailNull() { return this.IsNull(this.tableTP_D.emailColumn); }
+            public void SetemailNull() { this[this.tableTP_D.emailColumn] = global::System.Convert.DBNull; }
+            public bool IsL551Null() { return this.IsNull(this.tableTP_D.L551Column); }
+            public void SetL551Null() { this[this.tableTP_D.L551Column] = global::System.Convert.DBNull; }
+            public bool IsL5000Null() { return this.IsNull(this.tableTP_D.L5000Column); }
+            public void SetL5000Null() { this[this.tableTP_D.L5000Column] = global::System.Convert.DBNull; }
         }
         [Serializable]
         public partial class TP_D_2DataTable : TypedTableBase<TP_D_2Row> {
@@ -9486,6 +11481,39 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine409;
             private DataColumn columnLine411;
             private DataColumn columnLine30_1;
+            private DataColumn columnE4092;
+            private DataColumn columnLine22;
+            private DataColumn columnLine31;
+            private DataColumn columnLine21;
+            private DataColumn columnLine412;
+            private DataColumn columnLine12;
+            private DataColumn columnLine406;
+            private DataColumn columnLine29;
+            private DataColumn columnLine27;
+            private DataColumn columnLine413;
+            private DataColumn columnLine13;
+            private DataColumn columnLine17;
+            private DataColumn columnLine29_1;
+            private DataColumn columnLine11;
+            private DataColumn columnLine16;
+            private DataColumn columnLine401;
+            private DataColumn columnLine14;
+            private DataColumn columnLine30;
+            private DataColumn columnLine18_1;
+            private DataColumn columnLine24;
+            private DataColumn columnLine23;
+            private DataColumn columnLine26;
+            private DataColumn columnLine60;
+            private DataColumn columnLine18;
+            private DataColumn columnLine15;
+            private DataColumn columnLine25;
+            private DataColumn columnLine10;
+            private DataColumn columnLine26_1;
+            private DataColumn columnLine27_1;
+            private DataColumn columnLine28_1;
+            private DataColumn columnLine405;
+            private DataColumn columnLine32;
+            private DataColumn columnLine28;
             [DebuggerNonUserCode]
             public TP_EDataTable() {
                 this.TableName = "TP_E";
@@ -9506,6 +11534,39 @@ namespace ZenleRex.TaxEngine {
             public DataColumn Line409Column { get { return this.columnLine409; } }
             public DataColumn Line411Column { get { return this.columnLine411; } }
             public DataColumn Line30_1Column { get { return this.columnLine30_1; } }
+            public DataColumn E4092Column { get { return this.columnE4092; } }
+            public DataColumn Line22Column { get { return this.columnLine22; } }
+            public DataColumn Line31Column { get { return this.columnLine31; } }
+            public DataColumn Line21Column { get { return this.columnLine21; } }
+            public DataColumn Line412Column { get { return this.columnLine412; } }
+            public DataColumn Line12Column { get { return this.columnLine12; } }
+            public DataColumn Line406Column { get { return this.columnLine406; } }
+            public DataColumn Line29Column { get { return this.columnLine29; } }
+            public DataColumn Line27Column { get { return this.columnLine27; } }
+            public DataColumn Line413Column { get { return this.columnLine413; } }
+            public DataColumn Line13Column { get { return this.columnLine13; } }
+            public DataColumn Line17Column { get { return this.columnLine17; } }
+            public DataColumn Line29_1Column { get { return this.columnLine29_1; } }
+            public DataColumn Line11Column { get { return this.columnLine11; } }
+            public DataColumn Line16Column { get { return this.columnLine16; } }
+            public DataColumn Line401Column { get { return this.columnLine401; } }
+            public DataColumn Line14Column { get { return this.columnLine14; } }
+            public DataColumn Line30Column { get { return this.columnLine30; } }
+            public DataColumn Line18_1Column { get { return this.columnLine18_1; } }
+            public DataColumn Line24Column { get { return this.columnLine24; } }
+            public DataColumn Line23Column { get { return this.columnLine23; } }
+            public DataColumn Line26Column { get { return this.columnLine26; } }
+            public DataColumn Line60Column { get { return this.columnLine60; } }
+            public DataColumn Line18Column { get { return this.columnLine18; } }
+            public DataColumn Line15Column { get { return this.columnLine15; } }
+            public DataColumn Line25Column { get { return this.columnLine25; } }
+            public DataColumn Line10Column { get { return this.columnLine10; } }
+            public DataColumn Line26_1Column { get { return this.columnLine26_1; } }
+            public DataColumn Line27_1Column { get { return this.columnLine27_1; } }
+            public DataColumn Line28_1Column { get { return this.columnLine28_1; } }
+            public DataColumn Line405Column { get { return this.columnLine405; } }
+            public DataColumn Line32Column { get { return this.columnLine32; } }
+            public DataColumn Line28Column { get { return this.columnLine28; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public TP_ERow this[int index] { get { return ((TP_ERow)(this.Rows[index])); } }
@@ -9523,6 +11584,39 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine409 = base.Columns["Line409"];
                 this.columnLine411 = base.Columns["Line411"];
                 this.columnLine30_1 = base.Columns["Line30_1"];
+                this.columnE4092 = base.Columns["E4092"];
+                this.columnLine22 = base.Columns["Line22"];
+                this.columnLine31 = base.Columns["Line31"];
+                this.columnLine21 = base.Columns["Line21"];
+                this.columnLine412 = base.Columns["Line412"];
+                this.columnLine12 = base.Columns["Line12"];
+                this.columnLine406 = base.Columns["Line406"];
+                this.columnLine29 = base.Columns["Line29"];
+                this.columnLine27 = base.Columns["Line27"];
+                this.columnLine413 = base.Columns["Line413"];
+                this.columnLine13 = base.Columns["Line13"];
+                this.columnLine17 = base.Columns["Line17"];
+                this.columnLine29_1 = base.Columns["Line29_1"];
+                this.columnLine11 = base.Columns["Line11"];
+                this.columnLine16 = base.Columns["Line16"];
+                this.columnLine401 = base.Columns["Line401"];
+                this.columnLine14 = base.Columns["Line14"];
+                this.columnLine30 = base.Columns["Line30"];
+                this.columnLine18_1 = base.Columns["Line18_1"];
+                this.columnLine24 = base.Columns["Line24"];
+                this.columnLine23 = base.Columns["Line23"];
+                this.columnLine26 = base.Columns["Line26"];
+                this.columnLine60 = base.Columns["Line60"];
+                this.columnLine18 = base.Columns["Line18"];
+                this.columnLine15 = base.Columns["Line15"];
+                this.columnLine25 = base.Columns["Line25"];
+                this.columnLine10 = base.Columns["Line10"];
+                this.columnLine26_1 = base.Columns["Line26_1"];
+                this.columnLine27_1 = base.Columns["Line27_1"];
+                this.columnLine28_1 = base.Columns["Line28_1"];
+                this.columnLine405 = base.Columns["Line405"];
+                this.columnLine32 = base.Columns["Line32"];
+                this.columnLine28 = base.Columns["Line28"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
@@ -9530,6 +11624,39 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine409 = base.Columns.Add("Line409", typeof(double));
                 this.columnLine411 = base.Columns.Add("Line411", typeof(double));
                 this.columnLine30_1 = base.Columns.Add("Line30_1", typeof(double));
+                this.columnE4092 = base.Columns.Add("E4092", typeof(string));
+                this.columnLine22 = base.Columns.Add("Line22", typeof(double));
+                this.columnLine31 = base.Columns.Add("Line31", typeof(double));
+                this.columnLine21 = base.Columns.Add("Line21", typeof(double));
+                this.columnLine412 = base.Columns.Add("Line412", typeof(double));
+                this.columnLine12 = base.Columns.Add("Line12", typeof(double));
+                this.columnLine406 = base.Columns.Add("Line406", typeof(double));
+                this.columnLine29 = base.Columns.Add("Line29", typeof(double));
+                this.columnLine27 = base.Columns.Add("Line27", typeof(double));
+                this.columnLine413 = base.Columns.Add("Line413", typeof(double));
+                this.columnLine13 = base.Columns.Add("Line13", typeof(double));
+                this.columnLine17 = base.Columns.Add("Line17", typeof(double));
+                this.columnLine29_1 = base.Columns.Add("Line29_1", typeof(double));
+                this.columnLine11 = base.Columns.Add("Line11", typeof(double));
+                this.columnLine16 = base.Columns.Add("Line16", typeof(double));
+                this.columnLine401 = base.Columns.Add("Line401", typeof(double));
+                this.columnLine14 = base.Columns.Add("Line14", typeof(double));
+                this.columnLine30 = base.Columns.Add("Line30", typeof(double));
+                this.columnLine18_1 = base.Columns.Add("Line18_1", typeof(double));
+                this.columnLine24 = base.Columns.Add("Line24", typeof(double));
+                this.columnLine23 = base.Columns.Add("Line23", typeof(double));
+                this.columnLine26 = base.Columns.Add("Line26", typeof(double));
+                this.columnLine60 = base.Columns.Add("Line60", typeof(double));
+                this.columnLine18 = base.Columns.Add("Line18", typeof(double));
+                this.columnLine15 = base.Columns.Add("Line15", typeof(double));
+                this.columnLine25 = base.Columns.Add("Line25", typeof(double));
+                this.columnLine10 = base.Columns.Add("Line10", typeof(double));
+                this.columnLine26_1 = base.Columns.Add("Line26_1", typeof(double));
+                this.columnLine27_1 = base.Columns.Add("Line27_1", typeof(double));
+                this.columnLine28_1 = base.Columns.Add("Line28_1", typeof(double));
+                this.columnLine405 = base.Columns.Add("Line405", typeof(double));
+                this.columnLine32 = base.Columns.Add("Line32", typeof(double));
+                this.columnLine28 = base.Columns.Add("Line28", typeof(double));
             }
             public TP_ERow NewTP_ERow() { return ((TP_ERow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_ERow(builder); }
@@ -9557,6 +11684,138 @@ namespace ZenleRex.TaxEngine {
             public double Line30_1 {
                 get { try { return ((double)(this[this.tableTP_E.Line30_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line30_1\' in table \'TP_E\' is DBNull.", e); } }
                 set { this[this.tableTP_E.Line30_1Column] = value; }
+            }
+            public string E4092 {
+                get { try { return ((string)(this[this.tableTP_E.E4092Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'E4092\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.E4092Column] = value; }
+            }
+            public double Line22 {
+                get { try { return ((double)(this[this.tableTP_E.Line22Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line22\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line22Column] = value; }
+            }
+            public double Line31 {
+                get { try { return ((double)(this[this.tableTP_E.Line31Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line31\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line31Column] = value; }
+            }
+            public double Line21 {
+                get { try { return ((double)(this[this.tableTP_E.Line21Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line21\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line21Column] = value; }
+            }
+            public double Line412 {
+                get { try { return ((double)(this[this.tableTP_E.Line412Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line412\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line412Column] = value; }
+            }
+            public double Line12 {
+                get { try { return ((double)(this[this.tableTP_E.Line12Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line12\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line12Column] = value; }
+            }
+            public double Line406 {
+                get { try { return ((double)(this[this.tableTP_E.Line406Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line406\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line406Column] = value; }
+            }
+            public double Line29 {
+                get { try { return ((double)(this[this.tableTP_E.Line29Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line29\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line29Column] = value; }
+            }
+            public double Line27 {
+                get { try { return ((double)(this[this.tableTP_E.Line27Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line27\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line27Column] = value; }
+            }
+            public double Line413 {
+                get { try { return ((double)(this[this.tableTP_E.Line413Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line413\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line413Column] = value; }
+            }
+            public double Line13 {
+                get { try { return ((double)(this[this.tableTP_E.Line13Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line13\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line13Column] = value; }
+            }
+            public double Line17 {
+                get { try { return ((double)(this[this.tableTP_E.Line17Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line17\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line17Column] = value; }
+            }
+            public double Line29_1 {
+                get { try { return ((double)(this[this.tableTP_E.Line29_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line29_1\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line29_1Column] = value; }
+            }
+            public double Line11 {
+                get { try { return ((double)(this[this.tableTP_E.Line11Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line11\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line11Column] = value; }
+            }
+            public double Line16 {
+                get { try { return ((double)(this[this.tableTP_E.Line16Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line16\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line16Column] = value; }
+            }
+            public double Line401 {
+                get { try { return ((double)(this[this.tableTP_E.Line401Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line401\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line401Column] = value; }
+            }
+            public double Line14 {
+                get { try { return ((double)(this[this.tableTP_E.Line14Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line14\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line14Column] = value; }
+            }
+            public double Line30 {
+                get { try { return ((double)(this[this.tableTP_E.Line30Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line30\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line30Column] = value; }
+            }
+            public double Line18_1 {
+                get { try { return ((double)(this[this.tableTP_E.Line18_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line18_1\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line18_1Column] = value; }
+            }
+            public double Line24 {
+                get { try { return ((double)(this[this.tableTP_E.Line24Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line24\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line24Column] = value; }
+            }
+            public double Line23 {
+                get { try { return ((double)(this[this.tableTP_E.Line23Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line23\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line23Column] = value; }
+            }
+            public double Line26 {
+                get { try { return ((double)(this[this.tableTP_E.Line26Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line26\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line26Column] = value; }
+            }
+            public double Line60 {
+                get { try { return ((double)(this[this.tableTP_E.Line60Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line60\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line60Column] = value; }
+            }
+            public double Line18 {
+                get { try { return ((double)(this[this.tableTP_E.Line18Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line18\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line18Column] = value; }
+            }
+            public double Line15 {
+                get { try { return ((double)(this[this.tableTP_E.Line15Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line15\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line15Column] = value; }
+            }
+            public double Line25 {
+                get { try { return ((double)(this[this.tableTP_E.Line25Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line25\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line25Column] = value; }
+            }
+            public double Line10 {
+                get { try { return ((double)(this[this.tableTP_E.Line10Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line10\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line10Column] = value; }
+            }
+            public double Line26_1 {
+                get { try { return ((double)(this[this.tableTP_E.Line26_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line26_1\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line26_1Column] = value; }
+            }
+            public double Line27_1 {
+                get { try { return ((double)(this[this.tableTP_E.Line27_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line27_1\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line27_1Column] = value; }
+            }
+            public double Line28_1 {
+                get { try { return ((double)(this[this.tableTP_E.Line28_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line28_1\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line28_1Column] = value; }
+            }
+            public double Line405 {
+                get { try { return ((double)(this[this.tableTP_E.Line405Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line405\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line405Column] = value; }
+            }
+            public double Line32 {
+                get { try { return ((double)(this[this.tableTP_E.Line32Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line32\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line32Column] = value; }
+            }
+            public double Line28 {
+                get { try { return ((double)(this[this.tableTP_E.Line28Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line28\' in table \'TP_E\' is DBNull.", e); } }
+                set { this[this.tableTP_E.Line28Column] = value; }
             }
             public bool IsLine30_1Null() { return this.IsNull(this.tableTP_E.Line30_1Column); }
             public void SetLine30_1Null() { this[this.tableTP_E.Line30_1Column] = global::System.Convert.DBNull; }
@@ -11215,6 +13474,145 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn L105_1Column { get { return this.columnL105_1; } }
+            public DataColumn L105_2Column { get { return this.columnL105_2; } }
+            public DataColumn L105_3Column { get { return this.columnL105_3; } }
+            public DataColumn L142_1Column { get { return this.columnL142_1; } }
+            public DataColumn L142_2Column { get { return this.columnL142_2; } }
+            public DataColumn L142_3Column { get { return this.columnL142_3; } }
+            public DataColumn L142_4Column { get { return this.columnL142_4; } }
+            public DataColumn L142_5Column { get { return this.columnL142_5; } }
+            public DataColumn L201_1Column { get { return this.columnL201_1; } }
+            public DataColumn L201_1_0Column { get { return this.columnL201_1_0; } }
+            public DataColumn L201_1_1Column { get { return this.columnL201_1_1; } }
+            public DataColumn L201_1_2Column { get { return this.columnL201_1_2; } }
+            public DataColumn L201_1_3Column { get { return this.columnL201_1_3; } }
+            public DataColumn L201_2Column { get { return this.columnL201_2; } }
+            public DataColumn L201_3Column { get { return this.columnL201_3; } }
+            public DataColumn L201_4Column { get { return this.columnL201_4; } }
+            public DataColumn L201_5Column { get { return this.columnL201_5; } }
+            public DataColumn L201_6Column { get { return this.columnL201_6; } }
+            public DataColumn L201_7Column { get { return this.columnL201_7; } }
+            public DataColumn L201_8Column { get { return this.columnL201_8; } }
+            public DataColumn L201_9Column { get { return this.columnL201_9; } }
+            public DataColumn L225_1Column { get { return this.columnL225_1; } }
+            public DataColumn L225_2Column { get { return this.columnL225_2; } }
+            public DataColumn L225_3Column { get { return this.columnL225_3; } }
+            public DataColumn L225_4Column { get { return this.columnL225_4; } }
+            public DataColumn L225_5Column { get { return this.columnL225_5; } }
+            public DataColumn L297_1Column { get { return this.columnL297_1; } }
+            public DataColumn L297_2Column { get { return this.columnL297_2; } }
+            public DataColumn L297_3Column { get { return this.columnL297_3; } }
+            public DataColumn L297_4Column { get { return this.columnL297_4; } }
+            public DataColumn L297_5Column { get { return this.columnL297_5; } }
+            public DataColumn L297_6Column { get { return this.columnL297_6; } }
+            public DataColumn L297_7Column { get { return this.columnL297_7; } }
+            public DataColumn L391_1Column { get { return this.columnL391_1; } }
+            public DataColumn L3911Column { get { return this.columnL3911; } }
+            public DataColumn L3912Column { get { return this.columnL3912; } }
+            public DataColumn L3913Column { get { return this.columnL3913; } }
+            public DataColumn L391_2Column { get { return this.columnL391_2; } }
+            public DataColumn L391_3Column { get { return this.columnL391_3; } }
+            public DataColumn L391_4Column { get { return this.columnL391_4; } }
+            public DataColumn L391_4_1Column { get { return this.columnL391_4_1; } }
+            public DataColumn L391_4_2Column { get { return this.columnL391_4_2; } }
+            public DataColumn L391_5Column { get { return this.columnL391_5; } }
+            public DataColumn L391_6Column { get { return this.columnL391_6; } }
+            public DataColumn L391_7Column { get { return this.columnL391_7; } }
+            public DataColumn L391_11Column { get { return this.columnL391_11; } }
+            public DataColumn L391_11_2Column { get { return this.columnL391_11_2; } }
+            public DataColumn L391_25Column { get { return this.columnL391_25; } }
+            public DataColumn L391_26Column { get { return this.columnL391_26; } }
+            public DataColumn L391_27Column { get { return this.columnL391_27; } }
+            public DataColumn L391_28Column { get { return this.columnL391_28; } }
+            public DataColumn L391_29Column { get { return this.columnL391_29; } }
+            public DataColumn L391_30Column { get { return this.columnL391_30; } }
+            public DataColumn L391_35Column { get { return this.columnL391_35; } }
+            public DataColumn L391_37Column { get { return this.columnL391_37; } }
+            public DataColumn L391_38_1Column { get { return this.columnL391_38_1; } }
+            public DataColumn L391_38Column { get { return this.columnL391_38; } }
+            public DataColumn L391_39Column { get { return this.columnL391_39; } }
+            public DataColumn L391_40Column { get { return this.columnL391_40; } }
+            public DataColumn L395_1Column { get { return this.columnL395_1; } }
+            public DataColumn L395_1_1Column { get { return this.columnL395_1_1; } }
+            public DataColumn L395_2Column { get { return this.columnL395_2; } }
+            public DataColumn L395_3Column { get { return this.columnL395_3; } }
+            public DataColumn L395_3_1Column { get { return this.columnL395_3_1; } }
+            public DataColumn L395_4Column { get { return this.columnL395_4; } }
+            public DataColumn L395_5Column { get { return this.columnL395_5; } }
+            public DataColumn L395_6Column { get { return this.columnL395_6; } }
+            public DataColumn L395_7Column { get { return this.columnL395_7; } }
+            public DataColumn L395_8Column { get { return this.columnL395_8; } }
+            public DataColumn L395_9Column { get { return this.columnL395_9; } }
+            public DataColumn L395_10Column { get { return this.columnL395_10; } }
+            public DataColumn L395_11Column { get { return this.columnL395_11; } }
+            public DataColumn L395_12Column { get { return this.columnL395_12; } }
+            public DataColumn L401_1Column { get { return this.columnL401_1; } }
+            public DataColumn L401A_2Column { get { return this.columnL401A_2; } }
+            public DataColumn L401A_3Column { get { return this.columnL401A_3; } }
+            public DataColumn L401A_4Column { get { return this.columnL401A_4; } }
+            public DataColumn L401A_6Column { get { return this.columnL401A_6; } }
+            public DataColumn L401A_7Column { get { return this.columnL401A_7; } }
+            public DataColumn L401A_8Column { get { return this.columnL401A_8; } }
+            public DataColumn L401B_2Column { get { return this.columnL401B_2; } }
+            public DataColumn L401B_3Column { get { return this.columnL401B_3; } }
+            public DataColumn L401B_4Column { get { return this.columnL401B_4; } }
+            public DataColumn L401B_6Column { get { return this.columnL401B_6; } }
+            public DataColumn L401B_7Column { get { return this.columnL401B_7; } }
+            public DataColumn L401B_8Column { get { return this.columnL401B_8; } }
+            public DataColumn L401C_2Column { get { return this.columnL401C_2; } }
+            public DataColumn L401C_3Column { get { return this.columnL401C_3; } }
+            public DataColumn L401C_4Column { get { return this.columnL401C_4; } }
+            public DataColumn L401C_6Column { get { return this.columnL401C_6; } }
+            public DataColumn L401C_7Column { get { return this.columnL401C_7; } }
+            public DataColumn L401C_8Column { get { return this.columnL401C_8; } }
+            public DataColumn L401D_2Column { get { return this.columnL401D_2; } }
+            public DataColumn L401D_3Column { get { return this.columnL401D_3; } }
+            public DataColumn L401D_4Column { get { return this.columnL401D_4; } }
+            public DataColumn L401D_6Column { get { return this.columnL401D_6; } }
+            public DataColumn L401D_7Column { get { return this.columnL401D_7; } }
+            public DataColumn L401D_8Column { get { return this.columnL401D_8; } }
+            public DataColumn L414_1Column { get { return this.columnL414_1; } }
+            public DataColumn L414_2Column { get { return this.columnL414_2; } }
+            public DataColumn L414_3Column { get { return this.columnL414_3; } }
+            public DataColumn L414_10Column { get { return this.columnL414_10; } }
+            public DataColumn L414_11Column { get { return this.columnL414_11; } }
+            public DataColumn L414_14Column { get { return this.columnL414_14; } }
+            public DataColumn L458_1Column { get { return this.columnL458_1; } }
+            public DataColumn L458_2Column { get { return this.columnL458_2; } }
+            public DataColumn L458_3Column { get { return this.columnL458_3; } }
+            public DataColumn L458_4Column { get { return this.columnL458_4; } }
+            public DataColumn L458_5Column { get { return this.columnL458_5; } }
+            public DataColumn L458_6Column { get { return this.columnL458_6; } }
+            public DataColumn L458_10Column { get { return this.columnL458_10; } }
+            public DataColumn L458_11Column { get { return this.columnL458_11; } }
+            public DataColumn L458_12Column { get { return this.columnL458_12; } }
+            public DataColumn L458_13Column { get { return this.columnL458_13; } }
+            public DataColumn L458_14Column { get { return this.columnL458_14; } }
+            public DataColumn L458_15Column { get { return this.columnL458_15; } }
+            public DataColumn L458_16Column { get { return this.columnL458_16; } }
+            public DataColumn L466_1Column { get { return this.columnL466_1; } }
+            public DataColumn L466_2Column { get { return this.columnL466_2; } }
+            public DataColumn L466_2_1Column { get { return this.columnL466_2_1; } }
+            public DataColumn L466_3Column { get { return this.columnL466_3; } }
+            public DataColumn L466_5Column { get { return this.columnL466_5; } }
+            public DataColumn L466_6Column { get { return this.columnL466_6; } }
+            public DataColumn L466_7Column { get { return this.columnL466_7; } }
+            public DataColumn L466_8Column { get { return this.columnL466_8; } }
+            public DataColumn L466_9Column { get { return this.columnL466_9; } }
+            public DataColumn L466_10Column { get { return this.columnL466_10; } }
+            public DataColumn L466_15Column { get { return this.columnL466_15; } }
+            public DataColumn L466_20Column { get { return this.columnL466_20; } }
+            public DataColumn L466_21Column { get { return this.columnL466_21; } }
+            public DataColumn L466_22Column { get { return this.columnL466_22; } }
+            public DataColumn L466_23Column { get { return this.columnL466_23; } }
+            public DataColumn L466_24Column { get { return this.columnL466_24; } }
+            public DataColumn L466_25Column { get { return this.columnL466_25; } }
+            public DataColumn L466_26Column { get { return this.columnL466_26; } }
+            public DataColumn L466_27Column { get { return this.columnL466_27; } }
+            public DataColumn L466_28Column { get { return this.columnL466_28; } }
+            public DataColumn L466_29Column { get { return this.columnL466_29; } }
+            public DataColumn L466_30Column { get { return this.columnL466_30; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public TP_GRRow this[int index] { get { return ((TP_GRRow)(this.Rows[index])); } }
@@ -11230,6 +13628,564 @@ namespace ZenleRex.TaxEngine {
             internal TP_GRRow(DataRowBuilder rb) : base(rb) {
                 this.tableTP_GR = ((TP_GRDataTable)(this.Table));
             }
+            public double L105_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L105_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L105_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L105_1Column] = value; }
+            }
+            public double L105_2 {
+                get { try { return ((double)(this[this.tableTP_GR.L105_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L105_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L105_2Column] = value; }
+            }
+            public double L105_3 {
+                get { try { return ((double)(this[this.tableTP_GR.L105_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L105_3\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L105_3Column] = value; }
+            }
+            public double L142_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L142_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L142_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L142_1Column] = value; }
+            }
+            public double L142_2 {
+                get { try { return ((double)(this[this.tableTP_GR.L142_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L142_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L142_2Column] = value; }
+            }
+            public double L142_3 {
+                get { try { return ((double)(this[this.tableTP_GR.L142_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L142_3\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L142_3Column] = value; }
+            }
+            public double L142_4 {
+                get { try { return ((double)(this[this.tableTP_GR.L142_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L142_4\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L142_4Column] = value; }
+            }
+            public double L142_5 {
+                get { try { return ((double)(this[this.tableTP_GR.L142_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L142_5\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L142_5Column] = value; }
+            }
+            public double L201_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L201_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L201_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L201_1Column] = value; }
+            }
+            public double L201_1_0 {
+                get { try { return ((double)(this[this.tableTP_GR.L201_1_0Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L201_1_0\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L201_1_0Column] = value; }
+            }
+            public double L201_1_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L201_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L201_1_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L201_1_1Column] = value; }
+            }
+            public double L201_1_2 {
+                get { try { return ((double)(this[this.tableTP_GR.L201_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L201_1_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L201_1_2Column] = value; }
+            }
+            public double L201_1_3 {
+                get { try { return ((double)(this[this.tableTP_GR.L201_1_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L201_1_3\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L201_1_3Column] = value; }
+            }
+            public double L201_2 {
+                get { try { return ((double)(this[this.tableTP_GR.L201_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L201_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L201_2Column] = value; }
+            }
+            public double L201_3 {
+                get { try { return ((double)(this[this.tableTP_GR.L201_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L201_3\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L201_3Column] = value; }
+            }
+            public double L201_4 {
+                get { try { return ((double)(this[this.tableTP_GR.L201_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L201_4\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L201_4Column] = value; }
+            }
+            public double L201_5 {
+                get { try { return ((double)(this[this.tableTP_GR.L201_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L201_5\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L201_5Column] = value; }
+            }
+            public double L201_6 {
+                get { try { return ((double)(this[this.tableTP_GR.L201_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L201_6\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L201_6Column] = value; }
+            }
+            public double L201_7 {
+                get { try { return ((double)(this[this.tableTP_GR.L201_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L201_7\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L201_7Column] = value; }
+            }
+            public double L201_8 {
+                get { try { return ((double)(this[this.tableTP_GR.L201_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L201_8\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L201_8Column] = value; }
+            }
+            public double L201_9 {
+                get { try { return ((double)(this[this.tableTP_GR.L201_9Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L201_9\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L201_9Column] = value; }
+            }
+            public double L225_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L225_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L225_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L225_1Column] = value; }
+            }
+            public double L225_2 {
+                get { try { return ((double)(this[this.tableTP_GR.L225_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L225_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L225_2Column] = value; }
+            }
+            public double L225_3 {
+                get { try { return ((double)(this[this.tableTP_GR.L225_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L225_3\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L225_3Column] = value; }
+            }
+            public double L225_4 {
+                get { try { return ((double)(this[this.tableTP_GR.L225_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L225_4\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L225_4Column] = value; }
+            }
+            public double L225_5 {
+                get { try { return ((double)(this[this.tableTP_GR.L225_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L225_5\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L225_5Column] = value; }
+            }
+            public double L297_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L297_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L297_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L297_1Column] = value; }
+            }
+            public double L297_2 {
+                get { try { return ((double)(this[this.tableTP_GR.L297_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L297_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L297_2Column] = value; }
+            }
+            public double L297_3 {
+                get { try { return ((double)(this[this.tableTP_GR.L297_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L297_3\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L297_3Column] = value; }
+            }
+            public double L297_4 {
+                get { try { return ((double)(this[this.tableTP_GR.L297_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L297_4\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L297_4Column] = value; }
+            }
+            public double L297_5 {
+                get { try { return ((double)(this[this.tableTP_GR.L297_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L297_5\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L297_5Column] = value; }
+            }
+            public double L297_6 {
+                get { try { return ((double)(this[this.tableTP_GR.L297_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L297_6\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L297_6Column] = value; }
+            }
+            public double L297_7 {
+                get { try { return ((double)(this[this.tableTP_GR.L297_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L297_7\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L297_7Column] = value; }
+            }
+            public double L391_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_1Column] = value; }
+            }
+            public double L3911 {
+                get { try { return ((double)(this[this.tableTP_GR.L3911Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L3911\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L3911Column] = value; }
+            }
+            public double L3912 {
+                get { try { return ((double)(this[this.tableTP_GR.L3912Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L3912\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L3912Column] = value; }
+            }
+            public double L3913 {
+                get { try { return ((double)(this[this.tableTP_GR.L3913Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L3913\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L3913Column] = value; }
+            }
+            public double L391_2 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_2Column] = value; }
+            }
+            public double L391_3 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_3\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_3Column] = value; }
+            }
+            public double L391_4 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_4\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_4Column] = value; }
+            }
+            public string L391_4_1 {
+                get { try { return ((string)(this[this.tableTP_GR.L391_4_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_4_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_4_1Column] = value; }
+            }
+            public string L391_4_2 {
+                get { try { return ((string)(this[this.tableTP_GR.L391_4_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_4_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_4_2Column] = value; }
+            }
+            public double L391_5 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_5\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_5Column] = value; }
+            }
+            public double L391_6 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_6\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_6Column] = value; }
+            }
+            public double L391_7 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_7\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_7Column] = value; }
+            }
+            public double L391_11 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_11Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_11\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_11Column] = value; }
+            }
+            public string L391_11_2 {
+                get { try { return ((string)(this[this.tableTP_GR.L391_11_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_11_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_11_2Column] = value; }
+            }
+            public double L391_25 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_25Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_25\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_25Column] = value; }
+            }
+            public double L391_26 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_26Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_26\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_26Column] = value; }
+            }
+            public double L391_27 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_27Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_27\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_27Column] = value; }
+            }
+            public double L391_28 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_28Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_28\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_28Column] = value; }
+            }
+            public double L391_29 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_29Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_29\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_29Column] = value; }
+            }
+            public double L391_30 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_30Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_30\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_30Column] = value; }
+            }
+            public double L391_35 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_35Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_35\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_35Column] = value; }
+            }
+            public double L391_37 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_37Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_37\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_37Column] = value; }
+            }
+            public double L391_38_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_38_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_38_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_38_1Column] = value; }
+            }
+            public double L391_38 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_38Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_38\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_38Column] = value; }
+            }
+            public double L391_39 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_39Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_39\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_39Column] = value; }
+            }
+            public double L391_40 {
+                get { try { return ((double)(this[this.tableTP_GR.L391_40Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L391_40\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L391_40Column] = value; }
+            }
+            public double L395_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L395_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L395_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L395_1Column] = value; }
+            }
+            public double L395_1_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L395_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L395_1_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L395_1_1Column] = value; }
+            }
+            public double L395_2 {
+                get { try { return ((double)(this[this.tableTP_GR.L395_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L395_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L395_2Column] = value; }
+            }
+            public double L395_3 {
+                get { try { return ((double)(this[this.tableTP_GR.L395_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L395_3\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L395_3Column] = value; }
+            }
+            public double L395_3_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L395_3_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L395_3_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L395_3_1Column] = value; }
+            }
+            public double L395_4 {
+                get { try { return ((double)(this[this.tableTP_GR.L395_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L395_4\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L395_4Column] = value; }
+            }
+            public double L395_5 {
+                get { try { return ((double)(this[this.tableTP_GR.L395_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L395_5\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L395_5Column] = value; }
+            }
+            public double L395_6 {
+                get { try { return ((double)(this[this.tableTP_GR.L395_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L395_6\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L395_6Column] = value; }
+            }
+            public double L395_7 {
+                get { try { return ((double)(this[this.tableTP_GR.L395_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L395_7\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L395_7Column] = value; }
+            }
+            public double L395_8 {
+                get { try { return ((double)(this[this.tableTP_GR.L395_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L395_8\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L395_8Column] = value; }
+            }
+            public double L395_9 {
+                get { try { return ((double)(this[this.tableTP_GR.L395_9Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L395_9\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L395_9Column] = value; }
+            }
+            public double L395_10 {
+                get { try { return ((double)(this[this.tableTP_GR.L395_10Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L395_10\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L395_10Column] = value; }
+            }
+            public double L395_11 {
+                get { try { return ((double)(this[this.tableTP_GR.L395_11Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L395_11\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L395_11Column] = value; }
+            }
+            public double L395_12 {
+                get { try { return ((double)(this[this.tableTP_GR.L395_12Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L395_12\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L395_12Column] = value; }
+            }
+            public double L401_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L401_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401_1Column] = value; }
+            }
+            public double L401A_2 {
+                get { try { return ((double)(this[this.tableTP_GR.L401A_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401A_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401A_2Column] = value; }
+            }
+            public double L401A_3 {
+                get { try { return ((double)(this[this.tableTP_GR.L401A_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401A_3\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401A_3Column] = value; }
+            }
+            public double L401A_4 {
+                get { try { return ((double)(this[this.tableTP_GR.L401A_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401A_4\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401A_4Column] = value; }
+            }
+            public double L401A_6 {
+                get { try { return ((double)(this[this.tableTP_GR.L401A_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401A_6\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401A_6Column] = value; }
+            }
+            public double L401A_7 {
+                get { try { return ((double)(this[this.tableTP_GR.L401A_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401A_7\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401A_7Column] = value; }
+            }
+            public double L401A_8 {
+                get { try { return ((double)(this[this.tableTP_GR.L401A_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401A_8\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401A_8Column] = value; }
+            }
+            public double L401B_2 {
+                get { try { return ((double)(this[this.tableTP_GR.L401B_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401B_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401B_2Column] = value; }
+            }
+            public double L401B_3 {
+                get { try { return ((double)(this[this.tableTP_GR.L401B_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401B_3\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401B_3Column] = value; }
+            }
+            public double L401B_4 {
+                get { try { return ((double)(this[this.tableTP_GR.L401B_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401B_4\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401B_4Column] = value; }
+            }
+            public double L401B_6 {
+                get { try { return ((double)(this[this.tableTP_GR.L401B_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401B_6\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401B_6Column] = value; }
+            }
+            public double L401B_7 {
+                get { try { return ((double)(this[this.tableTP_GR.L401B_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401B_7\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401B_7Column] = value; }
+            }
+            public double L401B_8 {
+                get { try { return ((double)(this[this.tableTP_GR.L401B_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401B_8\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401B_8Column] = value; }
+            }
+            public double L401C_2 {
+                get { try { return ((double)(this[this.tableTP_GR.L401C_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401C_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401C_2Column] = value; }
+            }
+            public double L401C_3 {
+                get { try { return ((double)(this[this.tableTP_GR.L401C_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401C_3\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401C_3Column] = value; }
+            }
+            public double L401C_4 {
+                get { try { return ((double)(this[this.tableTP_GR.L401C_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401C_4\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401C_4Column] = value; }
+            }
+            public double L401C_6 {
+                get { try { return ((double)(this[this.tableTP_GR.L401C_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401C_6\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401C_6Column] = value; }
+            }
+            public double L401C_7 {
+                get { try { return ((double)(this[this.tableTP_GR.L401C_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401C_7\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401C_7Column] = value; }
+            }
+            public double L401C_8 {
+                get { try { return ((double)(this[this.tableTP_GR.L401C_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401C_8\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401C_8Column] = value; }
+            }
+            public double L401D_2 {
+                get { try { return ((double)(this[this.tableTP_GR.L401D_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401D_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401D_2Column] = value; }
+            }
+            public double L401D_3 {
+                get { try { return ((double)(this[this.tableTP_GR.L401D_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401D_3\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401D_3Column] = value; }
+            }
+            public double L401D_4 {
+                get { try { return ((double)(this[this.tableTP_GR.L401D_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401D_4\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401D_4Column] = value; }
+            }
+            public double L401D_6 {
+                get { try { return ((double)(this[this.tableTP_GR.L401D_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401D_6\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401D_6Column] = value; }
+            }
+            public double L401D_7 {
+                get { try { return ((double)(this[this.tableTP_GR.L401D_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401D_7\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401D_7Column] = value; }
+            }
+            public double L401D_8 {
+                get { try { return ((double)(this[this.tableTP_GR.L401D_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L401D_8\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L401D_8Column] = value; }
+            }
+            public double L414_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L414_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L414_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L414_1Column] = value; }
+            }
+            public double L414_2 {
+                get { try { return ((double)(this[this.tableTP_GR.L414_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L414_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L414_2Column] = value; }
+            }
+            public double L414_3 {
+                get { try { return ((double)(this[this.tableTP_GR.L414_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L414_3\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L414_3Column] = value; }
+            }
+            public double L414_10 {
+                get { try { return ((double)(this[this.tableTP_GR.L414_10Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L414_10\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L414_10Column] = value; }
+            }
+            public double L414_11 {
+                get { try { return ((double)(this[this.tableTP_GR.L414_11Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L414_11\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L414_11Column] = value; }
+            }
+            public double L414_14 {
+                get { try { return ((double)(this[this.tableTP_GR.L414_14Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L414_14\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L414_14Column] = value; }
+            }
+            public double L458_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L458_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L458_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L458_1Column] = value; }
+            }
+            public double L458_2 {
+                get { try { return ((double)(this[this.tableTP_GR.L458_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L458_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L458_2Column] = value; }
+            }
+            public double L458_3 {
+                get { try { return ((double)(this[this.tableTP_GR.L458_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L458_3\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L458_3Column] = value; }
+            }
+            public double L458_4 {
+                get { try { return ((double)(this[this.tableTP_GR.L458_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L458_4\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L458_4Column] = value; }
+            }
+            public double L458_5 {
+                get { try { return ((double)(this[this.tableTP_GR.L458_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L458_5\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L458_5Column] = value; }
+            }
+            public double L458_6 {
+                get { try { return ((double)(this[this.tableTP_GR.L458_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L458_6\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L458_6Column] = value; }
+            }
+            public double L458_10 {
+                get { try { return ((double)(this[this.tableTP_GR.L458_10Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L458_10\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L458_10Column] = value; }
+            }
+            public double L458_11 {
+                get { try { return ((double)(this[this.tableTP_GR.L458_11Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L458_11\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L458_11Column] = value; }
+            }
+            public double L458_12 {
+                get { try { return ((double)(this[this.tableTP_GR.L458_12Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L458_12\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L458_12Column] = value; }
+            }
+            public double L458_13 {
+                get { try { return ((double)(this[this.tableTP_GR.L458_13Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L458_13\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L458_13Column] = value; }
+            }
+            public double L458_14 {
+                get { try { return ((double)(this[this.tableTP_GR.L458_14Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L458_14\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L458_14Column] = value; }
+            }
+            public double L458_15 {
+                get { try { return ((double)(this[this.tableTP_GR.L458_15Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L458_15\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L458_15Column] = value; }
+            }
+            public double L458_16 {
+                get { try { return ((double)(this[this.tableTP_GR.L458_16Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L458_16\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L458_16Column] = value; }
+            }
+            public double L466_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_1Column] = value; }
+            }
+            public double L466_2 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_2\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_2Column] = value; }
+            }
+            public double L466_2_1 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_2_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_2_1\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_2_1Column] = value; }
+            }
+            public double L466_3 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_3\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_3Column] = value; }
+            }
+            public double L466_5 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_5\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_5Column] = value; }
+            }
+            public double L466_6 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_6\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_6Column] = value; }
+            }
+            public double L466_7 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_7\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_7Column] = value; }
+            }
+            public double L466_8 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_8\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_8Column] = value; }
+            }
+            public double L466_9 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_9Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_9\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_9Column] = value; }
+            }
+            public double L466_10 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_10Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_10\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_10Column] = value; }
+            }
+            public double L466_15 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_15Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_15\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_15Column] = value; }
+            }
+            public double L466_20 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_20Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_20\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_20Column] = value; }
+            }
+            public double L466_21 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_21Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_21\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_21Column] = value; }
+            }
+            public double L466_22 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_22Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_22\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_22Column] = value; }
+            }
+            public double L466_23 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_23Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_23\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_23Column] = value; }
+            }
+            public double L466_24 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_24Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_24\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_24Column] = value; }
+            }
+            public double L466_25 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_25Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_25\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_25Column] = value; }
+            }
+            public double L466_26 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_26Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_26\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_26Column] = value; }
+            }
+            public double L466_27 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_27Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_27\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_27Column] = value; }
+            }
+            public double L466_28 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_28Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_28\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_28Column] = value; }
+            }
+            public double L466_29 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_29Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_29\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_29Column] = value; }
+            }
+            public double L466_30 {
+                get { try { return ((double)(this[this.tableTP_GR.L466_30Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L466_30\' in table \'TP_GR\' is DBNull.", e); } }
+                set { this[this.tableTP_GR.L466_30Column] = value; }
+            }
+            public bool IsL391_4_1Null() { return this.IsNull(this.tableTP_GR.L391_4_1Column); }
+            public void SetL391_4_1Null() { this[this.tableTP_GR.L391_4_1Column] = global::System.Convert.DBNull; }
         }
         public partial class TP_HDataTable : TypedTableBase<TP_HRow> {
             private DataColumn columnSIN;
@@ -11499,11 +14455,116 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn L2_2Column { get { return this.columnL2_2; } }
+            public DataColumn AdressColumn { get { return this.columnAdress; } }
+            public DataColumn PCColumn { get { return this.columnPC; } }
+            public DataColumn L8SP_1Column { get { return this.columnL8SP_1; } }
+            public DataColumn L8_1Column { get { return this.columnL8_1; } }
+            public DataColumn L208_1_1Column { get { return this.columnL208_1_1; } }
+            public DataColumn L10_1Column { get { return this.columnL10_1; } }
+            public DataColumn L10_1aColumn { get { return this.columnL10_1a; } }
+            public DataColumn L10_1bColumn { get { return this.columnL10_1b; } }
+            public DataColumn L12_1Column { get { return this.columnL12_1; } }
+            public DataColumn L12_1aColumn { get { return this.columnL12_1a; } }
+            public DataColumn L12_1bColumn { get { return this.columnL12_1b; } }
+            public DataColumn L14_1Column { get { return this.columnL14_1; } }
+            public DataColumn L18_1Column { get { return this.columnL18_1; } }
             public DataColumn L74Column { get { return this.columnL74; } }
             public DataColumn L76Column { get { return this.columnL76; } }
+            public DataColumn L24T_1Column { get { return this.columnL24T_1; } }
             public DataColumn L78Column { get { return this.columnL78; } }
+            public DataColumn L24N_1Column { get { return this.columnL24N_1; } }
             public DataColumn L80Column { get { return this.columnL80; } }
+            public DataColumn L24_1Column { get { return this.columnL24_1; } }
+            public DataColumn L26F_1Column { get { return this.columnL26F_1; } }
+            public DataColumn L26T_1Column { get { return this.columnL26T_1; } }
+            public DataColumn L26N_1Column { get { return this.columnL26N_1; } }
+            public DataColumn L26_1Column { get { return this.columnL26_1; } }
+            public DataColumn L28F_1Column { get { return this.columnL28F_1; } }
+            public DataColumn L28N_1Column { get { return this.columnL28N_1; } }
+            public DataColumn L28_1Column { get { return this.columnL28_1; } }
+            public DataColumn L8_2Column { get { return this.columnL8_2; } }
+            public DataColumn L208_1_2Column { get { return this.columnL208_1_2; } }
+            public DataColumn L10_2Column { get { return this.columnL10_2; } }
+            public DataColumn L10_2aColumn { get { return this.columnL10_2a; } }
+            public DataColumn L10_2bColumn { get { return this.columnL10_2b; } }
+            public DataColumn L12_2Column { get { return this.columnL12_2; } }
+            public DataColumn L12_2aColumn { get { return this.columnL12_2a; } }
+            public DataColumn L12_2bColumn { get { return this.columnL12_2b; } }
+            public DataColumn L14_2Column { get { return this.columnL14_2; } }
+            public DataColumn L18_2Column { get { return this.columnL18_2; } }
+            public DataColumn L24T_2Column { get { return this.columnL24T_2; } }
+            public DataColumn L24N_2Column { get { return this.columnL24N_2; } }
+            public DataColumn L24_2Column { get { return this.columnL24_2; } }
+            public DataColumn L26F_2Column { get { return this.columnL26F_2; } }
+            public DataColumn L26T_2Column { get { return this.columnL26T_2; } }
+            public DataColumn L26N_2Column { get { return this.columnL26N_2; } }
+            public DataColumn L26_2Column { get { return this.columnL26_2; } }
+            public DataColumn L28F_2Column { get { return this.columnL28F_2; } }
+            public DataColumn L28N_2Column { get { return this.columnL28N_2; } }
+            public DataColumn L28_2Column { get { return this.columnL28_2; } }
+            public DataColumn L34_1Column { get { return this.columnL34_1; } }
+            public DataColumn L36_1Column { get { return this.columnL36_1; } }
+            public DataColumn L38_1Column { get { return this.columnL38_1; } }
+            public DataColumn L34_2Column { get { return this.columnL34_2; } }
+            public DataColumn L36_2Column { get { return this.columnL36_2; } }
+            public DataColumn L38_2Column { get { return this.columnL38_2; } }
+            public DataColumn Line41_1Column { get { return this.columnLine41_1; } }
+            public DataColumn Line42_1Column { get { return this.columnLine42_1; } }
+            public DataColumn Line43_1Column { get { return this.columnLine43_1; } }
+            public DataColumn Line44_1Column { get { return this.columnLine44_1; } }
+            public DataColumn Line46_1Column { get { return this.columnLine46_1; } }
+            public DataColumn Line47_1Column { get { return this.columnLine47_1; } }
+            public DataColumn Line48_1Column { get { return this.columnLine48_1; } }
+            public DataColumn Line49_1Column { get { return this.columnLine49_1; } }
+            public DataColumn Line50_1Column { get { return this.columnLine50_1; } }
+            public DataColumn Line51_1Column { get { return this.columnLine51_1; } }
+            public DataColumn Line52_1Column { get { return this.columnLine52_1; } }
+            public DataColumn Line53_1Column { get { return this.columnLine53_1; } }
+            public DataColumn Line54_1Column { get { return this.columnLine54_1; } }
+            public DataColumn Line41_2Column { get { return this.columnLine41_2; } }
+            public DataColumn Line42_2Column { get { return this.columnLine42_2; } }
+            public DataColumn Line43_2Column { get { return this.columnLine43_2; } }
+            public DataColumn Line44_2Column { get { return this.columnLine44_2; } }
+            public DataColumn Line46_2Column { get { return this.columnLine46_2; } }
+            public DataColumn Line47_2Column { get { return this.columnLine47_2; } }
+            public DataColumn Line48_2Column { get { return this.columnLine48_2; } }
+            public DataColumn Line49_2Column { get { return this.columnLine49_2; } }
+            public DataColumn Line50_2Column { get { return this.columnLine50_2; } }
+            public DataColumn Line51_2Column { get { return this.columnLine51_2; } }
+            public DataColumn Line52_2Column { get { return this.columnLine52_2; } }
+            public DataColumn Line53_2Column { get { return this.columnLine53_2; } }
+            public DataColumn Line54_2Column { get { return this.columnLine54_2; } }
+            public DataColumn Line265Column { get { return this.columnLine265; } }
+            public DataColumn Line266Column { get { return this.columnLine266; } }
+            public DataColumn Line267Column { get { return this.columnLine267; } }
             public DataColumn Line268Column { get { return this.columnLine268; } }
+            public DataColumn L98_1Column { get { return this.columnL98_1; } }
+            public DataColumn L308_1_1Column { get { return this.columnL308_1_1; } }
+            public DataColumn L100_1Column { get { return this.columnL100_1; } }
+            public DataColumn L100_1aColumn { get { return this.columnL100_1a; } }
+            public DataColumn L100_1bColumn { get { return this.columnL100_1b; } }
+            public DataColumn L102_1Column { get { return this.columnL102_1; } }
+            public DataColumn L102_1aColumn { get { return this.columnL102_1a; } }
+            public DataColumn L102_1bColumn { get { return this.columnL102_1b; } }
+            public DataColumn L104_1Column { get { return this.columnL104_1; } }
+            public DataColumn L108_1Column { get { return this.columnL108_1; } }
+            public DataColumn L114T_1Column { get { return this.columnL114T_1; } }
+            public DataColumn L114N_1Column { get { return this.columnL114N_1; } }
+            public DataColumn L114_1Column { get { return this.columnL114_1; } }
+            public DataColumn L116F_1Column { get { return this.columnL116F_1; } }
+            public DataColumn L116T_1Column { get { return this.columnL116T_1; } }
+            public DataColumn L116N_1Column { get { return this.columnL116N_1; } }
+            public DataColumn L116_1Column { get { return this.columnL116_1; } }
+            public DataColumn L118F_1Column { get { return this.columnL118F_1; } }
+            public DataColumn L118N_1Column { get { return this.columnL118N_1; } }
+            public DataColumn L118_1Column { get { return this.columnL118_1; } }
+            public DataColumn L98_2Column { get { return this.columnL98_2; } }
+            public DataColumn L308_1_2Column { get { return this.columnL308_1_2; } }
+            public DataColumn L100_2Column { get { return this.columnL100_2; } }
+            public DataColumn L100_2aColumn { get { return this.columnL100_2a; } }
+            public DataColumn L100_2bColumn { get { return this.columnL100_2b; } }
+            public DataColumn L102_2Column { get { return this.columnL102_2; } }
             public DataColumn L102_2aColumn { get { return this.columnL102_2a; } }
             public DataColumn L102_2bColumn { get { return this.columnL102_2b; } }
             public DataColumn L104_2Column { get { return this.columnL104_2; } }
@@ -11558,6 +14619,53 @@ namespace ZenleRex.TaxEngine {
             public DataColumn Line401Column { get { return this.columnLine401; } }
             public DataColumn L408_1Column { get { return this.columnL408_1; } }
             public DataColumn L410_1Column { get { return this.columnL410_1; } }
+            public DataColumn L410_1aColumn { get { return this.columnL410_1a; } }
+            public DataColumn L410_1bColumn { get { return this.columnL410_1b; } }
+            public DataColumn L412_1Column { get { return this.columnL412_1; } }
+            public DataColumn L412_1aColumn { get { return this.columnL412_1a; } }
+            public DataColumn L412_1bColumn { get { return this.columnL412_1b; } }
+            public DataColumn L414_1Column { get { return this.columnL414_1; } }
+            public DataColumn L418_1Column { get { return this.columnL418_1; } }
+            public DataColumn L424T_1Column { get { return this.columnL424T_1; } }
+            public DataColumn L424N_1Column { get { return this.columnL424N_1; } }
+            public DataColumn L424_1Column { get { return this.columnL424_1; } }
+            public DataColumn L426F_1Column { get { return this.columnL426F_1; } }
+            public DataColumn L426T_1Column { get { return this.columnL426T_1; } }
+            public DataColumn L426N_1Column { get { return this.columnL426N_1; } }
+            public DataColumn L426_1Column { get { return this.columnL426_1; } }
+            public DataColumn L428F_1Column { get { return this.columnL428F_1; } }
+            public DataColumn L428N_1Column { get { return this.columnL428N_1; } }
+            public DataColumn L428_1Column { get { return this.columnL428_1; } }
+            public DataColumn L410_2Column { get { return this.columnL410_2; } }
+            public DataColumn L410_2aColumn { get { return this.columnL410_2a; } }
+            public DataColumn L410_2bColumn { get { return this.columnL410_2b; } }
+            public DataColumn L412_2Column { get { return this.columnL412_2; } }
+            public DataColumn L412_2aColumn { get { return this.columnL412_2a; } }
+            public DataColumn L412_2bColumn { get { return this.columnL412_2b; } }
+            public DataColumn L414_2Column { get { return this.columnL414_2; } }
+            public DataColumn L418_2Column { get { return this.columnL418_2; } }
+            public DataColumn L424T_2Column { get { return this.columnL424T_2; } }
+            public DataColumn L424N_2Column { get { return this.columnL424N_2; } }
+            public DataColumn L424_2Column { get { return this.columnL424_2; } }
+            public DataColumn L426F_2Column { get { return this.columnL426F_2; } }
+            public DataColumn L426T_2Column { get { return this.columnL426T_2; } }
+            public DataColumn L426N_2Column { get { return this.columnL426N_2; } }
+            public DataColumn L426_2Column { get { return this.columnL426_2; } }
+            public DataColumn L428F_2Column { get { return this.columnL428F_2; } }
+            public DataColumn L428N_2Column { get { return this.columnL428N_2; } }
+            public DataColumn L428_2Column { get { return this.columnL428_2; } }
+            public DataColumn L434_1Column { get { return this.columnL434_1; } }
+            public DataColumn L436_1Column { get { return this.columnL436_1; } }
+            public DataColumn L438_1Column { get { return this.columnL438_1; } }
+            public DataColumn L434_2Column { get { return this.columnL434_2; } }
+            public DataColumn L436_2Column { get { return this.columnL436_2; } }
+            public DataColumn L438_2Column { get { return this.columnL438_2; } }
+            public DataColumn Line451_1Column { get { return this.columnLine451_1; } }
+            public DataColumn Line452_1Column { get { return this.columnLine452_1; } }
+            public DataColumn Line453_1Column { get { return this.columnLine453_1; } }
+            public DataColumn Line451_2Column { get { return this.columnLine451_2; } }
+            public DataColumn Line452_2Column { get { return this.columnLine452_2; } }
+            public DataColumn Line453_2Column { get { return this.columnLine453_2; } }
             public DataColumn Line454Column { get { return this.columnLine454; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
@@ -11836,6 +14944,62 @@ namespace ZenleRex.TaxEngine {
             internal TP_HRow(DataRowBuilder rb) : base(rb) {
                 this.tableTP_H = ((TP_HDataTable)(this.Table));
             }
+            public string L2_2 {
+                get { try { return ((string)(this[this.tableTP_H.L2_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L2_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L2_2Column] = value; }
+            }
+            public string Adress {
+                get { try { return ((string)(this[this.tableTP_H.AdressColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Adress\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.AdressColumn] = value; }
+            }
+            public string PC {
+                get { try { return ((string)(this[this.tableTP_H.PCColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'PC\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.PCColumn] = value; }
+            }
+            public string L8SP_1 {
+                get { try { return ((string)(this[this.tableTP_H.L8SP_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L8SP_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L8SP_1Column] = value; }
+            }
+            public string L8_1 {
+                get { try { return ((string)(this[this.tableTP_H.L8_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L8_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L8_1Column] = value; }
+            }
+            public string L208_1_1 {
+                get { try { return ((string)(this[this.tableTP_H.L208_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L208_1_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L208_1_1Column] = value; }
+            }
+            public string L10_1 {
+                get { try { return ((string)(this[this.tableTP_H.L10_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L10_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L10_1Column] = value; }
+            }
+            public string L10_1a {
+                get { try { return ((string)(this[this.tableTP_H.L10_1aColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L10_1a\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L10_1aColumn] = value; }
+            }
+            public string L10_1b {
+                get { try { return ((string)(this[this.tableTP_H.L10_1bColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L10_1b\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L10_1bColumn] = value; }
+            }
+            public string L12_1 {
+                get { try { return ((string)(this[this.tableTP_H.L12_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L12_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L12_1Column] = value; }
+            }
+            public string L12_1a {
+                get { try { return ((string)(this[this.tableTP_H.L12_1aColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L12_1a\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L12_1aColumn] = value; }
+            }
+            public string L12_1b {
+                get { try { return ((string)(this[this.tableTP_H.L12_1bColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L12_1b\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L12_1bColumn] = value; }
+            }
+            public int L14_1 {
+                get { try { return ((int)(this[this.tableTP_H.L14_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L14_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L14_1Column] = value; }
+            }
+            public string L18_1 {
+                get { try { return ((string)(this[this.tableTP_H.L18_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L18_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L18_1Column] = value; }
+            }
             public string L74 {
                 get { try { return ((string)(this[this.tableTP_H.L74Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L74\' in table \'TP_H\' is DBNull.", e); } }
                 set { this[this.tableTP_H.L74Column] = value; }
@@ -11844,33 +15008,885 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableTP_H.L76Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L76\' in table \'TP_H\' is DBNull.", e); } }
                 set { this[this.tableTP_H.L76Column] = value; }
             }
+            public string L24T_1 {
+                get { try { return ((string)(this[this.tableTP_H.L24T_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L24T_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L24T_1Column] = value; }
+            }
             public string L78 {
                 get { try { return ((string)(this[this.tableTP_H.L78Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L78\' in table \'TP_H\' is DBNull.", e); } }
                 set { this[this.tableTP_H.L78Column] = value; }
+            }
+            public int L24N_1 {
+                get { try { return ((int)(this[this.tableTP_H.L24N_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L24N_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L24N_1Column] = value; }
             }
             public string L80 {
                 get { try { return ((string)(this[this.tableTP_H.L80Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L80\' in table \'TP_H\' is DBNull.", e); } }
                 set { this[this.tableTP_H.L80Column] = value; }
             }
+            public int L24_1 {
+                get { try { return ((int)(this[this.tableTP_H.L24_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L24_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L24_1Column] = value; }
+            }
+            public string L26F_1 {
+                get { try { return ((string)(this[this.tableTP_H.L26F_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L26F_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L26F_1Column] = value; }
+            }
+            public string L26T_1 {
+                get { try { return ((string)(this[this.tableTP_H.L26T_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L26T_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L26T_1Column] = value; }
+            }
+            public int L26N_1 {
+                get { try { return ((int)(this[this.tableTP_H.L26N_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L26N_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L26N_1Column] = value; }
+            }
+            public int L26_1 {
+                get { try { return ((int)(this[this.tableTP_H.L26_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L26_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L26_1Column] = value; }
+            }
+            public string L28F_1 {
+                get { try { return ((string)(this[this.tableTP_H.L28F_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L28F_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L28F_1Column] = value; }
+            }
+            public int L28N_1 {
+                get { try { return ((int)(this[this.tableTP_H.L28N_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L28N_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L28N_1Column] = value; }
+            }
+            public int L28_1 {
+                get { try { return ((int)(this[this.tableTP_H.L28_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L28_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L28_1Column] = value; }
+            }
+            public string L8_2 {
+                get { try { return ((string)(this[this.tableTP_H.L8_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L8_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L8_2Column] = value; }
+            }
+            public string L208_1_2 {
+                get { try { return ((string)(this[this.tableTP_H.L208_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L208_1_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L208_1_2Column] = value; }
+            }
+            public string L10_2 {
+                get { try { return ((string)(this[this.tableTP_H.L10_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L10_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L10_2Column] = value; }
+            }
+            public string L10_2a {
+                get { try { return ((string)(this[this.tableTP_H.L10_2aColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L10_2a\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L10_2aColumn] = value; }
+            }
+            public string L10_2b {
+                get { try { return ((string)(this[this.tableTP_H.L10_2bColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L10_2b\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L10_2bColumn] = value; }
+            }
+            public string L12_2 {
+                get { try { return ((string)(this[this.tableTP_H.L12_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L12_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L12_2Column] = value; }
+            }
+            public string L12_2a {
+                get { try { return ((string)(this[this.tableTP_H.L12_2aColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L12_2a\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L12_2aColumn] = value; }
+            }
+            public string L12_2b {
+                get { try { return ((string)(this[this.tableTP_H.L12_2bColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L12_2b\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L12_2bColumn] = value; }
+            }
+            public int L14_2 {
+                get { try { return ((int)(this[this.tableTP_H.L14_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L14_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L14_2Column] = value; }
+            }
+            public string L18_2 {
+                get { try { return ((string)(this[this.tableTP_H.L18_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L18_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L18_2Column] = value; }
+            }
+            public string L24T_2 {
+                get { try { return ((string)(this[this.tableTP_H.L24T_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L24T_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L24T_2Column] = value; }
+            }
+            public int L24N_2 {
+                get { try { return ((int)(this[this.tableTP_H.L24N_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L24N_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L24N_2Column] = value; }
+            }
+            public int L24_2 {
+                get { try { return ((int)(this[this.tableTP_H.L24_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L24_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L24_2Column] = value; }
+            }
+            public string L26F_2 {
+                get { try { return ((string)(this[this.tableTP_H.L26F_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L26F_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L26F_2Column] = value; }
+            }
+            public string L26T_2 {
+                get { try { return ((string)(this[this.tableTP_H.L26T_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L26T_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L26T_2Column] = value; }
+            }
+            public int L26N_2 {
+                get { try { return ((int)(this[this.tableTP_H.L26N_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L26N_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L26N_2Column] = value; }
+            }
+            public int L26_2 {
+                get { try { return ((int)(this[this.tableTP_H.L26_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L26_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L26_2Column] = value; }
+            }
+            public string L28F_2 {
+                get { try { return ((string)(this[this.tableTP_H.L28F_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L28F_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L28F_2Column] = value; }
+            }
+            public int L28N_2 {
+                get { try { return ((int)(this[this.tableTP_H.L28N_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L28N_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L28N_2Column] = value; }
+            }
+            public int L28_2 {
+                get { try { return ((int)(this[this.tableTP_H.L28_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L28_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L28_2Column] = value; }
+            }
+            public string L34_1 {
+                get { try { return ((string)(this[this.tableTP_H.L34_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L34_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L34_1Column] = value; }
+            }
+            public string L36_1 {
+                get { try { return ((string)(this[this.tableTP_H.L36_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L36_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L36_1Column] = value; }
+            }
+            public string L38_1 {
+                get { try { return ((string)(this[this.tableTP_H.L38_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L38_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L38_1Column] = value; }
+            }
+            public string L34_2 {
+                get { try { return ((string)(this[this.tableTP_H.L34_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L34_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L34_2Column] = value; }
+            }
+            public string L36_2 {
+                get { try { return ((string)(this[this.tableTP_H.L36_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L36_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L36_2Column] = value; }
+            }
+            public string L38_2 {
+                get { try { return ((string)(this[this.tableTP_H.L38_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L38_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L38_2Column] = value; }
+            }
+            public double Line41_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line41_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line41_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line41_1Column] = value; }
+            }
+            public double Line42_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line42_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line42_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line42_1Column] = value; }
+            }
+            public double Line43_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line43_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line43_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line43_1Column] = value; }
+            }
+            public double Line44_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line44_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line44_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line44_1Column] = value; }
+            }
+            public double Line46_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line46_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line46_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line46_1Column] = value; }
+            }
+            public double Line47_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line47_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line47_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line47_1Column] = value; }
+            }
+            public double Line48_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line48_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line48_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line48_1Column] = value; }
+            }
+            public double Line49_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line49_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line49_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line49_1Column] = value; }
+            }
+            public double Line50_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line50_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line50_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line50_1Column] = value; }
+            }
+            public double Line51_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line51_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line51_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line51_1Column] = value; }
+            }
+            public double Line52_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line52_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line52_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line52_1Column] = value; }
+            }
+            public double Line53_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line53_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line53_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line53_1Column] = value; }
+            }
+            public double Line54_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line54_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line54_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line54_1Column] = value; }
+            }
+            public double Line41_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line41_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line41_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line41_2Column] = value; }
+            }
+            public double Line42_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line42_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line42_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line42_2Column] = value; }
+            }
+            public double Line43_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line43_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line43_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line43_2Column] = value; }
+            }
+            public double Line44_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line44_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line44_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line44_2Column] = value; }
+            }
+            public double Line46_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line46_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line46_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line46_2Column] = value; }
+            }
+            public double Line47_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line47_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line47_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line47_2Column] = value; }
+            }
+            public double Line48_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line48_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line48_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line48_2Column] = value; }
+            }
+            public double Line49_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line49_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line49_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line49_2Column] = value; }
+            }
+            public double Line50_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line50_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line50_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line50_2Column] = value; }
+            }
+            public double Line51_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line51_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line51_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line51_2Column] = value; }
+            }
+            public double Line52_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line52_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line52_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line52_2Column] = value; }
+            }
+            public double Line53_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line53_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line53_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line53_2Column] = value; }
+            }
+            public double Line54_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line54_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line54_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line54_2Column] = value; }
+            }
+            public double Line265 {
+                get { try { return ((double)(this[this.tableTP_H.Line265Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line265\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line265Column] = value; }
+            }
+            public double Line266 {
+                get { try { return ((double)(this[this.tableTP_H.Line266Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line266\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line266Column] = value; }
+            }
+            public double Line267 {
+                get { try { return ((double)(this[this.tableTP_H.Line267Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line267\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line267Column] = value; }
+            }
             public double Line268 {
                 get { try { return ((double)(this[this.tableTP_H.Line268Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line268\' in table \'TP_H\' is DBNull.", e); } }
                 set { this[this.tableTP_H.Line268Column] = value; }
+            }
+            public string L98_1 {
+                get { try { return ((string)(this[this.tableTP_H.L98_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L98_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L98_1Column] = value; }
+            }
+            public string L308_1_1 {
+                get { try { return ((string)(this[this.tableTP_H.L308_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L308_1_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L308_1_1Column] = value; }
+            }
+            public string L100_1 {
+                get { try { return ((string)(this[this.tableTP_H.L100_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L100_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L100_1Column] = value; }
+            }
+            public string L100_1a {
+                get { try { return ((string)(this[this.tableTP_H.L100_1aColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L100_1a\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L100_1aColumn] = value; }
+            }
+            public string L100_1b {
+                get { try { return ((string)(this[this.tableTP_H.L100_1bColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L100_1b\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L100_1bColumn] = value; }
+            }
+            public string L102_1 {
+                get { try { return ((string)(this[this.tableTP_H.L102_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L102_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L102_1Column] = value; }
+            }
+            public string L102_1a {
+                get { try { return ((string)(this[this.tableTP_H.L102_1aColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L102_1a\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L102_1aColumn] = value; }
+            }
+            public string L102_1b {
+                get { try { return ((string)(this[this.tableTP_H.L102_1bColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L102_1b\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L102_1bColumn] = value; }
+            }
+            public int L104_1 {
+                get { try { return ((int)(this[this.tableTP_H.L104_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L104_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L104_1Column] = value; }
+            }
+            public string L108_1 {
+                get { try { return ((string)(this[this.tableTP_H.L108_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L108_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L108_1Column] = value; }
+            }
+            public string L114T_1 {
+                get { try { return ((string)(this[this.tableTP_H.L114T_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L114T_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L114T_1Column] = value; }
+            }
+            public int L114N_1 {
+                get { try { return ((int)(this[this.tableTP_H.L114N_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L114N_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L114N_1Column] = value; }
+            }
+            public int L114_1 {
+                get { try { return ((int)(this[this.tableTP_H.L114_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L114_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L114_1Column] = value; }
+            }
+            public string L116F_1 {
+                get { try { return ((string)(this[this.tableTP_H.L116F_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L116F_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L116F_1Column] = value; }
+            }
+            public string L116T_1 {
+                get { try { return ((string)(this[this.tableTP_H.L116T_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L116T_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L116T_1Column] = value; }
+            }
+            public int L116N_1 {
+                get { try { return ((int)(this[this.tableTP_H.L116N_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L116N_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L116N_1Column] = value; }
+            }
+            public int L116_1 {
+                get { try { return ((int)(this[this.tableTP_H.L116_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L116_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L116_1Column] = value; }
+            }
+            public string L118F_1 {
+                get { try { return ((string)(this[this.tableTP_H.L118F_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L118F_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L118F_1Column] = value; }
+            }
+            public int L118N_1 {
+                get { try { return ((int)(this[this.tableTP_H.L118N_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L118N_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L118N_1Column] = value; }
+            }
+            public int L118_1 {
+                get { try { return ((int)(this[this.tableTP_H.L118_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L118_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L118_1Column] = value; }
+            }
+            public string L98_2 {
+                get { try { return ((string)(this[this.tableTP_H.L98_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L98_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L98_2Column] = value; }
+            }
+            public string L308_1_2 {
+                get { try { return ((string)(this[this.tableTP_H.L308_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L308_1_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L308_1_2Column] = value; }
+            }
+            public string L100_2 {
+                get { try { return ((string)(this[this.tableTP_H.L100_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L100_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L100_2Column] = value; }
+            }
+            public string L100_2a {
+                get { try { return ((string)(this[this.tableTP_H.L100_2aColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L100_2a\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L100_2aColumn] = value; }
+            }
+            public string L100_2b {
+                get { try { return ((string)(this[this.tableTP_H.L100_2bColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L100_2b\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L100_2bColumn] = value; }
+            }
+            public string L102_2 {
+                get { try { return ((string)(this[this.tableTP_H.L102_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L102_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L102_2Column] = value; }
+            }
+            public string L102_2a {
+                get { try { return ((string)(this[this.tableTP_H.L102_2aColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L102_2a\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L102_2aColumn] = value; }
+            }
+            public string L102_2b {
+                get { try { return ((string)(this[this.tableTP_H.L102_2bColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L102_2b\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L102_2bColumn] = value; }
+            }
+            public int L104_2 {
+                get { try { return ((int)(this[this.tableTP_H.L104_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L104_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L104_2Column] = value; }
+            }
+            public string L108_2 {
+                get { try { return ((string)(this[this.tableTP_H.L108_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L108_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L108_2Column] = value; }
+            }
+            public string L114T_2 {
+                get { try { return ((string)(this[this.tableTP_H.L114T_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L114T_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L114T_2Column] = value; }
+            }
+            public int L114N_2 {
+                get { try { return ((int)(this[this.tableTP_H.L114N_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L114N_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L114N_2Column] = value; }
+            }
+            public int L114_2 {
+                get { try { return ((int)(this[this.tableTP_H.L114_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L114_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L114_2Column] = value; }
+            }
+            public string L116F_2 {
+                get { try { return ((string)(this[this.tableTP_H.L116F_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L116F_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L116F_2Column] = value; }
+            }
+            public string L116T_2 {
+                get { try { return ((string)(this[this.tableTP_H.L116T_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L116T_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L116T_2Column] = value; }
+            }
+            public int L116N_2 {
+                get { try { return ((int)(this[this.tableTP_H.L116N_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L116N_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L116N_2Column] = value; }
+            }
+            public int L116_2 {
+                get { try { return ((int)(this[this.tableTP_H.L116_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L116_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L116_2Column] = value; }
+            }
+            public string L118F_2 {
+                get { try { return ((string)(this[this.tableTP_H.L118F_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L118F_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L118F_2Column] = value; }
+            }
+            public int L118N_2 {
+                get { try { return ((int)(this[this.tableTP_H.L118N_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L118N_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L118N_2Column] = value; }
+            }
+            public int L118_2 {
+                get { try { return ((int)(this[this.tableTP_H.L118_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L118_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L118_2Column] = value; }
+            }
+            public string L124_1 {
+                get { try { return ((string)(this[this.tableTP_H.L124_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L124_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L124_1Column] = value; }
+            }
+            public string L126_1 {
+                get { try { return ((string)(this[this.tableTP_H.L126_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L126_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L126_1Column] = value; }
+            }
+            public string L128_1 {
+                get { try { return ((string)(this[this.tableTP_H.L128_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L128_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L128_1Column] = value; }
+            }
+            public string L124_2 {
+                get { try { return ((string)(this[this.tableTP_H.L124_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L124_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L124_2Column] = value; }
+            }
+            public string L126_2 {
+                get { try { return ((string)(this[this.tableTP_H.L126_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L126_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L126_2Column] = value; }
+            }
+            public string L128_2 {
+                get { try { return ((string)(this[this.tableTP_H.L128_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L128_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L128_2Column] = value; }
+            }
+            public double Line131_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line131_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line131_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line131_1Column] = value; }
+            }
+            public double Line132_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line132_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line132_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line132_1Column] = value; }
+            }
+            public double Line133_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line133_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line133_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line133_1Column] = value; }
+            }
+            public double Line134_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line134_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line134_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line134_1Column] = value; }
+            }
+            public double Line136_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line136_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line136_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line136_1Column] = value; }
+            }
+            public double Line137_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line137_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line137_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line137_1Column] = value; }
+            }
+            public double Line138_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line138_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line138_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line138_1Column] = value; }
+            }
+            public double Line139_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line139_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line139_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line139_1Column] = value; }
+            }
+            public double Line140_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line140_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line140_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line140_1Column] = value; }
+            }
+            public double Line141_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line141_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line141_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line141_1Column] = value; }
+            }
+            public double Line142_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line142_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line142_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line142_1Column] = value; }
+            }
+            public double Line143_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line143_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line143_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line143_1Column] = value; }
+            }
+            public double Line144_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line144_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line144_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line144_1Column] = value; }
+            }
+            public double Line131_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line131_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line131_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line131_2Column] = value; }
+            }
+            public double Line132_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line132_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line132_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line132_2Column] = value; }
+            }
+            public double Line133_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line133_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line133_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line133_2Column] = value; }
+            }
+            public double Line134_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line134_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line134_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line134_2Column] = value; }
+            }
+            public double Line136_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line136_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line136_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line136_2Column] = value; }
+            }
+            public double Line137_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line137_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line137_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line137_2Column] = value; }
+            }
+            public double Line138_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line138_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line138_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line138_2Column] = value; }
+            }
+            public double Line139_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line139_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line139_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line139_2Column] = value; }
+            }
+            public double Line140_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line140_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line140_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line140_2Column] = value; }
+            }
+            public double Line141_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line141_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line141_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line141_2Column] = value; }
+            }
+            public double Line142_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line142_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line142_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line142_2Column] = value; }
+            }
+            public double Line143_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line143_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line143_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line143_2Column] = value; }
+            }
+            public double Line144_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line144_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line144_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line144_2Column] = value; }
+            }
+            public double Line365 {
+                get { try { return ((double)(this[this.tableTP_H.Line365Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line365\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line365Column] = value; }
+            }
+            public string L410_1 {
+                get { try { return ((string)(this[this.tableTP_H.L410_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L410_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L410_1Column] = value; }
+            }
+            public string L410_1a {
+                get { try { return ((string)(this[this.tableTP_H.L410_1aColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L410_1a\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L410_1aColumn] = value; }
+            }
+            public string L410_1b {
+                get { try { return ((string)(this[this.tableTP_H.L410_1bColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L410_1b\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L410_1bColumn] = value; }
+            }
+            public string L412_1 {
+                get { try { return ((string)(this[this.tableTP_H.L412_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L412_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L412_1Column] = value; }
+            }
+            public string L412_1a {
+                get { try { return ((string)(this[this.tableTP_H.L412_1aColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L412_1a\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L412_1aColumn] = value; }
+            }
+            public string L412_1b {
+                get { try { return ((string)(this[this.tableTP_H.L412_1bColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L412_1b\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L412_1bColumn] = value; }
+            }
+            public int L414_1 {
+                get { try { return ((int)(this[this.tableTP_H.L414_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L414_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L414_1Column] = value; }
+            }
+            public string L418_1 {
+                get { try { return ((string)(this[this.tableTP_H.L418_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L418_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L418_1Column] = value; }
+            }
+            public string L424T_1 {
+                get { try { return ((string)(this[this.tableTP_H.L424T_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L424T_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L424T_1Column] = value; }
+            }
+            public int L424N_1 {
+                get { try { return ((int)(this[this.tableTP_H.L424N_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L424N_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L424N_1Column] = value; }
+            }
+            public int L424_1 {
+                get { try { return ((int)(this[this.tableTP_H.L424_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L424_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L424_1Column] = value; }
+            }
+            public string L426F_1 {
+                get { try { return ((string)(this[this.tableTP_H.L426F_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L426F_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L426F_1Column] = value; }
+            }
+            public string L426T_1 {
+                get { try { return ((string)(this[this.tableTP_H.L426T_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L426T_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L426T_1Column] = value; }
+            }
+            public int L426N_1 {
+                get { try { return ((int)(this[this.tableTP_H.L426N_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L426N_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L426N_1Column] = value; }
+            }
+            public int L426_1 {
+                get { try { return ((int)(this[this.tableTP_H.L426_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L426_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L426_1Column] = value; }
+            }
+            public string L428F_1 {
+                get { try { return ((string)(this[this.tableTP_H.L428F_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L428F_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L428F_1Column] = value; }
+            }
+            public int L428N_1 {
+                get { try { return ((int)(this[this.tableTP_H.L428N_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L428N_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L428N_1Column] = value; }
+            }
+            public int L428_1 {
+                get { try { return ((int)(this[this.tableTP_H.L428_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L428_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L428_1Column] = value; }
+            }
+            public string L410_2 {
+                get { try { return ((string)(this[this.tableTP_H.L410_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L410_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L410_2Column] = value; }
+            }
+            public string L410_2a {
+                get { try { return ((string)(this[this.tableTP_H.L410_2aColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L410_2a\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L410_2aColumn] = value; }
+            }
+            public string L410_2b {
+                get { try { return ((string)(this[this.tableTP_H.L410_2bColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L410_2b\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L410_2bColumn] = value; }
+            }
+            public string L412_2 {
+                get { try { return ((string)(this[this.tableTP_H.L412_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L412_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L412_2Column] = value; }
+            }
+            public string L412_2a {
+                get { try { return ((string)(this[this.tableTP_H.L412_2aColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L412_2a\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L412_2aColumn] = value; }
+            }
+            public string L412_2b {
+                get { try { return ((string)(this[this.tableTP_H.L412_2bColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L412_2b\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L412_2bColumn] = value; }
+            }
+            public int L414_2 {
+                get { try { return ((int)(this[this.tableTP_H.L414_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L414_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L414_2Column] = value; }
+            }
+            public string L418_2 {
+                get { try { return ((string)(this[this.tableTP_H.L418_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L418_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L418_2Column] = value; }
+            }
+            public string L424T_2 {
+                get { try { return ((string)(this[this.tableTP_H.L424T_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L424T_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L424T_2Column] = value; }
+            }
+            public int L424N_2 {
+                get { try { return ((int)(this[this.tableTP_H.L424N_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L424N_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L424N_2Column] = value; }
+            }
+            public int L424_2 {
+                get { try { return ((int)(this[this.tableTP_H.L424_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L424_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L424_2Column] = value; }
+            }
+            public string L426F_2 {
+                get { try { return ((string)(this[this.tableTP_H.L426F_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L426F_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L426F_2Column] = value; }
+            }
+            public string L426T_2 {
+                get { try { return ((string)(this[this.tableTP_H.L426T_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L426T_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L426T_2Column] = value; }
+            }
+            public int L426N_2 {
+                get { try { return ((int)(this[this.tableTP_H.L426N_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L426N_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L426N_2Column] = value; }
+            }
+            public int L426_2 {
+                get { try { return ((int)(this[this.tableTP_H.L426_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L426_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L426_2Column] = value; }
+            }
+            public string L428F_2 {
+                get { try { return ((string)(this[this.tableTP_H.L428F_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L428F_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L428F_2Column] = value; }
+            }
+            public int L428N_2 {
+                get { try { return ((int)(this[this.tableTP_H.L428N_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L428N_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L428N_2Column] = value; }
+            }
+            public int L428_2 {
+                get { try { return ((int)(this[this.tableTP_H.L428_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L428_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L428_2Column] = value; }
+            }
+            public string L434_1 {
+                get { try { return ((string)(this[this.tableTP_H.L434_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L434_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L434_1Column] = value; }
+            }
+            public string L436_1 {
+                get { try { return ((string)(this[this.tableTP_H.L436_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L436_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L436_1Column] = value; }
+            }
+            public string L438_1 {
+                get { try { return ((string)(this[this.tableTP_H.L438_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L438_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L438_1Column] = value; }
+            }
+            public string L434_2 {
+                get { try { return ((string)(this[this.tableTP_H.L434_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L434_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L434_2Column] = value; }
+            }
+            public string L436_2 {
+                get { try { return ((string)(this[this.tableTP_H.L436_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L436_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L436_2Column] = value; }
+            }
+            public string L438_2 {
+                get { try { return ((string)(this[this.tableTP_H.L438_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L438_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.L438_2Column] = value; }
+            }
+            public double Line451_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line451_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line451_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line451_1Column] = value; }
+            }
+            public double Line452_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line452_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line452_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line452_1Column] = value; }
+            }
+            public double Line453_1 {
+                get { try { return ((double)(this[this.tableTP_H.Line453_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line453_1\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line453_1Column] = value; }
+            }
+            public double Line451_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line451_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line451_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line451_2Column] = value; }
+            }
+            public double Line452_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line452_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line452_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line452_2Column] = value; }
+            }
+            public double Line453_2 {
+                get { try { return ((double)(this[this.tableTP_H.Line453_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line453_2\' in table \'TP_H\' is DBNull.", e); } }
+                set { this[this.tableTP_H.Line453_2Column] = value; }
             }
             public double Line454 {
                 get { try { return ((double)(this[this.tableTP_H.Line454Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line454\' in table \'TP_H\' is DBNull.", e); } }
                 set { this[this.tableTP_H.Line454Column] = value; }
             }
+            public bool IsL8SP_1Null() { return this.IsNull(this.tableTP_H.L8SP_1Column); }
+            public void SetL8SP_1Null() { this[this.tableTP_H.L8SP_1Column] = global::System.Convert.DBNull; }
+            public bool IsL8_1Null() { return this.IsNull(this.tableTP_H.L8_1Column); }
+            public void SetL8_1Null() { this[this.tableTP_H.L8_1Column] = global::System.Convert.DBNull; }
+            public bool IsL208_1_1Null() { return this.IsNull(this.tableTP_H.L208_1_1Column); }
+            public void SetL208_1_1Null() { this[this.tableTP_H.L208_1_1Column] = global::System.Convert.DBNull; }
+            public bool IsL10_1Null() { return this.IsNull(this.tableTP_H.L10_1Column); }
+            public void SetL10_1Null() { this[this.tableTP_H.L10_1Column] = global::System.Convert.DBNull; }
+            public bool IsL12_1Null() { return this.IsNull(this.tableTP_H.L12_1Column); }
+            public void SetL12_1Null() { this[this.tableTP_H.L12_1Column] = global::System.Convert.DBNull; }
+            public bool IsL14_1Null() { return this.IsNull(this.tableTP_H.L14_1Column); }
+            public void SetL14_1Null() { this[this.tableTP_H.L14_1Column] = global::System.Convert.DBNull; }
+            public bool IsL18_1Null() { return this.IsNull(this.tableTP_H.L18_1Column); }
+            public void SetL18_1Null() { this[this.tableTP_H.L18_1Column] = global::System.Convert.DBNull; }
             public bool IsL74Null() { return this.IsNull(this.tableTP_H.L74Column); }
             public void SetL74Null() { this[this.tableTP_H.L74Column] = global::System.Convert.DBNull; }
             public bool IsL76Null() { return this.IsNull(this.tableTP_H.L76Column); }
             public void SetL76Null() { this[this.tableTP_H.L76Column] = global::System.Convert.DBNull; }
+            public bool IsL24T_1Null() { return this.IsNull(this.tableTP_H.L24T_1Column); }
+            public void SetL24T_1Null() { this[this.tableTP_H.L24T_1Column] = global::System.Convert.DBNull; }
             public bool IsL78Null() { return this.IsNull(this.tableTP_H.L78Column); }
             public void SetL78Null() { this[this.tableTP_H.L78Column] = global::System.Convert.DBNull; }
             public bool IsL80Null() { return this.IsNull(this.tableTP_H.L80Column); }
             public void SetL80Null() { this[this.tableTP_H.L80Column] = global::System.Convert.DBNull; }
+            public bool IsL26F_1Null() { return this.IsNull(this.tableTP_H.L26F_1Column); }
+            public void SetL26F_1Null() { this[this.tableTP_H.L26F_1Column] = global::System.Convert.DBNull; }
+            public bool IsL26T_1Null() { return this.IsNull(this.tableTP_H.L26T_1Column); }
+            public void SetL26T_1Null() { this[this.tableTP_H.L26T_1Column] = global::System.Convert.DBNull; }
+            public bool IsL28F_1Null() { return this.IsNull(this.tableTP_H.L28F_1Column); }
+            public void SetL28F_1Null() { this[this.tableTP_H.L28F_1Column] = global::System.Convert.DBNull; }
+            public bool IsL8_2Null() { return this.IsNull(this.tableTP_H.L8_2Column); }
+            public void SetL8_2Null() { this[this.tableTP_H.L8_2Column] = global::System.Convert.DBNull; }
+            public bool IsL208_1_2Null() { return this.IsNull(this.tableTP_H.L208_1_2Column); }
+            public void SetL208_1_2Null() { this[this.tableTP_H.L208_1_2Column] = global::System.Convert.DBNull; }
+            public bool IsL10_2Null() { return this.IsNull(this.tableTP_H.L10_2Column); }
+            public void SetL10_2Null() { this[this.tableTP_H.L10_2Column] = global::System.Convert.DBNull; }
+            public bool IsL12_2Null() { return this.IsNull(this.tableTP_H.L12_2Column); }
+            public void SetL12_2Null() { this[this.tableTP_H.L12_2Column] = global::System.Convert.DBNull; }
+            public bool IsL14_2Null() { return this.IsNull(this.tableTP_H.L14_2Column); }
+            public void SetL14_2Null() { this[this.tableTP_H.L14_2Column] = global::System.Convert.DBNull; }
+            public bool IsL18_2Null() { return this.IsNull(this.tableTP_H.L18_2Column); }
+            public void SetL18_2Null() { this[this.tableTP_H.L18_2Column] = global::System.Convert.DBNull; }
+            public bool IsL24T_2Null() { return this.IsNull(this.tableTP_H.L24T_2Column); }
+            public void SetL24T_2Null() { this[this.tableTP_H.L24T_2Column] = global::System.Convert.DBNull; }
+            public bool IsL26F_2Null() { return this.IsNull(this.tableTP_H.L26F_2Column); }
+            public void SetL26F_2Null() { this[this.tableTP_H.L26F_2Column] = global::System.Convert.DBNull; }
+            public bool IsL26T_2Null() { return this.IsNull(this.tableTP_H.L26T_2Column); }
+            public void SetL26T_2Null() { this[this.tableTP_H.L26T_2Column] = global::System.Convert.DBNull; }
+            public bool IsL28F_2Null() { return this.IsNull(this.tableTP_H.L28F_2Column); }
+            public void SetL28F_2Null() { this[this.tableTP_H.L28F_2Column] = global::System.Convert.DBNull; }
+            public bool IsL98_1Null() { return this.IsNull(this.tableTP_H.L98_1Column); }
+            public void SetL98_1Null() { this[this.tableTP_H.L98_1Column] = global::System.Convert.DBNull; }
+            public bool IsL308_1_1Null() { return this.IsNull(this.tableTP_H.L308_1_1Column); }
+            public void SetL308_1_1Null() { this[this.tableTP_H.L308_1_1Column] = global::System.Convert.DBNull; }
+            public bool IsL100_1Null() { return this.IsNull(this.tableTP_H.L100_1Column); }
+            public void SetL100_1Null() { this[this.tableTP_H.L100_1Column] = global::System.Convert.DBNull; }
+            public bool IsL102_1Null() { return this.IsNull(this.tableTP_H.L102_1Column); }
+            public void SetL102_1Null() { this[this.tableTP_H.L102_1Column] = global::System.Convert.DBNull; }
+            public bool IsL104_1Null() { return this.IsNull(this.tableTP_H.L104_1Column); }
+            public void SetL104_1Null() { this[this.tableTP_H.L104_1Column] = global::System.Convert.DBNull; }
+            public bool IsL108_1Null() { return this.IsNull(this.tableTP_H.L108_1Column); }
+            public void SetL108_1Null() { this[this.tableTP_H.L108_1Column] = global::System.Convert.DBNull; }
+            public bool IsL114T_1Null() { return this.IsNull(this.tableTP_H.L114T_1Column); }
+            public void SetL114T_1Null() { this[this.tableTP_H.L114T_1Column] = global::System.Convert.DBNull; }
+            public bool IsL116F_1Null() { return this.IsNull(this.tableTP_H.L116F_1Column); }
+            public void SetL116F_1Null() { this[this.tableTP_H.L116F_1Column] = global::System.Convert.DBNull; }
+            public bool IsL116T_1Null() { return this.IsNull(this.tableTP_H.L116T_1Column); }
+            public void SetL116T_1Null() { this[this.tableTP_H.L116T_1Column] = global::System.Convert.DBNull; }
+            public bool IsL118F_1Null() { return this.IsNull(this.tableTP_H.L118F_1Column); }
+            public void SetL118F_1Null() { this[this.tableTP_H.L118F_1Column] = global::System.Convert.DBNull; }
+            public bool IsL98_2Null() { return this.IsNull(this.tableTP_H.L98_2Column); }
+            public void SetL98_2Null() { this[this.tableTP_H.L98_2Column] = global::System.Convert.DBNull; }
+            public bool IsL308_1_2Null() { return this.IsNull(this.tableTP_H.L308_1_2Column); }
+            public void SetL308_1_2Null() { this[this.tableTP_H.L308_1_2Column] = global::System.Convert.DBNull; }
+            public bool IsL100_2Null() { return this.IsNull(this.tableTP_H.L100_2Column); }
+            public void SetL100_2Null() { this[this.tableTP_H.L100_2Column] = global::System.Convert.DBNull; }
+            public bool IsL102_2Null() { return this.IsNull(this.tableTP_H.L102_2Column); }
+            public void SetL102_2Null() { this[this.tableTP_H.L102_2Column] = global::System.Convert.DBNull; }
+            public bool IsL412_1Null() { return this.IsNull(this.tableTP_H.L412_1Column); }
+            public void SetL412_1Null() { this[this.tableTP_H.L412_1Column] = global::System.Convert.DBNull; }
+            public bool IsL414_1Null() { return this.IsNull(this.tableTP_H.L414_1Column); }
+            public void SetL414_1Null() { this[this.tableTP_H.L414_1Column] = global::System.Convert.DBNull; }
+            public bool IsL418_1Null() { return this.IsNull(this.tableTP_H.L418_1Column); }
+            public void SetL418_1Null() { this[this.tableTP_H.L418_1Column] = global::System.Convert.DBNull; }
+            public bool IsL424T_1Null() { return this.IsNull(this.tableTP_H.L424T_1Column); }
+            public void SetL424T_1Null() { this[this.tableTP_H.L424T_1Column] = global::System.Convert.DBNull; }
+            public bool IsL426F_1Null() { return this.IsNull(this.tableTP_H.L426F_1Column); }
+            public void SetL426F_1Null() { this[this.tableTP_H.L426F_1Column] = global::System.Convert.DBNull; }
+            public bool IsL426T_1Null() { return this.IsNull(this.tableTP_H.L426T_1Column); }
+            public void SetL426T_1Null() { this[this.tableTP_H.L426T_1Column] = global::System.Convert.DBNull; }
+            public bool IsL428F_1Null() { return this.IsNull(this.tableTP_H.L428F_1Column); }
+            public void SetL428F_1Null() { this[this.tableTP_H.L428F_1Column] = global::System.Convert.DBNull; }
+            public bool IsL410_2Null() { return this.IsNull(this.tableTP_H.L410_2Column); }
+            public void SetL410_2Null() { this[this.tableTP_H.L410_2Column] = global::System.Convert.DBNull; }
+            public bool IsL412_2Null() { return this.IsNull(this.tableTP_H.L412_2Column); }
+            public void SetL412_2Null() { this[this.tableTP_H.L412_2Column] = global::System.Convert.DBNull; }
+            public bool IsL414_2Null() { return this.IsNull(this.tableTP_H.L414_2Column); }
+            public void SetL414_2Null() { this[this.tableTP_H.L414_2Column] = global::System.Convert.DBNull; }
+            public bool IsL418_2Null() { return this.IsNull(this.tableTP_H.L418_2Column); }
+            public void SetL418_2Null() { this[this.tableTP_H.L418_2Column] = global::System.Convert.DBNull; }
+            public bool IsL424T_2Null() { return this.IsNull(this.tableTP_H.L424T_2Column); }
+            public void SetL424T_2Null() { this[this.tableTP_H.L424T_2Column] = global::System.Convert.DBNull; }
+            public bool IsL426F_2Null() { return this.IsNull(this.tableTP_H.L426F_2Column); }
+            public void SetL426F_2Null() { this[this.tableTP_H.L426F_2Column] = global::System.Convert.DBNull; }
+            public bool IsL426T_2Null() { return this.IsNull(this.tableTP_H.L426T_2Column); }
+            public void SetL426T_2Null() { this[this.tableTP_H.L426T_2Column] = global::System.Convert.DBNull; }
+            public bool IsL428F_2Null() { return this.IsNull(this.tableTP_H.L428F_2Column); }
+            public void SetL428F_2Null() { this[this.tableTP_H.L428F_2Column] = global::System.Convert.DBNull; }
         }
         [Serializable]
         public partial class TP_H_2DataTable : TypedTableBase<TP_H_2Row> {
+            private DataColumn columnL371_1;
+            private DataColumn columnL374_1;
+            private DataColumn columnL373_2;
+            private DataColumn columnL373_1;
+            private DataColumn columnL372_2;
+            private DataColumn columnL374_2;
+            private DataColumn columnL371_2;
+            private DataColumn columnL372_1;
             [DebuggerNonUserCode]
             public TP_H_2DataTable() {
                 this.TableName = "TP_H_2";
@@ -11887,6 +15903,14 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn L371_1Column { get { return this.columnL371_1; } }
+            public DataColumn L374_1Column { get { return this.columnL374_1; } }
+            public DataColumn L373_2Column { get { return this.columnL373_2; } }
+            public DataColumn L373_1Column { get { return this.columnL373_1; } }
+            public DataColumn L372_2Column { get { return this.columnL372_2; } }
+            public DataColumn L374_2Column { get { return this.columnL374_2; } }
+            public DataColumn L371_2Column { get { return this.columnL371_2; } }
+            public DataColumn L372_1Column { get { return this.columnL372_1; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public TP_H_2Row this[int index] { get { return ((TP_H_2Row)(this.Rows[index])); } }
@@ -11900,9 +15924,25 @@ namespace ZenleRex.TaxEngine {
             protected override DataTable CreateInstance() { return new TP_H_2DataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
+                this.columnL371_1 = base.Columns["L371_1"];
+                this.columnL374_1 = base.Columns["L374_1"];
+                this.columnL373_2 = base.Columns["L373_2"];
+                this.columnL373_1 = base.Columns["L373_1"];
+                this.columnL372_2 = base.Columns["L372_2"];
+                this.columnL374_2 = base.Columns["L374_2"];
+                this.columnL371_2 = base.Columns["L371_2"];
+                this.columnL372_1 = base.Columns["L372_1"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                this.columnL371_1 = base.Columns.Add("L371_1", typeof(double));
+                this.columnL374_1 = base.Columns.Add("L374_1", typeof(double));
+                this.columnL373_2 = base.Columns.Add("L373_2", typeof(double));
+                this.columnL373_1 = base.Columns.Add("L373_1", typeof(double));
+                this.columnL372_2 = base.Columns.Add("L372_2", typeof(double));
+                this.columnL374_2 = base.Columns.Add("L374_2", typeof(double));
+                this.columnL371_2 = base.Columns.Add("L371_2", typeof(double));
+                this.columnL372_1 = base.Columns.Add("L372_1", typeof(double));
             }
             public TP_H_2Row NewTP_H_2Row() { return ((TP_H_2Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_H_2Row(builder); }
@@ -11914,6 +15954,38 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             internal TP_H_2Row(DataRowBuilder rb) : base(rb) {
                 this.tableTP_H_2 = ((TP_H_2DataTable)(this.Table));
+            }
+            public double L371_1 {
+                get { try { return ((double)(this[this.tableTP_H_2.L371_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L371_1\' in table \'TP_H_2\' is DBNull.", e); } }
+                set { this[this.tableTP_H_2.L371_1Column] = value; }
+            }
+            public double L374_1 {
+                get { try { return ((double)(this[this.tableTP_H_2.L374_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L374_1\' in table \'TP_H_2\' is DBNull.", e); } }
+                set { this[this.tableTP_H_2.L374_1Column] = value; }
+            }
+            public double L373_2 {
+                get { try { return ((double)(this[this.tableTP_H_2.L373_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L373_2\' in table \'TP_H_2\' is DBNull.", e); } }
+                set { this[this.tableTP_H_2.L373_2Column] = value; }
+            }
+            public double L373_1 {
+                get { try { return ((double)(this[this.tableTP_H_2.L373_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L373_1\' in table \'TP_H_2\' is DBNull.", e); } }
+                set { this[this.tableTP_H_2.L373_1Column] = value; }
+            }
+            public double L372_2 {
+                get { try { return ((double)(this[this.tableTP_H_2.L372_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L372_2\' in table \'TP_H_2\' is DBNull.", e); } }
+                set { this[this.tableTP_H_2.L372_2Column] = value; }
+            }
+            public double L374_2 {
+                get { try { return ((double)(this[this.tableTP_H_2.L374_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L374_2\' in table \'TP_H_2\' is DBNull.", e); } }
+                set { this[this.tableTP_H_2.L374_2Column] = value; }
+            }
+            public double L371_2 {
+                get { try { return ((double)(this[this.tableTP_H_2.L371_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L371_2\' in table \'TP_H_2\' is DBNull.", e); } }
+                set { this[this.tableTP_H_2.L371_2Column] = value; }
+            }
+            public double L372_1 {
+                get { try { return ((double)(this[this.tableTP_H_2.L372_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L372_1\' in table \'TP_H_2\' is DBNull.", e); } }
+                set { this[this.tableTP_H_2.L372_1Column] = value; }
             }
         }
         public partial class TP_JDataTable : TypedTableBase<TP_JRow> {
@@ -13381,6 +17453,88 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn Line28Column { get { return this.columnLine28; } }
+            public DataColumn Line36Column { get { return this.columnLine36; } }
+            public DataColumn Line37Column { get { return this.columnLine37; } }
+            public DataColumn Line40Column { get { return this.columnLine40; } }
+            public DataColumn Line41Column { get { return this.columnLine41; } }
+            public DataColumn Line42Column { get { return this.columnLine42; } }
+            public DataColumn Line44Column { get { return this.columnLine44; } }
+            public DataColumn L44OvColumn { get { return this.columnL44Ov; } }
+            public DataColumn Line46Column { get { return this.columnLine46; } }
+            public DataColumn Line48Column { get { return this.columnLine48; } }
+            public DataColumn Line57Column { get { return this.columnLine57; } }
+            public DataColumn Line60Column { get { return this.columnLine60; } }
+            public DataColumn Line61Column { get { return this.columnLine61; } }
+            public DataColumn Line62Column { get { return this.columnLine62; } }
+            public DataColumn Line64Column { get { return this.columnLine64; } }
+            public DataColumn Line65Column { get { return this.columnLine65; } }
+            public DataColumn Line66Column { get { return this.columnLine66; } }
+            public DataColumn Line67Column { get { return this.columnLine67; } }
+            public DataColumn Line68Column { get { return this.columnLine68; } }
+            public DataColumn Line69Column { get { return this.columnLine69; } }
+            public DataColumn Line70Column { get { return this.columnLine70; } }
+            public DataColumn Line71Column { get { return this.columnLine71; } }
+            public DataColumn Line72Column { get { return this.columnLine72; } }
+            public DataColumn Line73Column { get { return this.columnLine73; } }
+            public DataColumn Line74Column { get { return this.columnLine74; } }
+            public DataColumn Line75Column { get { return this.columnLine75; } }
+            public DataColumn Line76Column { get { return this.columnLine76; } }
+            public DataColumn Line77Column { get { return this.columnLine77; } }
+            public DataColumn L771Column { get { return this.columnL771; } }
+            public DataColumn Line78Column { get { return this.columnLine78; } }
+            public DataColumn L781Column { get { return this.columnL781; } }
+            public DataColumn Line79Column { get { return this.columnLine79; } }
+            public DataColumn L791Column { get { return this.columnL791; } }
+            public DataColumn Line80Column { get { return this.columnLine80; } }
+            public DataColumn L801Column { get { return this.columnL801; } }
+            public DataColumn Line81Column { get { return this.columnLine81; } }
+            public DataColumn L811Column { get { return this.columnL811; } }
+            public DataColumn Line82Column { get { return this.columnLine82; } }
+            public DataColumn L821Column { get { return this.columnL821; } }
+            public DataColumn Line83Column { get { return this.columnLine83; } }
+            public DataColumn L831Column { get { return this.columnL831; } }
+            public DataColumn Line77A1Column { get { return this.columnLine77A1; } }
+            public DataColumn Line78A1Column { get { return this.columnLine78A1; } }
+            public DataColumn Line79A1Column { get { return this.columnLine79A1; } }
+            public DataColumn Line81A1Column { get { return this.columnLine81A1; } }
+            public DataColumn Line83A1Column { get { return this.columnLine83A1; } }
+            public DataColumn Line77B1Column { get { return this.columnLine77B1; } }
+            public DataColumn Line78B1Column { get { return this.columnLine78B1; } }
+            public DataColumn Line79B1Column { get { return this.columnLine79B1; } }
+            public DataColumn Line81B1Column { get { return this.columnLine81B1; } }
+            public DataColumn Line82B1Column { get { return this.columnLine82B1; } }
+            public DataColumn Line83B1Column { get { return this.columnLine83B1; } }
+            public DataColumn Line77A2Column { get { return this.columnLine77A2; } }
+            public DataColumn Line78A2Column { get { return this.columnLine78A2; } }
+            public DataColumn Line79A2Column { get { return this.columnLine79A2; } }
+            public DataColumn Line81A2Column { get { return this.columnLine81A2; } }
+            public DataColumn Line83A2Column { get { return this.columnLine83A2; } }
+            public DataColumn Line77B2Column { get { return this.columnLine77B2; } }
+            public DataColumn Line78B2Column { get { return this.columnLine78B2; } }
+            public DataColumn Line79B2Column { get { return this.columnLine79B2; } }
+            public DataColumn Line81B2Column { get { return this.columnLine81B2; } }
+            public DataColumn Line82B2Column { get { return this.columnLine82B2; } }
+            public DataColumn Line83B2Column { get { return this.columnLine83B2; } }
+            public DataColumn Line84Column { get { return this.columnLine84; } }
+            public DataColumn Line85Column { get { return this.columnLine85; } }
+            public DataColumn Line86Column { get { return this.columnLine86; } }
+            public DataColumn Line87Column { get { return this.columnLine87; } }
+            public DataColumn Line88Column { get { return this.columnLine88; } }
+            public DataColumn Line88_1Column { get { return this.columnLine88_1; } }
+            public DataColumn Line88_2Column { get { return this.columnLine88_2; } }
+            public DataColumn Line89Column { get { return this.columnLine89; } }
+            public DataColumn Line90Column { get { return this.columnLine90; } }
+            public DataColumn Line91Column { get { return this.columnLine91; } }
+            public DataColumn Line92Column { get { return this.columnLine92; } }
+            public DataColumn Line93Column { get { return this.columnLine93; } }
+            public DataColumn Line94Column { get { return this.columnLine94; } }
+            public DataColumn Line95Column { get { return this.columnLine95; } }
+            public DataColumn Line95_1Column { get { return this.columnLine95_1; } }
+            public DataColumn Line95_2Column { get { return this.columnLine95_2; } }
+            public DataColumn Line96Column { get { return this.columnLine96; } }
+            public DataColumn Line97Column { get { return this.columnLine97; } }
+            public DataColumn Line98Column { get { return this.columnLine98; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public TP_KRow this[int index] { get { return ((TP_KRow)(this.Rows[index])); } }
@@ -13529,6 +17683,340 @@ namespace ZenleRex.TaxEngine {
             internal TP_KRow(DataRowBuilder rb) : base(rb) {
                 this.tableTP_K = ((TP_KDataTable)(this.Table));
             }
+            public string Line28 {
+                get { try { return ((string)(this[this.tableTP_K.Line28Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line28\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line28Column] = value; }
+            }
+            public double Line36 {
+                get { try { return ((double)(this[this.tableTP_K.Line36Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line36\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line36Column] = value; }
+            }
+            public double Line37 {
+                get { try { return ((double)(this[this.tableTP_K.Line37Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line37\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line37Column] = value; }
+            }
+            public double Line40 {
+                get { try { return ((double)(this[this.tableTP_K.Line40Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line40\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line40Column] = value; }
+            }
+            public double Line41 {
+                get { try { return ((double)(this[this.tableTP_K.Line41Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line41\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line41Column] = value; }
+            }
+            public double Line42 {
+                get { try { return ((double)(this[this.tableTP_K.Line42Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line42\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line42Column] = value; }
+            }
+            public double Line44 {
+                get { try { return ((double)(this[this.tableTP_K.Line44Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line44\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line44Column] = value; }
+            }
+            public string L44Ov {
+                get { try { return ((string)(this[this.tableTP_K.L44OvColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L44Ov\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.L44OvColumn] = value; }
+            }
+            public double Line46 {
+                get { try { return ((double)(this[this.tableTP_K.Line46Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line46\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line46Column] = value; }
+            }
+            public double Line48 {
+                get { try { return ((double)(this[this.tableTP_K.Line48Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line48\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line48Column] = value; }
+            }
+            public string Line57 {
+                get { try { return ((string)(this[this.tableTP_K.Line57Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line57\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line57Column] = value; }
+            }
+            public int Line60 {
+                get { try { return ((int)(this[this.tableTP_K.Line60Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line60\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line60Column] = value; }
+            }
+            public int Line61 {
+                get { try { return ((int)(this[this.tableTP_K.Line61Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line61\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line61Column] = value; }
+            }
+            public int Line62 {
+                get { try { return ((int)(this[this.tableTP_K.Line62Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line62\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line62Column] = value; }
+            }
+            public string Line64 {
+                get { try { return ((string)(this[this.tableTP_K.Line64Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line64\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line64Column] = value; }
+            }
+            public string Line65 {
+                get { try { return ((string)(this[this.tableTP_K.Line65Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line65\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line65Column] = value; }
+            }
+            public string Line66 {
+                get { try { return ((string)(this[this.tableTP_K.Line66Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line66\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line66Column] = value; }
+            }
+            public string Line67 {
+                get { try { return ((string)(this[this.tableTP_K.Line67Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line67\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line67Column] = value; }
+            }
+            public string Line68 {
+                get { try { return ((string)(this[this.tableTP_K.Line68Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line68\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line68Column] = value; }
+            }
+            public string Line69 {
+                get { try { return ((string)(this[this.tableTP_K.Line69Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line69\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line69Column] = value; }
+            }
+            public string Line70 {
+                get { try { return ((string)(this[this.tableTP_K.Line70Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line70\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line70Column] = value; }
+            }
+            public string Line71 {
+                get { try { return ((string)(this[this.tableTP_K.Line71Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line71\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line71Column] = value; }
+            }
+            public string Line72 {
+                get { try { return ((string)(this[this.tableTP_K.Line72Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line72\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line72Column] = value; }
+            }
+            public string Line73 {
+                get { try { return ((string)(this[this.tableTP_K.Line73Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line73\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line73Column] = value; }
+            }
+            public int Line74 {
+                get { try { return ((int)(this[this.tableTP_K.Line74Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line74\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line74Column] = value; }
+            }
+            public int Line75 {
+                get { try { return ((int)(this[this.tableTP_K.Line75Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line75\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line75Column] = value; }
+            }
+            public int Line76 {
+                get { try { return ((int)(this[this.tableTP_K.Line76Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line76\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line76Column] = value; }
+            }
+            public double Line77 {
+                get { try { return ((double)(this[this.tableTP_K.Line77Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line77\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line77Column] = value; }
+            }
+            public double L771 {
+                get { try { return ((double)(this[this.tableTP_K.L771Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L771\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.L771Column] = value; }
+            }
+            public double Line78 {
+                get { try { return ((double)(this[this.tableTP_K.Line78Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line78\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line78Column] = value; }
+            }
+            public double L781 {
+                get { try { return ((double)(this[this.tableTP_K.L781Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L781\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.L781Column] = value; }
+            }
+            public double Line79 {
+                get { try { return ((double)(this[this.tableTP_K.Line79Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line79\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line79Column] = value; }
+            }
+            public double L791 {
+                get { try { return ((double)(this[this.tableTP_K.L791Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L791\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.L791Column] = value; }
+            }
+            public double Line80 {
+                get { try { return ((double)(this[this.tableTP_K.Line80Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line80\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line80Column] = value; }
+            }
+            public double L801 {
+                get { try { return ((double)(this[this.tableTP_K.L801Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L801\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.L801Column] = value; }
+            }
+            public double Line81 {
+                get { try { return ((double)(this[this.tableTP_K.Line81Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line81\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line81Column] = value; }
+            }
+            public double L811 {
+                get { try { return ((double)(this[this.tableTP_K.L811Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L811\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.L811Column] = value; }
+            }
+            public double Line82 {
+                get { try { return ((double)(this[this.tableTP_K.Line82Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line82\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line82Column] = value; }
+            }
+            public double L821 {
+                get { try { return ((double)(this[this.tableTP_K.L821Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L821\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.L821Column] = value; }
+            }
+            public double Line83 {
+                get { try { return ((double)(this[this.tableTP_K.Line83Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line83\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line83Column] = value; }
+            }
+            public double L831 {
+                get { try { return ((double)(this[this.tableTP_K.L831Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L831\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.L831Column] = value; }
+            }
+            public double Line77A1 {
+                get { try { return ((double)(this[this.tableTP_K.Line77A1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line77A1\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line77A1Column] = value; }
+            }
+            public double Line78A1 {
+                get { try { return ((double)(this[this.tableTP_K.Line78A1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line78A1\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line78A1Column] = value; }
+            }
+            public double Line79A1 {
+                get { try { return ((double)(this[this.tableTP_K.Line79A1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line79A1\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line79A1Column] = value; }
+            }
+            public double Line81A1 {
+                get { try { return ((double)(this[this.tableTP_K.Line81A1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line81A1\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line81A1Column] = value; }
+            }
+            public double Line83A1 {
+                get { try { return ((double)(this[this.tableTP_K.Line83A1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line83A1\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line83A1Column] = value; }
+            }
+            public double Line77B1 {
+                get { try { return ((double)(this[this.tableTP_K.Line77B1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line77B1\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line77B1Column] = value; }
+            }
+            public double Line78B1 {
+                get { try { return ((double)(this[this.tableTP_K.Line78B1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line78B1\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line78B1Column] = value; }
+            }
+            public double Line79B1 {
+                get { try { return ((double)(this[this.tableTP_K.Line79B1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line79B1\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line79B1Column] = value; }
+            }
+            public double Line81B1 {
+                get { try { return ((double)(this[this.tableTP_K.Line81B1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line81B1\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line81B1Column] = value; }
+            }
+            public double Line82B1 {
+                get { try { return ((double)(this[this.tableTP_K.Line82B1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line82B1\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line82B1Column] = value; }
+            }
+            public double Line83B1 {
+                get { try { return ((double)(this[this.tableTP_K.Line83B1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line83B1\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line83B1Column] = value; }
+            }
+            public double Line77A2 {
+                get { try { return ((double)(this[this.tableTP_K.Line77A2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line77A2\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line77A2Column] = value; }
+            }
+            public double Line78A2 {
+                get { try { return ((double)(this[this.tableTP_K.Line78A2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line78A2\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line78A2Column] = value; }
+            }
+            public double Line79A2 {
+                get { try { return ((double)(this[this.tableTP_K.Line79A2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line79A2\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line79A2Column] = value; }
+            }
+            public double Line81A2 {
+                get { try { return ((double)(this[this.tableTP_K.Line81A2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line81A2\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line81A2Column] = value; }
+            }
+            public double Line83A2 {
+                get { try { return ((double)(this[this.tableTP_K.Line83A2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line83A2\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line83A2Column] = value; }
+            }
+            public double Line77B2 {
+                get { try { return ((double)(this[this.tableTP_K.Line77B2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line77B2\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line77B2Column] = value; }
+            }
+            public double Line78B2 {
+                get { try { return ((double)(this[this.tableTP_K.Line78B2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line78B2\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line78B2Column] = value; }
+            }
+            public double Line79B2 {
+                get { try { return ((double)(this[this.tableTP_K.Line79B2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line79B2\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line79B2Column] = value; }
+            }
+            public double Line81B2 {
+                get { try { return ((double)(this[this.tableTP_K.Line81B2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line81B2\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line81B2Column] = value; }
+            }
+            public double Line82B2 {
+                get { try { return ((double)(this[this.tableTP_K.Line82B2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line82B2\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line82B2Column] = value; }
+            }
+            public double Line83B2 {
+                get { try { return ((double)(this[this.tableTP_K.Line83B2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line83B2\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line83B2Column] = value; }
+            }
+            public double Line84 {
+                get { try { return ((double)(this[this.tableTP_K.Line84Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line84\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line84Column] = value; }
+            }
+            public double Line85 {
+                get { try { return ((double)(this[this.tableTP_K.Line85Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line85\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line85Column] = value; }
+            }
+            public double Line86 {
+                get { try { return ((double)(this[this.tableTP_K.Line86Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line86\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line86Column] = value; }
+            }
+            public double Line87 {
+                get { try { return ((double)(this[this.tableTP_K.Line87Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line87\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line87Column] = value; }
+            }
+            public double Line88 {
+                get { try { return ((double)(this[this.tableTP_K.Line88Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line88\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line88Column] = value; }
+            }
+            public double Line88_1 {
+                get { try { return ((double)(this[this.tableTP_K.Line88_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line88_1\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line88_1Column] = value; }
+            }
+            public double Line88_2 {
+                get { try { return ((double)(this[this.tableTP_K.Line88_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line88_2\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line88_2Column] = value; }
+            }
+            public double Line89 {
+                get { try { return ((double)(this[this.tableTP_K.Line89Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line89\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line89Column] = value; }
+            }
+            public double Line90 {
+                get { try { return ((double)(this[this.tableTP_K.Line90Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line90\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line90Column] = value; }
+            }
+            public double Line91 {
+                get { try { return ((double)(this[this.tableTP_K.Line91Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line91\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line91Column] = value; }
+            }
+            public double Line92 {
+                get { try { return ((double)(this[this.tableTP_K.Line92Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line92\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line92Column] = value; }
+            }
+            public double Line93 {
+                get { try { return ((double)(this[this.tableTP_K.Line93Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line93\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line93Column] = value; }
+            }
+            public double Line94 {
+                get { try { return ((double)(this[this.tableTP_K.Line94Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line94\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line94Column] = value; }
+            }
+            public double Line95 {
+                get { try { return ((double)(this[this.tableTP_K.Line95Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line95\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line95Column] = value; }
+            }
+            public double Line95_1 {
+                get { try { return ((double)(this[this.tableTP_K.Line95_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line95_1\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line95_1Column] = value; }
+            }
+            public double Line95_2 {
+                get { try { return ((double)(this[this.tableTP_K.Line95_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line95_2\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line95_2Column] = value; }
+            }
+            public double Line96 {
+                get { try { return ((double)(this[this.tableTP_K.Line96Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line96\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line96Column] = value; }
+            }
+            public double Line97 {
+                get { try { return ((double)(this[this.tableTP_K.Line97Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line97\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line97Column] = value; }
+            }
+            public double Line98 {
+                get { try { return ((double)(this[this.tableTP_K.Line98Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line98\' in table \'TP_K\' is DBNull.", e); } }
+                set { this[this.tableTP_K.Line98Column] = value; }
+            }
+            public bool IsLine28Null() { return this.IsNull(this.tableTP_K.Line28Column); }
+            public void SetLine28Null() { this[this.tableTP_K.Line28Column] = global::System.Convert.DBNull; }
+            public bool IsL44OvNull() { return this.IsNull(this.tableTP_K.L44OvColumn); }
+            public void SetL44OvNull() { this[this.tableTP_K.L44OvColumn] = global::System.Convert.DBNull; }
+            public bool IsLine57Null() { return this.IsNull(this.tableTP_K.Line57Column); }
+            public void SetLine57Null() { this[this.tableTP_K.Line57Column] = global::System.Convert.DBNull; }
         }
         public class TP_KRowChangeEvent : EventArgs {
             private TP_KRow eventRow;
@@ -14305,6 +18793,9 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine50_2;
             private DataColumn columnLine88;
             private DataColumn columnLine90;
+            private DataColumn columnLine51;
+            private DataColumn columnAdpElg;
+            private DataColumn columnLine5;
             [DebuggerNonUserCode]
             public TP_PDataTable() {
                 this.TableName = "TP_P";
@@ -14382,6 +18873,9 @@ namespace ZenleRex.TaxEngine {
             public DataColumn Line50_2Column { get { return this.columnLine50_2; } }
             public DataColumn Line88Column { get { return this.columnLine88; } }
             public DataColumn Line90Column { get { return this.columnLine90; } }
+            public DataColumn Line51Column { get { return this.columnLine51; } }
+            public DataColumn AdpElgColumn { get { return this.columnAdpElg; } }
+            public DataColumn Line5Column { get { return this.columnLine5; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public TP_PRow this[int index] { get { return ((TP_PRow)(this.Rows[index])); } }
@@ -14456,6 +18950,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine50_2 = base.Columns["Line50_2"];
                 this.columnLine88 = base.Columns["Line88"];
                 this.columnLine90 = base.Columns["Line90"];
+                this.columnLine51 = base.Columns["Line51"];
+                this.columnAdpElg = base.Columns["AdpElg"];
+                this.columnLine5 = base.Columns["Line5"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
@@ -14520,7 +19017,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine50_2 = base.Columns.Add("Line50_2", typeof(string));
                 this.columnLine88 = base.Columns.Add("Line88", typeof(double));
                 this.columnLine90 = base.Columns.Add("Line90", typeof(double));
-                base.Columns.Add("Line51", typeof(double));
+                this.columnLine51 = base.Columns.Add("Line51", typeof(int));
+                this.columnAdpElg = base.Columns.Add("AdpElg", typeof(string));
+                this.columnLine5 = base.Columns.Add("Line5", typeof(string));
             }
             public TP_PRow NewTP_PRow() { return ((TP_PRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_PRow(builder); }
@@ -14777,6 +19276,18 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableTP_P.Line90Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line90\' in table \'TP_P\' is DBNull.", e); } }
                 set { this[this.tableTP_P.Line90Column] = value; }
             }
+            public int Line51 {
+                get { try { return ((int)(this[this.tableTP_P.Line51Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line51\' in table \'TP_P\' is DBNull.", e); } }
+                set { this[this.tableTP_P.Line51Column] = value; }
+            }
+            public string AdpElg {
+                get { try { return ((string)(this[this.tableTP_P.AdpElgColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'AdpElg\' in table \'TP_P\' is DBNull.", e); } }
+                set { this[this.tableTP_P.AdpElgColumn] = value; }
+            }
+            public string Line5 {
+                get { try { return ((string)(this[this.tableTP_P.Line5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line5\' in table \'TP_P\' is DBNull.", e); } }
+                set { this[this.tableTP_P.Line5Column] = value; }
+            }
             public bool IsLine50_1Null() { return this.IsNull(this.tableTP_P.Line50_1Column); }
             public void SetLine50_1Null() { this[this.tableTP_P.Line50_1Column] = global::System.Convert.DBNull; }
             public bool IsLine56Null() { return this.IsNull(this.tableTP_P.Line56Column); }
@@ -14821,12 +19332,67 @@ namespace ZenleRex.TaxEngine {
             public void SetOver86Null() { this[this.tableTP_P.Over86Column] = global::System.Convert.DBNull; }
             public bool IsLine50_2Null() { return this.IsNull(this.tableTP_P.Line50_2Column); }
             public void SetLine50_2Null() { this[this.tableTP_P.Line50_2Column] = global::System.Convert.DBNull; }
+            public bool IsLine51Null() { return this.IsNull(this.tableTP_P.Line51Column); }
+            public void SetLine51Null() { this[this.tableTP_P.Line51Column] = global::System.Convert.DBNull; }
+            public bool IsAdpElgNull() { return this.IsNull(this.tableTP_P.AdpElgColumn); }
+            public void SetAdpElgNull() { this[this.tableTP_P.AdpElgColumn] = global::System.Convert.DBNull; }
+            public bool IsLine5Null() { return this.IsNull(this.tableTP_P.Line5Column); }
+            public void SetLine5Null() { this[this.tableTP_P.Line5Column] = global::System.Convert.DBNull; }
         }
         [Serializable]
         public partial class TP_P1DataTable : TypedTableBase<TP_P1Row> {
             private DataColumn columnLine86_1_2;
             private DataColumn columnLine85_1_2;
             private DataColumn columnLine76_1_1;
+            private DataColumn columnLine74_1_1;
+            private DataColumn columnLine75_1_2;
+            private DataColumn columnLine74_2_1;
+            private DataColumn columnLine75_2_2;
+            private DataColumn columnLine84_2_2;
+            private DataColumn columnLine66_2_2;
+            private DataColumn columnLine87_1_2;
+            private DataColumn columnLine80_2_2;
+            private DataColumn columnLine76_2_2;
+            private DataColumn columnLine82_2_1;
+            private DataColumn columnLine64_2_1;
+            private DataColumn columnLine72_2_2;
+            private DataColumn columnLine64_2_2;
+            private DataColumn columnLine76_1_2;
+            private DataColumn columnLine68_2_1;
+            private DataColumn columnLine84_1_1;
+            private DataColumn columnLine84_1_2;
+            private DataColumn columnLine70_1_1;
+            private DataColumn columnLine83_2_2;
+            private DataColumn columnLine66_1_2;
+            private DataColumn columnLine80_1_2;
+            private DataColumn columnLine72_1_1;
+            private DataColumn columnLine78_1_1;
+            private DataColumn columnLine87_2_2;
+            private DataColumn columnLine66_1_1;
+            private DataColumn columnLine66_2_1;
+            private DataColumn columnLine78_2_1;
+            private DataColumn columnLine64_1_2;
+            private DataColumn columnLine70_1_2;
+            private DataColumn columnLine68_1_2;
+            private DataColumn columnLine80_1_1;
+            private DataColumn columnLine83_1_1;
+            private DataColumn columnLine83_2_1;
+            private DataColumn columnLine72_1_2;
+            private DataColumn columnLine80_2_1;
+            private DataColumn columnLine70_2_1;
+            private DataColumn columnLine83_1_2;
+            private DataColumn columnLine76_2_1;
+            private DataColumn columnLine72_2_1;
+            private DataColumn columnLine82_2_2;
+            private DataColumn columnLine82_1_1;
+            private DataColumn columnLine68_1_1;
+            private DataColumn columnLine78_1_2;
+            private DataColumn columnLine70_2_2;
+            private DataColumn columnLine64_1_1;
+            private DataColumn columnLine68_2_2;
+            private DataColumn columnLine84_2_1;
+            private DataColumn columnLine82_1_2;
+            private DataColumn columnLine78_2_2;
             [DebuggerNonUserCode]
             public TP_P1DataTable() {
                 this.TableName = "TP_P1";
@@ -14846,6 +19412,55 @@ namespace ZenleRex.TaxEngine {
             public DataColumn Line86_1_2Column { get { return this.columnLine86_1_2; } }
             public DataColumn Line85_1_2Column { get { return this.columnLine85_1_2; } }
             public DataColumn Line76_1_1Column { get { return this.columnLine76_1_1; } }
+            public DataColumn Line74_1_1Column { get { return this.columnLine74_1_1; } }
+            public DataColumn Line75_1_2Column { get { return this.columnLine75_1_2; } }
+            public DataColumn Line74_2_1Column { get { return this.columnLine74_2_1; } }
+            public DataColumn Line75_2_2Column { get { return this.columnLine75_2_2; } }
+            public DataColumn Line84_2_2Column { get { return this.columnLine84_2_2; } }
+            public DataColumn Line66_2_2Column { get { return this.columnLine66_2_2; } }
+            public DataColumn Line87_1_2Column { get { return this.columnLine87_1_2; } }
+            public DataColumn Line80_2_2Column { get { return this.columnLine80_2_2; } }
+            public DataColumn Line76_2_2Column { get { return this.columnLine76_2_2; } }
+            public DataColumn Line82_2_1Column { get { return this.columnLine82_2_1; } }
+            public DataColumn Line64_2_1Column { get { return this.columnLine64_2_1; } }
+            public DataColumn Line72_2_2Column { get { return this.columnLine72_2_2; } }
+            public DataColumn Line64_2_2Column { get { return this.columnLine64_2_2; } }
+            public DataColumn Line76_1_2Column { get { return this.columnLine76_1_2; } }
+            public DataColumn Line68_2_1Column { get { return this.columnLine68_2_1; } }
+            public DataColumn Line84_1_1Column { get { return this.columnLine84_1_1; } }
+            public DataColumn Line84_1_2Column { get { return this.columnLine84_1_2; } }
+            public DataColumn Line70_1_1Column { get { return this.columnLine70_1_1; } }
+            public DataColumn Line83_2_2Column { get { return this.columnLine83_2_2; } }
+            public DataColumn Line66_1_2Column { get { return this.columnLine66_1_2; } }
+            public DataColumn Line80_1_2Column { get { return this.columnLine80_1_2; } }
+            public DataColumn Line72_1_1Column { get { return this.columnLine72_1_1; } }
+            public DataColumn Line78_1_1Column { get { return this.columnLine78_1_1; } }
+            public DataColumn Line87_2_2Column { get { return this.columnLine87_2_2; } }
+            public DataColumn Line66_1_1Column { get { return this.columnLine66_1_1; } }
+            public DataColumn Line66_2_1Column { get { return this.columnLine66_2_1; } }
+            public DataColumn Line78_2_1Column { get { return this.columnLine78_2_1; } }
+            public DataColumn Line64_1_2Column { get { return this.columnLine64_1_2; } }
+            public DataColumn Line70_1_2Column { get { return this.columnLine70_1_2; } }
+            public DataColumn Line68_1_2Column { get { return this.columnLine68_1_2; } }
+            public DataColumn Line80_1_1Column { get { return this.columnLine80_1_1; } }
+            public DataColumn Line83_1_1Column { get { return this.columnLine83_1_1; } }
+            public DataColumn Line83_2_1Column { get { return this.columnLine83_2_1; } }
+            public DataColumn Line72_1_2Column { get { return this.columnLine72_1_2; } }
+            public DataColumn Line80_2_1Column { get { return this.columnLine80_2_1; } }
+            public DataColumn Line70_2_1Column { get { return this.columnLine70_2_1; } }
+            public DataColumn Line83_1_2Column { get { return this.columnLine83_1_2; } }
+            public DataColumn Line76_2_1Column { get { return this.columnLine76_2_1; } }
+            public DataColumn Line72_2_1Column { get { return this.columnLine72_2_1; } }
+            public DataColumn Line82_2_2Column { get { return this.columnLine82_2_2; } }
+            public DataColumn Line82_1_1Column { get { return this.columnLine82_1_1; } }
+            public DataColumn Line68_1_1Column { get { return this.columnLine68_1_1; } }
+            public DataColumn Line78_1_2Column { get { return this.columnLine78_1_2; } }
+            public DataColumn Line70_2_2Column { get { return this.columnLine70_2_2; } }
+            public DataColumn Line64_1_1Column { get { return this.columnLine64_1_1; } }
+            public DataColumn Line68_2_2Column { get { return this.columnLine68_2_2; } }
+            public DataColumn Line84_2_1Column { get { return this.columnLine84_2_1; } }
+            public DataColumn Line82_1_2Column { get { return this.columnLine82_1_2; } }
+            public DataColumn Line78_2_2Column { get { return this.columnLine78_2_2; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public TP_P1Row this[int index] { get { return ((TP_P1Row)(this.Rows[index])); } }
@@ -14862,12 +19477,110 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine86_1_2 = base.Columns["Line86_1_2"];
                 this.columnLine85_1_2 = base.Columns["Line85_1_2"];
                 this.columnLine76_1_1 = base.Columns["Line76_1_1"];
+                this.columnLine74_1_1 = base.Columns["Line74_1_1"];
+                this.columnLine75_1_2 = base.Columns["Line75_1_2"];
+                this.columnLine74_2_1 = base.Columns["Line74_2_1"];
+                this.columnLine75_2_2 = base.Columns["Line75_2_2"];
+                this.columnLine84_2_2 = base.Columns["Line84_2_2"];
+                this.columnLine66_2_2 = base.Columns["Line66_2_2"];
+                this.columnLine87_1_2 = base.Columns["Line87_1_2"];
+                this.columnLine80_2_2 = base.Columns["Line80_2_2"];
+                this.columnLine76_2_2 = base.Columns["Line76_2_2"];
+                this.columnLine82_2_1 = base.Columns["Line82_2_1"];
+                this.columnLine64_2_1 = base.Columns["Line64_2_1"];
+                this.columnLine72_2_2 = base.Columns["Line72_2_2"];
+                this.columnLine64_2_2 = base.Columns["Line64_2_2"];
+                this.columnLine76_1_2 = base.Columns["Line76_1_2"];
+                this.columnLine68_2_1 = base.Columns["Line68_2_1"];
+                this.columnLine84_1_1 = base.Columns["Line84_1_1"];
+                this.columnLine84_1_2 = base.Columns["Line84_1_2"];
+                this.columnLine70_1_1 = base.Columns["Line70_1_1"];
+                this.columnLine83_2_2 = base.Columns["Line83_2_2"];
+                this.columnLine66_1_2 = base.Columns["Line66_1_2"];
+                this.columnLine80_1_2 = base.Columns["Line80_1_2"];
+                this.columnLine72_1_1 = base.Columns["Line72_1_1"];
+                this.columnLine78_1_1 = base.Columns["Line78_1_1"];
+                this.columnLine87_2_2 = base.Columns["Line87_2_2"];
+                this.columnLine66_1_1 = base.Columns["Line66_1_1"];
+                this.columnLine66_2_1 = base.Columns["Line66_2_1"];
+                this.columnLine78_2_1 = base.Columns["Line78_2_1"];
+                this.columnLine64_1_2 = base.Columns["Line64_1_2"];
+                this.columnLine70_1_2 = base.Columns["Line70_1_2"];
+                this.columnLine68_1_2 = base.Columns["Line68_1_2"];
+                this.columnLine80_1_1 = base.Columns["Line80_1_1"];
+                this.columnLine83_1_1 = base.Columns["Line83_1_1"];
+                this.columnLine83_2_1 = base.Columns["Line83_2_1"];
+                this.columnLine72_1_2 = base.Columns["Line72_1_2"];
+                this.columnLine80_2_1 = base.Columns["Line80_2_1"];
+                this.columnLine70_2_1 = base.Columns["Line70_2_1"];
+                this.columnLine83_1_2 = base.Columns["Line83_1_2"];
+                this.columnLine76_2_1 = base.Columns["Line76_2_1"];
+                this.columnLine72_2_1 = base.Columns["Line72_2_1"];
+                this.columnLine82_2_2 = base.Columns["Line82_2_2"];
+                this.columnLine82_1_1 = base.Columns["Line82_1_1"];
+                this.columnLine68_1_1 = base.Columns["Line68_1_1"];
+                this.columnLine78_1_2 = base.Columns["Line78_1_2"];
+                this.columnLine70_2_2 = base.Columns["Line70_2_2"];
+                this.columnLine64_1_1 = base.Columns["Line64_1_1"];
+                this.columnLine68_2_2 = base.Columns["Line68_2_2"];
+                this.columnLine84_2_1 = base.Columns["Line84_2_1"];
+                this.columnLine82_1_2 = base.Columns["Line82_1_2"];
+                this.columnLine78_2_2 = base.Columns["Line78_2_2"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
                 this.columnLine86_1_2 = base.Columns.Add("Line86_1_2", typeof(double));
                 this.columnLine85_1_2 = base.Columns.Add("Line85_1_2", typeof(double));
                 this.columnLine76_1_1 = base.Columns.Add("Line76_1_1", typeof(double));
+                this.columnLine74_1_1 = base.Columns.Add("Line74_1_1", typeof(string));
+                this.columnLine75_1_2 = base.Columns.Add("Line75_1_2", typeof(string));
+                this.columnLine74_2_1 = base.Columns.Add("Line74_2_1", typeof(string));
+                this.columnLine75_2_2 = base.Columns.Add("Line75_2_2", typeof(string));
+                this.columnLine84_2_2 = base.Columns.Add("Line84_2_2", typeof(double));
+                this.columnLine66_2_2 = base.Columns.Add("Line66_2_2", typeof(double));
+                this.columnLine87_1_2 = base.Columns.Add("Line87_1_2", typeof(double));
+                this.columnLine80_2_2 = base.Columns.Add("Line80_2_2", typeof(double));
+                this.columnLine76_2_2 = base.Columns.Add("Line76_2_2", typeof(double));
+                this.columnLine82_2_1 = base.Columns.Add("Line82_2_1", typeof(double));
+                this.columnLine64_2_1 = base.Columns.Add("Line64_2_1", typeof(double));
+                this.columnLine72_2_2 = base.Columns.Add("Line72_2_2", typeof(double));
+                this.columnLine64_2_2 = base.Columns.Add("Line64_2_2", typeof(double));
+                this.columnLine76_1_2 = base.Columns.Add("Line76_1_2", typeof(double));
+                this.columnLine68_2_1 = base.Columns.Add("Line68_2_1", typeof(double));
+                this.columnLine84_1_1 = base.Columns.Add("Line84_1_1", typeof(double));
+                this.columnLine84_1_2 = base.Columns.Add("Line84_1_2", typeof(double));
+                this.columnLine70_1_1 = base.Columns.Add("Line70_1_1", typeof(double));
+                this.columnLine83_2_2 = base.Columns.Add("Line83_2_2", typeof(double));
+                this.columnLine66_1_2 = base.Columns.Add("Line66_1_2", typeof(double));
+                this.columnLine80_1_2 = base.Columns.Add("Line80_1_2", typeof(double));
+                this.columnLine72_1_1 = base.Columns.Add("Line72_1_1", typeof(double));
+                this.columnLine78_1_1 = base.Columns.Add("Line78_1_1", typeof(double));
+                this.columnLine87_2_2 = base.Columns.Add("Line87_2_2", typeof(double));
+                this.columnLine66_1_1 = base.Columns.Add("Line66_1_1", typeof(double));
+                this.columnLine66_2_1 = base.Columns.Add("Line66_2_1", typeof(double));
+                this.columnLine78_2_1 = base.Columns.Add("Line78_2_1", typeof(double));
+                this.columnLine64_1_2 = base.Columns.Add("Line64_1_2", typeof(double));
+                this.columnLine70_1_2 = base.Columns.Add("Line70_1_2", typeof(double));
+                this.columnLine68_1_2 = base.Columns.Add("Line68_1_2", typeof(double));
+                this.columnLine80_1_1 = base.Columns.Add("Line80_1_1", typeof(double));
+                this.columnLine83_1_1 = base.Columns.Add("Line83_1_1", typeof(double));
+                this.columnLine83_2_1 = base.Columns.Add("Line83_2_1", typeof(double));
+                this.columnLine72_1_2 = base.Columns.Add("Line72_1_2", typeof(double));
+                this.columnLine80_2_1 = base.Columns.Add("Line80_2_1", typeof(double));
+                this.columnLine70_2_1 = base.Columns.Add("Line70_2_1", typeof(double));
+                this.columnLine83_1_2 = base.Columns.Add("Line83_1_2", typeof(double));
+                this.columnLine76_2_1 = base.Columns.Add("Line76_2_1", typeof(double));
+                this.columnLine72_2_1 = base.Columns.Add("Line72_2_1", typeof(double));
+                this.columnLine82_2_2 = base.Columns.Add("Line82_2_2", typeof(double));
+                this.columnLine82_1_1 = base.Columns.Add("Line82_1_1", typeof(double));
+                this.columnLine68_1_1 = base.Columns.Add("Line68_1_1", typeof(double));
+                this.columnLine78_1_2 = base.Columns.Add("Line78_1_2", typeof(double));
+                this.columnLine70_2_2 = base.Columns.Add("Line70_2_2", typeof(double));
+                this.columnLine64_1_1 = base.Columns.Add("Line64_1_1", typeof(double));
+                this.columnLine68_2_2 = base.Columns.Add("Line68_2_2", typeof(double));
+                this.columnLine84_2_1 = base.Columns.Add("Line84_2_1", typeof(double));
+                this.columnLine82_1_2 = base.Columns.Add("Line82_1_2", typeof(double));
+                this.columnLine78_2_2 = base.Columns.Add("Line78_2_2", typeof(double));
             }
             public TP_P1Row NewTP_P1Row() { return ((TP_P1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_P1Row(builder); }
@@ -14891,6 +19604,202 @@ namespace ZenleRex.TaxEngine {
             public double Line76_1_1 {
                 get { try { return ((double)(this[this.tableTP_P1.Line76_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line76_1_1\' in table \'TP_P1\' is DBNull.", e); } }
                 set { this[this.tableTP_P1.Line76_1_1Column] = value; }
+            }
+            public string Line74_1_1 {
+                get { try { return ((string)(this[this.tableTP_P1.Line74_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line74_1_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line74_1_1Column] = value; }
+            }
+            public string Line75_1_2 {
+                get { try { return ((string)(this[this.tableTP_P1.Line75_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line75_1_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line75_1_2Column] = value; }
+            }
+            public string Line74_2_1 {
+                get { try { return ((string)(this[this.tableTP_P1.Line74_2_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line74_2_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line74_2_1Column] = value; }
+            }
+            public string Line75_2_2 {
+                get { try { return ((string)(this[this.tableTP_P1.Line75_2_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line75_2_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line75_2_2Column] = value; }
+            }
+            public double Line84_2_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line84_2_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line84_2_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line84_2_2Column] = value; }
+            }
+            public double Line66_2_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line66_2_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line66_2_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line66_2_2Column] = value; }
+            }
+            public double Line87_1_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line87_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line87_1_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line87_1_2Column] = value; }
+            }
+            public double Line80_2_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line80_2_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line80_2_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line80_2_2Column] = value; }
+            }
+            public double Line76_2_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line76_2_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line76_2_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line76_2_2Column] = value; }
+            }
+            public double Line82_2_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line82_2_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line82_2_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line82_2_1Column] = value; }
+            }
+            public double Line64_2_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line64_2_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line64_2_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line64_2_1Column] = value; }
+            }
+            public double Line72_2_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line72_2_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line72_2_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line72_2_2Column] = value; }
+            }
+            public double Line64_2_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line64_2_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line64_2_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line64_2_2Column] = value; }
+            }
+            public double Line76_1_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line76_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line76_1_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line76_1_2Column] = value; }
+            }
+            public double Line68_2_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line68_2_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line68_2_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line68_2_1Column] = value; }
+            }
+            public double Line84_1_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line84_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line84_1_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line84_1_1Column] = value; }
+            }
+            public double Line84_1_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line84_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line84_1_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line84_1_2Column] = value; }
+            }
+            public double Line70_1_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line70_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line70_1_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line70_1_1Column] = value; }
+            }
+            public double Line83_2_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line83_2_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line83_2_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line83_2_2Column] = value; }
+            }
+            public double Line66_1_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line66_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line66_1_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line66_1_2Column] = value; }
+            }
+            public double Line80_1_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line80_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line80_1_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line80_1_2Column] = value; }
+            }
+            public double Line72_1_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line72_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line72_1_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line72_1_1Column] = value; }
+            }
+            public double Line78_1_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line78_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line78_1_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line78_1_1Column] = value; }
+            }
+            public double Line87_2_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line87_2_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line87_2_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line87_2_2Column] = value; }
+            }
+            public double Line66_1_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line66_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line66_1_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line66_1_1Column] = value; }
+            }
+            public double Line66_2_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line66_2_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line66_2_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line66_2_1Column] = value; }
+            }
+            public double Line78_2_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line78_2_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line78_2_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line78_2_1Column] = value; }
+            }
+            public double Line64_1_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line64_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line64_1_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line64_1_2Column] = value; }
+            }
+            public double Line70_1_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line70_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line70_1_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line70_1_2Column] = value; }
+            }
+            public double Line68_1_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line68_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line68_1_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line68_1_2Column] = value; }
+            }
+            public double Line80_1_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line80_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line80_1_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line80_1_1Column] = value; }
+            }
+            public double Line83_1_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line83_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line83_1_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line83_1_1Column] = value; }
+            }
+            public double Line83_2_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line83_2_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line83_2_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line83_2_1Column] = value; }
+            }
+            public double Line72_1_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line72_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line72_1_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line72_1_2Column] = value; }
+            }
+            public double Line80_2_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line80_2_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line80_2_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line80_2_1Column] = value; }
+            }
+            public double Line70_2_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line70_2_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line70_2_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line70_2_1Column] = value; }
+            }
+            public double Line83_1_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line83_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line83_1_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line83_1_2Column] = value; }
+            }
+            public double Line76_2_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line76_2_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line76_2_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line76_2_1Column] = value; }
+            }
+            public double Line72_2_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line72_2_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line72_2_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line72_2_1Column] = value; }
+            }
+            public double Line82_2_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line82_2_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line82_2_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line82_2_2Column] = value; }
+            }
+            public double Line82_1_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line82_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line82_1_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line82_1_1Column] = value; }
+            }
+            public double Line68_1_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line68_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line68_1_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line68_1_1Column] = value; }
+            }
+            public double Line78_1_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line78_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line78_1_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line78_1_2Column] = value; }
+            }
+            public double Line70_2_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line70_2_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line70_2_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line70_2_2Column] = value; }
+            }
+            public double Line64_1_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line64_1_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line64_1_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line64_1_1Column] = value; }
+            }
+            public double Line68_2_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line68_2_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line68_2_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line68_2_2Column] = value; }
+            }
+            public double Line84_2_1 {
+                get { try { return ((double)(this[this.tableTP_P1.Line84_2_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line84_2_1\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line84_2_1Column] = value; }
+            }
+            public double Line82_1_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line82_1_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line82_1_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line82_1_2Column] = value; }
+            }
+            public double Line78_2_2 {
+                get { try { return ((double)(this[this.tableTP_P1.Line78_2_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line78_2_2\' in table \'TP_P1\' is DBNull.", e); } }
+                set { this[this.tableTP_P1.Line78_2_2Column] = value; }
             }
         }
         [Serializable]
@@ -15095,6 +20004,34 @@ namespace ZenleRex.TaxEngine {
         }
         [Serializable]
         public partial class TP_RDataTable : TypedTableBase<TP_RRow> {
+            private DataColumn columnLine31;
+            private DataColumn columnL4391;
+            private DataColumn columnLine14;
+            private DataColumn columnLine30;
+            private DataColumn columnLine24;
+            private DataColumn columnLine22;
+            private DataColumn columnLine34P;
+            private DataColumn columnLine20;
+            private DataColumn columnLine38;
+            private DataColumn columnLine12;
+            private DataColumn columnLine33;
+            private DataColumn columnLine26;
+            private DataColumn columnLine13N;
+            private DataColumn columnLine42;
+            private DataColumn columnLine44;
+            private DataColumn columnLine14d;
+            private DataColumn columnLine18;
+            private DataColumn columnLine13;
+            private DataColumn columnLine36;
+            private DataColumn columnLine35;
+            private DataColumn columnLine10;
+            private DataColumn columnLine34;
+            private DataColumn columnLine40;
+            private DataColumn columnLine32;
+            private DataColumn columnLine11;
+            private DataColumn columnLine16;
+            private DataColumn columnLine33N;
+            private DataColumn columnLine37;
             [DebuggerNonUserCode]
             public TP_RDataTable() {
                 this.TableName = "TP_R";
@@ -15111,6 +20048,34 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn Line31Column { get { return this.columnLine31; } }
+            public DataColumn L4391Column { get { return this.columnL4391; } }
+            public DataColumn Line14Column { get { return this.columnLine14; } }
+            public DataColumn Line30Column { get { return this.columnLine30; } }
+            public DataColumn Line24Column { get { return this.columnLine24; } }
+            public DataColumn Line22Column { get { return this.columnLine22; } }
+            public DataColumn Line34PColumn { get { return this.columnLine34P; } }
+            public DataColumn Line20Column { get { return this.columnLine20; } }
+            public DataColumn Line38Column { get { return this.columnLine38; } }
+            public DataColumn Line12Column { get { return this.columnLine12; } }
+            public DataColumn Line33Column { get { return this.columnLine33; } }
+            public DataColumn Line26Column { get { return this.columnLine26; } }
+            public DataColumn Line13NColumn { get { return this.columnLine13N; } }
+            public DataColumn Line42Column { get { return this.columnLine42; } }
+            public DataColumn Line44Column { get { return this.columnLine44; } }
+            public DataColumn Line14dColumn { get { return this.columnLine14d; } }
+            public DataColumn Line18Column { get { return this.columnLine18; } }
+            public DataColumn Line13Column { get { return this.columnLine13; } }
+            public DataColumn Line36Column { get { return this.columnLine36; } }
+            public DataColumn Line35Column { get { return this.columnLine35; } }
+            public DataColumn Line10Column { get { return this.columnLine10; } }
+            public DataColumn Line34Column { get { return this.columnLine34; } }
+            public DataColumn Line40Column { get { return this.columnLine40; } }
+            public DataColumn Line32Column { get { return this.columnLine32; } }
+            public DataColumn Line11Column { get { return this.columnLine11; } }
+            public DataColumn Line16Column { get { return this.columnLine16; } }
+            public DataColumn Line33NColumn { get { return this.columnLine33N; } }
+            public DataColumn Line37Column { get { return this.columnLine37; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public TP_RRow this[int index] { get { return ((TP_RRow)(this.Rows[index])); } }
@@ -15124,10 +20089,65 @@ namespace ZenleRex.TaxEngine {
             protected override DataTable CreateInstance() { return new TP_RDataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
+                this.columnLine31 = base.Columns["Line31"];
+                this.columnL4391 = base.Columns["L4391"];
+                this.columnLine14 = base.Columns["Line14"];
+                this.columnLine30 = base.Columns["Line30"];
+                this.columnLine24 = base.Columns["Line24"];
+                this.columnLine22 = base.Columns["Line22"];
+                this.columnLine34P = base.Columns["Line34P"];
+                this.columnLine20 = base.Columns["Line20"];
+                this.columnLine38 = base.Columns["Line38"];
+                this.columnLine12 = base.Columns["Line12"];
+                this.columnLine33 = base.Columns["Line33"];
+                this.columnLine26 = base.Columns["Line26"];
+                this.columnLine13N = base.Columns["Line13N"];
+                this.columnLine42 = base.Columns["Line42"];
+                this.columnLine44 = base.Columns["Line44"];
+                this.columnLine14d = base.Columns["Line14d"];
+                this.columnLine18 = base.Columns["Line18"];
+                this.columnLine13 = base.Columns["Line13"];
+                this.columnLine36 = base.Columns["Line36"];
+                this.columnLine35 = base.Columns["Line35"];
+                this.columnLine10 = base.Columns["Line10"];
+                this.columnLine34 = base.Columns["Line34"];
+                this.columnLine40 = base.Columns["Line40"];
+                this.columnLine32 = base.Columns["Line32"];
+                this.columnLine11 = base.Columns["Line11"];
+                this.columnLine16 = base.Columns["Line16"];
+                this.columnLine33N = base.Columns["Line33N"];
+                this.columnLine37 = base.Columns["Line37"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("Line31", typeof(double));
+                this.columnLine31 = base.Columns.Add("Line31", typeof(double));
+                this.columnL4391 = base.Columns.Add("L4391", typeof(string));
+                this.columnLine14 = base.Columns.Add("Line14", typeof(double));
+                this.columnLine30 = base.Columns.Add("Line30", typeof(double));
+                this.columnLine24 = base.Columns.Add("Line24", typeof(double));
+                this.columnLine22 = base.Columns.Add("Line22", typeof(double));
+                this.columnLine34P = base.Columns.Add("Line34P", typeof(double));
+                this.columnLine20 = base.Columns.Add("Line20", typeof(double));
+                this.columnLine38 = base.Columns.Add("Line38", typeof(double));
+                this.columnLine12 = base.Columns.Add("Line12", typeof(double));
+                this.columnLine33 = base.Columns.Add("Line33", typeof(double));
+                this.columnLine26 = base.Columns.Add("Line26", typeof(double));
+                this.columnLine13N = base.Columns.Add("Line13N", typeof(double));
+                this.columnLine42 = base.Columns.Add("Line42", typeof(double));
+                this.columnLine44 = base.Columns.Add("Line44", typeof(double));
+                this.columnLine14d = base.Columns.Add("Line14d", typeof(double));
+                this.columnLine18 = base.Columns.Add("Line18", typeof(double));
+                this.columnLine13 = base.Columns.Add("Line13", typeof(double));
+                this.columnLine36 = base.Columns.Add("Line36", typeof(double));
+                this.columnLine35 = base.Columns.Add("Line35", typeof(double));
+                this.columnLine10 = base.Columns.Add("Line10", typeof(double));
+                this.columnLine34 = base.Columns.Add("Line34", typeof(double));
+                this.columnLine40 = base.Columns.Add("Line40", typeof(double));
+                this.columnLine32 = base.Columns.Add("Line32", typeof(double));
+                this.columnLine11 = base.Columns.Add("Line11", typeof(double));
+                this.columnLine16 = base.Columns.Add("Line16", typeof(double));
+                this.columnLine33N = base.Columns.Add("Line33N", typeof(double));
+                this.columnLine37 = base.Columns.Add("Line37", typeof(double));
             }
             public TP_RRow NewTP_RRow() { return ((TP_RRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_RRow(builder); }
@@ -15139,6 +20159,118 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             internal TP_RRow(DataRowBuilder rb) : base(rb) {
                 this.tableTP_R = ((TP_RDataTable)(this.Table));
+            }
+            public double Line31 {
+                get { try { return ((double)(this[this.tableTP_R.Line31Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line31\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line31Column] = value; }
+            }
+            public string L4391 {
+                get { try { return ((string)(this[this.tableTP_R.L4391Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L4391\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.L4391Column] = value; }
+            }
+            public double Line14 {
+                get { try { return ((double)(this[this.tableTP_R.Line14Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line14\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line14Column] = value; }
+            }
+            public double Line30 {
+                get { try { return ((double)(this[this.tableTP_R.Line30Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line30\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line30Column] = value; }
+            }
+            public double Line24 {
+                get { try { return ((double)(this[this.tableTP_R.Line24Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line24\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line24Column] = value; }
+            }
+            public double Line22 {
+                get { try { return ((double)(this[this.tableTP_R.Line22Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line22\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line22Column] = value; }
+            }
+            public double Line34P {
+                get { try { return ((double)(this[this.tableTP_R.Line34PColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line34P\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line34PColumn] = value; }
+            }
+            public double Line20 {
+                get { try { return ((double)(this[this.tableTP_R.Line20Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line20\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line20Column] = value; }
+            }
+            public double Line38 {
+                get { try { return ((double)(this[this.tableTP_R.Line38Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line38\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line38Column] = value; }
+            }
+            public double Line12 {
+                get { try { return ((double)(this[this.tableTP_R.Line12Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line12\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line12Column] = value; }
+            }
+            public double Line33 {
+                get { try { return ((double)(this[this.tableTP_R.Line33Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line33\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line33Column] = value; }
+            }
+            public double Line26 {
+                get { try { return ((double)(this[this.tableTP_R.Line26Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line26\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line26Column] = value; }
+            }
+            public double Line13N {
+                get { try { return ((double)(this[this.tableTP_R.Line13NColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line13N\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line13NColumn] = value; }
+            }
+            public double Line42 {
+                get { try { return ((double)(this[this.tableTP_R.Line42Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line42\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line42Column] = value; }
+            }
+            public double Line44 {
+                get { try { return ((double)(this[this.tableTP_R.Line44Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line44\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line44Column] = value; }
+            }
+            public double Line14d {
+                get { try { return ((double)(this[this.tableTP_R.Line14dColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line14d\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line14dColumn] = value; }
+            }
+            public double Line18 {
+                get { try { return ((double)(this[this.tableTP_R.Line18Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line18\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line18Column] = value; }
+            }
+            public double Line13 {
+                get { try { return ((double)(this[this.tableTP_R.Line13Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line13\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line13Column] = value; }
+            }
+            public double Line36 {
+                get { try { return ((double)(this[this.tableTP_R.Line36Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line36\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line36Column] = value; }
+            }
+            public double Line35 {
+                get { try { return ((double)(this[this.tableTP_R.Line35Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line35\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line35Column] = value; }
+            }
+            public double Line10 {
+                get { try { return ((double)(this[this.tableTP_R.Line10Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line10\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line10Column] = value; }
+            }
+            public double Line34 {
+                get { try { return ((double)(this[this.tableTP_R.Line34Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line34\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line34Column] = value; }
+            }
+            public double Line40 {
+                get { try { return ((double)(this[this.tableTP_R.Line40Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line40\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line40Column] = value; }
+            }
+            public double Line32 {
+                get { try { return ((double)(this[this.tableTP_R.Line32Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line32\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line32Column] = value; }
+            }
+            public double Line11 {
+                get { try { return ((double)(this[this.tableTP_R.Line11Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line11\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line11Column] = value; }
+            }
+            public double Line16 {
+                get { try { return ((double)(this[this.tableTP_R.Line16Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line16\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line16Column] = value; }
+            }
+            public double Line33N {
+                get { try { return ((double)(this[this.tableTP_R.Line33NColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line33N\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line33NColumn] = value; }
+            }
+            public double Line37 {
+                get { try { return ((double)(this[this.tableTP_R.Line37Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line37\' in table \'TP_R\' is DBNull.", e); } }
+                set { this[this.tableTP_R.Line37Column] = value; }
             }
         }
         [Serializable]
@@ -15805,6 +20937,41 @@ namespace ZenleRex.TaxEngine {
         public partial class TP_TDataTable : TypedTableBase<TP_TRow> {
             private DataColumn columnLine34;
             private DataColumn columnLine44;
+            private DataColumn columnLine40;
+            private DataColumn columnLine48;
+            private DataColumn columnT4061;
+            private DataColumn columnT4062;
+            private DataColumn columnRel;
+            private DataColumn columnLname;
+            private DataColumn columnT54;
+            private DataColumn columnLine45;
+            private DataColumn columnLine44_1;
+            private DataColumn columnLine39;
+            private DataColumn columnLine66;
+            private DataColumn columnLine68;
+            private DataColumn columnLine40_6;
+            private DataColumn columnLine41;
+            private DataColumn columnLine40_7;
+            private DataColumn columnT66;
+            private DataColumn columnLine50;
+            private DataColumn columnLine51;
+            private DataColumn columnLine54;
+            private DataColumn columnLine38;
+            private DataColumn columnLine52;
+            private DataColumn columnFname;
+            private DataColumn columnLine47;
+            private DataColumn columnLine42;
+            private DataColumn columnLine60;
+            private DataColumn columnLine52_1;
+            private DataColumn columnLine46;
+            private DataColumn columnT51;
+            private DataColumn columnLine56;
+            private DataColumn columnLine62;
+            private DataColumn columnT58;
+            private DataColumn columnLine53;
+            private DataColumn columnLine43;
+            private DataColumn columnLine58;
+            private DataColumn columnLine37;
             [DebuggerNonUserCode]
             public TP_TDataTable() {
                 this.TableName = "TP_T";
@@ -15823,6 +20990,41 @@ namespace ZenleRex.TaxEngine {
             }
             public DataColumn Line34Column { get { return this.columnLine34; } }
             public DataColumn Line44Column { get { return this.columnLine44; } }
+            public DataColumn Line40Column { get { return this.columnLine40; } }
+            public DataColumn Line48Column { get { return this.columnLine48; } }
+            public DataColumn T4061Column { get { return this.columnT4061; } }
+            public DataColumn T4062Column { get { return this.columnT4062; } }
+            public DataColumn RelColumn { get { return this.columnRel; } }
+            public DataColumn LnameColumn { get { return this.columnLname; } }
+            public DataColumn T54Column { get { return this.columnT54; } }
+            public DataColumn Line45Column { get { return this.columnLine45; } }
+            public DataColumn Line44_1Column { get { return this.columnLine44_1; } }
+            public DataColumn Line39Column { get { return this.columnLine39; } }
+            public DataColumn Line66Column { get { return this.columnLine66; } }
+            public DataColumn Line68Column { get { return this.columnLine68; } }
+            public DataColumn Line40_6Column { get { return this.columnLine40_6; } }
+            public DataColumn Line41Column { get { return this.columnLine41; } }
+            public DataColumn Line40_7Column { get { return this.columnLine40_7; } }
+            public DataColumn T66Column { get { return this.columnT66; } }
+            public DataColumn Line50Column { get { return this.columnLine50; } }
+            public DataColumn Line51Column { get { return this.columnLine51; } }
+            public DataColumn Line54Column { get { return this.columnLine54; } }
+            public DataColumn Line38Column { get { return this.columnLine38; } }
+            public DataColumn Line52Column { get { return this.columnLine52; } }
+            public DataColumn FnameColumn { get { return this.columnFname; } }
+            public DataColumn Line47Column { get { return this.columnLine47; } }
+            public DataColumn Line42Column { get { return this.columnLine42; } }
+            public DataColumn Line60Column { get { return this.columnLine60; } }
+            public DataColumn Line52_1Column { get { return this.columnLine52_1; } }
+            public DataColumn Line46Column { get { return this.columnLine46; } }
+            public DataColumn T51Column { get { return this.columnT51; } }
+            public DataColumn Line56Column { get { return this.columnLine56; } }
+            public DataColumn Line62Column { get { return this.columnLine62; } }
+            public DataColumn T58Column { get { return this.columnT58; } }
+            public DataColumn Line53Column { get { return this.columnLine53; } }
+            public DataColumn Line43Column { get { return this.columnLine43; } }
+            public DataColumn Line58Column { get { return this.columnLine58; } }
+            public DataColumn Line37Column { get { return this.columnLine37; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public TP_TRow this[int index] { get { return ((TP_TRow)(this.Rows[index])); } }
@@ -15838,13 +21040,81 @@ namespace ZenleRex.TaxEngine {
             internal void InitVars() {
                 this.columnLine34 = base.Columns["Line34"];
                 this.columnLine44 = base.Columns["Line44"];
+                this.columnLine40 = base.Columns["Line40"];
+                this.columnLine48 = base.Columns["Line48"];
+                this.columnT4061 = base.Columns["T4061"];
+                this.columnT4062 = base.Columns["T4062"];
+                this.columnRel = base.Columns["Rel"];
+                this.columnLname = base.Columns["Lname"];
+                this.columnT54 = base.Columns["T54"];
+                this.columnLine45 = base.Columns["Line45"];
+                this.columnLine44_1 = base.Columns["Line44_1"];
+                this.columnLine39 = base.Columns["Line39"];
+                this.columnLine66 = base.Columns["Line66"];
+                this.columnLine68 = base.Columns["Line68"];
+                this.columnLine40_6 = base.Columns["Line40_6"];
+                this.columnLine41 = base.Columns["Line41"];
+                this.columnLine40_7 = base.Columns["Line40_7"];
+                this.columnT66 = base.Columns["T66"];
+                this.columnLine50 = base.Columns["Line50"];
+                this.columnLine51 = base.Columns["Line51"];
+                this.columnLine54 = base.Columns["Line54"];
+                this.columnLine38 = base.Columns["Line38"];
+                this.columnLine52 = base.Columns["Line52"];
+                this.columnFname = base.Columns["Fname"];
+                this.columnLine47 = base.Columns["Line47"];
+                this.columnLine42 = base.Columns["Line42"];
+                this.columnLine60 = base.Columns["Line60"];
+                this.columnLine52_1 = base.Columns["Line52_1"];
+                this.columnLine46 = base.Columns["Line46"];
+                this.columnT51 = base.Columns["T51"];
+                this.columnLine56 = base.Columns["Line56"];
+                this.columnLine62 = base.Columns["Line62"];
+                this.columnT58 = base.Columns["T58"];
+                this.columnLine53 = base.Columns["Line53"];
+                this.columnLine43 = base.Columns["Line43"];
+                this.columnLine58 = base.Columns["Line58"];
+                this.columnLine37 = base.Columns["Line37"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
                 this.columnLine34 = base.Columns.Add("Line34", typeof(double));
                 this.columnLine44 = base.Columns.Add("Line44", typeof(double));
-                base.Columns.Add("Line40", typeof(double));
-                base.Columns.Add("Line48", typeof(double));
+                this.columnLine40 = base.Columns.Add("Line40", typeof(double));
+                this.columnLine48 = base.Columns.Add("Line48", typeof(double));
+                this.columnT4061 = base.Columns.Add("T4061", typeof(string));
+                this.columnT4062 = base.Columns.Add("T4062", typeof(string));
+                this.columnRel = base.Columns.Add("Rel", typeof(string));
+                this.columnLname = base.Columns.Add("Lname", typeof(string));
+                this.columnT54 = base.Columns.Add("T54", typeof(double));
+                this.columnLine45 = base.Columns.Add("Line45", typeof(double));
+                this.columnLine44_1 = base.Columns.Add("Line44_1", typeof(double));
+                this.columnLine39 = base.Columns.Add("Line39", typeof(double));
+                this.columnLine66 = base.Columns.Add("Line66", typeof(double));
+                this.columnLine68 = base.Columns.Add("Line68", typeof(double));
+                this.columnLine40_6 = base.Columns.Add("Line40_6", typeof(double));
+                this.columnLine41 = base.Columns.Add("Line41", typeof(double));
+                this.columnLine40_7 = base.Columns.Add("Line40_7", typeof(double));
+                this.columnT66 = base.Columns.Add("T66", typeof(double));
+                this.columnLine50 = base.Columns.Add("Line50", typeof(double));
+                this.columnLine51 = base.Columns.Add("Line51", typeof(double));
+                this.columnLine54 = base.Columns.Add("Line54", typeof(double));
+                this.columnLine38 = base.Columns.Add("Line38", typeof(double));
+                this.columnLine52 = base.Columns.Add("Line52", typeof(double));
+                this.columnFname = base.Columns.Add("Fname", typeof(string));
+                this.columnLine47 = base.Columns.Add("Line47", typeof(double));
+                this.columnLine42 = base.Columns.Add("Line42", typeof(double));
+                this.columnLine60 = base.Columns.Add("Line60", typeof(double));
+                this.columnLine52_1 = base.Columns.Add("Line52_1", typeof(double));
+                this.columnLine46 = base.Columns.Add("Line46", typeof(double));
+                this.columnT51 = base.Columns.Add("T51", typeof(double));
+                this.columnLine56 = base.Columns.Add("Line56", typeof(double));
+                this.columnLine62 = base.Columns.Add("Line62", typeof(double));
+                this.columnT58 = base.Columns.Add("T58", typeof(double));
+                this.columnLine53 = base.Columns.Add("Line53", typeof(double));
+                this.columnLine43 = base.Columns.Add("Line43", typeof(double));
+                this.columnLine58 = base.Columns.Add("Line58", typeof(double));
+                this.columnLine37 = base.Columns.Add("Line37", typeof(double));
             }
             public TP_TRow NewTP_TRow() { return ((TP_TRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_TRow(builder); }
@@ -15865,8 +21135,156 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableTP_T.Line44Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line44\' in table \'TP_T\' is DBNull.", e); } }
                 set { this[this.tableTP_T.Line44Column] = value; }
             }
+            public double Line40 {
+                get { try { return ((double)(this[this.tableTP_T.Line40Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line40\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line40Column] = value; }
+            }
+            public double Line48 {
+                get { try { return ((double)(this[this.tableTP_T.Line48Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line48\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line48Column] = value; }
+            }
+            public string T4061 {
+                get { try { return ((string)(this[this.tableTP_T.T4061Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'T4061\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.T4061Column] = value; }
+            }
+            public string T4062 {
+                get { try { return ((string)(this[this.tableTP_T.T4062Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'T4062\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.T4062Column] = value; }
+            }
+            public string Rel {
+                get { try { return ((string)(this[this.tableTP_T.RelColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Rel\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.RelColumn] = value; }
+            }
+            public string Lname {
+                get { try { return ((string)(this[this.tableTP_T.LnameColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Lname\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.LnameColumn] = value; }
+            }
+            public double T54 {
+                get { try { return ((double)(this[this.tableTP_T.T54Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'T54\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.T54Column] = value; }
+            }
+            public double Line45 {
+                get { try { return ((double)(this[this.tableTP_T.Line45Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line45\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line45Column] = value; }
+            }
+            public double Line44_1 {
+                get { try { return ((double)(this[this.tableTP_T.Line44_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line44_1\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line44_1Column] = value; }
+            }
+            public double Line39 {
+                get { try { return ((double)(this[this.tableTP_T.Line39Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line39\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line39Column] = value; }
+            }
+            public double Line66 {
+                get { try { return ((double)(this[this.tableTP_T.Line66Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line66\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line66Column] = value; }
+            }
+            public double Line68 {
+                get { try { return ((double)(this[this.tableTP_T.Line68Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line68\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line68Column] = value; }
+            }
+            public double Line40_6 {
+                get { try { return ((double)(this[this.tableTP_T.Line40_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line40_6\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line40_6Column] = value; }
+            }
+            public double Line41 {
+                get { try { return ((double)(this[this.tableTP_T.Line41Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line41\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line41Column] = value; }
+            }
+            public double Line40_7 {
+                get { try { return ((double)(this[this.tableTP_T.Line40_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line40_7\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line40_7Column] = value; }
+            }
+            public double T66 {
+                get { try { return ((double)(this[this.tableTP_T.T66Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'T66\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.T66Column] = value; }
+            }
+            public double Line50 {
+                get { try { return ((double)(this[this.tableTP_T.Line50Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line50\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line50Column] = value; }
+            }
+            public double Line51 {
+                get { try { return ((double)(this[this.tableTP_T.Line51Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line51\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line51Column] = value; }
+            }
+            public double Line54 {
+                get { try { return ((double)(this[this.tableTP_T.Line54Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line54\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line54Column] = value; }
+            }
+            public double Line38 {
+                get { try { return ((double)(this[this.tableTP_T.Line38Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line38\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line38Column] = value; }
+            }
+            public double Line52 {
+                get { try { return ((double)(this[this.tableTP_T.Line52Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line52\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line52Column] = value; }
+            }
+            public string Fname {
+                get { try { return ((string)(this[this.tableTP_T.FnameColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Fname\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.FnameColumn] = value; }
+            }
+            public double Line47 {
+                get { try { return ((double)(this[this.tableTP_T.Line47Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line47\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line47Column] = value; }
+            }
+            public double Line42 {
+                get { try { return ((double)(this[this.tableTP_T.Line42Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line42\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line42Column] = value; }
+            }
+            public double Line60 {
+                get { try { return ((double)(this[this.tableTP_T.Line60Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line60\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line60Column] = value; }
+            }
+            public double Line52_1 {
+                get { try { return ((double)(this[this.tableTP_T.Line52_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line52_1\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line52_1Column] = value; }
+            }
+            public double Line46 {
+                get { try { return ((double)(this[this.tableTP_T.Line46Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line46\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line46Column] = value; }
+            }
+            public double T51 {
+                get { try { return ((double)(this[this.tableTP_T.T51Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'T51\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.T51Column] = value; }
+            }
+            public double Line56 {
+                get { try { return ((double)(this[this.tableTP_T.Line56Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line56\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line56Column] = value; }
+            }
+            public double Line62 {
+                get { try { return ((double)(this[this.tableTP_T.Line62Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line62\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line62Column] = value; }
+            }
+            public double T58 {
+                get { try { return ((double)(this[this.tableTP_T.T58Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'T58\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.T58Column] = value; }
+            }
+            public double Line53 {
+                get { try { return ((double)(this[this.tableTP_T.Line53Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line53\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line53Column] = value; }
+            }
+            public double Line43 {
+                get { try { return ((double)(this[this.tableTP_T.Line43Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line43\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line43Column] = value; }
+            }
+            public double Line58 {
+                get { try { return ((double)(this[this.tableTP_T.Line58Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line58\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line58Column] = value; }
+            }
+            public double Line37 {
+                get { try { return ((double)(this[this.tableTP_T.Line37Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Line37\' in table \'TP_T\' is DBNull.", e); } }
+                set { this[this.tableTP_T.Line37Column] = value; }
+            }
             public bool IsLine34Null() { return this.IsNull(this.tableTP_T.Line34Column); }
             public void SetLine34Null() { this[this.tableTP_T.Line34Column] = global::System.Convert.DBNull; }
+            public bool IsT4061Null() { return this.IsNull(this.tableTP_T.T4061Column); }
+            public void SetT4061Null() { this[this.tableTP_T.T4061Column] = global::System.Convert.DBNull; }
+            public bool IsRelNull() { return this.IsNull(this.tableTP_T.RelColumn); }
+            public void SetRelNull() { this[this.tableTP_T.RelColumn] = global::System.Convert.DBNull; }
+            public bool IsLnameNull() { return this.IsNull(this.tableTP_T.LnameColumn); }
+            public void SetLnameNull() { this[this.tableTP_T.LnameColumn] = global::System.Convert.DBNull; }
+            public bool IsFnameNull() { return this.IsNull(this.tableTP_T.FnameColumn); }
+            public void SetFnameNull() { this[this.tableTP_T.FnameColumn] = global::System.Convert.DBNull; }
         }
         public partial class TP_UDataTable : TypedTableBase<TP_URow> {
             private DataColumn columnSIN;
@@ -28770,7 +34188,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine36 = base.Columns.Add("Line36", typeof(double));
                 this.columnIsHome = base.Columns.Add("IsHome", typeof(string));
                 this.columnL4_1 = base.Columns.Add("L4_1", typeof(string));
-                this.columnL4_3 = base.Columns.Add("L4_3", typeof(double));
+                this.columnL4_3 = base.Columns.Add("L4_3", typeof(string));
                 this.columnL5 = base.Columns.Add("L5", typeof(string));
                 this.columnL6 = base.Columns.Add("L6", typeof(string));
             }
@@ -28849,8 +34267,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableTP752_HA.L4_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L4_1\' in table \'TP752_HA\' is DBNull.", e); } }
                 set { this[this.tableTP752_HA.L4_1Column] = value; }
             }
-            public double L4_3 {
-                get { try { return ((double)(this[this.tableTP752_HA.L4_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L4_3\' in table \'TP752_HA\' is DBNull.", e); } }
+            public string L4_3 {
+                get { try { return ((string)(this[this.tableTP752_HA.L4_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L4_3\' in table \'TP752_HA\' is DBNull.", e); } }
                 set { this[this.tableTP752_HA.L4_3Column] = value; }
             }
             public string L5 {
@@ -29805,6 +35223,148 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            public DataColumn L1Column { get { return this.columnL1; } }
+            public DataColumn L8Column { get { return this.columnL8; } }
+            public DataColumn L8_1Column { get { return this.columnL8_1; } }
+            public DataColumn L10Column { get { return this.columnL10; } }
+            public DataColumn L16Column { get { return this.columnL16; } }
+            public DataColumn L18Column { get { return this.columnL18; } }
+            public DataColumn L21Column { get { return this.columnL21; } }
+            public DataColumn L22Column { get { return this.columnL22; } }
+            public DataColumn L23Column { get { return this.columnL23; } }
+            public DataColumn L24Column { get { return this.columnL24; } }
+            public DataColumn L26Column { get { return this.columnL26; } }
+            public DataColumn L27Column { get { return this.columnL27; } }
+            public DataColumn L30Column { get { return this.columnL30; } }
+            public DataColumn L31Column { get { return this.columnL31; } }
+            public DataColumn L32Column { get { return this.columnL32; } }
+            public DataColumn L34Column { get { return this.columnL34; } }
+            public DataColumn L40Column { get { return this.columnL40; } }
+            public DataColumn L42Column { get { return this.columnL42; } }
+            public DataColumn L47_10Column { get { return this.columnL47_10; } }
+            public DataColumn L48Column { get { return this.columnL48; } }
+            public DataColumn L48_1Column { get { return this.columnL48_1; } }
+            public DataColumn L48_2Column { get { return this.columnL48_2; } }
+            public DataColumn L49Column { get { return this.columnL49; } }
+            public DataColumn L50Column { get { return this.columnL50; } }
+            public DataColumn L50ovColumn { get { return this.columnL50ov; } }
+            public DataColumn L51Column { get { return this.columnL51; } }
+            public DataColumn L52Column { get { return this.columnL52; } }
+            public DataColumn L52_2Column { get { return this.columnL52_2; } }
+            public DataColumn L56Column { get { return this.columnL56; } }
+            public DataColumn L58Column { get { return this.columnL58; } }
+            public DataColumn L59Column { get { return this.columnL59; } }
+            public DataColumn L60Column { get { return this.columnL60; } }
+            public DataColumn L61Column { get { return this.columnL61; } }
+            public DataColumn L62Column { get { return this.columnL62; } }
+            public DataColumn L63Column { get { return this.columnL63; } }
+            public DataColumn L85Column { get { return this.columnL85; } }
+            public DataColumn L86Column { get { return this.columnL86; } }
+            public DataColumn L87Column { get { return this.columnL87; } }
+            public DataColumn L88Column { get { return this.columnL88; } }
+            public DataColumn L95Column { get { return this.columnL95; } }
+            public DataColumn L96Column { get { return this.columnL96; } }
+            public DataColumn L97Column { get { return this.columnL97; } }
+            public DataColumn L98Column { get { return this.columnL98; } }
+            public DataColumn L99Column { get { return this.columnL99; } }
+            public DataColumn L100Column { get { return this.columnL100; } }
+            public DataColumn L101Column { get { return this.columnL101; } }
+            public DataColumn L102Column { get { return this.columnL102; } }
+            public DataColumn L103Column { get { return this.columnL103; } }
+            public DataColumn L104Column { get { return this.columnL104; } }
+            public DataColumn L107Column { get { return this.columnL107; } }
+            public DataColumn L108Column { get { return this.columnL108; } }
+            public DataColumn L109Column { get { return this.columnL109; } }
+            public DataColumn L112Column { get { return this.columnL112; } }
+            public DataColumn L116Column { get { return this.columnL116; } }
+            public DataColumn L117Column { get { return this.columnL117; } }
+            public DataColumn L118Column { get { return this.columnL118; } }
+            public DataColumn L119Column { get { return this.columnL119; } }
+            public DataColumn L122Column { get { return this.columnL122; } }
+            public DataColumn L126Column { get { return this.columnL126; } }
+            public DataColumn L127Column { get { return this.columnL127; } }
+            public DataColumn L128Column { get { return this.columnL128; } }
+            public DataColumn L129Column { get { return this.columnL129; } }
+            public DataColumn L130Column { get { return this.columnL130; } }
+            public DataColumn L131Column { get { return this.columnL131; } }
+            public DataColumn L135Column { get { return this.columnL135; } }
+            public DataColumn L136Column { get { return this.columnL136; } }
+            public DataColumn L137Column { get { return this.columnL137; } }
+            public DataColumn L138Column { get { return this.columnL138; } }
+            public DataColumn L139Column { get { return this.columnL139; } }
+            public DataColumn L146_1Column { get { return this.columnL146_1; } }
+            public DataColumn L146_3Column { get { return this.columnL146_3; } }
+            public DataColumn L146_4Column { get { return this.columnL146_4; } }
+            public DataColumn L150Column { get { return this.columnL150; } }
+            public DataColumn L151Column { get { return this.columnL151; } }
+            public DataColumn L153Column { get { return this.columnL153; } }
+            public DataColumn L154Column { get { return this.columnL154; } }
+            public DataColumn L155Column { get { return this.columnL155; } }
+            public DataColumn L157Column { get { return this.columnL157; } }
+            public DataColumn L157_1Column { get { return this.columnL157_1; } }
+            public DataColumn L157_2Column { get { return this.columnL157_2; } }
+            public DataColumn L157_3Column { get { return this.columnL157_3; } }
+            public DataColumn L157_4Column { get { return this.columnL157_4; } }
+            public DataColumn L157_5Column { get { return this.columnL157_5; } }
+            public DataColumn L157_6Column { get { return this.columnL157_6; } }
+            public DataColumn L157_8Column { get { return this.columnL157_8; } }
+            public DataColumn L157_11Column { get { return this.columnL157_11; } }
+            public DataColumn L158Column { get { return this.columnL158; } }
+            public DataColumn L158_1Column { get { return this.columnL158_1; } }
+            public DataColumn L159_1Column { get { return this.columnL159_1; } }
+            public DataColumn L159_2Column { get { return this.columnL159_2; } }
+            public DataColumn L159_3Column { get { return this.columnL159_3; } }
+            public DataColumn L159_4Column { get { return this.columnL159_4; } }
+            public DataColumn L159_5Column { get { return this.columnL159_5; } }
+            public DataColumn L159_6Column { get { return this.columnL159_6; } }
+            public DataColumn L160Column { get { return this.columnL160; } }
+            public DataColumn L162Column { get { return this.columnL162; } }
+            public DataColumn L163_1Column { get { return this.columnL163_1; } }
+            public DataColumn L163_2Column { get { return this.columnL163_2; } }
+            public DataColumn L168Column { get { return this.columnL168; } }
+            public DataColumn L171_1Column { get { return this.columnL171_1; } }
+            public DataColumn L171_2Column { get { return this.columnL171_2; } }
+            public DataColumn L171_3Column { get { return this.columnL171_3; } }
+            public DataColumn L171_5Column { get { return this.columnL171_5; } }
+            public DataColumn L171_6Column { get { return this.columnL171_6; } }
+            public DataColumn L171_7Column { get { return this.columnL171_7; } }
+            public DataColumn L171_8Column { get { return this.columnL171_8; } }
+            public DataColumn L171_10Column { get { return this.columnL171_10; } }
+            public DataColumn L171_11Column { get { return this.columnL171_11; } }
+            public DataColumn L171_13Column { get { return this.columnL171_13; } }
+            public DataColumn L171_14Column { get { return this.columnL171_14; } }
+            public DataColumn L171_15Column { get { return this.columnL171_15; } }
+            public DataColumn L171_16Column { get { return this.columnL171_16; } }
+            public DataColumn L172Column { get { return this.columnL172; } }
+            public DataColumn L182Column { get { return this.columnL182; } }
+            public DataColumn L184_1Column { get { return this.columnL184_1; } }
+            public DataColumn L184_3Column { get { return this.columnL184_3; } }
+            public DataColumn L192Column { get { return this.columnL192; } }
+            public DataColumn L194Column { get { return this.columnL194; } }
+            public DataColumn L199Column { get { return this.columnL199; } }
+            public DataColumn L200Column { get { return this.columnL200; } }
+            public DataColumn L201Column { get { return this.columnL201; } }
+            public DataColumn L209Column { get { return this.columnL209; } }
+            public DataColumn L209_1Column { get { return this.columnL209_1; } }
+            public DataColumn L209_2Column { get { return this.columnL209_2; } }
+            public DataColumn L209_3Column { get { return this.columnL209_3; } }
+            public DataColumn L210Column { get { return this.columnL210; } }
+            public DataColumn L211Column { get { return this.columnL211; } }
+            public DataColumn L213Column { get { return this.columnL213; } }
+            public DataColumn L215Column { get { return this.columnL215; } }
+            public DataColumn L222Column { get { return this.columnL222; } }
+            public DataColumn L224Column { get { return this.columnL224; } }
+            public DataColumn L233Column { get { return this.columnL233; } }
+            public DataColumn L234Column { get { return this.columnL234; } }
+            public DataColumn L235Column { get { return this.columnL235; } }
+            public DataColumn L244Column { get { return this.columnL244; } }
+            public DataColumn L250Column { get { return this.columnL250; } }
+            public DataColumn L251Column { get { return this.columnL251; } }
+            public DataColumn L252Column { get { return this.columnL252; } }
+            public DataColumn L254Column { get { return this.columnL254; } }
+            public DataColumn L255Column { get { return this.columnL255; } }
+            public DataColumn L257Column { get { return this.columnL257; } }
+            public DataColumn L258Column { get { return this.columnL258; } }
             [Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public TP776_42Row this[int index] { get { return ((TP776_42Row)(this.Rows[index])); } }
@@ -29821,6 +35381,576 @@ namespace ZenleRex.TaxEngine {
             internal TP776_42Row(DataRowBuilder rb) : base(rb) {
                 this.tableTP776_42 = ((TP776_42DataTable)(this.Table));
             }
+            public double L1 {
+                get { try { return ((double)(this[this.tableTP776_42.L1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L1\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L1Column] = value; }
+            }
+            public double L8 {
+                get { try { return ((double)(this[this.tableTP776_42.L8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L8\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L8Column] = value; }
+            }
+            public double L8_1 {
+                get { try { return ((double)(this[this.tableTP776_42.L8_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L8_1\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L8_1Column] = value; }
+            }
+            public double L10 {
+                get { try { return ((double)(this[this.tableTP776_42.L10Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L10\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L10Column] = value; }
+            }
+            public double L16 {
+                get { try { return ((double)(this[this.tableTP776_42.L16Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L16\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L16Column] = value; }
+            }
+            public double L18 {
+                get { try { return ((double)(this[this.tableTP776_42.L18Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L18\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L18Column] = value; }
+            }
+            public double L21 {
+                get { try { return ((double)(this[this.tableTP776_42.L21Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L21\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L21Column] = value; }
+            }
+            public double L22 {
+                get { try { return ((double)(this[this.tableTP776_42.L22Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L22\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L22Column] = value; }
+            }
+            public double L23 {
+                get { try { return ((double)(this[this.tableTP776_42.L23Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L23\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L23Column] = value; }
+            }
+            public double L24 {
+                get { try { return ((double)(this[this.tableTP776_42.L24Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L24\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L24Column] = value; }
+            }
+            public double L26 {
+                get { try { return ((double)(this[this.tableTP776_42.L26Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L26\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L26Column] = value; }
+            }
+            public double L27 {
+                get { try { return ((double)(this[this.tableTP776_42.L27Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L27\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L27Column] = value; }
+            }
+            public double L30 {
+                get { try { return ((double)(this[this.tableTP776_42.L30Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L30\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L30Column] = value; }
+            }
+            public double L31 {
+                get { try { return ((double)(this[this.tableTP776_42.L31Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L31\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L31Column] = value; }
+            }
+            public double L32 {
+                get { try { return ((double)(this[this.tableTP776_42.L32Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L32\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L32Column] = value; }
+            }
+            public double L34 {
+                get { try { return ((double)(this[this.tableTP776_42.L34Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L34\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L34Column] = value; }
+            }
+            public double L40 {
+                get { try { return ((double)(this[this.tableTP776_42.L40Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L40\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L40Column] = value; }
+            }
+            public double L42 {
+                get { try { return ((double)(this[this.tableTP776_42.L42Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L42\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L42Column] = value; }
+            }
+            public double L47_10 {
+                get { try { return ((double)(this[this.tableTP776_42.L47_10Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L47_10\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L47_10Column] = value; }
+            }
+            public double L48 {
+                get { try { return ((double)(this[this.tableTP776_42.L48Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L48\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L48Column] = value; }
+            }
+            public double L48_1 {
+                get { try { return ((double)(this[this.tableTP776_42.L48_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L48_1\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L48_1Column] = value; }
+            }
+            public double L48_2 {
+                get { try { return ((double)(this[this.tableTP776_42.L48_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L48_2\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L48_2Column] = value; }
+            }
+            public double L49 {
+                get { try { return ((double)(this[this.tableTP776_42.L49Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L49\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L49Column] = value; }
+            }
+            public double L50 {
+                get { try { return ((double)(this[this.tableTP776_42.L50Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L50\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L50Column] = value; }
+            }
+            public string L50ov {
+                get { try { return ((string)(this[this.tableTP776_42.L50ovColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L50ov\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L50ovColumn] = value; }
+            }
+            public double L51 {
+                get { try { return ((double)(this[this.tableTP776_42.L51Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L51\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L51Column] = value; }
+            }
+            public double L52 {
+                get { try { return ((double)(this[this.tableTP776_42.L52Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L52\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L52Column] = value; }
+            }
+            public double L52_2 {
+                get { try { return ((double)(this[this.tableTP776_42.L52_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L52_2\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L52_2Column] = value; }
+            }
+            public double L56 {
+                get { try { return ((double)(this[this.tableTP776_42.L56Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L56\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L56Column] = value; }
+            }
+            public double L58 {
+                get { try { return ((double)(this[this.tableTP776_42.L58Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L58\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L58Column] = value; }
+            }
+            public double L59 {
+                get { try { return ((double)(this[this.tableTP776_42.L59Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L59\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L59Column] = value; }
+            }
+            public double L60 {
+                get { try { return ((double)(this[this.tableTP776_42.L60Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L60\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L60Column] = value; }
+            }
+            public double L61 {
+                get { try { return ((double)(this[this.tableTP776_42.L61Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L61\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L61Column] = value; }
+            }
+            public double L62 {
+                get { try { return ((double)(this[this.tableTP776_42.L62Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L62\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L62Column] = value; }
+            }
+            public double L63 {
+                get { try { return ((double)(this[this.tableTP776_42.L63Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L63\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L63Column] = value; }
+            }
+            public double L85 {
+                get { try { return ((double)(this[this.tableTP776_42.L85Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L85\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L85Column] = value; }
+            }
+            public double L86 {
+                get { try { return ((double)(this[this.tableTP776_42.L86Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L86\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L86Column] = value; }
+            }
+            public double L87 {
+                get { try { return ((double)(this[this.tableTP776_42.L87Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L87\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L87Column] = value; }
+            }
+            public double L88 {
+                get { try { return ((double)(this[this.tableTP776_42.L88Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L88\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L88Column] = value; }
+            }
+            public double L95 {
+                get { try { return ((double)(this[this.tableTP776_42.L95Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L95\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L95Column] = value; }
+            }
+            public double L96 {
+                get { try { return ((double)(this[this.tableTP776_42.L96Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L96\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L96Column] = value; }
+            }
+            public double L97 {
+                get { try { return ((double)(this[this.tableTP776_42.L97Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L97\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L97Column] = value; }
+            }
+            public double L98 {
+                get { try { return ((double)(this[this.tableTP776_42.L98Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L98\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L98Column] = value; }
+            }
+            public double L99 {
+                get { try { return ((double)(this[this.tableTP776_42.L99Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L99\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L99Column] = value; }
+            }
+            public double L100 {
+                get { try { return ((double)(this[this.tableTP776_42.L100Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L100\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L100Column] = value; }
+            }
+            public double L101 {
+                get { try { return ((double)(this[this.tableTP776_42.L101Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L101\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L101Column] = value; }
+            }
+            public double L102 {
+                get { try { return ((double)(this[this.tableTP776_42.L102Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L102\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L102Column] = value; }
+            }
+            public double L103 {
+                get { try { return ((double)(this[this.tableTP776_42.L103Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L103\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L103Column] = value; }
+            }
+            public double L104 {
+                get { try { return ((double)(this[this.tableTP776_42.L104Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L104\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L104Column] = value; }
+            }
+            public double L107 {
+                get { try { return ((double)(this[this.tableTP776_42.L107Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L107\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L107Column] = value; }
+            }
+            public double L108 {
+                get { try { return ((double)(this[this.tableTP776_42.L108Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L108\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L108Column] = value; }
+            }
+            public double L109 {
+                get { try { return ((double)(this[this.tableTP776_42.L109Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L109\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L109Column] = value; }
+            }
+            public double L112 {
+                get { try { return ((double)(this[this.tableTP776_42.L112Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L112\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L112Column] = value; }
+            }
+            public double L116 {
+                get { try { return ((double)(this[this.tableTP776_42.L116Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L116\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L116Column] = value; }
+            }
+            public double L117 {
+                get { try { return ((double)(this[this.tableTP776_42.L117Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L117\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L117Column] = value; }
+            }
+            public double L118 {
+                get { try { return ((double)(this[this.tableTP776_42.L118Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L118\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L118Column] = value; }
+            }
+            public double L119 {
+                get { try { return ((double)(this[this.tableTP776_42.L119Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L119\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L119Column] = value; }
+            }
+            public double L122 {
+                get { try { return ((double)(this[this.tableTP776_42.L122Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L122\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L122Column] = value; }
+            }
+            public double L126 {
+                get { try { return ((double)(this[this.tableTP776_42.L126Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L126\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L126Column] = value; }
+            }
+            public double L127 {
+                get { try { return ((double)(this[this.tableTP776_42.L127Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L127\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L127Column] = value; }
+            }
+            public double L128 {
+                get { try { return ((double)(this[this.tableTP776_42.L128Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L128\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L128Column] = value; }
+            }
+            public double L129 {
+                get { try { return ((double)(this[this.tableTP776_42.L129Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L129\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L129Column] = value; }
+            }
+            public double L130 {
+                get { try { return ((double)(this[this.tableTP776_42.L130Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L130\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L130Column] = value; }
+            }
+            public double L131 {
+                get { try { return ((double)(this[this.tableTP776_42.L131Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L131\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L131Column] = value; }
+            }
+            public double L135 {
+                get { try { return ((double)(this[this.tableTP776_42.L135Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L135\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L135Column] = value; }
+            }
+            public double L136 {
+                get { try { return ((double)(this[this.tableTP776_42.L136Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L136\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L136Column] = value; }
+            }
+            public double L137 {
+                get { try { return ((double)(this[this.tableTP776_42.L137Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L137\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L137Column] = value; }
+            }
+            public double L138 {
+                get { try { return ((double)(this[this.tableTP776_42.L138Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L138\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L138Column] = value; }
+            }
+            public double L139 {
+                get { try { return ((double)(this[this.tableTP776_42.L139Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L139\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L139Column] = value; }
+            }
+            public double L146_1 {
+                get { try { return ((double)(this[this.tableTP776_42.L146_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L146_1\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L146_1Column] = value; }
+            }
+            public double L146_3 {
+                get { try { return ((double)(this[this.tableTP776_42.L146_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L146_3\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L146_3Column] = value; }
+            }
+            public double L146_4 {
+                get { try { return ((double)(this[this.tableTP776_42.L146_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L146_4\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L146_4Column] = value; }
+            }
+            public double L150 {
+                get { try { return ((double)(this[this.tableTP776_42.L150Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L150\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L150Column] = value; }
+            }
+            public double L151 {
+                get { try { return ((double)(this[this.tableTP776_42.L151Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L151\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L151Column] = value; }
+            }
+            public double L153 {
+                get { try { return ((double)(this[this.tableTP776_42.L153Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L153\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L153Column] = value; }
+            }
+            public double L154 {
+                get { try { return ((double)(this[this.tableTP776_42.L154Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L154\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L154Column] = value; }
+            }
+            public double L155 {
+                get { try { return ((double)(this[this.tableTP776_42.L155Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L155\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L155Column] = value; }
+            }
+            public double L157 {
+                get { try { return ((double)(this[this.tableTP776_42.L157Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L157\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L157Column] = value; }
+            }
+            public double L157_1 {
+                get { try { return ((double)(this[this.tableTP776_42.L157_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L157_1\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L157_1Column] = value; }
+            }
+            public double L157_2 {
+                get { try { return ((double)(this[this.tableTP776_42.L157_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L157_2\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L157_2Column] = value; }
+            }
+            public double L157_3 {
+                get { try { return ((double)(this[this.tableTP776_42.L157_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L157_3\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L157_3Column] = value; }
+            }
+            public double L157_4 {
+                get { try { return ((double)(this[this.tableTP776_42.L157_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L157_4\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L157_4Column] = value; }
+            }
+            public double L157_5 {
+                get { try { return ((double)(this[this.tableTP776_42.L157_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L157_5\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L157_5Column] = value; }
+            }
+            public double L157_6 {
+                get { try { return ((double)(this[this.tableTP776_42.L157_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L157_6\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L157_6Column] = value; }
+            }
+            public double L157_8 {
+                get { try { return ((double)(this[this.tableTP776_42.L157_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L157_8\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L157_8Column] = value; }
+            }
+            public double L157_11 {
+                get { try { return ((double)(this[this.tableTP776_42.L157_11Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L157_11\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L157_11Column] = value; }
+            }
+            public double L158 {
+                get { try { return ((double)(this[this.tableTP776_42.L158Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L158\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L158Column] = value; }
+            }
+            public double L158_1 {
+                get { try { return ((double)(this[this.tableTP776_42.L158_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L158_1\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L158_1Column] = value; }
+            }
+            public double L159_1 {
+                get { try { return ((double)(this[this.tableTP776_42.L159_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L159_1\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L159_1Column] = value; }
+            }
+            public double L159_2 {
+                get { try { return ((double)(this[this.tableTP776_42.L159_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L159_2\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L159_2Column] = value; }
+            }
+            public double L159_3 {
+                get { try { return ((double)(this[this.tableTP776_42.L159_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L159_3\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L159_3Column] = value; }
+            }
+            public double L159_4 {
+                get { try { return ((double)(this[this.tableTP776_42.L159_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L159_4\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L159_4Column] = value; }
+            }
+            public double L159_5 {
+                get { try { return ((double)(this[this.tableTP776_42.L159_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L159_5\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L159_5Column] = value; }
+            }
+            public double L159_6 {
+                get { try { return ((double)(this[this.tableTP776_42.L159_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L159_6\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L159_6Column] = value; }
+            }
+            public double L160 {
+                get { try { return ((double)(this[this.tableTP776_42.L160Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L160\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L160Column] = value; }
+            }
+            public double L162 {
+                get { try { return ((double)(this[this.tableTP776_42.L162Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L162\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L162Column] = value; }
+            }
+            public double L163_1 {
+                get { try { return ((double)(this[this.tableTP776_42.L163_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L163_1\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L163_1Column] = value; }
+            }
+            public double L163_2 {
+                get { try { return ((double)(this[this.tableTP776_42.L163_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L163_2\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L163_2Column] = value; }
+            }
+            public double L168 {
+                get { try { return ((double)(this[this.tableTP776_42.L168Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L168\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L168Column] = value; }
+            }
+            public double L171_1 {
+                get { try { return ((double)(this[this.tableTP776_42.L171_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L171_1\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L171_1Column] = value; }
+            }
+            public double L171_2 {
+                get { try { return ((double)(this[this.tableTP776_42.L171_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L171_2\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L171_2Column] = value; }
+            }
+            public double L171_3 {
+                get { try { return ((double)(this[this.tableTP776_42.L171_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L171_3\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L171_3Column] = value; }
+            }
+            public double L171_5 {
+                get { try { return ((double)(this[this.tableTP776_42.L171_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L171_5\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L171_5Column] = value; }
+            }
+            public double L171_6 {
+                get { try { return ((double)(this[this.tableTP776_42.L171_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L171_6\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L171_6Column] = value; }
+            }
+            public double L171_7 {
+                get { try { return ((double)(this[this.tableTP776_42.L171_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L171_7\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L171_7Column] = value; }
+            }
+            public double L171_8 {
+                get { try { return ((double)(this[this.tableTP776_42.L171_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L171_8\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L171_8Column] = value; }
+            }
+            public double L171_10 {
+                get { try { return ((double)(this[this.tableTP776_42.L171_10Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L171_10\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L171_10Column] = value; }
+            }
+            public double L171_11 {
+                get { try { return ((double)(this[this.tableTP776_42.L171_11Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L171_11\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L171_11Column] = value; }
+            }
+            public double L171_13 {
+                get { try { return ((double)(this[this.tableTP776_42.L171_13Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L171_13\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L171_13Column] = value; }
+            }
+            public double L171_14 {
+                get { try { return ((double)(this[this.tableTP776_42.L171_14Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L171_14\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L171_14Column] = value; }
+            }
+            public double L171_15 {
+                get { try { return ((double)(this[this.tableTP776_42.L171_15Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L171_15\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L171_15Column] = value; }
+            }
+            public double L171_16 {
+                get { try { return ((double)(this[this.tableTP776_42.L171_16Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L171_16\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L171_16Column] = value; }
+            }
+            public double L172 {
+                get { try { return ((double)(this[this.tableTP776_42.L172Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L172\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L172Column] = value; }
+            }
+            public double L182 {
+                get { try { return ((double)(this[this.tableTP776_42.L182Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L182\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L182Column] = value; }
+            }
+            public double L184_1 {
+                get { try { return ((double)(this[this.tableTP776_42.L184_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L184_1\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L184_1Column] = value; }
+            }
+            public double L184_3 {
+                get { try { return ((double)(this[this.tableTP776_42.L184_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L184_3\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L184_3Column] = value; }
+            }
+            public double L192 {
+                get { try { return ((double)(this[this.tableTP776_42.L192Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L192\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L192Column] = value; }
+            }
+            public double L194 {
+                get { try { return ((double)(this[this.tableTP776_42.L194Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L194\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L194Column] = value; }
+            }
+            public double L199 {
+                get { try { return ((double)(this[this.tableTP776_42.L199Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L199\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L199Column] = value; }
+            }
+            public double L200 {
+                get { try { return ((double)(this[this.tableTP776_42.L200Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L200\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L200Column] = value; }
+            }
+            public double L201 {
+                get { try { return ((double)(this[this.tableTP776_42.L201Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L201\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L201Column] = value; }
+            }
+            public double L209 {
+                get { try { return ((double)(this[this.tableTP776_42.L209Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L209\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L209Column] = value; }
+            }
+            public double L209_1 {
+                get { try { return ((double)(this[this.tableTP776_42.L209_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L209_1\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L209_1Column] = value; }
+            }
+            public double L209_2 {
+                get { try { return ((double)(this[this.tableTP776_42.L209_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L209_2\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L209_2Column] = value; }
+            }
+            public double L209_3 {
+                get { try { return ((double)(this[this.tableTP776_42.L209_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L209_3\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L209_3Column] = value; }
+            }
+            public double L210 {
+                get { try { return ((double)(this[this.tableTP776_42.L210Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L210\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L210Column] = value; }
+            }
+            public double L211 {
+                get { try { return ((double)(this[this.tableTP776_42.L211Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L211\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L211Column] = value; }
+            }
+            public double L213 {
+                get { try { return ((double)(this[this.tableTP776_42.L213Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L213\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L213Column] = value; }
+            }
+            public double L215 {
+                get { try { return ((double)(this[this.tableTP776_42.L215Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L215\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L215Column] = value; }
+            }
+            public double L222 {
+                get { try { return ((double)(this[this.tableTP776_42.L222Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L222\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L222Column] = value; }
+            }
+            public double L224 {
+                get { try { return ((double)(this[this.tableTP776_42.L224Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L224\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L224Column] = value; }
+            }
+            public double L233 {
+                get { try { return ((double)(this[this.tableTP776_42.L233Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L233\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L233Column] = value; }
+            }
+            public double L234 {
+                get { try { return ((double)(this[this.tableTP776_42.L234Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L234\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L234Column] = value; }
+            }
+            public double L235 {
+                get { try { return ((double)(this[this.tableTP776_42.L235Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L235\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L235Column] = value; }
+            }
+            public double L244 {
+                get { try { return ((double)(this[this.tableTP776_42.L244Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L244\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L244Column] = value; }
+            }
+            public double L250 {
+                get { try { return ((double)(this[this.tableTP776_42.L250Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L250\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L250Column] = value; }
+            }
+            public double L251 {
+                get { try { return ((double)(this[this.tableTP776_42.L251Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L251\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L251Column] = value; }
+            }
+            public double L252 {
+                get { try { return ((double)(this[this.tableTP776_42.L252Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L252\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L252Column] = value; }
+            }
+            public double L254 {
+                get { try { return ((double)(this[this.tableTP776_42.L254Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L254\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L254Column] = value; }
+            }
+            public double L255 {
+                get { try { return ((double)(this[this.tableTP776_42.L255Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L255\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L255Column] = value; }
+            }
+            public double L257 {
+                get { try { return ((double)(this[this.tableTP776_42.L257Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L257\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L257Column] = value; }
+            }
+            public double L258 {
+                get { try { return ((double)(this[this.tableTP776_42.L258Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L258\' in table \'TP776_42\' is DBNull.", e); } }
+                set { this[this.tableTP776_42.L258Column] = value; }
+            }
+            public bool IsL50ovNull() { return this.IsNull(this.tableTP776_42.L50ovColumn); }
+            public void SetL50ovNull() { this[this.tableTP776_42.L50ovColumn] = global::System.Convert.DBNull; }
         }
         public class TP776_42RowChangeEvent : EventArgs {
             private TP776_42Row eventRow;
@@ -32263,7 +38393,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnL120 = base.Columns.Add("L120", typeof(double));
                 this.columnAbri = base.Columns.Add("Abri", typeof(string));
                 this.columnSIN = base.Columns.Add("SIN", typeof(int));
-                this.columnL20 = base.Columns.Add("L20", typeof(double));
+                this.columnL20 = base.Columns.Add("L20", typeof(string));
                 this.columnL22_1 = base.Columns.Add("L22_1", typeof(string));
                 this.columnL22_2 = base.Columns.Add("L22_2", typeof(string));
                 this.columnL24_1 = base.Columns.Add("L24_1", typeof(string));
@@ -32337,8 +38467,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableTP80P1.SINColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'SIN\' in table \'TP80P1\' is DBNull.", e); } }
                 set { this[this.tableTP80P1.SINColumn] = value; }
             }
-            public double L20 {
-                get { try { return ((double)(this[this.tableTP80P1.L20Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L20\' in table \'TP80P1\' is DBNull.", e); } }
+            public string L20 {
+                get { try { return ((string)(this[this.tableTP80P1.L20Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L20\' in table \'TP80P1\' is DBNull.", e); } }
                 set { this[this.tableTP80P1.L20Column] = value; }
             }
             public string L22_1 {
