@@ -1096,7 +1096,7 @@ namespace ZenleRex.TaxEngine
                 // Living apart is assumed unless the return is not for a deceased person, the
                 // status-3 spouse claim box is unchecked and all three P479 address lines are
                 // empty; only then does the Netfile L5527 flag decide.
-                if (!engMgr.IsDeceased && !(userInfo.MaritalStatus.Equals("3") && IsChecked(Netfile, Data.Netfile.L5522_1Column)) && GetString(P479, "Addr1").Length == 0 && GetString(P479, "Addr2").Length == 0 && GetString(P479, "Addr3").Length == 0)
+                if (!engMgr.IsDeceased && !(userInfo.MaritalStatus.Equals("3") && IsChecked(Netfile, Data.NETFILE.L5522_1Column)) && GetString(P479, "Addr1").Length == 0 && GetString(P479, "Addr2").Length == 0 && GetString(P479, "Addr3").Length == 0)
                     return Netfile.L5527 == 1;
                 else
                     return true;

@@ -5364,6 +5364,7 @@ namespace ZenleRex.TaxEngine {
 
         public partial class RC62DataTable : TypedTableBase<RC62Row> {
             private DataColumn columnLine12;
+            private DataColumn columnLine10;
             public RC62DataTable() {
                 this.TableName = "RC62";
                 this.BeginInit();
@@ -5385,6 +5386,7 @@ namespace ZenleRex.TaxEngine {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
             public DataColumn Line12Column { get { return this.columnLine12; } }
+            public DataColumn Line10Column { get { return this.columnLine10; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RC62Row this[int index] { get { return ((RC62Row)(this.Rows[index])); } }
@@ -5397,13 +5399,15 @@ namespace ZenleRex.TaxEngine {
             protected override DataTable CreateInstance() { return new RC62DataTable(); }
             internal void InitVars() {
                 this.columnLine12 = base.Columns["Line12"];
+                this.columnLine10 = base.Columns["Line10"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnLine12 = new DataColumn("Line12", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine12);
-                base.Columns.Add(new DataColumn("Line10", typeof(double), null, MappingType.Element));
+                this.columnLine10 = new DataColumn("Line10", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine10);
             }
             public RC62Row NewRC62Row() { return ((RC62Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RC62Row(builder); }
@@ -5525,7 +5529,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
-                this.columnDiscNumb = new DataColumn("DiscNumb", typeof(double), null, MappingType.Element);
+                this.columnDiscNumb = new DataColumn("DiscNumb", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnDiscNumb);
                 this.columnUserAddr1 = new DataColumn("UserAddr1", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnUserAddr1);
@@ -5585,9 +5589,9 @@ namespace ZenleRex.TaxEngine {
         public partial class RC71Row : DataRow {
             private RC71DataTable tableRC71;
             internal RC71Row(DataRowBuilder rb) : base(rb) { this.tableRC71 = ((RC71DataTable)(this.Table)); }
-            public double DiscNumb {
-                get { try { return ((double)(this[this.tableRC71.DiscNumbColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableRC71.DiscNumbColumn) || (((double)(this[this.tableRC71.DiscNumbColumn])) != value))) { this[this.tableRC71.DiscNumbColumn] = value; } }
+            public string DiscNumb {
+                get { try { return ((string)(this[this.tableRC71.DiscNumbColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+                set { this[this.tableRC71.DiscNumbColumn] = value; }
             }
             public string UserAddr1 {
                 get { try { return ((string)(this[this.tableRC71.UserAddr1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }

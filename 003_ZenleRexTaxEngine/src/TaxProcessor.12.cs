@@ -408,7 +408,7 @@ namespace ZenleRex.TaxEngine
             //---------------------------------------------------------
             //  Line 307
             //---------------------------------------------------------
-            if (IsChecked(row, row.L307OverColumn.ColumnName))
+            if (IsChecked(row, engMgr.DataCache.FS5.L307OverColumn.ColumnName))
             {
                 // With the override on, the user's line 307 total is kept unless it exceeds the
                 // computed total, and it is not trimmed while the return is loading.
