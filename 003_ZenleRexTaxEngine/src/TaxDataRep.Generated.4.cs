@@ -5364,6 +5364,7 @@ namespace ZenleRex.TaxEngine {
 
         public partial class RC62DataTable : TypedTableBase<RC62Row> {
             private DataColumn columnLine12;
+            private DataColumn columnLine10;
             public RC62DataTable() {
                 this.TableName = "RC62";
                 this.BeginInit();
@@ -5385,6 +5386,7 @@ namespace ZenleRex.TaxEngine {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
             public DataColumn Line12Column { get { return this.columnLine12; } }
+            public DataColumn Line10Column { get { return this.columnLine10; } }
             [System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RC62Row this[int index] { get { return ((RC62Row)(this.Rows[index])); } }
@@ -5397,13 +5399,15 @@ namespace ZenleRex.TaxEngine {
             protected override DataTable CreateInstance() { return new RC62DataTable(); }
             internal void InitVars() {
                 this.columnLine12 = base.Columns["Line12"];
+                this.columnLine10 = base.Columns["Line10"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnLine12 = new DataColumn("Line12", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine12);
-                base.Columns.Add(new DataColumn("Line10", typeof(double), null, MappingType.Element));
+                this.columnLine10 = new DataColumn("Line10", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnLine10);
             }
             public RC62Row NewRC62Row() { return ((RC62Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RC62Row(builder); }
