@@ -6518,6 +6518,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         public partial class MB428ARow : DataRow {
+            public bool IsLine2_1Null() { return this.IsNull(this.tableMB428A.Line2_1Column); }
         }
 
         public partial class MB479ADataTable : TypedTableBase<MB479ARow> {

@@ -110,10 +110,11 @@ namespace ZenleRex.TaxEngine
 
             // Part 2: the year's maximum pensionable earnings, additional maximum and basic
             // exemption for the months that contributions are required.
-            fs8.LineA = months;
+            double maxAdditional = DolMultiply(CPPMaxAdditionalInc, part);
+            fs8["LineA"] = months;
             fs8.LineB = DolMultiply(CppPensionableInc, part);
-            fs8.LineC = DolMultiply(CPPMaxAdditionalInc, part);
-            fs8.LineD = DolMultiply(CPPAdditionalContrib, part);
+            fs8["LineC"] = maxAdditional;
+            fs8["LineD"] = DolMultiply(CPPAdditionalContrib, part);
             fs8.LineE = DblEqual(exemption, T2204MaxLine2) ? DolMultiply(exemption, part) : exemption;
 
             double earnings = 0.0;
@@ -133,7 +134,7 @@ namespace ZenleRex.TaxEngine
             double employment = LESSER(earnings, fs8.LineB);
             double employmentBase = Sub(employment, fs8.LineE);
             double required = DolMultiply(employmentBase, CPPContribPer + CPP_QPP_FirstContPer);
-            double required2 = DolMultiply(Sub(LESSER(earnings, fs8.LineC), fs8.LineB), CPP_QPP_SecContPer);
+            double required2 = DolMultiply(Sub(LESSER(earnings, maxAdditional), fs8.LineB), CPP_QPP_SecContPer);
             double overpaid = Sub(deducted, required) + Sub(deducted2, required2);
             if (required > deducted)
                 required = deducted;
@@ -145,7 +146,7 @@ namespace ZenleRex.TaxEngine
             if (employmentBase <= 0.0)
                 selfBase = Sub(selfBase, Sub(fs8.LineE, employment));
             double selfContrib = DolMultiply(selfBase, CPPContribOnSelf + CPPFirstAddContripPer);
-            double selfBase2 = Sub(LESSER(earnings + selfEarnings, fs8.LineC), LESSER(earnings > fs8.LineB ? earnings : fs8.LineB, fs8.LineC));
+            double selfBase2 = Sub(LESSER(earnings + selfEarnings, maxAdditional), LESSER(earnings > fs8.LineB ? earnings : fs8.LineB, maxAdditional));
             double selfContrib2 = DolMultiply(selfBase2, CPPSecondAddContripPer);
 
             // The employee's half of the base is a credit (lines 30800, 31000); the additional
