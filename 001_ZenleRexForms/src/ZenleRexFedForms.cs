@@ -5,7 +5,6 @@ using System.IO;
 using ZenleRex.TaxEngine;
 using ZenleRex;
 
-using Microsoft.macOS;
 using System.Text;
 
 namespace ZenleRex.Forms

@@ -1,6 +1,5 @@
 using System;
 using ZenleRex.TaxEngine;
-using ZenleRex.Forms;
 
 #if WIN
 using ZenleRex.Form_DLL;

@@ -1,7 +1,6 @@
 using System;
 using ZenleRex.TaxEngine;
 using System.Collections;
-using ZenleRex.Forms;
 
 #if WIN
 using ZenleRex.Form_DLL;
