@@ -195,9 +195,7 @@ namespace ZenleRex.Forms
 
             if (Nzero(GetValue("T1231" , "Line9"))) forms.Add("BCT1231");
             if (Nzero(GetValue("BCT1014_1" , "Line4"))) forms.Add("BCT1014_1");
-            // This tests the field "6343", while PrintForms tests "L6343", so the two lists can
-            // differ for T1014.
-            if (Nzero(GetValue("BCT1014" , "6343")) ||Nzero(GetValue("BCT1014" , "Line6")) || Nzero (GetValue("BCT1014" , "L6346"))) forms.Add("BCT1014");
+            if (Nzero(GetValue("BCT1014" , "L6343")) ||Nzero(GetValue("BCT1014" , "Line6")) || Nzero (GetValue("BCT1014" , "L6346"))) forms.Add("BCT1014");
            
 
             return forms;

@@ -828,7 +828,7 @@ namespace ZenleRex.Forms
                     || Nzero(GetValue("T691", "L40")) || Nzero(GetValue("T_691P9", "L67860"))
                     || Nzero(GetValue("T691", "L107")))
                 {
-                    col.Add("FT691");
+                    col.Add("FT_691");
                 }
             }
 
@@ -869,7 +869,7 @@ namespace ZenleRex.Forms
             if (incCondensed)
             {
                 if (Nzero(GetValue("T1198", "L68518")) || Nzero(GetValue("T1198", "L68519"))
-                    || Nzero(GetValue("T1170", "L68560")))
+                    || Nzero(GetValue("T1198", "L68560")))
                 {
                     col.Add("FT1198");
                 }
@@ -1395,7 +1395,7 @@ namespace ZenleRex.Forms
 			}
 
 			if (Nzero(GetValue("UserT778", "LineB9")) || Nzero(GetValue("UserT778", "LineC14"))
-				|| Nzero(GetValue("UserT778", "LineD25")) || Nzero(GetValue("UserT778", "line6795"))
+				|| Nzero(GetValue("UserT778", "LineD25")) || Nzero(GetValue("UserT778", "L6795"))
 				|| Nzero(GetValue("UserT778", "Line6796")) || Nzero(GetValue("UserT778", "Line6798"))
 				|| Nzero(GetValue("UserT778", "Line6801")))
 			{
@@ -1419,7 +1419,7 @@ namespace ZenleRex.Forms
 				forms = "";
 			}
 
-			if (Nzero(GetValue("T1198", "L68518")) || Nzero(GetValue("T1198", "L68519")) || Nzero(GetValue("T1170", "L68560")))
+			if (Nzero(GetValue("T1198", "L68518")) || Nzero(GetValue("T1198", "L68519")) || Nzero(GetValue("T1198", "L68560")))
 			{
 				frm.AddFormFromDS("T1198", forms, "T1198");
 				forms = "";
@@ -1671,14 +1671,13 @@ namespace ZenleRex.Forms
 
                 if (provSymbol.Equals("QC"))
                 {
-                    // Starts at index 3, so the first three entries are never swapped. The
-                    // replacement takes the existing entry's ID, so form IDs are the same for
+                    // The replacement takes the existing entry's ID, so form IDs are the same for
                     // Quebec and other provinces.
-                    for (int i = 3; i < _fedCopyForms.GetLength(0); ++i)
+                    for (int i = 0; i < _fedCopyForms.GetLength(0); ++i)
                     {
                         switch(_fedCopyForms[i].name)
                         {
-                            case "FS1" :
+                            case "t1gen" :
                                 qcForms[0].ID = _fedCopyForms[i].ID;
                                 _fedCopyForms[i] = qcForms[0];
                                 break;

@@ -73,7 +73,7 @@ namespace ZenleRex.Forms
                                    new ZenleRexForm(ZenleRexProvForms   .UIStartIndex+8,   "MBT1256_1" ,   provPath  +  "T1256_1.tfd" ,
                                                             "T1256-1: Manitoba community enterprise investment tax credit"   ,"T1256-1: Crédit d'impôt du manitoba pour placement dans une entreprise communautaire" , true)  ,                                 
 
-                                   new ZenleRexForm(ZenleRexProvForms  .UIStartIndex+8,    "MBT1256_2" ,   provPath  +  "T1256_2-p1.tfd",
+                                   new ZenleRexForm(ZenleRexProvForms  .UIStartIndex+9,    "MBT1256_2" ,   provPath  +  "T1256_2-p1.tfd",
                                                                              provPath  +  "T1256_2-p2.tfd",  
                                                 "T1256-2: Manitoba Employee Share Purchase Tax Credit"   ,"T1256-2: Crédit d’impôt du Manitoba au titre de l'achat d'actions destiné aux employés", true)  , 
                                    

@@ -37,8 +37,7 @@ namespace ZenleRex.Forms
         #endregion
 
         /// <summary>
-        /// The T1258 form is named "NB1258", but PrintForms adds "NBT1258"; names in the print
-        /// lists are kept exactly as written.
+        /// The T1258 form is named "NB1258"; its values are in the NBT1258 table.
         /// </summary>
         ZenleRexForm[] _NewBrunswickForms = { new ZenleRexForm(ZenleRexProvForms .UIStartIndex, "PF428",     -1,                                         nb428, "NB428: New Brunswick Tax and Credits","NB428: Impôt et crédits du Nouveau-Brunswick",false),
                                    new ZenleRexForm(ZenleRexProvForms .UIStartIndex+1, "PS2",     provPath+"5004-s2.tfd",                                s2Enlabel    ,s2Frlabel       ,true),
@@ -85,7 +84,7 @@ namespace ZenleRex.Forms
                 if (PrintAll) return forms;
                 if (GetValue("PS11"   , "Line1") != 0D || Nzero(GetValue("PS11"   , "Line13")) || GetValue("PS11"   , "Line5") != 0D) forms.Add("PS11");
 
-                if (GetValue("NBT1258" , "Line6") != 0D || GetValue("NBT1258" , "Line12") != 0D || GetValue("NBT1258" , "Line13") != 0D) forms.Add("NBT1258");
+                if (GetValue("NBT1258" , "Line6") != 0D || GetValue("NBT1258" , "Line12") != 0D || GetValue("NBT1258" , "Line13") != 0D) forms.Add("NB1258");
 
 
                 return forms;
@@ -101,7 +100,7 @@ namespace ZenleRex.Forms
         {
             StringCollection forms = new StringCollection();
 
-            if (GetValue("NBT1258" , "Line6") != 0D || GetValue("NBT1258" , "Line12") != 0D || GetValue("NBT1258" , "Line13") != 0D) forms.Add("NBT1258");
+            if (GetValue("NBT1258" , "Line6") != 0D || GetValue("NBT1258" , "Line12") != 0D || GetValue("NBT1258" , "Line13") != 0D) forms.Add("NB1258");
 
             return forms;
         }

@@ -32,6 +32,12 @@ namespace ZenleRex.Forms
         protected bool PrintAll = false;
 
         /// <summary>
+        /// Id of the first provincial form; the provinces that do not use it number theirs from 20
+        /// as well.
+        /// </summary>
+        public static int UIStartIndex = 20;
+
+        /// <summary>
         /// Constructor
         /// </summary>
         public ZenleRexProvForms(TaxEngine.TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight)
@@ -272,8 +278,14 @@ namespace ZenleRex.Forms
             DataRow[] rows;
             string title = ScheduleTitle;
 
+            // The filters below refer to TabOv, and DataTable.Select fails on a column that does
+            // not exist, so the column is added when absent.
+            if (!dt.Columns.Contains("TabOv"))
+            {
+                dt.Columns.Add(new DataColumn("TabOv"));
+            }
             // update the tables to make sure we print t428/fed schedule 1 in the right places
-            DataRow[] t479 = dt.Select("Table = 'P479'", "Field ASC");
+            DataRow[] t479 = dt.Select("Table = 'P479' or Table = 'P428'", "Field ASC");
             for (int i = 0; i < t479.Length; i++)
             {
                 DataRow row = t479[i];
@@ -322,12 +334,6 @@ namespace ZenleRex.Forms
             }
             title = FormTitle;
 
-            // The filters below refer to TabOv, and DataTable.Select fails on a column that does
-            // not exist, so the column is added when absent.
-            if (!dt.Columns.Contains("TabOv"))
-            {
-                dt.Columns.Add(new DataColumn("TabOv"));
-            }
             if (Form428Has6210)
             {
                 // Provinces that report line 6210 on Form 428 keep the whole P428 table here,

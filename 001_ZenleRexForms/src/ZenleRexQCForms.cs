@@ -177,7 +177,7 @@ using System.Data;
                 {
                     double d1 = Convert.ToDouble(s3_1["Line131_" + i.ToString()]);
                     double d2 = Convert.ToDouble(s3_1["Line132_" + i.ToString()]);
-                    if (Nzero(d1) || Nzero(d1))
+                    if (Nzero(d1) || Nzero(d2))
                     {
                         IsPrintAtt = true;
                         break;
@@ -186,8 +186,6 @@ using System.Data;
 
                 if (!IsPrintAtt)
                     IsPrintAtt = Nzero(engMan.GetValue("TP_G", "Line12A")) || Nzero(engMan.GetValue("TP_G", "Line12T"));
-
-                IsPrintAtt = false;
 
                 // Each later group is tested only while no earlier one has already asked for the
                 // attachment. Once true, the flag stays true.
@@ -422,9 +420,142 @@ using System.Data;
         /// </summary>
         private static int _frmId = 500;
 
+        /// <summary>
+        /// The forms the user can open come first; the pages that are only printed (filing
+        /// summary, annex pages, records) follow from TPFW on.
+        /// </summary>
         private ZenleRexForm[] _QuebecForms =
         {
-			new ZenleRexForm(_frmId++, "TP1D", -1, t1p_d_Form, "TP-1.D-V: Income Tax Return", "TP-1.D: Déclaration de revenus", false),
+            new ZenleRexForm(_frmId++, "TP1D", -1, t1p_d_Form, "TP-1.D-V: Income Tax Return", "TP-1.D: Déclaration de revenus", false),
+            new ZenleRexForm(_frmId++, "SA", provPath + "tp1_A.tfd", "Schedule A", "Annexe A", true),
+            new ZenleRexForm(_frmId++, "SB", provPath + "tp1_B.tfd", "Schedule B", "Annexe B", true),
+            new ZenleRexForm(_frmId++, "SC", provPath + "tp1_C.tfd", "Schedule C", "Annexe C", true),
+            new ZenleRexForm(_frmId++, "SD", provPath + "tp1_D.tfd", "Schedule D", "Annexe D", true),
+            new ZenleRexForm(_frmId++, "SE", provPath + "tp1_E.tfd", "Schedule E", "Annexe E", true),
+            new ZenleRexForm(_frmId++, "SF", provPath + "tp1_F.tfd", "Schedule F", "Annexe F", true),
+            new ZenleRexForm(_frmId++, "TPEATT", provPath + "tp1_E_Att.tfd", "Schedule E: Attachment", "Annexe E: Pièce jointe", true),
+            new ZenleRexScheduleG(_frmId++, "SG", "Schedule G", "Annexe G"),
+            new ZenleRexForm(_frmId++, "SH", -1, t1p_h_Form, "Schedule H", "Annexe H", true),
+            new ZenleRexForm(_frmId++, "SJ", provPath + "tp1_J.tfd", "Schedule J", "Annexe J", true),
+            new ZenleRexForm(_frmId++, "TP_J_2", -1, TP1029_61_MD, "TP-1029.61.MD: Tax credit for home-support services for seniors", "TP-1029.61.MD: Crédit d'impôt pour maintien à domicile des aînés", true),
+            new ZenleRexForm(_frmId++, "SK", provPath + "tp1_K.tfd", "Schedule K", "Annexe K", true),
+            new ZenleRexForm(_frmId++, "SLM", provPath + "tp1_LM.tfd", "Schedules L and M", "Annexes L et M", true),
+            new ZenleRexForm(_frmId++, "SN", provPath + "tp1_N.tfd", "Schedule N", "Annexe N", true),
+            new ZenleRexForm(_frmId++, "SP", provPath + "tp1_P.tfd", "Schedule P", "Annexe P", true),
+            new ZenleRexForm(_frmId++, "SQ", provPath + "tp1_Q.tfd", "Schedule Q", "Annexe Q", true),
+            new ZenleRexForm(_frmId++, "SR", provPath + "tp1_R.tfd", "Schedule R", "Annexe R", true),
+            new ZenleRexForm(_frmId++, "SS", provPath + "tp1_S.tfd", "Schedule S", "Annexe S", true),
+            new ZenleRexForm(_frmId++, "ST", provPath + "tp1_T.tfd", "Schedule T", "Annexe T", true),
+            new ZenleRexForm(_frmId++, "SU", -1, su, "Schedule U", "Annexe U", true),
+            new ZenleRexForm(_frmId++, "SV", -1, sv, "Schedule V", "Annexe V", true),
+            new ZenleRexForm(_frmId++, "LM", provPath + "LM_3_M.tfd", "LM-3.M", "LM-3.M", true),
+            new ZenleRexForm(_frmId++, "LM53", provPath + "LM_53.tfd", "LM-53", "LM-53", true),
+            new ZenleRexForm(_frmId++, "TP1029_8_66_2", provPath + "TP1029_8_66_2.tfd", "TP-1029.8.66.2", "TP-1029.8.66.2", true),
+            new ZenleRexForm(_frmId++, "TP350_1", -1, tp350, "TP-350.1", "TP-350.1", true),
+            new ZenleRexForm(_frmId++, "TP232_1", provPath + "TP232_1.tfd", "TP-232.1", "TP-232.1", true),
+            new ZenleRexForm(_frmId++, "TP75_2", -1, tp75_2, "TP-75.2", "TP-75.2", true),
+            new ZenleRexForm(_frmId++, "TP59(1)", 0, tp59, "TP-59(1)", "TP-59(1)", true),
+            new ZenleRexForm(_frmId++, "TP64_3(1)", 0, tp64_3, "TP-64.3(1)", "TP-64.3(1)", true),
+            new ZenleRexForm(_frmId++, "TP59(2)", 1, tp59, "TP-59(2)", "TP-59(2)", true),
+            new ZenleRexForm(_frmId++, "TP64_3(2)", 1, tp64_3, "TP-64.3(2)", "TP-64.3(2)", true),
+            new ZenleRexTP274Form(_frmId++, "TP274", 0, "TP-274", "TP-274"),
+            new ZenleRexForm(_frmId++, "TP772", -1, tp772, "TP-772", "TP-772", true),
+            new ZenleRexForm(_frmId++, "TP726_7", -1, tp726_7, "TP-726.7", "TP-726.7", true),
+            new ZenleRexForm(_frmId++, "TP776_1_ND", -1, tp776_1_nd, "TP-776.1.ND", "TP-776.1.ND", true),
+            new ZenleRexForm(_frmId++, "TP78", -1, tp78, "TP-78", "TP-78", true),
+            new ZenleRexForm(_frmId++, "TP965_32", provPath + "TP965_32.tfd", "TP-965.32", "TP-965.32", true),
+            new ZenleRexForm(_frmId++, "TP752_0_0_6", provPath + "TP752_0_0_6.tfd", "TP-752.0.0.6", "TP-752.0.0.6", true),
+            new ZenleRexForm(_frmId++, "TP752PC", provPath + "TP752_PC.tfd", "TP-752.PC", "TP-752.PC", true),
+            new ZenleRexForm(_frmId++, "TP752HA", provPath + "TP752_HA.tfd", "TP-752.HA", "TP-752.HA", true),
+            new ZenleRexForm(_frmId++, "TP1029ANA", provPath + "TP1029_AN_A.tfd", "TP-1029.AN.A", "TP-1029.AN.A", true),
+            new ZenleRexForm(_frmId++, "TP1029_AE(1)", 0, TP1029_AE, "TP-1029.AE(1)", "TP-1029.AE(1)", true),
+            new ZenleRexForm(_frmId++, "TP1029_AE1(1)", 0, TP1029_AE_sup, "TP-1029.AE(1): Supplement", "TP-1029.AE(1): Supplément", true),
+            new ZenleRexForm(_frmId++, "TP1029_AE(2)", 1, TP1029_AE, "TP-1029.AE(2)", "TP-1029.AE(2)", true),
+            new ZenleRexForm(_frmId++, "TP1029_AE1(2)", 1, TP1029_AE_sup, "TP-1029.AE(2): Supplement", "TP-1029.AE(2): Supplément", true),
+            new ZenleRexForm(_frmId++, "TP1029_TM", provPath + "TP1029_TM.tfd", "TP-1029.TM", "TP-1029.TM", true),
+            new ZenleRexForm(_frmId++, "TP1029SA", -1, TP1029_SA, "TP-1029.SA", "TP-1029.SA", true),
+            new ZenleRexForm(_frmId++, "TP21_4_39", -1, tp21_4_39, "TP-21.4.39", "TP-21.4.39", true),
+            new ZenleRexForm(_frmId++, "TPZ1029_MD_5(1)", 0, tpz1029md5, "TPZ-1029.MD.5(1)", "TPZ-1029.MD.5(1)", true),
+            new ZenleRexForm(_frmId++, "TPZ1029_MD_5(2)", 1, tpz1029md5, "TPZ-1029.MD.5(2)", "TPZ-1029.MD.5(2)", true),
+            new ZenleRexForm(_frmId++, "TPZ1029_MD_5(3)", 2, tpz1029md5, "TPZ-1029.MD.5(3)", "TPZ-1029.MD.5(3)", true),
+            new ZenleRexForm(_frmId++, "VD358", provPath + "VD358.tfd", "VD-358", "VD-358", true),
+            new ZenleRexForm(_frmId++, "TP348(1)", 0, tp348, "TP-348(1)", "TP-348(1)", true),
+            new ZenleRexForm(_frmId++, "TP348(2)", 1, tp348, "TP-348(2)", "TP-348(2)", true),
+            new ZenleRexForm(_frmId++, "TP348(3)", 2, tp348, "TP-348(3)", "TP-348(3)", true),
+            new ZenleRexForm(_frmId++, "TP776_42", -1, tp776_42, "TP-776.42", "TP-776.42", true),
+            new ZenleRexTP128Form(_frmId++, "TP128(1)", 0, "TP-128(1)", "TP-128(1)"),
+            new ZenleRexTP128Form(_frmId++, "TP128(2)", 1, "TP-128(2)", "TP-128(2)"),
+            new ZenleRexTP128Form(_frmId++, "TP128(3)", 2, "TP-128(3)", "TP-128(3)"),
+            new ZenleRexTP128Form(_frmId++, "TP128(4)", 3, "TP-128(4)", "TP-128(4)"),
+            new ZenleRexTP128Form(_frmId++, "TP128(5)", 4, "TP-128(5)", "TP-128(5)"),
+            new ZenleRexTP128Form(_frmId++, "TP128(6)", 5, "TP-128(6)", "TP-128(6)"),
+            new ZenleRexTP128Form(_frmId++, "TP128(7)", 6, "TP-128(7)", "TP-128(7)"),
+            new ZenleRexTP128Form(_frmId++, "TP128(8)", 7, "TP-128(8)", "TP-128(8)"),
+            new ZenleRexTP128Form(_frmId++, "TP128(9)", 8, "TP-128(9)", "TP-128(9)"),
+            new ZenleRexTP128Form(_frmId++, "TP128(10)", 9, "TP-128(10)", "TP-128(10)"),
+            new ZenleRexTP128Form(_frmId++, "TP128(11)", 10, "TP-128(11)", "TP-128(11)"),
+            new ZenleRexTP128Form(_frmId++, "TP128(12)", 11, "TP-128(12)", "TP-128(12)"),
+            new ZenleRexTP80Form(_frmId++, "TP80(1)", 0, "TP-80(1)", "TP-80(1)"),
+            new ZenleRexTP80Form(_frmId++, "TP80(2)", 1, "TP-80(2)", "TP-80(2)"),
+            new ZenleRexTP80Form(_frmId++, "TP80(3)", 2, "TP-80(3)", "TP-80(3)"),
+            new ZenleRexTP80Form(_frmId++, "TP80(4)", 3, "TP-80(4)", "TP-80(4)"),
+            new ZenleRexTP80Form(_frmId++, "TP80(5)", 4, "TP-80(5)", "TP-80(5)"),
+            new ZenleRexTP80Form(_frmId++, "TP80(6)", 5, "TP-80(6)", "TP-80(6)"),
+            new ZenleRexTP80Form(_frmId++, "TP80C(1)", 6, "TP-80(7)", "TP-80(7)"),
+            new ZenleRexTP80Form(_frmId++, "TP80C(2)", 7, "TP-80(8)", "TP-80(8)"),
+            new ZenleRexTP80Form(_frmId++, "TP80C(3)", 8, "TP-80(9)", "TP-80(9)"),
+            new ZenleRexTP80Form(_frmId++, "TP80C(4)", 9, "TP-80(10)", "TP-80(10)"),
+            new ZenleRexTP80Form(_frmId++, "TP80C(5)", 10, "TP-80(11)", "TP-80(11)"),
+            new ZenleRexTP80Form(_frmId++, "TP80C(6)", 11, "TP-80(12)", "TP-80(12)"),
+            new ZenleRexTP80Form(_frmId++, "TP80P(1)", 12, "TP-80(13)", "TP-80(13)"),
+            new ZenleRexTP80Form(_frmId++, "TP80P(2)", 13, "TP-80(14)", "TP-80(14)"),
+            new ZenleRexTP80Form(_frmId++, "TP80P(3)", 14, "TP-80(15)", "TP-80(15)"),
+            new ZenleRexTP80Form(_frmId++, "TP80P(4)", 15, "TP-80(16)", "TP-80(16)"),
+            new ZenleRexTP80Form(_frmId++, "TP80P(5)", 16, "TP-80(17)", "TP-80(17)"),
+            new ZenleRexTP80Form(_frmId++, "TP80P(6)", 17, "TP-80(18)", "TP-80(18)"),
+            new ZenleRexTP80APForm(_frmId++, "TP80AP(1)", 0, "TP-80.AP(1)", "TP-80.AP(1)"),
+            new ZenleRexTP80APForm(_frmId++, "TP80AP(2)", 1, "TP-80.AP(2)", "TP-80.AP(2)"),
+            new ZenleRexTP80APForm(_frmId++, "TP80AP(3)", 2, "TP-80.AP(3)", "TP-80.AP(3)"),
+            new ZenleRexTP80APForm(_frmId++, "TP80AP(4)", 3, "TP-80.AP(4)", "TP-80.AP(4)"),
+            new ZenleRexTP80APForm(_frmId++, "TP80AP(5)", 4, "TP-80.AP(5)", "TP-80.AP(5)"),
+            new ZenleRexTP80APForm(_frmId++, "TP80AP(6)", 5, "TP-80.AP(6)", "TP-80.AP(6)"),
+            new ZenleRexForm(_frmId++, "MR69", -1, mr69, "MR-69", "MR-69", true),
+            new ZenleRexForm(_frmId++, "LE35", -1, LE35, "LE-35", "LE-35", true),
+            new ZenleRexForm(_frmId++, "TP1029_BF", -1, TP1029_BF, "TP-1029.BF", "TP-1029.BF", true),
+            new ZenleRexForm(_frmId++, "TP1079_8_BE", -1, TP1079_8_BE, "TP-1079.8.BE", "TP-1079.8.BE", true),
+            new ZenleRexForm(_frmId++, "TP1000TE", -1, TP1000TE, "TP-1000.TE", "TP-1000.TE", true),
+            new ZenleRexForm(_frmId++, "TPFW", provPath + "TPFW.tfd", "TPF-W", "TPF-W", true),
+            new ZenleRexForm(_frmId++, "TPFX1_1", provPath + "TPF1X_p1.tfd", "TPF-1.X(1)", "TPF-1.X(1)", true),
+            new ZenleRexForm(_frmId++, "TPFX1_2", provPath + "TPF1X_p2.tfd", "TPF-1.X(2)", "TPF-1.X(2)", true),
+            new ZenleRexForm(_frmId++, "TPFX1_3", provPath + "TPF1X_p3.tfd", "TPF-1.X(3)", "TPF-1.X(3)", true),
+            new ZenleRexForm(_frmId++, "TPFX1_4", provPath + "TPF1X_p4.tfd", "TPF-1.X(4)", "TPF-1.X(4)", true),
+            new ZenleRexForm(_frmId++, "TPFX1_5", provPath + "TPF1X_p5.tfd", "TPF-1.X(5)", "TPF-1.X(5)", true),
+            new ZenleRexForm(_frmId++, "TPFY(1)", 0, tpy, "TPF-1.Y(1)", "TPF-1.Y(1)", true),
+            new ZenleRexForm(_frmId++, "TPFY(2)", 1, tpy, "TPF-1.Y(2)", "TPF-1.Y(2)", true),
+            new ZenleRexForm(_frmId++, "TPFY(3)", 2, tpy, "TPF-1.Y(3)", "TPF-1.Y(3)", true),
+            new ZenleRexForm(_frmId++, "TPFY(4)", 3, tpy, "TPF-1.Y(4)", "TPF-1.Y(4)", true),
+            new ZenleRexForm(_frmId++, "TPFY(5)", 4, tpy, "TPF-1.Y(5)", "TPF-1.Y(5)", true),
+            new ZenleRexForm(_frmId++, "TPFY(6)", 5, tpy, "TPF-1.Y(6)", "TPF-1.Y(6)", true),
+            new ZenleRexForm(_frmId++, "TPFY(7)", 6, tpy, "TPF-1.Y(7)", "TPF-1.Y(7)", true),
+            new ZenleRexForm(_frmId++, "TPFY(8)", 7, tpy, "TPF-1.Y(8)", "TPF-1.Y(8)", true),
+            new ZenleRexForm(_frmId++, "TPFY(9)", 8, tpy, "TPF-1.Y(9)", "TPF-1.Y(9)", true),
+            new ZenleRexForm(_frmId++, "TPFY(10)", 9, tpy, "TPF-1.Y(10)", "TPF-1.Y(10)", true),
+            new ZenleRexForm(_frmId++, "TPFY(11)", 10, tpy, "TPF-1.Y(11)", "TPF-1.Y(11)", true),
+            new ZenleRexForm(_frmId++, "TPFY(12)", 11, tpy, "TPF-1.Y(12)", "TPF-1.Y(12)", true),
+            new ZenleRexForm(_frmId++, "TPFY(13)", 12, tpy, "TPF-1.Y(13)", "TPF-1.Y(13)", true),
+            new ZenleRexForm(_frmId++, "TPFY(14)", 13, tpy, "TPF-1.Y(14)", "TPF-1.Y(14)", true),
+            new ZenleRexForm(_frmId++, "TPFY(15)", 14, tpy, "TPF-1.Y(15)", "TPF-1.Y(15)", true),
+            new ZenleRexForm(_frmId++, "TPFY(16)", 15, tpy, "TPF-1.Y(16)", "TPF-1.Y(16)", true),
+            new ZenleRexForm(_frmId++, "TPFY(17)", 16, tpy, "TPF-1.Y(17)", "TPF-1.Y(17)", true),
+            new ZenleRexForm(_frmId++, "TPFY(18)", 17, tpy, "TPF-1.Y(18)", "TPF-1.Y(18)", true),
+            new ZenleRexForm(_frmId++, "TPFZ(1)", 0, tpz1, "TPF-1.Z(1)", "TPF-1.Z(1)", true),
+            new ZenleRexForm(_frmId++, "TPFZ(2)", 1, tpz1, "TPF-1.Z(2)", "TPF-1.Z(2)", true),
+            new ZenleRexForm(_frmId++, "TPF1C", provPath + "TPF1C.tfd", "TPF-1.C", "TPF-1.C", true),
+            new ZenleRexForm(_frmId++, "GR", -1, t1p_gr_Form, "TP-1.D.GR", "TP-1.D.GR", true),
+            new ZenleRexForm(_frmId++, "TP1Line154", provPath + "TP1Line154.tfd", "TP-1: line 154", "TP-1: ligne 154", true),
+            new ZenleRexForm(_frmId++, "TP1Line250", provPath + "TP1Line250.tfd", "TP-1: line 250", "TP-1: ligne 250", true),
+            new ZenleRexForm(_frmId++, "TPD297", provPath + "TPD297.tfd", "TP-1: line 297", "TP-1: ligne 297", true),
+            new ZenleRexForm(_frmId++, "TP1Line462", provPath + "TP1Line462.tfd", "TP-1: line 462", "TP-1: ligne 462", true)
         };
 
         public ZenleRexQCForms(TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight)
@@ -435,6 +566,7 @@ using System.Data;
             ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_EN = "5005-RC E (24)";
             ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_FR = "5005-RC F (24)";
             ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_PROV = "QC";
+            QC_MAX_PUB_FORMID = Array.FindIndex(_QuebecForms, f => f.name.Equals("TPFW"));
         }
 
         public override ZenleRexForm[] AllForms
@@ -442,7 +574,7 @@ using System.Data;
             get { return _QuebecForms; }
         }
 
-        public override string T1RCP2 => $"Federal{System.IO.Path.DirectorySeparatorChar}5002-rc-p2.tfd";
+        public override string T1RCP2 => $"Federal{System.IO.Path.DirectorySeparatorChar}5005-rc-p2.tfd";
         
         public override void BuildCondensedPrintForms(TaxProcessor processor, ZenleRexDynamicFormMgr frm)
         {

@@ -19,7 +19,7 @@ namespace ZenleRex.Forms
 		static string[] p428 = new string[]{provPath + "5008-c-p1.tfd", provPath + "5008-c-p2.tfd", provPath + "5008-c-p3.tfd"};
 		ZenleRexForm[] _SaskatchewanForms = new ZenleRexForm[]{					   
 			new ZenleRexForm(20, "PF428", -1, p428, "SK428: Saskatchewan Income Tax and Credits", "SK428: Impôt sur le revenu et crédits de la Saskatchewan", false),
-			new ZenleRexForm(20, "PF479", provPath + "5008-tc-p1.tfd", provPath + "5008-tc-p2.tfd", "SK479: Saskatchewan Credit", "SK479: Crédit de la Saskatchewan", true),
+			new ZenleRexForm(21, "PF479", provPath + "5008-tc-p1.tfd", provPath + "5008-tc-p2.tfd", "SK479: Saskatchewan Credit", "SK479: Crédit de la Saskatchewan", true),
 			new ZenleRexForm(22, "RC360", provPath + "RC360-p1.tfd", provPath + "RC360-p2.tfd", "RC360: Saskatchewan Graduate Retention Program", "RC360: Programme pour la rétention des diplômés de la Saskatchewan", false),
 			new ZenleRexForm(23, "PS2", provPath + "5008-s2.tfd", s2Enlabel, s2Frlabel, true),
 			new ZenleRexForm(24, "PS11", provPath + "5008-s11.tfd", s11Enlabel, s11Frlabel, true),
@@ -74,7 +74,7 @@ namespace ZenleRex.Forms
 				// not through GetValue.
 				if(Nzero(GetValue("PS12", "Line5")))
 				{
-					col.Add("S12");
+					col.Add("PS12");
 					if(Nzero(taxEngine.GetValue("PS12", "LineT")))
 						col.Add("PS12Att");
 				}

@@ -78,6 +78,7 @@ namespace ZenleRex.Graphics
             int w = inFile.ReadInt("Width");
             int h = inFile.ReadInt("Height");
 			size = new CGSize(w, h);
+			width = w; height = h;
 
             try
             {
@@ -91,6 +92,7 @@ namespace ZenleRex.Graphics
                 if (!imageList.Contains(fileName))
                 {
                     System.IO.Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(assemblyName + ".Raster." + fileName);
+                    imageList[fileName] = AppKit.NSImage.FromStream(stream);
                 }
             }
             catch (Exception e) { }
@@ -100,8 +102,26 @@ namespace ZenleRex.Graphics
             Initialize();
         }
 
+        /// <summary>
+        /// The image is shown by an image view that the page holds, as the other controls are.
+        /// </summary>
         protected virtual void Initialize()
         {
+            imageControl = new AppKit.NSImageView() { Image = imageList[fileName] as AppKit.NSImage };
+        }
+
+        /// <summary>
+        /// Places the image view over the image's box, y flipped as for the other components.
+        /// </summary>
+        void PlaceImage(TaxFormDrawContext ctx, AppKit.NSImage img)
+        {
+            AppKit.NSImageView view = imageControl as AppKit.NSImageView;
+            if (view == null || img == null)
+                return;
+            TaxFormMacDrawContext drwCtx = (TaxFormMacDrawContext)ctx;
+            view.Image = img;
+            view.SetFrameOrigin(new CGPoint(origin.X * ctx.xScale, (drwCtx.WorldHeight - origin.Y - size.Height) * ctx.yScale));
+            view.SetFrameSize(new CGSize(size.Width * ctx.xScale, size.Height * ctx.yScale));
         }
 
         
@@ -194,6 +214,9 @@ namespace ZenleRex.Graphics
 
         public override void Draw(TaxFormDrawContext ctx)
         {
+            if (FormLanguage != TaxFormLanguage.Both && FormLanguage != ctx.drawLg)
+                return;
+            PlaceImage(ctx, imageList[fileName] as AppKit.NSImage);
 		}
 
 
@@ -252,8 +275,17 @@ namespace ZenleRex.Graphics
             return CLImage;
         }
 
+        /// <summary>
+        /// Prints the black-and-white version of the image when one is embedded, else the image.
+        /// </summary>
         public override void Print(TaxFormDrawContext ctx, int x_off, int y_off)
         {
+            if (FormLanguage != TaxFormLanguage.Both && FormLanguage != ctx.drawLg)
+                return;
+            string bw = BWImage(fileName);
+            if (!imageList.Contains(bw))
+                imageList[bw] = AppKit.NSImage.FromStream(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(assemblyName + ".Raster." + bw));
+            PlaceImage(ctx, (imageList[bw] ?? imageList[fileName]) as AppKit.NSImage);
 		}
 
 		public override void PrintToPdf (TaxFormDrawContext ctx, int x_off, int y_off)

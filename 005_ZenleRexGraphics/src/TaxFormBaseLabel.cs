@@ -103,6 +103,8 @@ namespace ZenleRex.Graphics
             if (isUnderline)
                 val |= 2;
 			outFile.Write("IsItalic", val);
+            if (outFile.Version >= 1.2f)
+                outFile.Write("W_Offset", 0f);
 			base.Write(outFile);
 		}
 

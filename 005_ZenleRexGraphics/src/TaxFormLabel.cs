@@ -256,7 +256,7 @@ namespace ZenleRex.Graphics
 
             if (this.isUnderline)
             {
-                var num = NSNumber.FromInt32(0);
+                var num = NSNumber.FromInt32(1);
                 attrs.AddAttribute(NSStringAttributeKey.UnderlineStyle, num, range);
             }
 

@@ -240,12 +240,42 @@ namespace ZenleRex.Graphics
             return 0f;
         }
 
+        /// <summary>
+        /// Drawn as a label, in blue and underlined on screen; the same escapes are replaced.
+        /// </summary>
         public override void Draw(TaxFormDrawContext ctx)
         {
+            if (FormLanguage != TaxFormLanguage.Bilingual && FormLanguage != ctx.drawLg)
+                return;
+            TaxFormMacDrawContext drwCtx = (TaxFormMacDrawContext)ctx;
+            if (drwCtx.context == null)
+                return;
+            string myLabel = label.Replace(@"\x20\x20", " ");
+            myLabel = myLabel.Replace(@"\x20", " ");
+            myLabel = myLabel.Replace(@"\^", "");
+            NSFontTraitMask mask = isBold ? NSFontTraitMask.Bold : NSFontTraitMask.Unbold;
+            if (isItalic)
+                mask |= NSFontTraitMask.Italic;
+            var font = NSFontManager.SharedFontManager.FontWithFamily(fontFamily, mask, 2, (float)(size * drwCtx.yScale * 1.35f));
+            Foundation.NSMutableAttributedString attrs = new Foundation.NSMutableAttributedString(myLabel);
+            Foundation.NSRange range = new Foundation.NSRange(0, myLabel.Length);
+            attrs.AddAttribute(NSStringAttributeKey.Font, font, range);
+            if (drwCtx.IsPrinting)
+                attrs.AddAttribute(NSStringAttributeKey.ForegroundColor, NSColor.Black, range);
+            else
+            {
+                attrs.AddAttribute(NSStringAttributeKey.ForegroundColor, NSColor.Blue, range);
+                attrs.AddAttribute(NSStringAttributeKey.UnderlineStyle, Foundation.NSNumber.FromInt32(1), range);
+            }
+            attrs.DrawString(new CGPoint((float)((origin.X + 1) * ctx.xScale), (float)((drwCtx.WorldHeight - origin.Y - size * 1.5f) * ctx.yScale)));
+            attrs.Dispose();
         }
 
         public override void Print(TaxFormDrawContext ctx, int x_off, int y_off)
         {
+            if (FormLanguage != TaxFormLanguage.Bilingual && FormLanguage != ctx.drawLg)
+                return;
+            Draw(ctx);
         }
 
         public override void PrintToPdf(TaxFormDrawContext ctx, int x_off, int y_off)

@@ -114,7 +114,7 @@ namespace ZenleRex.Graphics {
 			float nWidth = deviceWidth;
 			float nHeight = deviceHeight;
 
-			float nScale = TaxFormComponent.ScaleFactor / 100;
+			float nScale = TaxFormComponent.ScaleFactor / 100f;
 
 			if (scalable) {
 				if (!(scaleFactor > nScale - 0.001 && scaleFactor < nScale + 0.001)) {
@@ -152,7 +152,7 @@ namespace ZenleRex.Graphics {
 								_printCtxt.xScale = _printCtxt.yScale;
 								
 
-								_printCtxt.drawLg = TaxFormLanguage.ENGLISH;;
+								_printCtxt.drawLg = TaxApplication.taxFormLanguage;
 								_printCtxt.WorldWidth = displayList.WorldWidth;
 								_printCtxt.WorldHeight = displayList.WorldHeight;
 								return;
@@ -189,7 +189,7 @@ namespace ZenleRex.Graphics {
 							shadow.Dispose ();
 							dfdc.DeviceWidth = deviceWidth * scaleFactor; 
 							dfdc.DeviceHeight = deviceHeight * scaleFactor;
-							dfdc.drawLg = TaxFormLanguage.ENGLISH;
+							dfdc.drawLg = TaxApplication.taxFormLanguage;
 							dfdc.xScale = dfdc.DeviceWidth / displayList.WorldWidth;
 							dfdc.yScale = dfdc.DeviceHeight / displayList.WorldHeight;
 							
@@ -224,7 +224,7 @@ namespace ZenleRex.Graphics {
 					_printCtxt.xScale = _printCtxt.yScale;
 							
 						
-					_printCtxt.drawLg = TaxFormLanguage.ENGLISH;
+					_printCtxt.drawLg = TaxApplication.taxFormLanguage;
 					_printCtxt.WorldWidth = displayList.WorldWidth;
 					_printCtxt.WorldHeight = displayList.WorldHeight;
 			displayList.Print (_printCtxt, 0, 0);
@@ -248,7 +248,7 @@ namespace ZenleRex.Graphics {
 					_printCtxt.xScale = _printCtxt.yScale;
 							
 						
-					_printCtxt.drawLg = TaxFormLanguage.ENGLISH;
+					_printCtxt.drawLg = TaxApplication.taxFormLanguage;
 					_printCtxt.WorldWidth = displayList.WorldWidth;
 					_printCtxt.WorldHeight = displayList.WorldHeight;
 					displayList.PrePrint (_printCtxt);

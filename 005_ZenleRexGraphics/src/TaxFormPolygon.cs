@@ -33,6 +33,18 @@ namespace ZenleRex.Graphics {
 						if (FormLanguage != TaxFormLanguage.BOTH && FormLanguage != ctx.drawLg) return ;
 						try {
                 TaxFormMacDrawContext dgc = (TaxFormMacDrawContext)ctx;
+							if (dgc.context == null || pointCount < 2) return;
+							// The outline is closed back to the first point; y is flipped as for
+							// rectangles.
+							CGPoint[] pts = new CGPoint[pointCount + 1];
+							for (int i = 0; i < pointCount; i++)
+								pts[i] = new CGPoint (points[i].X * dgc.xScale + x_off, (dgc.WorldHeight - points[i].Y) * dgc.yScale + y_off);
+							pts[pointCount] = pts[0];
+							dgc.context.BeginPath ();
+							dgc.context.AddLines (pts);
+							dgc.context.SetLineWidth (1.0f);
+							dgc.context.SetStrokeColor (dgc.GetGCColor(FormColor));
+							dgc.context.StrokePath ();
 					}
 						catch (Exception) {
 							}

@@ -48,6 +48,7 @@ namespace ZenleRex.Graphics {
 							AddTextAttributes (dgc, dsText, rng);
 							// Moves to the label origin, shifted right by size in world units. It
 							// then rotates a quarter turn so the text runs upward.
+							dgc.context.SaveState ();
 							dgc.context.TranslateCTM ((origin.X + size) * ctx.xScale, 
 							                          (dgc.WorldHeight - origin.Y) * ctx.yScale);
 							dgc.context.RotateCTM ((float)(Math.PI / 2.0));
