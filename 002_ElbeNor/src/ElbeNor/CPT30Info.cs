@@ -49,8 +49,7 @@ namespace ElbeNor
 		{
 			if (TaxApplication.taxFormLanguage == TaxFormLanguage.English) {
 				elecMonth.RemoveAllItems ();
-				// Month lists are replaced by language so that each item's index equals the month
-				// number, with index 0 being whatever the array's first entry is.
+				// Month lists are replaced by language; an item's index is the month number - 1.
 				elecMonth.AddItems (WizardController.months);
 				revocMonth.RemoveAllItems ();
 				revocMonth.AddItems (WizardController.months);
@@ -74,18 +73,18 @@ namespace ElbeNor
 			}
 
 			// Stored dates are yyyyMMdd strings; anything not exactly 8 characters leaves the
-			// controls unselected. Example: "20230415" selects month index 4 and day index 15.
+			// controls unselected. Example: "20230415" selects month index 3 (April) and day index 15.
 			string val1 = taxEngine.GetString ("FS8", "CPT30dt1");
 			if (val1.Length == 8) {
 				elecYear.StringValue = val1.Substring(0,4) ;
-				elecMonth.SelectItem(Convert.ToInt32(val1.Substring(4, 2)));
+				elecMonth.SelectItem(Convert.ToInt32(val1.Substring(4, 2)) - 1);
 				elecDay.SelectItem (Convert.ToInt32(val1.Substring(6, 2)));
 			}
 
 			string val2 = taxEngine.GetString ("FS8", "CPT30dt2");
 			if (val2.Length == 8) {
 				revocYear.StringValue = val2.Substring(0,4) ;
-				revocMonth.SelectItem(Convert.ToInt32(val2.Substring(4, 2)));
+				revocMonth.SelectItem(Convert.ToInt32(val2.Substring(4, 2)) - 1);
 				revocDay.SelectItem (Convert.ToInt32(val2.Substring(6, 2)));
 			}
 
@@ -99,9 +98,9 @@ namespace ElbeNor
 			// The date is saved only with a 4-character year and a selection in both popups;
 			// otherwise an empty string is stored, clearing the date.
 			if (elecYear.StringValue.Length == 4 && elecMonth.IndexOfSelectedItem != -1 && elecDay.IndexOfSelectedItem != -1) {
-				// Indexes are zero-padded to two digits so the string stays 8 characters; month 4,
-				// day 9 gives "0409".
-				string val2 = ((elecMonth.IndexOfSelectedItem < 10) ? "0" : "")+ Convert.ToString (elecMonth.IndexOfSelectedItem);
+				// Month and day are zero-padded to two digits so the string stays 8 characters;
+				// April (index 3), day 9 gives "0409".
+				string val2 = ((elecMonth.IndexOfSelectedItem < 9) ? "0" : "")+ Convert.ToString (elecMonth.IndexOfSelectedItem + 1);
 				string val3 = ((elecDay.IndexOfSelectedItem < 10) ? "0" : "")+ Convert.ToString (elecDay.IndexOfSelectedItem);
 				val1 = elecYear.StringValue + val2 + val3;
 			}
@@ -110,7 +109,7 @@ namespace ElbeNor
 
 			val1 = "";
 			if (revocYear.StringValue.Length == 4 && revocMonth.IndexOfSelectedItem != -1 && revocDay.IndexOfSelectedItem != -1) {
-				string val2 = ((revocMonth.IndexOfSelectedItem < 10) ? "0" : "")+ Convert.ToString (revocMonth.IndexOfSelectedItem);
+				string val2 = ((revocMonth.IndexOfSelectedItem < 9) ? "0" : "")+ Convert.ToString (revocMonth.IndexOfSelectedItem + 1);
 				string val3 = ((revocDay.IndexOfSelectedItem < 10) ? "0" : "")+ Convert.ToString (revocDay.IndexOfSelectedItem);
 				val1 = revocYear.StringValue + val2 + val3;
 			}

@@ -3,8 +3,6 @@ using Foundation;
 using AppKit;
 using ObjCRuntime;
 using ZenleRex.TaxEngine;
-using TaxLib;
-using ZenleRex.TSlip;
 using System.Data;
 using System.Linq;
 

@@ -9,8 +9,6 @@ using ZenleRex.Forms;
 using ZenleRex;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
-using stflogging;
-using stfnetfile;
 using System.Runtime.CompilerServices;
 using ObjCRuntime;
 

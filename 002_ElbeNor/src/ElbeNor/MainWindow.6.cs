@@ -220,8 +220,8 @@ public partial class MainWindow : NSWindow
             return;
         }
 
-        // A result of 0 from the save prompt stops the new return from being created.
-        if ((int)ConfirmSave() == 0)
+        // Cancel in the save prompt stops the new return from being created.
+        if (ConfirmSave() == DialogResult.Cancel)
         {
             return;
         }

@@ -6,7 +6,6 @@ using System.IO;
 using ObjCRuntime;
 using Foundation;
 using AppKit;
-using ZenleRexMacOS.Printing;
 using ZenleRex;
 using ZenleRex.TaxEngine;
 using ZenleRex.TDD;
@@ -40,6 +39,7 @@ namespace ElbeNor
         private string tfdFileRepository;
 
         private WizardController wizard;
+        private string appTitle = "ZenleRex 2025";
 
         private int currentReturnId;
         private ZenleRexProvForms provincialForms;
@@ -275,7 +275,7 @@ namespace ElbeNor
 			string FormArialDesc = "";
 			// The federal forms are searched first, and the provincial forms only if no federal
 			// form matches. An unknown form name changes no tab.
-			if(federalForms.GoToForms(toForm, ref AddForms))
+			if(federalForms.GoToForms(toForm, out AddForms))
 			{
                 _mainTabGroup.Select(_fedTabView);
 				ZenleRexForm fedForm = federalForms.FindForm(toForm);
@@ -285,7 +285,7 @@ namespace ElbeNor
 				}
                 _fedSchedTG.ActivateTab(toForm);
 			}
-			else if (provincialForms.GoToForms(toForm, ref AddForms))
+			else if (provincialForms.GoToForms(toForm, out AddForms))
 			{
                 _mainTabGroup.Select(_provTabView);
                 ZenleRexForm provForm = provincialForms.FindForm(toForm);
@@ -743,7 +743,7 @@ namespace ElbeNor
                     {
                         url = string.Format("https://www.product-news.example/ver{0}/news/annoucement.html", "2025".Substring(2));
                     }
-                    string content =  this.GetServerData(url);
+                    string content =  GetServerData(url);
                     if (!string.IsNullOrEmpty(content))
                     {
                         ApplicationStorage.SetProperty("NewInstall", "No");

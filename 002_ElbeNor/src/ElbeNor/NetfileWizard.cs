@@ -1711,10 +1711,8 @@ private void TermAndConditionEnter()
 
 				// update next/back status
 				_backButton.Enabled = true;
-				// _currentVcIndex is always less than Count after the increment, so this test is
-				// never true. Next stays enabled on the last page unless that page's PageEnter
-				// disables it.
-				if (_currentVcIndex == (_pages.Count))
+				// Next is disabled on the last page.
+				if (_currentVcIndex == (_pages.Count - 1))
 				{
 					_nextButton.Enabled = false;
 				}

@@ -744,7 +744,7 @@ namespace ElbeNor
 					string dne = taxEngine.GetString("VPD", "DiscBarCode");
 
 					string desString;
-					desString = TaxApplication.taxFormLanguage == TaxFormLanguage.Francais ? "Escompteur: " : "Discounter: " + TaxApplication.EfileSettings.DiscounterNumber;
+					desString = (TaxApplication.taxFormLanguage == TaxFormLanguage.Francais ? "Escompteur: " : "Discounter: ") + TaxApplication.EfileSettings.DiscounterNumber;
 
 					CoreGraphics.CGPoint pt = new CoreGraphics.CGPoint(280f, 125f);
 					DrawString(desString, 10f, pt, true);

@@ -7,7 +7,6 @@ using CoreGraphics;
 using ZenleRex;
 using ZenleRex.TaxEngine;
 using System.Reflection;
-using ImageCache;
 
 namespace ElbeNor
 {

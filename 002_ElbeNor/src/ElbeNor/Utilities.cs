@@ -5,8 +5,6 @@ using AppKit;
 using Foundation;
 using CoreGraphics;
 using ZenleRex.TaxEngine;
-using Tools;
-using BarCodeMac;
 using ZenleRex.Forms;
 
 

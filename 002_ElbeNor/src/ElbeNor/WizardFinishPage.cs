@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 using CoreGraphics;
 using System.Reflection;
+using ZenleRex;
 using ZenleRex.TDD;
 using Application = ZenleRex.TaxEngine.TaxApplication;
 using ZenleRex.TaxEngine;
