@@ -86,7 +86,7 @@ namespace ElbeNor
 				ZenleRexFedForms.ClearFormsCache();
 				currentReturnId = taxReturnsMgr.CurrentReturnId;
 				taxProcessor = taxReturnsMgr.taxProcessor;
-				filePath = taxReturnsMgr.FileName;
+				this.filePath = taxReturnsMgr.FileName;
 				LoadedFiles = taxReturnsMgr.LoadedFiles;
 				_fileName = taxReturnsMgr.FileName;
 				return true;

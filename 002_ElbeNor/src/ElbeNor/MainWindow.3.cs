@@ -47,7 +47,7 @@ public partial class MainWindow : NSWindow, ITaxReturnsMgr, IFormLinkDriver
         // Stop the modal loop first so the caller's RunModal returns, then detach the sheet and
         // hide it. Every panel handler below closes in this same order.
         NSApplication.SharedApplication.StopModal();
-        Line229Panel.EndSheet(this);
+        NSApplication.SharedApplication.EndSheet(Line229Panel);
         Line229Panel.OrderOut(sender);
     }
 

@@ -356,6 +356,7 @@ namespace ElbeNor
         }
         public void ShowTP128()
         {
+            this.AddTaxForm("TP128(1)");
         }
         public void ShowFT2042()
         {
@@ -493,10 +494,16 @@ namespace ElbeNor
 		}
 		public void ShowHTTPpage(string url)
 		{
+			ZenleRex.UtilityCtrl.OpenWebPage(url);
 		}
 
 		public void ShowOntarioONBENHelp()
 		{
+			// The Ontario Trillium Benefit (ON-BEN application) page, in the form language.
+			if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+				ShowHTTPpage("https://www.canada.ca/fr/agence-revenu/services/prestations-enfants-familles/prestation-ontarienne-trillium.html");
+			else
+				ShowHTTPpage("https://www.canada.ca/en/revenue-agency/services/child-family-benefits/ontario-trillium-benefit.html");
 		}
 
 		public void ShowCPT30()
