@@ -892,15 +892,27 @@ namespace ElbeNor
 
         public void ReturnLoaded(bool isNewRet)
         {
+            // An opened file has just gone into the history, so the recent-returns lists are
+            // rebuilt.
+            if (!isNewRet)
+                InitRecentReturns();
         }
 
         public void ReturnSelected(int sin, TaxProcessor proc)
         {
-
+            // The file holds a return that is already open: its row is selected in the explorer.
+            // It is not activated, since the returns manager then closes the current engine (the
+            // copy being loaded).
+            _taxExplorer.ShowReturn(sin);
         }
 
         public void InitT183()
         {
+            // Form T183 is only in the e-file product; there it starts with the taxpayer's e-mail.
+            if (TaxApplication.IsProductVersionNetfile)
+                return;
+            if (taxEngine.GetString("T183", "email").Length == 0)
+                taxEngine.SetData("T183", "email", taxEngine.GetString("UserInfo", "Email"));
         }
 
         [Outlet]

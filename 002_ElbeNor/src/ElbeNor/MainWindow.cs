@@ -185,6 +185,12 @@ namespace ElbeNor
 		//Relevé
 		public void gotoRL(int indx)
 		{
+			// RLn is n (ZenleRex.RLslip); the slip opens in the Relevé view of the slips tab, as
+			// the Relevé button opens RL-1.
+			string rlSlip = "RL" + indx;
+			this._mainTabGroup.Select(_tslipTabView);
+			ShowRLlip(rlSlip, 0);
+			_currentRLslip = rlSlip;
 		}
         #endregion Interface to TSLIP and Relevé
         #region Interface methods related to ZenleRex Forms
@@ -194,6 +200,14 @@ namespace ElbeNor
 		}
 		public void T1Page(int index)
 		{
+			// Opens the T1 return and scrolls its tab to the page (0 is page 1); the pages are
+			// stacked from the top of the scroll view's document.
+			AddTaxForm("t1gen");
+			NSScrollView pages = _federalFormsTabGroup.Selected?.View as NSScrollView;
+			if (pages == null || pages.DocumentView == null || index < 0 || index >= pages.DocumentView.Subviews.Length)
+				return;
+			CGRect page = pages.DocumentView.Subviews[index].Frame;
+			pages.ContentView.ScrollPoint(new CGPoint(0, page.Y + page.Height - pages.ContentSize.Height));
 		}
 		public bool ConfirmCopy(string form)
 		{
@@ -487,6 +501,14 @@ namespace ElbeNor
 		}
 		public void FileT1013()
 		{
+			// Filing goes through the same certification check as the other filings; the
+			// authorization is then submitted on CRA's Represent a Client service.
+			if (Utilities.NotCertified == true)
+			{
+				NotCertifiedYet();
+				return;
+			}
+			ShowHTTPpage("https://www.canada.ca/en/revenue-agency/services/e-services/represent-a-client.html");
 		}
 		public void FileT1135()
 		{

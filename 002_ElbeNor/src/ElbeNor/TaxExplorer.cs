@@ -307,6 +307,15 @@ namespace ElbeNor
 			return 0;
 		}
 
+		/// <summary>
+		/// Selects the row of the return with this SIN without raising SelectionChanged, so the
+		/// return is shown but not activated.
+		/// </summary>
+		public void ShowReturn(int sin)
+		{
+			_treeView.SelectRow(IndexOfSIN(sin), false);
+		}
+
 		public TaxPayer TPforSIN(int sin)
 		{
 			if (this.TaxPayers [0].Children.Count == 0) {
