@@ -1312,6 +1312,8 @@ namespace ElbeNor
 			ChildInfos [curentIndex].med_claim = _claimMedicalExp.State == NSCellStateValue.On;
 		}
 
+		private bool _medHandlersAdded = false;
+
 		[Action ("MedicalExp:")]
 		void MedicalExp (NSObject origin)
 		{
@@ -1330,6 +1332,10 @@ namespace ElbeNor
 			_medMov.StringValue = String.Format ("{0:#.##}", ChildInfos[curentIndex].medicalExpM);
 			_medOth.StringValue = String.Format ("{0:#.##}", ChildInfos[curentIndex].medicalExpO);
 
+			// The handlers are attached on the first opening only, so ValueChanged runs once per
+			// edit.
+			if (!_medHandlersAdded) {
+			_medHandlersAdded = true;
 			_medAttend.Changed += (object sender, EventArgs e) =>
 			{
 				ValueChanged (_medAttend);
@@ -1346,6 +1352,7 @@ namespace ElbeNor
 			_medOth.Changed += (object sender, EventArgs e) => {
 				ValueChanged (_medOth);
 			};
+			}
 
 			NSApplication.SharedApplication.BeginSheet (_medicalExpWindow, _topWindow);
 			NSApplication.SharedApplication.RunModalForWindow (_topWindow);

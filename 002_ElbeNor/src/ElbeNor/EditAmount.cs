@@ -77,8 +77,8 @@ namespace ElbeNor
             else
             {
                 idStr = "";
-                _descLine.StringValue = string.Empty;
-                _amountLine.StringValue = string.Empty;
+                _descField.StringValue = string.Empty;
+                _amountField.StringValue = string.Empty;
             }
             NSApplication.SharedApplication.RunModalForWindow(Window);
 

@@ -158,7 +158,7 @@ namespace ElbeNor
 				switch (_type)
 				{
                     case ListSelectionType.TPS:
-						string tps = _listArrayControler.SelectedObjects[0].ToString();
+						string tps = ((NSDictionary)_listArrayControler.SelectedObjects[0])["Name"].ToString();
 						// The "----" entry writes an empty value, clearing the field.
 						if (tps.Equals("----"))
 							tps = "";
@@ -169,7 +169,7 @@ namespace ElbeNor
 							taxEngine.SetData(_tableName, _colName, _index, tps);
 						break;
                     case ListSelectionType.NAICS:
-						string naics = _listArrayControler.SelectedObjects[0].ToString();
+						string naics = ((NSDictionary)_listArrayControler.SelectedObjects[0])["Name"].ToString();
 						if(naics.Contains(":"))
                         {
 							// data is 'data': type

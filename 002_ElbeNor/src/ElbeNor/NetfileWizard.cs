@@ -1727,11 +1727,12 @@ private void TermAndConditionEnter()
 			bool prevSetting = taxEngine.DisableNotification;
 			taxEngine.DisableNotification = true;
 			NSMatrix matrix = sender as NSMatrix;
-			// The cell Tag is the 1-based prompt number. Tags outside 1..Count are ignored. This
-			// early return leaves DisableNotification set to true, because the restore happens
-			// only at the end of the method.
-			if (matrix == null || matrix.SelectedCell.Tag < 1 || matrix.SelectedCell.Tag > _netPrompts.Count)
+			// The cell Tag is the 1-based prompt number. Tags outside 1..Count are ignored, with
+			// the notification setting restored.
+			if (matrix == null || matrix.SelectedCell.Tag < 1 || matrix.SelectedCell.Tag > _netPrompts.Count) {
+				taxEngine.DisableNotification = prevSetting;
 				return;
+			}
 			NetfilePrompt prmt = _netPrompts [(int)matrix.SelectedCell.Tag - 1] as NetfilePrompt;
 				
 			if (matrix.SelectedCell.State == NSCellStateValue.On)
@@ -1782,8 +1783,10 @@ private void TermAndConditionEnter()
 			bool prevSetting = taxEngine.DisableNotification;
 			taxEngine.DisableNotification = true;
 			NSMatrix matrix = sender as NSMatrix;
-			if (matrix == null || matrix.SelectedCell.Tag < 1 || matrix.SelectedCell.Tag > _netPrompts.Count)
+			if (matrix == null || matrix.SelectedCell.Tag < 1 || matrix.SelectedCell.Tag > _netPrompts.Count) {
+				taxEngine.DisableNotification = prevSetting;
 				return;
+			}
 			NetfilePrompt prmt = _netPrompts [(int)matrix.SelectedCell.Tag - 1] as NetfilePrompt;
 				
 			if (matrix.SelectedCell.State == NSCellStateValue.On)

@@ -115,6 +115,10 @@ namespace ElbeNor
 				if (EnableNext != null) EnableNext(this, false);
 			}
 
+			// The stored Indian Act answer is shown, so PageLeave writes it back unchanged.
+			IndianActYes.State = indian.Equals("Yes") ? NSCellStateValue.On : NSCellStateValue.Off;
+			IndianActNo.State = indian.Equals("No") ? NSCellStateValue.On : NSCellStateValue.Off;
+
 			// These codes are the same "1"/"2"/"NA" values that PageLeave stores under L17905.
 			if (propflip.Equals("1"))
 			{
