@@ -74,6 +74,7 @@ namespace ElbeNor
 		private bool _isNewReturn;
 		private bool _requiresRefresh;
 		private bool _cancelPressed;
+		private bool _imported;
 		private int _currentVcIndex = -1;
 		private List<WizardPageInterface> _pages;
 		#endregion
@@ -135,7 +136,9 @@ namespace ElbeNor
 		public void ShowModal (NSWindow NewParent)
 		{
 			_cancelPressed = false;
-			_requiresRefresh = false;
+			// An import done just before counts as a change of this session.
+			_requiresRefresh = _imported;
+			_imported = false;
 			if (_isNewReturn)
 				_qcTmpSpTaxProcessor = null;
 			if (_currentVcIndex >= 0)
@@ -168,7 +171,7 @@ namespace ElbeNor
 				return;
 			try {
 				taxEngine.ImportFromLastYear (panel.Url.Path, null);
-				_requiresRefresh = true;
+				_imported = true;
 			} catch (Exception ex) {
 				Utilities.ShowMessage (Window, (TaxApplication.taxFormLanguage == TaxFormLanguage.English ?
 					"Unable to import the return.\nError details: " : "Impossible d'importer la déclaration.\nDétails : ") + ex.Message,
