@@ -9,8 +9,6 @@ using ZenleRex.Forms;
 using ZenleRex;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
-using stflogging;
-using stfnetfile;
 using System.Runtime.CompilerServices;
 using ObjCRuntime;
 
@@ -49,7 +47,7 @@ public partial class MainWindow : NSWindow, ITaxReturnsMgr, IFormLinkDriver
         // Stop the modal loop first so the caller's RunModal returns, then detach the sheet and
         // hide it. Every panel handler below closes in this same order.
         NSApplication.SharedApplication.StopModal();
-        Line229Panel.EndSheet(this);
+        NSApplication.SharedApplication.EndSheet(Line229Panel);
         Line229Panel.OrderOut(sender);
     }
 

@@ -6,7 +6,6 @@ using System.IO;
 using ObjCRuntime;
 using Foundation;
 using AppKit;
-using ZenleRexMacOS.Printing;
 using ZenleRex;
 using ZenleRex.TaxEngine;
 using ZenleRex.TDD;
@@ -40,6 +39,7 @@ namespace ElbeNor
         private string tfdFileRepository;
 
         private WizardController wizard;
+        private string appTitle = "ZenleRex 2025";
 
         private int currentReturnId;
         private ZenleRexProvForms provincialForms;
@@ -185,6 +185,12 @@ namespace ElbeNor
 		//Relevé
 		public void gotoRL(int indx)
 		{
+			// RLn is n (ZenleRex.RLslip); the slip opens in the Relevé view of the slips tab, as
+			// the Relevé button opens RL-1.
+			string rlSlip = "RL" + indx;
+			this._mainTabGroup.Select(_tslipTabView);
+			ShowRLlip(rlSlip, 0);
+			_currentRLslip = rlSlip;
 		}
         #endregion Interface to TSLIP and Relevé
         #region Interface methods related to ZenleRex Forms
@@ -194,6 +200,14 @@ namespace ElbeNor
 		}
 		public void T1Page(int index)
 		{
+			// Opens the T1 return and scrolls its tab to the page (0 is page 1); the pages are
+			// stacked from the top of the scroll view's document.
+			AddTaxForm("t1gen");
+			NSScrollView pages = _federalFormsTabGroup.Selected?.View as NSScrollView;
+			if (pages == null || pages.DocumentView == null || index < 0 || index >= pages.DocumentView.Subviews.Length)
+				return;
+			CGRect page = pages.DocumentView.Subviews[index].Frame;
+			pages.ContentView.ScrollPoint(new CGPoint(0, page.Y + page.Height - pages.ContentSize.Height));
 		}
 		public bool ConfirmCopy(string form)
 		{
@@ -275,7 +289,7 @@ namespace ElbeNor
 			string FormArialDesc = "";
 			// The federal forms are searched first, and the provincial forms only if no federal
 			// form matches. An unknown form name changes no tab.
-			if(federalForms.GoToForms(toForm, ref AddForms))
+			if(federalForms.GoToForms(toForm, out AddForms))
 			{
                 _mainTabGroup.Select(_fedTabView);
 				ZenleRexForm fedForm = federalForms.FindForm(toForm);
@@ -285,7 +299,7 @@ namespace ElbeNor
 				}
                 _fedSchedTG.ActivateTab(toForm);
 			}
-			else if (provincialForms.GoToForms(toForm, ref AddForms))
+			else if (provincialForms.GoToForms(toForm, out AddForms))
 			{
                 _mainTabGroup.Select(_provTabView);
                 ZenleRexForm provForm = provincialForms.FindForm(toForm);
@@ -356,6 +370,7 @@ namespace ElbeNor
         }
         public void ShowTP128()
         {
+            this.AddTaxForm("TP128(1)");
         }
         public void ShowFT2042()
         {
@@ -486,6 +501,14 @@ namespace ElbeNor
 		}
 		public void FileT1013()
 		{
+			// Filing goes through the same certification check as the other filings; the
+			// authorization is then submitted on CRA's Represent a Client service.
+			if (Utilities.NotCertified == true)
+			{
+				NotCertifiedYet();
+				return;
+			}
+			ShowHTTPpage("https://www.canada.ca/en/revenue-agency/services/e-services/represent-a-client.html");
 		}
 		public void FileT1135()
 		{
@@ -493,10 +516,16 @@ namespace ElbeNor
 		}
 		public void ShowHTTPpage(string url)
 		{
+			ZenleRex.UtilityCtrl.OpenWebPage(url);
 		}
 
 		public void ShowOntarioONBENHelp()
 		{
+			// The Ontario Trillium Benefit (ON-BEN application) page, in the form language.
+			if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+				ShowHTTPpage("https://www.canada.ca/fr/agence-revenu/services/prestations-enfants-familles/prestation-ontarienne-trillium.html");
+			else
+				ShowHTTPpage("https://www.canada.ca/en/revenue-agency/services/child-family-benefits/ontario-trillium-benefit.html");
 		}
 
 		public void ShowCPT30()
@@ -743,7 +772,7 @@ namespace ElbeNor
                     {
                         url = string.Format("https://www.product-news.example/ver{0}/news/annoucement.html", "2025".Substring(2));
                     }
-                    string content =  this.GetServerData(url);
+                    string content =  GetServerData(url);
                     if (!string.IsNullOrEmpty(content))
                     {
                         ApplicationStorage.SetProperty("NewInstall", "No");

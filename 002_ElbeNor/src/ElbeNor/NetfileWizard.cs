@@ -1711,10 +1711,8 @@ private void TermAndConditionEnter()
 
 				// update next/back status
 				_backButton.Enabled = true;
-				// _currentVcIndex is always less than Count after the increment, so this test is
-				// never true. Next stays enabled on the last page unless that page's PageEnter
-				// disables it.
-				if (_currentVcIndex == (_pages.Count))
+				// Next is disabled on the last page.
+				if (_currentVcIndex == (_pages.Count - 1))
 				{
 					_nextButton.Enabled = false;
 				}
@@ -1729,11 +1727,12 @@ private void TermAndConditionEnter()
 			bool prevSetting = taxEngine.DisableNotification;
 			taxEngine.DisableNotification = true;
 			NSMatrix matrix = sender as NSMatrix;
-			// The cell Tag is the 1-based prompt number. Tags outside 1..Count are ignored. This
-			// early return leaves DisableNotification set to true, because the restore happens
-			// only at the end of the method.
-			if (matrix == null || matrix.SelectedCell.Tag < 1 || matrix.SelectedCell.Tag > _netPrompts.Count)
+			// The cell Tag is the 1-based prompt number. Tags outside 1..Count are ignored, with
+			// the notification setting restored.
+			if (matrix == null || matrix.SelectedCell.Tag < 1 || matrix.SelectedCell.Tag > _netPrompts.Count) {
+				taxEngine.DisableNotification = prevSetting;
 				return;
+			}
 			NetfilePrompt prmt = _netPrompts [(int)matrix.SelectedCell.Tag - 1] as NetfilePrompt;
 				
 			if (matrix.SelectedCell.State == NSCellStateValue.On)
@@ -1784,8 +1783,10 @@ private void TermAndConditionEnter()
 			bool prevSetting = taxEngine.DisableNotification;
 			taxEngine.DisableNotification = true;
 			NSMatrix matrix = sender as NSMatrix;
-			if (matrix == null || matrix.SelectedCell.Tag < 1 || matrix.SelectedCell.Tag > _netPrompts.Count)
+			if (matrix == null || matrix.SelectedCell.Tag < 1 || matrix.SelectedCell.Tag > _netPrompts.Count) {
+				taxEngine.DisableNotification = prevSetting;
 				return;
+			}
 			NetfilePrompt prmt = _netPrompts [(int)matrix.SelectedCell.Tag - 1] as NetfilePrompt;
 				
 			if (matrix.SelectedCell.State == NSCellStateValue.On)

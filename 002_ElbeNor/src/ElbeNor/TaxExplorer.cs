@@ -7,7 +7,6 @@ using CoreGraphics;
 using ZenleRex;
 using ZenleRex.TaxEngine;
 using System.Reflection;
-using ImageCache;
 
 namespace ElbeNor
 {
@@ -306,6 +305,15 @@ namespace ElbeNor
 				}
 			}
 			return 0;
+		}
+
+		/// <summary>
+		/// Selects the row of the return with this SIN without raising SelectionChanged, so the
+		/// return is shown but not activated.
+		/// </summary>
+		public void ShowReturn(int sin)
+		{
+			_treeView.SelectRow(IndexOfSIN(sin), false);
 		}
 
 		public TaxPayer TPforSIN(int sin)
