@@ -4567,7 +4567,9 @@ namespace ZenleRex.TaxEngine
         {
             CL_THEME_1, CL_THEME_2, FEDERAL_SECTIONS, PROVINCIAL_SECTIONS, SHOW_FORM_ERRORS, APPLICATION_MODE,
             TSLIPS_WIZARD, RELEVEES_WIZARD, FEDERAL_FORMS_WIZARD, PROVINCIAL_FORMS_WIZARD, QUESTIONS_WIZARD,
-            TOOLS_WIZARD, EXTRA_PAGES_WIZARD
+            TOOLS_WIZARD, EXTRA_PAGES_WIZARD,
+            // The colour themes of the return and of the spouse's return, as the windows name them
+            COLOR_THEME_USER = CL_THEME_1, COLOR_THEME_SPOUSE = CL_THEME_2, T1_ColorScheme = CL_THEME_1
         }
 
         public delegate void ProcessBeforeSaveHandler();
