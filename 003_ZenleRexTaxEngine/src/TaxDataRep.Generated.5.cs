@@ -3575,7 +3575,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnC21);
                 this.columnL9936 = new DataColumn("L9936", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL9936);
-                this.columnL9896_1 = new DataColumn("L9896_1", typeof(string), null, MappingType.Element);
+                this.columnL9896_1 = new DataColumn("L9896_1", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnL9896_1);
                 this.columnL9960 = new DataColumn("L9960", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL9960);
@@ -3609,11 +3609,11 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL9953);
                 this.columnL9822 = new DataColumn("L9822", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnL9822);
-                this.columnL9896 = new DataColumn("L9896", typeof(string), null, MappingType.Element);
+                this.columnL9896 = new DataColumn("L9896", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnL9896);
                 this.columnL9896_2 = new DataColumn("L9896_2", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnL9896_2);
-                this.columnTotalE = new DataColumn("TotalE", typeof(string), null, MappingType.Element);
+                this.columnTotalE = new DataColumn("TotalE", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnTotalE);
                 this.columnL9760 = new DataColumn("L9760", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnL9760);
@@ -3710,8 +3710,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT1163P3.L9936Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT1163P3.L9936Column) || (((double)(this[this.tableT1163P3.L9936Column])) != value))) { this[this.tableT1163P3.L9936Column] = value; } }
             }
-            public string L9896_1 {
-                get { try { return ((string)(this[this.tableT1163P3.L9896_1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+            public int L9896_1 {
+                get { try { return ((int)(this[this.tableT1163P3.L9896_1Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableT1163P3.L9896_1Column] = value; }
             }
             public double L9960 {
@@ -3778,17 +3778,17 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((int)(this[this.tableT1163P3.L9822Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableT1163P3.L9822Column] = value; }
             }
-            public string L9896 {
-                get { try { return ((string)(this[this.tableT1163P3.L9896Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+            public int L9896 {
+                get { try { return ((int)(this[this.tableT1163P3.L9896Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableT1163P3.L9896Column] = value; }
             }
             public int L9896_2 {
                 get { try { return ((int)(this[this.tableT1163P3.L9896_2Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
                 set { this[this.tableT1163P3.L9896_2Column] = value; }
             }
-            public string TotalE {
-                get { try { return ((string)(this[this.tableT1163P3.TotalEColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
-                set { this[this.tableT1163P3.TotalEColumn] = value; }
+            public double TotalE {
+                get { try { return ((double)(this[this.tableT1163P3.TotalEColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+                set { if ((this.IsNull(this.tableT1163P3.TotalEColumn) || (((double)(this[this.tableT1163P3.TotalEColumn])) != value))) { this[this.tableT1163P3.TotalEColumn] = value; } }
             }
             public int L9760 {
                 get { try { return ((int)(this[this.tableT1163P3.L9760Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
