@@ -179,10 +179,11 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L8_2", "L8_4", "L8_6", "L8_8", "Line10_1", "Line10_2", "L58315", "L58316", "L5860_1", "Tot7", "Line36_1", "Line42_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line73", "Line74", "Line69_1", "Line44", "Line46_1", "Line49", "Line52", "Line53", "Line57", "Line58", "Line60", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line61", "Line65", "Line66", "Line69", "Line70", "Line71", "Line52_1", "Line53_1", "Line54_1", "Line64", "L5841", "L5839");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "L5839Over", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line47_1", "Line50", "Line56", "Line41_1", "Line63_1", "L9_3", "L9_7", "L9_2", "L9_4", "L9_6", "L9_8", "Line11_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L58365Over", "L5841Over", "L5848Tot");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L5848Tot");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line19_1", "LineIncTOSI", "L5838");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5839Over", "L58365Over", "L5841Over");
             }
         }
         [Serializable]
@@ -262,8 +263,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line2", "Psin");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line2");
                 ZenleRexDB.AddColumns(this, typeof(string), "Fname", "Lname");
+                ZenleRexDB.AddColumns(this, typeof(int), "Psin");
             }
         }
         [Serializable]
@@ -378,10 +380,11 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L8_2", "L8_4", "L8_6", "L8_8", "Line10_1", "Line10_2", "L58315", "L58316", "L5860_1", "Tot7", "Line36_1", "Line42_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line73", "Line74", "Line69_1", "Line44", "Line46_1", "Line49", "Line52", "Line53", "Line57", "Line58", "Line60", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line61", "Line65", "Line66", "Line69", "Line70", "Line71", "Line52_1", "Line53_1", "Line54_1", "Line64", "L5841", "L5839");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "L5839Over", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line47_1", "Line50", "Line56", "Line41_1", "Line63_1", "L9_3", "L9_7", "L9_2", "L9_4", "L9_6", "L9_8", "Line11_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L58365Over", "L5841Over", "L5848Tot");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L5848Tot");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line19_1", "LineIncTOSI", "L5838");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5839Over", "L58365Over", "L5841Over");
             }
         }
         [Serializable]
@@ -461,8 +464,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line1", "Line2", "L6343", "L6344", "L6345", "Line6", "Part3", "Line9", "Line10", "Line12", "Line11", "L6346");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line1", "Line2", "L6343", "L6344", "L6345", "Line6", "Line9", "Line10", "Line12", "Line11", "L6346");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line15", "Line16", "Line17", "Line18", "6343");
+                ZenleRexDB.AddColumns(this, typeof(string), "Part3");
             }
         }
         [Serializable]
@@ -639,7 +643,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "C_Dt", "D_Dt");
+                ZenleRexDB.AddColumns(this, typeof(string), "C_Dt", "D_Dt");
             }
         }
         [Serializable]
@@ -675,9 +679,10 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "child", "fname", "lname", "dob", "withTP", "sin_d", "relat", "infirm", "InfirmClm", "CaregiverClm", "DependClm", "addr");
                 ZenleRexDB.AddColumns(this, typeof(string), "infdesc");
-                ZenleRexDB.AddColumns(this, typeof(double), "Fitn", "Art", "Adp_p", "claim", "FWS_2", "PWS_4", "FWS_6", "L6836", "inc", "TuiTr_p", "Adp", "TuiTr");
-                ZenleRexDB.AddColumns(this, typeof(double), "FWS_4", "MedClm", "med", "medP", "TuiTr_pCl", "TuiTrCl", "QC275", "IncNil", "TuiTr_p2", "medA", "medAov", "medV");
+                ZenleRexDB.AddColumns(this, typeof(double), "Fitn", "Art", "Adp_p", "FWS_2", "PWS_4", "FWS_6", "L6836", "inc", "TuiTr_p", "Adp", "TuiTr");
+                ZenleRexDB.AddColumns(this, typeof(double), "FWS_4", "med", "medP", "QC275", "TuiTr_p2", "medA", "medV");
                 ZenleRexDB.AddColumns(this, typeof(double), "medM", "medO", "FWS_2Over", "FWS_4Over", "PWS_2", "PWS_2Over", "PWS_4Over", "PWS_6");
+                ZenleRexDB.AddColumns(this, typeof(string), "claim", "MedClm", "TuiTr_pCl", "TuiTrCl", "IncNil", "medAov");
             }
         }
         [Serializable]
@@ -746,7 +751,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "ConfirmQC", "FileTimeQC", "Confirmation", "AAA", "EfileNumber");
+                ZenleRexDB.AddColumns(this, typeof(double), "AAA");
+                ZenleRexDB.AddColumns(this, typeof(string), "ConfirmQC", "FileTimeQC", "Confirmation", "EfileNumber");
             }
         }
         [Serializable]
@@ -814,7 +820,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line150", "Line260", "Line236", "Line350", "L6150", "Line435", "Line437", "Line485", "Line484", "ModDtTm");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line150", "Line260", "Line236", "Line350", "L6150", "Line435", "Line437", "Line485", "Line484");
+                ZenleRexDB.AddColumns(this, typeof(string), "ModDtTm");
             }
         }
         [Serializable]
@@ -1193,7 +1200,8 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "L5493", "Line1_2", "L5478", "Line1", "Line4", "Line5", "Line7", "Line8", "Line9", "Line9_1", "Line10", "Line10_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "L5494", "Line1_1", "L5478_1", "Claim");
+                ZenleRexDB.AddColumns(this, typeof(double), "L5494", "Line1_1", "L5478_1");
+                ZenleRexDB.AddColumns(this, typeof(string), "Claim");
             }
         }
         [Serializable]
@@ -1726,8 +1734,9 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "L5109", "L5106", "L305L4", "L305L1", "L5110", "L305L3", "L305CL", "L304L1", "L307L1", "L5112", "L307OverColumn", "L307T");
-                ZenleRexDB.AddColumns(this, typeof(double), "L304L2", "L304L4", "L304L3", "L304L5", "L331T", "L303L1", "L5109ov", "L303L3");
+                ZenleRexDB.AddColumns(this, typeof(double), "L304L2", "L304L4", "L304L3", "L304L5", "L331T", "L303L1", "L303L3");
                 ZenleRexDB.AddColumns(this, typeof(string), "L305FN", "L305LN", "L305sin", "mstatus", "L305IF", "L305name", "L305year", "L305RL", "L305AD1", "L305AD2", "mstatus2");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5109ov");
             }
         }
         [Serializable]
@@ -1801,8 +1810,8 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L1_14", "L2_12", "L390", "L13", "L14", "L17", "L30", "L32", "L15", "L19", "L26", "L38");
                 ZenleRexDB.AddColumns(this, typeof(double), "L16", "L18", "L20", "L21", "L24", "L22", "L23", "L25", "L27", "L28", "L29", "L31");
                 ZenleRexDB.AddColumns(this, typeof(double), "L33", "L34", "L35", "L36", "L37", "L39", "L40", "L41", "L42", "L43", "L46", "L48");
-                ZenleRexDB.AddColumns(this, typeof(double), "L381_5", "RC210");
                 ZenleRexDB.AddColumns(this, typeof(string), "L391", "L382", "L381", "L392", "L394");
+                ZenleRexDB.AddColumns(this, typeof(string), "L381_5", "RC210");
             }
         }
         [Serializable]
@@ -2844,10 +2853,11 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L8_2", "L8_4", "L8_6", "L8_8", "Line10_1", "Line10_2", "L58315", "L58316", "L5860_1", "Tot7", "Line36_1", "Line42_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line73", "Line74", "Line69_1", "Line44", "Line46_1", "Line49", "Line52", "Line53", "Line57", "Line58", "Line60", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line61", "Line65", "Line66", "Line69", "Line70", "Line71", "Line52_1", "Line53_1", "Line54_1", "Line64", "L5841", "L5839");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "L5839Over", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line47_1", "Line50", "Line56", "Line41_1", "Line63_1", "L9_3", "L9_7", "L9_2", "L9_4", "L9_6", "L9_8", "Line11_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L58365Over", "L5841Over", "L5848Tot");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L5848Tot");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line19_1", "LineIncTOSI", "L5838");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5839Over", "L58365Over", "L5841Over");
             }
         }
         [Serializable]
@@ -2999,7 +3009,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(string), "Rel2", "DY2", "DM2", "DD2", "Sin2", "Fn3", "Rel3", "DY3", "DM3", "DD3", "Sin3", "Fn4");
                 ZenleRexDB.AddColumns(this, typeof(string), "Rel4", "DY4", "DM4", "DD4", "Sin4");
-                ZenleRexDB.AddColumns(this, typeof(double), "Fn1", "Rel1", "DY1", "DM1", "DD1", "Sin1", "Fn2");
+                ZenleRexDB.AddColumns(this, typeof(string), "Fn1", "Rel1", "DY1", "DM1", "DD1", "Sin1", "Fn2");
             }
         }
         [Serializable]
@@ -3251,10 +3261,11 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L8_2", "L8_4", "L8_6", "L8_8", "Line10_1", "Line10_2", "L58315", "L58316", "L5860_1", "Tot7", "Line36_1", "Line42_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line73", "Line74", "Line69_1", "Line44", "Line46_1", "Line49", "Line52", "Line53", "Line57", "Line58", "Line60", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line61", "Line65", "Line66", "Line69", "Line70", "Line71", "Line52_1", "Line53_1", "Line54_1", "Line64", "L5841", "L5839");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "L5839Over", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line47_1", "Line50", "Line56", "Line41_1", "Line63_1", "L9_3", "L9_7", "L9_2", "L9_4", "L9_6", "L9_8", "Line11_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L58365Over", "L5841Over", "L5848Tot");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L5848Tot");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line19_1", "LineIncTOSI", "L5838");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5839Over", "L58365Over", "L5841Over");
             }
         }
         [Serializable]
@@ -3372,13 +3383,14 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L5527", "L5230", "L5522", "L5461", "L5549", "L5548", "L9903", "L5565", "L51051", "SPL236n", "L5368N", "L5368");
                 ZenleRexDB.AddColumns(this, typeof(double), "L5345", "L5347", "L5507", "L5344", "L6089", "L9907", "L9917", "L5773", "L5031", "L308", "L310", "L5032");
                 ZenleRexDB.AddColumns(this, typeof(double), "L9922", "L9914", "L6326", "L8001", "L5351", "L5330", "L5034", "L5033", "L5033P", "L5034P", "L371", "L52080");
-                ZenleRexDB.AddColumns(this, typeof(double), "L17700", "L9909", "L9910", "L9912", "L9911", "L5554", "L5478", "L5030", "L5540", "L5349", "L5350", "L9913");
-                ZenleRexDB.AddColumns(this, typeof(double), "L5230_1", "L5230_2", "L5230_3", "L5347_1", "L5347_2", "L5522_3", "L9919", "L9909_1", "L9909_2", "Old121", "L5529", "L5029");
+                ZenleRexDB.AddColumns(this, typeof(double), "L9909", "L9910", "L9912", "L9911", "L5554", "L5478", "L5030", "L5540", "L5349", "L5350", "L9913");
+                ZenleRexDB.AddColumns(this, typeof(double), "L5230_1", "L5230_2", "L5230_3", "L5347_1", "L5347_2", "L9919", "L9909_1", "L9909_2", "Old121", "L5529", "L5029");
                 ZenleRexDB.AddColumns(this, typeof(double), "L5028", "L5027", "Line312", "L5026", "L9972", "L9971", "L53650", "L50341", "L50331", "L373", "L399", "L5555");
-                ZenleRexDB.AddColumns(this, typeof(double), "L5532_1", "L5532", "ClrCCB", "L5122", "L5123", "L5479", "L260TOSI", "L5345_1", "L5345_2", "L5522_2", "L5522_b", "NAC");
-                ZenleRexDB.AddColumns(this, typeof(double), "L488", "DTchg", "L9905", "Device", "Not1stRet");
+                ZenleRexDB.AddColumns(this, typeof(double), "L5532_1", "L5532", "L5122", "L5123", "L5479", "L260TOSI", "L5345_1", "L5345_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "L488", "DTchg", "Device", "Not1stRet");
                 ZenleRexDB.AddColumns(this, typeof(string), "L5522_1", "MrtChDt", "L6327", "AFRdt", "MYtax", "L5522_4", "L5522_5", "ForAddrCRA", "IndAct", "Organ", "DeadTaxtInd", "L490");
                 ZenleRexDB.AddColumns(this, typeof(string), "IndAct2", "ForPrt", "ForPrt2", "L121S", "L5527_1", "CAIR_NO", "CAIR", "CAIR2", "T1Lang", "RL90P");
+                ZenleRexDB.AddColumns(this, typeof(string), "L17700", "L5522_3", "ClrCCB", "L5522_2", "L5522_b", "NAC", "L9905");
             }
         }
         [Serializable]
@@ -3425,10 +3437,11 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L8_2", "L8_4", "L8_6", "L8_8", "Line10_1", "Line10_2", "L58315", "L58316", "L5860_1", "Tot7", "Line36_1", "Line42_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line73", "Line74", "Line69_1", "Line44", "Line46_1", "Line49", "Line52", "Line53", "Line57", "Line58", "Line60", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line61", "Line65", "Line66", "Line69", "Line70", "Line71", "Line52_1", "Line53_1", "Line54_1", "Line64", "L5841", "L5839");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "L5839Over", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line47_1", "Line50", "Line56", "Line41_1", "Line63_1", "L9_3", "L9_7", "L9_2", "L9_4", "L9_6", "L9_8", "Line11_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L58365Over", "L5841Over", "L5848Tot");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L5848Tot");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line19_1", "LineIncTOSI", "L5838");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5839Over", "L58365Over", "L5841Over");
             }
         }
         [Serializable]
@@ -3646,10 +3659,11 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L8_2", "L8_4", "L8_6", "L8_8", "Line10_1", "Line10_2", "L58315", "L58316", "L5860_1", "Tot7", "Line36_1", "Line42_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line73", "Line74", "Line69_1", "Line44", "Line46_1", "Line49", "Line52", "Line53", "Line57", "Line58", "Line60", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line61", "Line65", "Line66", "Line69", "Line70", "Line71", "Line52_1", "Line53_1", "Line54_1", "Line64", "L5841", "L5839");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "L5839Over", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line47_1", "Line50", "Line56", "Line41_1", "Line63_1", "L9_3", "L9_7", "L9_2", "L9_4", "L9_6", "L9_8", "Line11_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L58365Over", "L5841Over", "L5848Tot");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L5848Tot");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line19_1", "LineIncTOSI", "L5838");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5839Over", "L58365Over", "L5841Over");
             }
         }
         [Serializable]
@@ -3845,10 +3859,11 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L8_2", "L8_4", "L8_6", "L8_8", "Line10_1", "Line10_2", "L58315", "L58316", "L5860_1", "Tot7", "Line36_1", "Line42_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line73", "Line74", "Line69_1", "Line44", "Line46_1", "Line49", "Line52", "Line53", "Line57", "Line58", "Line60", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line61", "Line65", "Line66", "Line69", "Line70", "Line71", "Line52_1", "Line53_1", "Line54_1", "Line64", "L5841", "L5839");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "L5839Over", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line47_1", "Line50", "Line56", "Line41_1", "Line63_1", "L9_3", "L9_7", "L9_2", "L9_4", "L9_6", "L9_8", "Line11_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L58365Over", "L5841Over", "L5848Tot");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L5848Tot");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line19_1", "LineIncTOSI", "L5838");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5839Over", "L58365Over", "L5841Over");
             }
         }
         [Serializable]
@@ -3941,10 +3956,11 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L8_2", "L8_4", "L8_6", "L8_8", "Line10_1", "Line10_2", "L58315", "L58316", "L5860_1", "Tot7", "Line36_1", "Line42_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line73", "Line74", "Line69_1", "Line44", "Line46_1", "Line49", "Line52", "Line53", "Line57", "Line58", "Line60", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line61", "Line65", "Line66", "Line69", "Line70", "Line71", "Line52_1", "Line53_1", "Line54_1", "Line64", "L5841", "L5839");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "L5839Over", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line47_1", "Line50", "Line56", "Line41_1", "Line63_1", "L9_3", "L9_7", "L9_2", "L9_4", "L9_6", "L9_8", "Line11_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L58365Over", "L5841Over", "L5848Tot");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L5848Tot");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line19_1", "LineIncTOSI", "L5838");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5839Over", "L58365Over", "L5841Over");
             }
         }
         [Serializable]
@@ -4071,10 +4087,11 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L8_2", "L8_4", "L8_6", "L8_8", "Line10_1", "Line10_2", "L58315", "L58316", "L5860_1", "Tot7", "Line36_1", "Line42_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line73", "Line74", "Line69_1", "Line44", "Line46_1", "Line49", "Line52", "Line53", "Line57", "Line58", "Line60", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line61", "Line65", "Line66", "Line69", "Line70", "Line71", "Line52_1", "Line53_1", "Line54_1", "Line64", "L5841", "L5839");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "L5839Over", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line47_1", "Line50", "Line56", "Line41_1", "Line63_1", "L9_3", "L9_7", "L9_2", "L9_4", "L9_6", "L9_8", "Line11_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L58365Over", "L5841Over", "L5848Tot");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L5848Tot");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line19_1", "LineIncTOSI", "L5838");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5839Over", "L58365Over", "L5841Over");
             }
         }
         [Serializable]
@@ -4108,10 +4125,11 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line16", "Line31", "Line36", "Clear", "Line1", "Line2", "Line3", "Line5", "Line6", "Line7", "Line8", "Line9");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line16", "Line31", "Line36", "Line1", "Line2", "Line3", "Line5", "Line6", "Line7", "Line8", "Line9");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line10", "Line11", "Line12", "Line13", "Line41", "Line14", "Line15", "Line17", "Line19", "Line20", "Line21", "Line22");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line23", "Line25", "Line26", "Line24", "Line27", "Line28", "Line29", "Line30", "Line32", "Line33", "Line34", "Line35");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line37", "Line38", "Line40");
+                ZenleRexDB.AddColumns(this, typeof(string), "Clear");
             }
         }
         [Serializable]
@@ -4191,8 +4209,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "L6110", "L6112", "L6121", "L6123", "L6113", "L6118", "L6119", "L6114");
+                ZenleRexDB.AddColumns(this, typeof(double), "L6110", "L6112", "L6121", "L6123");
                 ZenleRexDB.AddColumns(this, typeof(string), "L6108");
+                ZenleRexDB.AddColumns(this, typeof(string), "L6113", "L6118", "L6119", "L6114");
             }
         }
         [Serializable]
@@ -4299,7 +4318,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "RentAmt", "NbMonths");
+                ZenleRexDB.AddColumns(this, typeof(double), "RentAmt");
+                ZenleRexDB.AddColumns(this, typeof(int), "NbMonths");
             }
         }
         [Serializable]
@@ -4448,10 +4468,11 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L8_2", "L8_4", "L8_6", "L8_8", "Line10_1", "Line10_2", "L58315", "L58316", "L5860_1", "Tot7", "Line36_1", "Line42_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line73", "Line74", "Line69_1", "Line44", "Line46_1", "Line49", "Line52", "Line53", "Line57", "Line58", "Line60", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line61", "Line65", "Line66", "Line69", "Line70", "Line71", "Line52_1", "Line53_1", "Line54_1", "Line64", "L5841", "L5839");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "L5839Over", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line47_1", "Line50", "Line56", "Line41_1", "Line63_1", "L9_3", "L9_7", "L9_2", "L9_4", "L9_6", "L9_8", "Line11_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L58365Over", "L5841Over", "L5848Tot");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L5848Tot");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line19_1", "LineIncTOSI", "L5838");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5839Over", "L58365Over", "L5841Over");
             }
         }
         [Serializable]
@@ -4564,7 +4585,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Prof", "Line135", "Line137", "Line139", "Line141", "Line143", "SocA", "Line144", "Line145", "Line146", "TaxYear");
+                ZenleRexDB.AddColumns(this, typeof(double), "Prof", "Line135", "Line137", "Line139", "Line141", "Line143", "SocA", "Line144", "Line145", "Line146");
+                ZenleRexDB.AddColumns(this, typeof(int), "TaxYear");
             }
         }
         [Serializable]
@@ -4907,8 +4929,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "L231D", "L231A", "L231B", "L231C", "Line241_3", "AnxCnt", "IsAmend", "SMS", "AdrCh", "UnlinkRLs");
+                ZenleRexDB.AddColumns(this, typeof(double), "L231D", "L231A", "L231B", "L231C", "Line241_3", "AnxCnt", "IsAmend", "AdrCh", "UnlinkRLs");
                 ZenleRexDB.AddColumns(this, typeof(string), "RefDesc");
+                ZenleRexDB.AddColumns(this, typeof(string), "SMS");
             }
         }
         [Serializable]
@@ -5291,9 +5314,10 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "DiscNumb", "L6505Ov", "L6505", "B1", "B2", "B3", "L6507", "D1", "D2", "D4", "Dtot", "D3");
-                ZenleRexDB.AddColumns(this, typeof(double), "D5", "E1", "F", "Discounted");
+                ZenleRexDB.AddColumns(this, typeof(double), "L6505", "B1", "B2", "B3", "L6507", "D1", "D2", "D4", "Dtot", "D3");
+                ZenleRexDB.AddColumns(this, typeof(double), "D5", "E1", "F");
                 ZenleRexDB.AddColumns(this, typeof(string), "UserAddr1", "UserAddr2", "SnDate", "SnDate2", "DgSign", "L6509Y", "L6509M", "L6509D", "SnTime", "SnTime2");
+                ZenleRexDB.AddColumns(this, typeof(string), "DiscNumb", "L6505Ov", "Discounted");
             }
         }
         [Serializable]
@@ -5669,8 +5693,10 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineA", "LineB1", "LineB2", "LineK1", "LineC1", "LineC2", "LineD", "LineE", "LineF", "LineG", "LineH", "LineI");
-                ZenleRexDB.AddColumns(this, typeof(double), "LineK2", "LineL", "LineO", "LineM", "LineJ", "Unlnk", "TsId");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineK2", "LineL", "LineO", "LineM", "LineJ");
                 ZenleRexDB.AddColumns(this, typeof(string), "TsName");
+                ZenleRexDB.AddColumns(this, typeof(string), "Unlnk");
+                ZenleRexDB.AddColumns(this, typeof(int), "TsId");
             }
         }
         [Serializable]
@@ -6371,7 +6397,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "FillingsTab", "FillingsVal");
-                ZenleRexDB.AddColumns(this, typeof(double), "FillingsHistory", "Fillings");
+                ZenleRexDB.AddColumns(this, typeof(int), "FillingsHistory", "Fillings");
             }
         }
         [Serializable]
@@ -6418,10 +6444,11 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L8_2", "L8_4", "L8_6", "L8_8", "Line10_1", "Line10_2", "L58315", "L58316", "L5860_1", "Tot7", "Line36_1", "Line42_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line73", "Line74", "Line69_1", "Line44", "Line46_1", "Line49", "Line52", "Line53", "Line57", "Line58", "Line60", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line61", "Line65", "Line66", "Line69", "Line70", "Line71", "Line52_1", "Line53_1", "Line54_1", "Line64", "L5841", "L5839");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "L5839Over", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line47_1", "Line50", "Line56", "Line41_1", "Line63_1", "L9_3", "L9_7", "L9_2", "L9_4", "L9_6", "L9_8", "Line11_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L58365Over", "L5841Over", "L5848Tot");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L5848Tot");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line19_1", "LineIncTOSI", "L5838");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5839Over", "L58365Over", "L5841Over");
             }
         }
         [Serializable]
@@ -7199,9 +7226,10 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
-                ZenleRexDB.AddColumns(this, typeof(double), "Elect", "LineA", "Line2B", "Line2C", "Line2A", "Line2D", "Line2G", "LineB", "LineD", "LineF", "Line2O", "Line2K");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineA", "Line2B", "Line2C", "Line2A", "Line2D", "Line2G", "LineB", "LineD", "LineF", "Line2O", "Line2K");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line2I", "Line2J", "Line2L", "Line2H", "LineC", "LineE", "LineG");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line2F", "Line2E", "Line2M", "Line2N");
+                ZenleRexDB.AddColumns(this, typeof(string), "Elect");
             }
         }
         [Serializable]
@@ -7871,8 +7899,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine5 = base.Columns.Add("Line5", typeof(double));
                 this.columnLine11 = base.Columns.Add("Line11", typeof(double));
                 this.columnPartB = base.Columns.Add("PartB", typeof(double));
-                ZenleRexDB.AddColumns(this, typeof(double), "Adress", "Line1_1", "Line1_2", "Line3", "Line4", "Line6", "Line7", "Line8", "Line10", "Line11_1", "Line11_2", "Line13");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line1_1", "Line1_2", "Line3", "Line4", "Line6", "Line7", "Line8", "Line10", "Line11_1", "Line11_2", "Line13");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line14", "Line16");
+                ZenleRexDB.AddColumns(this, typeof(string), "Adress");
             }
             public T1172Row NewT1172Row() { return ((T1172Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T1172Row(builder); }
@@ -8687,7 +8716,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "AddMinus", "NewAmt", "OldAmt", "Delta");
+                ZenleRexDB.AddColumns(this, typeof(double), "NewAmt", "OldAmt", "Delta");
+                ZenleRexDB.AddColumns(this, typeof(string), "AddMinus");
             }
         }
         [Serializable]
@@ -8754,7 +8784,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "DD_BrNu", "DD_InNu", "DD_AcNu");
+                ZenleRexDB.AddColumns(this, typeof(string), "DD_BrNu", "DD_InNu", "DD_AcNu");
             }
         }
         [Serializable]
@@ -9009,8 +9039,9 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "partperc", "UpdTrg", "L9600_1", "L9600_2", "L9600", "L9659", "L9371", "L9372", "L9373", "L9374", "L9375", "L9376");
                 ZenleRexDB.AddColumns(this, typeof(double), "L9377", "L9378", "L9370", "L9421", "L9422", "L9423", "L9424", "L9420", "L9425", "L9426", "L9471", "L9472");
                 ZenleRexDB.AddColumns(this, typeof(double), "L9473", "L9474", "L9470", "L9476", "L9477", "L9520", "L9541", "L9542", "L9540", "L9570", "L9601", "L9604");
-                ZenleRexDB.AddColumns(this, typeof(double), "L9605", "L9659N", "BN1", "BN2", "BN3", "AccMethod", "IndCode");
+                ZenleRexDB.AddColumns(this, typeof(double), "L9605", "L9659N", "BN1", "BN2", "BN3");
                 ZenleRexDB.AddColumns(this, typeof(string), "name", "WbC", "WbPerc", "WbSt1", "WbSt2", "WbSt3", "WbSt4", "WbSt5");
+                ZenleRexDB.AddColumns(this, typeof(string), "AccMethod", "IndCode");
             }
         }
         [Serializable]
@@ -9643,13 +9674,14 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
-                ZenleRexDB.AddColumns(this, typeof(double), "L9954", "L9956", "Line8", "Line9", "Line11", "Line10", "Line12", "Line19", "Line21", "Part2", "Line28", "Line30");
+                ZenleRexDB.AddColumns(this, typeof(double), "L9954", "L9956", "Line8", "Line9", "Line11", "Line10", "Line12", "Line19", "Line21", "Line28", "Line30");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line40", "Line42", "Line1", "Line2", "Line4", "Line5", "Line7", "Line3", "Line6", "Line13", "Line14", "Line15");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line16", "Line17", "Line18", "L19O", "Line20", "Line22", "Line23", "Line24", "Line25", "Line26", "Line27", "Line29");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line16", "Line17", "Line18", "Line20", "Line22", "Line23", "Line24", "Line25", "Line26", "Line27", "Line29");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line31", "Line32", "Line33", "Line34", "Line35", "Line36", "Line37", "Line38", "Line39", "Line41", "Line43", "Line44");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line45", "Line46", "Line47", "Line48", "Line49", "Line50", "Line51", "Line51Q", "Line52", "Line53", "Line54", "Line56");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line55", "Reqd");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line55");
                 ZenleRexDB.AddColumns(this, typeof(string), "L9955", "City", "Prov", "PC", "Jun25", "Street", "PC_frn", "Cntry", "Jun24");
+                ZenleRexDB.AddColumns(this, typeof(string), "Part2", "L19O", "Reqd");
             }
         }
         public partial class T2124P1DataTable : TypedTableBase<T2124P1Row> {
@@ -10467,7 +10499,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "LineB");
+                ZenleRexDB.AddColumns(this, typeof(int), "LineB");
             }
         }
         [Serializable]
@@ -10537,7 +10569,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L1_1", "L1_2", "L1_3", "L3_1", "L3_2", "L3_3", "L21_1", "L21_2", "L21_3", "ForIcn1N", "ForTcn1N", "L433");
                 ZenleRexDB.AddColumns(this, typeof(double), "L431", "ForIcn2N", "ForTcn2N", "ForIcn3N", "ForTcn3N", "ForBIcn1N", "ForBIcn1", "ForBTcn1N", "ForBTcn1", "ForBIcn2N", "ForBIcn2", "ForBTcn2N");
                 ZenleRexDB.AddColumns(this, typeof(double), "ForBTcn2", "ForBIcn3N", "ForBIcn3", "ForBTcn3N", "ForBTcn3", "L439", "L434", "ForTcn1", "ForIcn1", "ForTcn2", "ForIcn2", "ForTcn3");
-                ZenleRexDB.AddColumns(this, typeof(double), "ForIcn3", "ForIts1", "ForTts1", "ForIts2", "ForTts2", "ForIts3", "ForTts3", "Sub11O", "Sub11_1", "Sub11_2", "Sub11_3", "Sub12_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "ForIcn3", "ForIts1", "ForTts1", "ForIts2", "ForTts2", "ForIts3", "ForTts3", "Sub11_1", "Sub11_2", "Sub11_3", "Sub12_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Sub12_2", "Sub12_3", "Line1", "Line2_1", "ForBIncT", "ForBTaxT", "L51_1", "L51_2", "L51_3", "Line5_1", "L4_1", "L4_2");
                 ZenleRexDB.AddColumns(this, typeof(double), "L4_3", "Line4", "Line2_2", "Line5_2", "Line2_3", "Line2", "L2_1", "L2_2", "L2_3", "Line3", "Line5_3", "Line5");
                 ZenleRexDB.AddColumns(this, typeof(double), "L5_1", "L5_2", "L5_3", "L7_1", "L6_1", "L7_2", "L6_2", "L7_3", "L6_3", "L81_1", "L81_2", "L81_3");
@@ -10545,6 +10577,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "LP4_2", "LP4_3", "P2_1", "P2_2", "P2_3", "P3_1", "P3_2", "P3_3", "P41_1", "P41_2", "P41_3", "P5_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "P5_2", "P5_3", "LP5");
                 ZenleRexDB.AddColumns(this, typeof(string), "Countries", "ForNm1", "ForNm2", "ForNm3");
+                ZenleRexDB.AddColumns(this, typeof(string), "Sub11O");
             }
         }
         [Serializable]
@@ -10620,7 +10653,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
-                ZenleRexDB.AddColumns(this, typeof(double), "Col1", "Zone", "trip", "Col2", "Col3", "Col4", "Col5", "Col6", "Col7");
+                ZenleRexDB.AddColumns(this, typeof(double), "Col1", "trip", "Col2", "Col3", "Col4", "Col5", "Col6", "Col7");
+                ZenleRexDB.AddColumns(this, typeof(string), "Zone");
             }
         }
         [Serializable]
@@ -10655,9 +10689,11 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line10", "Line28_3", "EmpNm");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line20", "Line14", "Line17", "Line55", "RLId", "Line28_1", "Line24", "Line26", "Line81", "Line16", "Line45", "Line29");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line20", "Line14", "Line17", "Line55", "Line24", "Line26", "Line81", "Line16", "Line45", "Line29");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line22", "Line56", "Line18", "Line17A", "Line16A", "Line44", "Line42", "Line46", "Line39", "Line41", "Line85", "Line87");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line71", "Line43", "Line91", "Line92", "Line52", "Line66", "Line67", "Line78", "Line33", "Line80");
+                ZenleRexDB.AddColumns(this, typeof(int), "RLId");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line28_1");
             }
         }
         [Serializable]
@@ -10691,7 +10727,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
-                ZenleRexDB.AddColumns(this, typeof(double), "RLId", "Line14", "Line16", "Line18", "Line20", "Line17", "Line22");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line14", "Line16", "Line18", "Line20", "Line17", "Line22");
+                ZenleRexDB.AddColumns(this, typeof(int), "RLId");
             }
         }
         [Serializable]
@@ -10725,8 +10762,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
-                ZenleRexDB.AddColumns(this, typeof(double), "RLId", "Line22", "Line24", "Line26", "Line28", "Line30");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line22", "Line24", "Line26", "Line28", "Line30");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc");
+                ZenleRexDB.AddColumns(this, typeof(int), "RLId");
             }
         }
         [Serializable]
@@ -10760,9 +10798,10 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
-                ZenleRexDB.AddColumns(this, typeof(double), "RLId", "Line13", "Line13_1", "Line13_2", "Line18", "Line34", "Line14", "Line15", "Line16", "Line17", "Line17_1", "Line19");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line13", "Line13_1", "Line13_2", "Line18", "Line34", "Line14", "Line15", "Line16", "Line17", "Line17_1", "Line19");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line30", "Perc", "ExRate", "Line11", "Line25", "Line19_1");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Line27", "Cname", "Joined", "JoinSeq");
+                ZenleRexDB.AddColumns(this, typeof(int), "RLId");
             }
         }
         [Serializable]
@@ -10796,7 +10835,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Year", "L6765", "Amt1", "Amt2", "Amt3", "Amt4", "Amt5", "Amt6", "Amt7", "Amt8", "Amt9");
+                ZenleRexDB.AddColumns(this, typeof(double), "L6765", "Amt1", "Amt2", "Amt3", "Amt4", "Amt5", "Amt6", "Amt7", "Amt8", "Amt9");
+                ZenleRexDB.AddColumns(this, typeof(string), "Year");
             }
         }
         [Serializable]
@@ -10831,7 +10871,8 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "CapG", "Line14", "Line17", "Line13", "Joined", "JoinSeq");
-                ZenleRexDB.AddColumns(this, typeof(double), "RLId", "Line16", "Line20", "Line21", "Line21_1", "Perc", "ExRate");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line16", "Line20", "Line21", "Line21_1", "Perc", "ExRate");
+                ZenleRexDB.AddColumns(this, typeof(int), "RLId");
             }
         }
         [Serializable]
@@ -10909,9 +10950,10 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line1", "Line2", "Line2_1", "Line3", "Line4", "Line5", "Line6", "Line6_1", "Line7", "Line8", "Line9", "Line10");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line11", "Line11_a", "Line11_b", "Line12", "Line13", "Line14", "Line15_1", "Line16_1", "Line17_1", "Line18_1", "Line15", "Line16");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line17", "Line18", "Line19", "Line20", "Line21", "Line22", "Line22_1", "Line23", "Line24", "Line25", "Line26", "Line27");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line28", "Line29", "Line30", "Line31", "Q1", "Q20", "Q21");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line28", "Line29", "Line30", "Line31");
                 ZenleRexDB.AddColumns(this, typeof(string), "Q2", "Q3", "Q4", "Q5", "Q6", "Q7", "Q8", "Q9", "Q10", "Q11", "Q12", "Q13");
                 ZenleRexDB.AddColumns(this, typeof(string), "Q14", "Q15", "Q16", "Q17", "Q18", "Q19");
+                ZenleRexDB.AddColumns(this, typeof(string), "Q1", "Q20", "Q21");
             }
         }
         [Serializable]
@@ -15370,7 +15412,8 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line34", "Line42", "Line35", "Line38", "Line49", "Line52", "Line53", "Line54", "Line57", "Line58", "Line59", "Line60");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line56N", "P74", "P75", "Line89", "P641", "P642", "P661", "P662", "P681", "P682", "P701", "P702");
                 ZenleRexDB.AddColumns(this, typeof(double), "P721", "P722", "P761", "P762", "P781", "P782", "P801", "P802", "P821", "P822", "P831", "P832");
-                ZenleRexDB.AddColumns(this, typeof(double), "P841", "P842", "P85", "P87", "Line88", "Line90", "Line51");
+                ZenleRexDB.AddColumns(this, typeof(double), "P841", "P842", "P85", "P87", "Line88", "Line90");
+                ZenleRexDB.AddColumns(this, typeof(int), "Line51");
             }
         }
         [Serializable]
@@ -15886,9 +15929,10 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "SMS", "Line10_3", "Line10_4", "Line10_5", "L551", "Line123", "Line199", "Line275", "Line299", "Line399", "Line470", "Line476");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line478", "Line477", "Line479", "FileTm", "SnTime");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line10_3", "Line10_4", "Line10_5", "L551", "Line123", "Line199", "Line275", "Line299", "Line399", "Line470", "Line476");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line478", "Line477", "Line479");
                 ZenleRexDB.AddColumns(this, typeof(string), "email", "SnDate");
+                ZenleRexDB.AddColumns(this, typeof(string), "SMS", "FileTm", "SnTime");
             }
         }
         [Serializable]
@@ -16025,7 +16069,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq", "L23_1", "L23_2");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "L23_1", "L23_2");
                 ZenleRexDB.AddColumns(this, typeof(string), "RType2", "RType3", "RType1", "L12_1", "L10", "L21_1", "L22_1", "L21_2", "L22_2", "L11_2", "L11_3", "L12");
                 ZenleRexDB.AddColumns(this, typeof(string), "L13", "L14");
                 ZenleRexDB.AddColumns(this, typeof(double), "L104", "L112", "L201", "L203", "L210", "L211", "L221", "L202N", "L220N", "L204_1N", "L204", "L206");
@@ -16034,6 +16078,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L311_1", "L311_2", "L313N", "L314N", "L102N", "L102", "L105N", "L105", "L113N", "L113", "L114N", "L114");
                 ZenleRexDB.AddColumns(this, typeof(double), "L120N", "L120", "L101", "L52", "L103", "L106", "L110", "L111", "L115", "L116", "L117", "L121");
                 ZenleRexDB.AddColumns(this, typeof(double), "L202", "L205", "L213", "L214", "L220", "L204_1", "L302", "L305", "L313", "L314", "L320", "L304_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
             }
         }
         [Serializable]
@@ -16066,10 +16111,11 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq", "L24");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "L24");
                 ZenleRexDB.AddColumns(this, typeof(string), "L22", "L23", "L30", "L30_1", "L30_2", "L41", "L41_1", "L41_2", "L31", "L32_1", "L32_2", "L33");
                 ZenleRexDB.AddColumns(this, typeof(string), "L34", "L42_1", "L42_2");
                 ZenleRexDB.AddColumns(this, typeof(double), "L35", "L36", "L43", "L44");
+                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
             }
         }
         [Serializable]
@@ -16350,11 +16396,12 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Amt_T", "Amt_1", "Amt_2", "Amt_3", "Amt_4", "Amt_5", "Amt_6", "Amt_7", "Amt_8", "V900", "TVQ1_1", "TVQ2_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "TVQ1_2", "TVQ2_2", "TVQ1_3", "TVQ2_3", "TVQ1_4", "TVQ2_4", "TVQ1_5", "TVQ2_5", "TVQ1_6", "TVQ2_6", "TVQ1_7", "TVQ2_7");
                 ZenleRexDB.AddColumns(this, typeof(double), "TVQ1_8", "TVQ2_8");
                 ZenleRexDB.AddColumns(this, typeof(string), "Sole", "Co_Par", "TVQ_1", "TVQ_2", "TVQ_3", "TVQ_4", "TVQ_5", "TVQ_6", "TVQ_7", "TVQ_8");
+                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
             }
         }
         [Serializable]
@@ -16678,10 +16725,11 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Amt_3", "Amt_4", "Amt_5", "Amt_6", "Amt_7", "TVQ1_3", "TVQ2_3", "TVQ1_4", "TVQ2_4", "TVQ1_5", "TVQ2_5", "TVQ1_6");
                 ZenleRexDB.AddColumns(this, typeof(double), "TVQ2_6", "TVQ1_7", "TVQ2_7");
                 ZenleRexDB.AddColumns(this, typeof(string), "TVQ_3", "TVQ_4", "TVQ_5", "TVQ_6", "TVQ_7");
+                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
             }
         }
         [Serializable]
@@ -16714,8 +16762,9 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Amt_3", "Amt_4", "Amt_5", "Amt_6", "Amt_7");
+                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
             }
         }
         [Serializable]
@@ -16748,10 +16797,11 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Amt_3", "Amt_4", "Amt_5", "Amt_6", "Amt_7", "TVQ1_3", "TVQ2_3", "TVQ1_4", "TVQ2_4", "TVQ1_5", "TVQ2_5", "TVQ1_6");
                 ZenleRexDB.AddColumns(this, typeof(double), "TVQ2_6", "TVQ1_7", "TVQ2_7");
                 ZenleRexDB.AddColumns(this, typeof(string), "TVQ_3", "TVQ_4", "TVQ_5", "TVQ_6", "TVQ_7");
+                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
             }
         }
         [Serializable]
@@ -16835,10 +16885,11 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "LT_6", "L1_4", "L1_2", "L1_3", "L2_4", "L2_2", "L2_3", "L3_4", "L3_2", "L3_3", "L4_4", "L4_2");
                 ZenleRexDB.AddColumns(this, typeof(double), "L4_3", "L5_4", "L5_2", "L5_3", "L6_4", "L6_2", "L6_3", "LT_2", "LT_3", "LT_4", "L1_5", "L2_5");
                 ZenleRexDB.AddColumns(this, typeof(double), "L3_5", "L4_5", "L5_5", "L6_5", "LT_5", "L1_6", "L2_6", "L3_6", "L4_6", "L5_6", "L6_6");
+                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
             }
         }
         [Serializable]
@@ -16904,7 +16955,8 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
             }
         }
         [Serializable]
@@ -17539,7 +17591,8 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(string), "L5A", "Claim", "L4_2", "IsHome", "L4_1", "L5", "L6");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line38", "Line35", "Line25", "Line26", "Line27", "Line28", "Line29", "Line30", "Line37", "Line26A", "Line36", "L4_3");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line38", "Line35", "Line25", "Line26", "Line27", "Line28", "Line29", "Line30", "Line37", "Line26A", "Line36");
+                ZenleRexDB.AddColumns(this, typeof(string), "L4_3");
             }
         }
         [Serializable]
@@ -18066,9 +18119,10 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "L620", "L624", "L622", "L623", "L625", "L627", "L628", "L626", "L635", "L629", "L630");
                 ZenleRexDB.AddColumns(this, typeof(string), "L630ov");
+                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
             }
         }
         [Serializable]
@@ -18101,9 +18155,10 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(string), "L110C_1", "L50", "L51", "L110C_2", "L110C_3", "L60", "L61", "L62", "L63", "L64");
                 ZenleRexDB.AddColumns(this, typeof(double), "L130", "L110_1", "L110_2", "L111", "L110_3", "L111_5", "L126", "L128");
+                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
             }
         }
         [Serializable]
@@ -18136,7 +18191,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "L264", "L314", "L315", "L317", "L319", "L201", "L200_1", "L200_2", "L200_3", "L200_4", "L200_5", "L200_6");
                 ZenleRexDB.AddColumns(this, typeof(double), "L200_7", "L200_8", "L200_9", "L248", "L210", "L212", "L220", "L222", "L228", "L234", "L234_2", "L234_3");
                 ZenleRexDB.AddColumns(this, typeof(double), "L240", "L242", "L246", "L248_1", "L250", "L248_2", "L248_3", "L248_4", "L256", "L250_12", "L250_9", "L250_10");
@@ -18145,6 +18200,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L283", "L282", "L284", "L285", "L286", "L300", "L301", "L300_1", "L303_1", "L303", "L304", "L302");
                 ZenleRexDB.AddColumns(this, typeof(double), "L306", "L305", "L316", "L317_1", "L318", "L330");
                 ZenleRexDB.AddColumns(this, typeof(string), "L275", "L200C_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
             }
         }
         [Serializable]
@@ -18177,9 +18233,10 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(string), "L409");
                 ZenleRexDB.AddColumns(this, typeof(double), "L457", "L401_9", "L411_9", "L421_9", "L431_9", "L441_9", "L451_9", "L460", "L458");
+                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
             }
         }
         [Serializable]
@@ -18212,10 +18269,12 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(string), "L6", "L7", "L8", "Abri", "L22_1", "L22_2", "L24_1", "L24_2", "L28", "L30", "L40", "L41");
                 ZenleRexDB.AddColumns(this, typeof(string), "L42");
-                ZenleRexDB.AddColumns(this, typeof(double), "L38", "L110", "L114", "L118", "L113", "L116", "L120", "L20");
+                ZenleRexDB.AddColumns(this, typeof(double), "L38", "L110", "L114", "L118", "L113", "L116", "L120");
+                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(string), "L20");
             }
         }
         [Serializable]
@@ -18248,11 +18307,12 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "L130", "L264", "L255", "L240", "L220", "L122", "L124", "L126", "L128", "L142", "L132", "L134");
                 ZenleRexDB.AddColumns(this, typeof(double), "L136", "L138", "L140", "L146", "L144", "L148", "L218", "L248", "L200", "L202", "L204", "L206");
                 ZenleRexDB.AddColumns(this, typeof(double), "L208", "L210", "L212", "L214", "L216", "L222", "L224", "L226", "L228", "L230", "L232", "L234");
                 ZenleRexDB.AddColumns(this, typeof(double), "L236", "L238", "L239", "L242", "L246", "L250", "L252", "L254", "L253", "L256", "L264_1", "L258");
+                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
             }
         }
         public partial class TP80P3DataTable : TypedTableBase<TP80P3Row> {
@@ -18472,9 +18532,10 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "L524", "L500", "L502", "L501", "L514", "L505", "L506", "L508", "L510", "L512", "L518", "L516");
                 ZenleRexDB.AddColumns(this, typeof(double), "L522", "L526_1", "L526", "L527", "L530", "L528", "L532", "L534", "L536", "L527_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
             }
         }
         [Serializable]
@@ -18737,7 +18798,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "ForeignProperty", "Line141", "Line117", "Line125", "Line122", "Line135N", "Line137N", "Line127", "Line145", "Line120", "L10105", "Line162");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line141", "Line117", "Line125", "Line122", "Line135N", "Line137N", "Line127", "Line145", "Line120", "L10105", "Line162");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line164", "Line166", "Line168", "Line170", "Line101", "Line104", "Line180", "Line128", "Line139N", "Line141N", "Line143N", "Line129_2");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line129_3", "L12905", "L12906", "Line117_1", "T5013RN", "T5013RG", "L160N", "L126N", "Line126", "Line160", "T5013FG", "T5013FN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line141_1", "Line168N", "T5013BG", "Line135", "T5013BN", "Line162N", "T5013CG", "Line139", "T5013CN", "Line166N", "T5013PG", "Line137");
@@ -18746,6 +18807,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line146", "L11905_1", "L11905", "L11905_2", "Line129_1", "Line129_4", "Line144", "L12702", "L12701", "Tot1", "Tot2", "Tot3");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineSE", "Line147", "L5292N", "L5292", "L5293N", "L5293", "L5263N", "L5267N", "L5293Nil", "L5292Nil", "L5263Nil", "L5267Nil");
                 ZenleRexDB.AddColumns(this, typeof(string), "PrevYF266");
+                ZenleRexDB.AddColumns(this, typeof(string), "ForeignProperty");
             }
         }
         [Serializable]
@@ -18779,12 +18841,13 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "SpouseSIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "SpouseSelfEmployed", "SpouceNetIncome", "SpouceUCCR", "SpouceRDSPR", "SpouceUCCB", "SpouceRDSPI", "PostBankruptInc", "GSTCredit", "ResDec31", "Tlicho2", "TaxYear", "Citizen");
-                ZenleRexDB.AddColumns(this, typeof(double), "Confirmation", "FileTmDt", "SpouseNoInc", "NetExlude", "Title", "ResCur", "ResSelf", "ThemeCL", "MaritStChg");
+                ZenleRexDB.AddColumns(this, typeof(double), "SpouceNetIncome", "SpouceUCCR", "SpouceRDSPR", "SpouceUCCB", "SpouceRDSPI", "PostBankruptInc", "TaxYear");
+                ZenleRexDB.AddColumns(this, typeof(double), "ResCur", "ThemeCL");
                 ZenleRexDB.AddColumns(this, typeof(string), "MaritalStatus", "SpouseDOD", "DateOfBankrupt", "EntryDate", "DateOfDeath", "SpouseDOB", "LastName", "FirstName", "DateOfBirth", "AptNumb", "StreetNumb", "City");
                 ZenleRexDB.AddColumns(this, typeof(string), "ProvTerr", "PostalCode", "SpouseFirstName", "SpouseLastName", "FullAddress", "StreetName", "PoBox", "RR", "PhoneHome", "PhoneWork", "PhExt", "DepartureDate");
                 ZenleRexDB.AddColumns(this, typeof(string), "Language", "CareOf", "Initial", "AdrCh", "MovDt", "Email", "StName", "Tlicho", "FirstNationId", "NameInit", "StreetNo", "ElectionsCanada");
                 ZenleRexDB.AddColumns(this, typeof(string), "LinkedReturn", "NameChanged", "SpouseEntryDate");
+                ZenleRexDB.AddColumns(this, typeof(string), "SpouseSelfEmployed", "GSTCredit", "ResDec31", "Tlicho2", "Citizen", "Confirmation", "FileTmDt", "SpouseNoInc", "NetExlude", "Title", "ResSelf", "MaritStChg");
             }
         }
         [Serializable]
@@ -18869,8 +18932,9 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line427", "Line425", "Line426", "Line406_1", "Line429", "Line410", "Line406", "Line415", "Line420", "Line409", "Line431", "Line433");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line433_2", "Line433_3", "L2038", "Line414", "Line405", "Line412", "Line418_1", "Line424", "Line429TOSI", "Line416", "Line417", "Line418");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line424_1", "Line350", "L427Over", "Line428", "Tot1", "Tot2", "Line413", "Tot3", "Line406_3", "Line406_2", "Line418_3", "Line418_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line424_1", "Line350", "Line428", "Tot1", "Tot2", "Line413", "Tot3", "Line406_3", "Line406_2", "Line418_3", "Line418_2");
                 ZenleRexDB.AddColumns(this, typeof(double), "CNDPrt");
+                ZenleRexDB.AddColumns(this, typeof(string), "L427Over");
             }
         }
         [Serializable]
@@ -19008,10 +19072,12 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line2P", "Line3_1", "Line6_1", "L345", "Line3_3", "Line3_2", "Line3_4", "Line6_3", "Line6_2", "Line6_4", "Line2_1", "Line2");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line2P", "Line2_1", "Line2");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line2_2", "Line3", "Line5", "Line4", "Line6", "Line8", "L32001", "Line9", "Line1", "Line10", "Line11", "Line12");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line13", "Line14", "Line15", "Line16", "Line18", "Line19", "Line20", "Line21", "Line22", "Line23", "Line24", "Line25");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line17", "Line24_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line17");
+                ZenleRexDB.AddColumns(this, typeof(int), "Line3_1", "Line6_1", "Line3_3", "Line3_2", "Line3_4", "Line6_3", "Line6_2", "Line6_4");
+                ZenleRexDB.AddColumns(this, typeof(string), "L345", "Line24_1");
             }
         }
         [Serializable]
@@ -19465,9 +19531,9 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line10", "Line1", "Limit", "Line6", "HBPmin", "Line7", "LLPmin", "Line11", "Line2", "Line3", "Line4", "Line5_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line5", "Line8", "Line9", "LimitT", "Line12", "Line13", "Line11_1", "Line11_2", "Line14", "Line15", "Line17", "Line16");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line18");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line5", "Line8", "Line9", "LimitT", "Line12", "Line13", "Line11_1", "Line11_2", "Line14", "Line15", "Line17");
                 ZenleRexDB.AddColumns(this, typeof(string), "MaxIt");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line16", "Line18");
             }
         }
         [Serializable]
@@ -19538,7 +19604,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line1", "Line2");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line2");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line1");
             }
         }
         [Serializable]
@@ -19674,9 +19741,10 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
-                ZenleRexDB.AddColumns(this, typeof(double), "RLId", "Line50", "Line32", "Line21", "Line37", "Line30", "Line30_1", "Line22", "Line24", "Line25", "Line25_1", "Line31");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line50", "Line32", "Line21", "Line37", "Line30", "Line30_1", "Line22", "Line24", "Line25", "Line25_1", "Line31");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line33", "Line34", "Perc", "Line57", "Line55", "Line26", "Line52", "Line53", "Line54", "Line56", "Line58", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Cname", "Joined", "JoinSeq");
+                ZenleRexDB.AddColumns(this, typeof(int), "RLId");
             }
         }
         [Serializable]
@@ -19710,11 +19778,12 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
-                ZenleRexDB.AddColumns(this, typeof(double), "RLId", "Line32", "Line46", "Line197", "Line198", "Line199", "Line202", "Line203", "Line204", "Line205", "Line201_1", "Line211");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line32", "Line46", "Line197", "Line198", "Line199", "Line202", "Line203", "Line204", "Line205", "Line201_1", "Line211");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line107", "Line132", "Line131", "Line48", "Line48P", "Line104", "Line105", "Line42", "Line40", "Line106", "Line130", "Line16");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line133", "Line123", "Line24", "Line18", "Line109", "Line201", "Line15", "Line28_1", "Line118", "Line119", "Line127", "Line152");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line156", "Line26", "Line27", "Line30", "Line117", "Line125", "Line129", "Line134", "Line150", "Line154", "Line28", "Line200");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line22", "Line20", "Line133_1", "Line24_1", "Line135", "Line34", "Line116", "Line105_1");
+                ZenleRexDB.AddColumns(this, typeof(int), "RLId");
             }
         }
         [Serializable]
@@ -19815,8 +19884,10 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq", "Line21", "Line23");
-                ZenleRexDB.AddColumns(this, typeof(double), "RLId", "Line14", "Line15", "Line16", "Line17", "Line18", "Line19", "Line20", "Line21b");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line14", "Line15", "Line16", "Line17", "Line18", "Line19", "Line20");
                 ZenleRexDB.AddColumns(this, typeof(string), "Unlnk");
+                ZenleRexDB.AddColumns(this, typeof(int), "RLId");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line21b");
             }
         }
         [Serializable]
@@ -19850,9 +19921,10 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
-                ZenleRexDB.AddColumns(this, typeof(double), "RLId", "Line36", "Line23", "Line7", "Line30", "Line14", "Line18", "Line37", "Line22", "Line24", "Line21", "Line15");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line36", "Line23", "Line7", "Line30", "Line14", "Line18", "Line37", "Line22", "Line24", "Line21", "Line15");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line17", "Line33");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc");
+                ZenleRexDB.AddColumns(this, typeof(int), "RLId");
             }
         }
         [Serializable]
@@ -19886,8 +19958,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
-                ZenleRexDB.AddColumns(this, typeof(double), "RLId", "Line34", "Line35", "Line37", "Line36", "Line39");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line34", "Line35", "Line37", "Line36", "Line39");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc");
+                ZenleRexDB.AddColumns(this, typeof(int), "RLId");
             }
         }
         [Serializable]
@@ -19921,8 +19994,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
-                ZenleRexDB.AddColumns(this, typeof(double), "RLId", "Line16", "Line20", "Line22", "Line18", "Line24", "Line28");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line16", "Line20", "Line22", "Line18", "Line24", "Line28");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line22_1");
+                ZenleRexDB.AddColumns(this, typeof(int), "RLId");
             }
         }
         [Serializable]
@@ -19956,7 +20030,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
-                ZenleRexDB.AddColumns(this, typeof(double), "RLId", "Line22", "Line18", "Line20", "Line25", "Line26", "Line28", "Line34", "Line27", "Line16", "Line16_1", "Line30");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line22", "Line18", "Line20", "Line25", "Line26", "Line28", "Line34", "Line27", "Line16", "Line16_1", "Line30");
+                ZenleRexDB.AddColumns(this, typeof(int), "RLId");
             }
         }
         [Serializable]
@@ -20023,8 +20098,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
-                ZenleRexDB.AddColumns(this, typeof(double), "RLId", "Line11");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line11");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc");
+                ZenleRexDB.AddColumns(this, typeof(int), "RLId");
             }
         }
         [Serializable]
@@ -20058,12 +20134,13 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "WdwClm", "LineD21_1", "exp6", "LineB3_1", "LineB2_2", "LineB1_1", "LineB9", "L6795", "LineB5", "L6794", "LineB1", "Line6796");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineD21_1", "exp6", "LineB3_1", "LineB2_2", "LineB1_1", "LineB9", "L6795", "LineB5", "L6794", "LineB1", "Line6796");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineB3", "LineB4", "LineB6_2", "LineB6_1", "LineB6_3", "LineB6", "LineB7", "LineB8", "LineC4", "LineC10", "LineC11", "LineC11_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineC12", "LineC12_1", "Line6798", "LineC14", "LineD15", "LineD16", "LineD16_1", "LineD17", "LineD17_1", "Line6801", "LineD19", "LineD20");
-                ZenleRexDB.AddColumns(this, typeof(double), "LineD21", "LineD22", "LineD23", "LineD24", "LineD25", "line6795", "dep_count", "exp_count", "Csin", "LineC1", "Ca", "Cb");
-                ZenleRexDB.AddColumns(this, typeof(double), "Cc", "Cd", "Ce", "Cf", "LineD4");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineD21", "LineD22", "LineD23", "LineD24", "LineD25", "line6795", "dep_count", "exp_count", "Csin", "LineC1");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineD4");
                 ZenleRexDB.AddColumns(this, typeof(string), "Cname");
+                ZenleRexDB.AddColumns(this, typeof(string), "WdwClm", "Ca", "Cb", "Cc", "Cd", "Ce", "Cf");
             }
         }
         [Serializable]
@@ -20098,8 +20175,9 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line260", "Line260TOSI", "Line249_2", "Line256_2", "Line256_5", "Line256_7", "L25395", "Line253", "Line254", "L6792", "Line251", "Line5496");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line244", "Line255", "Line249", "L24901", "Line250", "Line256_4", "Line250_OV", "Line249_1", "Line256_1", "Line256_8", "Line256", "Line256_3");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line244", "Line255", "Line249", "L24901", "Line250", "Line256_4", "Line249_1", "Line256_1", "Line256_8", "Line256", "Line256_3");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line256_6", "L5353", "Line251_1", "Line252", "Line252_1", "Line5492", "Line257", "L25999", "Line257_1");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line250_OV");
             }
         }
         [Serializable]
@@ -20137,8 +20215,9 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L47556", "Line457", "Line437", "Line435", "Line453", "Line452", "Line450_2", "Line437_1", "Line437_2", "Line448", "Line482", "Line476");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line430", "Line450_1", "L45355", "Line454", "Line421", "AvrRate", "MrgRate", "Line420", "Line422", "Line432", "Line439", "Line441");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line456", "Line469", "L47555", "L437_T4", "L437_T4OAS", "L437_T4RIF", "L437_T4A", "L437_T4AP", "L437_T4OT", "Line437_4", "Line437_P", "L47557");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line483", "HasDD");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line483");
                 ZenleRexDB.AddColumns(this, typeof(string), "AreaCode", "Phone1", "Phone2", "HasEmail");
+                ZenleRexDB.AddColumns(this, typeof(string), "HasDD");
             }
         }
         [Serializable]
@@ -20292,10 +20371,11 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L8_2", "L8_4", "L8_6", "L8_8", "Line10_1", "Line10_2", "L58315", "L58316", "L5860_1", "Tot7", "Line36_1", "Line42_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line73", "Line74", "Line69_1", "Line44", "Line46_1", "Line49", "Line52", "Line53", "Line57", "Line58", "Line60", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line61", "Line65", "Line66", "Line69", "Line70", "Line71", "Line52_1", "Line53_1", "Line54_1", "Line64", "L5841", "L5839");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "L5839Over", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line78", "L6147", "Line33_1", "Line34_1", "Line10_3", "Line43_1", "Line62", "Line63", "Line75", "Line76", "Line44_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line47_1", "Line50", "Line56", "Line41_1", "Line63_1", "L9_3", "L9_7", "L9_2", "L9_4", "L9_6", "L9_8", "Line11_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L58365Over", "L5841Over", "L5848Tot");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line62_1", "Line56_1", "Line77", "Line20_1", "Line55_1", "Line14_1", "Line18_1", "Tot8", "L58365", "L5848Tot");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line19_1", "LineIncTOSI", "L5838");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5839Over", "L58365Over", "L5841Over");
             }
         }
         [Serializable]

@@ -13,7 +13,7 @@ namespace ZenleRex.Tests
         public void NewBrunswickForms_PrintList_NamesFormsOfTheSet()
         {
             TestHome.Use();
-            TaxEngineManager engine = new TaxEngineManager(false);
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
             engine.SetData("UserInfo", "ResDec31", "New Brunswick");
             engine.SetData("PS2", "Line12", 1500.0);
             engine.SetData("NBT1258", "Line6", 800.0);
