@@ -42,8 +42,18 @@ namespace ZenleRex
                 catch (Exception)
                 {
                 }
-                return "https://apps.cra-arc.gc.ca/ebci/pfno/ws/services/FileReturnService";
+                return ServerSetting("NetfileServer", "https://apps.cra-arc.gc.ca/ebci/pfno/ws/services/FileReturnService");
             }
+        }
+
+        /// <summary>
+        /// The address kept in the named setting, or defaultServer (CRA's own address) while the
+        /// setting is empty.
+        /// </summary>
+        private static string ServerSetting(string name, string defaultServer)
+        {
+            string server = ApplicationStorage.GetProperty(name);
+            return server.Length > 0 ? server : defaultServer;
         }
 
         public static bool IsForCRAEnabled
@@ -256,7 +266,7 @@ namespace ZenleRex
                 // Assumes at least one message element exists. If none does, nodeList[0] throws
                 // and the fallback text in the outer catch is used.
                 XmlNodeList childNodeList = nodeList[0].ChildNodes;
-                _craMessage = _craMessage.Replace(_confirmCode, string.Format("<strong class=\"style4\">{0}</strong>", _confirmCode).Replace("Please keep", "<br/><br/>Please keep"));
+                _craMessage = _craMessage.Replace(_confirmCode, string.Format("<strong class=\"style4\">{0}</strong>", _confirmCode)).Replace("Please keep", "<br/><br/>Please keep");
 
                 // This is the copy that gets saved. It is taken before the email, payment and
                 // refund hints are added, so only the agency's text and the advisory are stored.
@@ -867,7 +877,7 @@ namespace ZenleRex
                 content = content.Replace("NAC_CHECK_TAG", "");
 
                 content = string.Format(content, sin, birthdate, "2025", taxValues);
-                string server_t1135 = "https://apps.cra-arc.gc.ca/ebci/efes/frrms/ws/services/FileFormService";
+                string server_t1135 = ServerSetting("NetfileT1135Server", "https://apps.cra-arc.gc.ca/ebci/efes/frrms/ws/services/FileFormService");
                 if (IsForCRAEnabled)
                 {
                     server_t1135 = "https://apps-ct.cra-arc.gc.ca/ebci/efes/frrms/ws/services/FileFormService";

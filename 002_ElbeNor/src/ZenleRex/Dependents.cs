@@ -6,6 +6,7 @@ using System.Data;
 
 using ZenleRex.TaxEngine;
 using ZenleRex;
+using DataCache = ZenleRex.TaxEngine.TaxDataRep;
 
 namespace ZenleRex
 {
@@ -212,7 +213,7 @@ namespace ZenleRex
                 ChildInfos[childRows].tuitionTrsf= taxEngine.GetValue(dt, dt.TuiTrColumn, seq);
                 ChildInfos[childRows].tuitionTrsf_claim= !taxEngine.GetString(dt, dt.TuiTrClColumn, seq).Equals("No") && ChildInfos[childRows].tuitionTrsf > 0;
                 ChildInfos[childRows].tuitionTrsf_P  = taxEngine.GetValue(dt, dt.TuiTr_pColumn, seq);
-                ChildInfos[childRows].tuitionTrsf_P_claim= !taxEngine.GetString(dt, dt.TuiTr_pClColumn, seq).Equals("No") && ChildInfos[childRows].tuitionTrsf > 0;
+                ChildInfos[childRows].tuitionTrsf_P_claim= !taxEngine.GetString(dt, dt.TuiTr_pClColumn, seq).Equals("No") && ChildInfos[childRows].tuitionTrsf_P > 0;
                 ChildInfos[childRows].tuitionTrsf_P2 = taxEngine.GetValue(dt, dt.TuiTr_p2Column, seq);
                 ChildInfos[childRows].fitness     = taxEngine.GetValue(dt, dt.FitnColumn, seq); // 5130 L372
                 ChildInfos[childRows].arts = taxEngine.GetValue(dt, dt.ArtColumn, seq); // 5130 L373

@@ -302,11 +302,11 @@ namespace ZenleRex
 
         private static void HandleQCSHPick(TaxFormWinFormComponent cmp, int t778idx, TaxEngineManager taxEngine)
         {
-            taxEngine.StartTransaction();
-
             // An ineligible pick writes nothing and shows no message.
             if (!DependEligiblefor_SH(taxEngine, t778idx, cmp.ColumnName))
                 return;
+
+            taxEngine.StartTransaction();
 
             InitSH(cmp.ColumnName, t778idx, taxEngine);
 
@@ -505,11 +505,11 @@ namespace ZenleRex
 
         private static void HandleQCSIPick(TaxFormWinFormComponent cmp, int t778idx, TaxEngineManager taxEngine)
         {
-            taxEngine.StartTransaction();
-
             // Only last-name columns "Line31_x" accept a pick.
             if (!cmp.ColumnName.StartsWith("Line31_"))
                 return;
+
+            taxEngine.StartTransaction();
 
             // The text after "Line31_" selects the slot. For example, "Line31_3" gives "3", and
             // then Line32_3 takes the first name and Line34_3 the birth date.
@@ -529,10 +529,10 @@ namespace ZenleRex
 
         private static void HandleQCSIClear(TaxFormWinFormComponent cmp, TaxEngineManager taxEngine)
         {
-            taxEngine.StartTransaction();
-
             if (!cmp.ColumnName.StartsWith("Line31_"))
                 return;
+
+            taxEngine.StartTransaction();
 
             string suffix = cmp.ColumnName.Substring(7);
             string line31_x = "Line31_" + suffix;

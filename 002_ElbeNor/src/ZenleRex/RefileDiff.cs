@@ -61,8 +61,7 @@ namespace ZenleRex
         }
         public bool HasPensionSplit
         {
-            // Always returns false, even after DumpHistory sets _hasPensionSplit.
-            get { return false; }
+            get { return _hasPensionSplit; }
         }
         /// <summary>
         /// Besides filling the maps, this fetches the last filing's identifiers, regenerates the

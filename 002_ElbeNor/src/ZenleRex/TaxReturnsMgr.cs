@@ -877,7 +877,7 @@ namespace ZenleRex
 					
 						double line236New = taxEngine.GetValue("UserNetIncome", "Line236");
 						// only cross-claim if the new return net income is higher
-						taxEngine.SetData(taxEngine.SpouseReturnId, "UserInfo", "SpouceNetIncome", line236);
+						taxEngine.SetData(taxEngine.SpouseReturnId, "UserInfo", "SpouceNetIncome", line236New);
 					if (line236New > line236)
 						taxProcessor.ClaimCredits(true);
 				}

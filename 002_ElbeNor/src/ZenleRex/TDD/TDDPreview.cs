@@ -251,7 +251,7 @@ namespace ZenleRex.TDD
                         row.HasData == 1)
                     {
                         string name = EN ? "T5013 - Statement of partnership income" : "T5013 - État des revenus d'une société de personnes";
-                        int id = NewItem("T5013"); ;
+                        int id = NewItem(name);
                         preview.Add(id, new TaxListItem(TaxRowType.T5013, row));   // id is struct key 
                     }
                 }
