@@ -172,6 +172,10 @@ namespace ZenleRex.TDD
 					row[col] = Convert.ChangeType((box.Value ?? "").Trim(), table.Columns[col].DataType, CultureInfo.InvariantCulture);
 				}
 			}
+			// An RRSP receipt is of the return's tax year unless it says otherwise; TDDPreview
+			// reads its TaxYear by name.
+			if (code == "RRSP" && (!table.Columns.Contains("TaxYear") || row.IsNull("TaxYear")))
+				Set(row, "TaxYear", TaxApplication.TaxYrStr);
 			table.Rows.Add(row);
 		}
 
