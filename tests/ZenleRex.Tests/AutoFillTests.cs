@@ -52,9 +52,11 @@ namespace ZenleRex.Tests
                 });
                 ApplicationStorage.SetProperty("TDDServer", "http://127.0.0.1:" + port + "/TDDService");
                 UtilityCtrl.AFR_TokenURL = "zenlerex://afr?token=TEST-TOKEN";
-                new TDDEngine();
+                Exception failure = null;
+                new TDDEngine().TaskException += e => failure = e;
                 await TDDEngine.GetTaxData(null, 46454286);
                 await answer;
+                Assert.Null(failure);
             }
             Assert.Single(TDDEngine.TDDData);
             return TDDEngine.TDDData[0];

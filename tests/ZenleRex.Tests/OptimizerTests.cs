@@ -14,7 +14,7 @@ namespace ZenleRex.Tests
             public void InitAfter() { }
         }
 
-        static TaxEngineManager NewLinkedReturn(int sin, int spouseSin, double employmentIncome, double donations)
+        static TaxEngineManager NewReturn(int sin, int spouseSin)
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
             engine.SIN = sin;
@@ -22,9 +22,6 @@ namespace ZenleRex.Tests
             engine.SetData("UserInfo", "ResDec31", "Ontario");
             engine.SetData("UserInfo", "LinkedReturn", "Yes");
             engine.LinkReturns(spouseSin);
-            new OntarioTaxProcessor(engine, engine.ID);
-            engine.SetData("T4", "Line14", 0, employmentIncome);
-            engine.SetData("S9Items", "Amount", 0, donations);
             return engine;
         }
 
@@ -32,8 +29,16 @@ namespace ZenleRex.Tests
         public void DonationOptimizer_MovesTheClaimToTheSpouseWhoCanUseIt()
         {
             TestHome.Use();
-            TaxEngineManager spouse = NewLinkedReturn(130692544, 46454286, 0, 3000);
-            TaxEngineManager me = NewLinkedReturn(46454286, 130692544, 90000, 0);
+            TaxEngineManager spouse = NewReturn(130692544, 46454286);
+            TaxEngineManager me = NewReturn(46454286, 130692544);
+            // The calculators come once both returns are open, as when linked returns are loaded.
+            foreach (TaxEngineManager engine in new TaxEngineManager[] { spouse, me })
+            {
+                TaxApplication.CurrentEngineManager = engine;
+                new OntarioTaxProcessor(engine, engine.ID);
+            }
+            me.SetData("T4", "Line14", 0, 90000.0);
+            spouse.SetData("S9Items", "Amount", 0, 3000.0);
             TaxApplication.CurrentEngineManager = me;
 
             DonationOptimizerMgr optimizer = new DonationOptimizerMgr(new NoProgress());
