@@ -238,7 +238,7 @@ namespace ZenleRex
                     ret -= iTmp2 * 0.15;
                 }
 
-                iTmp = _pensNetIncome.Line234 - _incDelta_pens;
+                iTmp = _pensNetIncome.Line234 + _incDelta_pens;
 
                 // if above the OAS clawback minimum
                 if (_pensHasOAS && (iTmp) > TaxProcessor.OAS_CLAWBACK_MIN)
