@@ -574,10 +574,9 @@ namespace ZenleRex
                 // Get t778idx
                 try
                 {
-                    // The dependant is looked up by the L305 first and last names, whichever slot
-                    // is being cleared. Any exception along the way ends with only a commit, so
-                    // nothing is refreshed.
-                    int t778idx = taxEngine.FindT778Index(taxEngine.GetString("FS5", "L305FN"), taxEngine.GetString("FS5", "L305LN"));
+                    // The dependant is looked up by the names in the slot being cleared. Any
+                    // exception along the way ends with only a commit, so nothing is refreshed.
+                    int t778idx = taxEngine.FindT778Index(taxEngine.GetString("FS5", t4Col + "FN" + col), taxEngine.GetString("FS5", t4Col + "LN" + col));
 
                     taxEngine.StartTransaction();
                     taxEngine.SetData("FS5", t4Col + "FN" + col, 0, "");
