@@ -1,0 +1,55 @@
+using Xunit;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    // The donation optimizer on two linked returns: the spouse has no tax to use a donation
+    // credit against, so the optimizer moves the spouse's donations to the other return.
+    public class OptimizerTests
+    {
+        class NoProgress : IDonationOptimizerMgr
+        {
+            public void UpdateProgress(int progress) { }
+            public void InitBefore() { }
+            public void InitAfter() { }
+        }
+
+        static TaxEngineManager NewReturn(int sin, int spouseSin)
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SIN = sin;
+            engine.SetData("UserInfo", "SpouseSIN", spouseSin);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            engine.SetData("UserInfo", "LinkedReturn", "Yes");
+            engine.LinkReturns(spouseSin);
+            return engine;
+        }
+
+        [Fact]
+        public void DonationOptimizer_MovesTheClaimToTheSpouseWhoCanUseIt()
+        {
+            TestHome.Use();
+            TaxEngineManager spouse = NewReturn(130692544, 46454286);
+            TaxEngineManager me = NewReturn(46454286, 130692544);
+            // The calculators come once both returns are open, as when linked returns are loaded.
+            foreach (TaxEngineManager engine in new TaxEngineManager[] { spouse, me })
+            {
+                TaxApplication.CurrentEngineManager = engine;
+                new OntarioTaxProcessor(engine, engine.ID);
+            }
+            me.SetData("T4", "Line14", 0, 90000.0);
+            spouse.SetData("S9Items", "Amount", 0, 3000.0);
+            TaxApplication.CurrentEngineManager = me;
+
+            DonationOptimizerMgr optimizer = new DonationOptimizerMgr(new NoProgress());
+            optimizer.Initialize();
+            Assert.Equal(0, optimizer._oldTrfr2);
+            optimizer.Run();
+
+            // The spouse's donations go to this return, and the combined result is no worse.
+            Assert.True(optimizer._newTrfr2 > 0);
+            optimizer.ApplyResult();
+            Assert.True(optimizer.Total >= optimizer._oldTotal);
+        }
+    }
+}
