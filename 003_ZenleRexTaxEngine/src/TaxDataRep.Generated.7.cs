@@ -10472,6 +10472,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine235_26_2 = base.Columns["Line235_26_2"];
             }
             private void InitClass() {
+                base.Columns.Add(new DataColumn("Line410_1_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line410_1_6", typeof(double), null, MappingType.Element));
                 this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);

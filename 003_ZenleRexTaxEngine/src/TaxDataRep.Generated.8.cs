@@ -4962,6 +4962,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine31 = base.Columns["Line31"];
             }
             private void InitClass() {
+                base.Columns.Add(new DataColumn("Cname", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);

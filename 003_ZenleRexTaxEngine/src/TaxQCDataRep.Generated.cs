@@ -1252,6 +1252,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(double));
             }
             public KEY80APRow NewKEY80APRow() { return ((KEY80APRow)(this.NewRow())); }
@@ -2418,6 +2419,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine12 = base.Columns.Add("Line12", typeof(double));
                 this.columnLine13 = base.Columns.Add("Line13", typeof(double));
                 this.columnLine14 = base.Columns.Add("Line14", typeof(double));
@@ -2884,6 +2886,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine11 = base.Columns.Add("Line11", typeof(double));
                 this.columnLine12 = base.Columns.Add("Line12", typeof(double));
                 this.columnLine13 = base.Columns.Add("Line13", typeof(double));
@@ -3221,6 +3224,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnL515 = base.Columns.Add("L515", typeof(string));
                 this.columnL516 = base.Columns.Add("L516", typeof(string));
                 this.columnL517 = base.Columns.Add("L517", typeof(string));
@@ -3314,6 +3318,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine1 = base.Columns.Add("Line1", typeof(double));
                 this.columnLine5 = base.Columns.Add("Line5", typeof(double));
                 this.columnLine2 = base.Columns.Add("Line2", typeof(double));
@@ -3419,6 +3424,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine12 = base.Columns.Add("Line12", typeof(string));
                 this.columnLine13 = base.Columns.Add("Line13", typeof(string));
             }
@@ -3483,6 +3489,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnAuth = base.Columns.Add("Auth", typeof(string));
             }
             public MR69Row NewMR69Row() { return ((MR69Row)(this.NewRow())); }
@@ -3574,6 +3581,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnL231D = base.Columns.Add("L231D", typeof(double));
                 this.columnL231A = base.Columns.Add("L231A", typeof(double));
                 this.columnL231B = base.Columns.Add("L231B", typeof(double));
@@ -3877,6 +3885,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine32_1 = base.Columns.Add("Line32_1", typeof(double));
                 this.columnLine32_2 = base.Columns.Add("Line32_2", typeof(double));
                 this.columnLine331_1 = base.Columns.Add("Line331_1", typeof(double));
@@ -4289,6 +4298,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public QCReFILERow NewQCReFILERow() { return ((QCReFILERow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new QCReFILERow(builder); }
@@ -4342,6 +4352,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLineG1 = base.Columns.Add("LineG1", typeof(double));
                 this.columnLineA1 = base.Columns.Add("LineA1", typeof(double));
             }
@@ -4403,6 +4414,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public RL15Row NewRL15Row() { return ((RL15Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL15Row(builder); }
@@ -4501,6 +4513,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLineC1 = base.Columns.Add("LineC1", typeof(double));
                 base.Columns.Add("LineC11", typeof(double));
                 this.columnLineC2 = base.Columns.Add("LineC2", typeof(double));
@@ -4567,6 +4580,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public RL16_WSRow NewRL16_WSRow() { return ((RL16_WSRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL16_WSRow(builder); }
@@ -4635,6 +4649,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 base.Columns.Add("Unlnk", typeof(double));
                 this.columnDesc = base.Columns.Add("Desc", typeof(string));
                 this.columnLine20 = base.Columns.Add("Line20", typeof(double));
@@ -4708,6 +4723,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLineB = base.Columns.Add("LineB", typeof(double));
                 this.columnLineD = base.Columns.Add("LineD", typeof(double));
                 this.columnLineG = base.Columns.Add("LineG", typeof(double));
@@ -4836,6 +4852,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnLineRN = base.Columns.Add("LineRN", typeof(double));
                 this.columnLineCA = base.Columns.Add("LineCA", typeof(double));
@@ -4914,6 +4931,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public RL20Row NewRL20Row() { return ((RL20Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL20Row(builder); }
@@ -4964,6 +4982,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLineA = base.Columns.Add("LineA", typeof(double));
             }
             public RL22Row NewRL22Row() { return ((RL22Row)(this.NewRow())); }
@@ -5045,6 +5064,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnUnlnk = base.Columns.Add("Unlnk", typeof(double));
                 this.columnDesc = base.Columns.Add("Desc", typeof(string));
                 this.columnLineI = base.Columns.Add("LineI", typeof(double));
@@ -5106,6 +5126,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLineB = base.Columns.Add("LineB", typeof(double));
             }
             public RL26Row NewRL26Row() { return ((RL26Row)(this.NewRow())); }
@@ -5190,6 +5211,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLineJ = base.Columns.Add("LineJ", typeof(double));
                 base.Columns.Add("LineB", typeof(double));
                 this.columnLineA1 = base.Columns.Add("LineA1", typeof(double));
@@ -5270,6 +5292,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnUnlnk = base.Columns.Add("Unlnk", typeof(double));
                 this.columnDesc = base.Columns.Add("Desc", typeof(string));
                 this.columnLineB = base.Columns.Add("LineB", typeof(double));
@@ -5323,6 +5346,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public RL4Row NewRL4Row() { return ((RL4Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL4Row(builder); }
@@ -5403,6 +5427,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 base.Columns.Add("LineJ", typeof(double));
                 this.columnUnlnk = base.Columns.Add("Unlnk", typeof(double));
                 this.columnDesc = base.Columns.Add("Desc", typeof(string));
@@ -5474,6 +5499,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLineG = base.Columns.Add("LineG", typeof(double));
                 base.Columns.Add("Unlnk", typeof(string));
                 this.columnDesc = base.Columns.Add("Desc", typeof(string));
@@ -5532,6 +5558,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public RL7Row NewRL7Row() { return ((RL7Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL7Row(builder); }
@@ -5579,6 +5606,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public RL8Row NewRL8Row() { return ((RL8Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL8Row(builder); }
@@ -5660,6 +5688,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public TP_1_RRow NewTP_1_RRow() { return ((TP_1_RRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_1_RRow(builder); }
@@ -5719,6 +5748,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnAddMinus = base.Columns.Add("AddMinus", typeof(double));
                 this.columnTotal = base.Columns.Add("Total", typeof(double));
                 this.columnOldAmt = base.Columns.Add("OldAmt", typeof(double));
@@ -6433,6 +6463,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine7 = base.Columns.Add("Line7", typeof(double));
                 this.columnDob = base.Columns.Add("Dob", typeof(string));
                 this.columnFname = base.Columns.Add("Fname", typeof(string));
@@ -6583,6 +6614,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnDob = base.Columns.Add("Dob", typeof(string));
                 this.columnFname = base.Columns.Add("Fname", typeof(string));
                 this.columnLname = base.Columns.Add("Lname", typeof(string));
@@ -6715,6 +6747,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnFname = base.Columns.Add("Fname", typeof(string));
                 this.columnL31_1 = base.Columns.Add("L31_1", typeof(string));
                 this.columnL31_2 = base.Columns.Add("L31_2", typeof(string));
@@ -6901,6 +6934,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnFname = base.Columns.Add("Fname", typeof(string));
                 this.columnLname = base.Columns.Add("Lname", typeof(string));
                 this.columnLine65 = base.Columns.Add("Line65", typeof(double));
@@ -7183,6 +7217,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine14 = base.Columns.Add("Line14", typeof(double));
                 this.columnLine1_3 = base.Columns.Add("Line1_3", typeof(double));
                 this.columnLine1_4 = base.Columns.Add("Line1_4", typeof(double));
@@ -7616,6 +7651,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnL98 = base.Columns.Add("L98", typeof(double));
                 this.columnL96 = base.Columns.Add("L96", typeof(double));
                 this.columnL39 = base.Columns.Add("L39", typeof(double));
@@ -9261,6 +9297,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine136_1 = base.Columns.Add("Line136_1", typeof(double));
                 this.columnLine136_2 = base.Columns.Add("Line136_2", typeof(double));
                 this.columnLine168_1 = base.Columns.Add("Line168_1", typeof(double));
@@ -9618,6 +9655,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine107_2 = base.Columns.Add("Line107_2", typeof(double));
                 this.columnLine107_1 = base.Columns.Add("Line107_1", typeof(double));
                 this.columnLine107_3 = base.Columns.Add("Line107_3", typeof(double));
@@ -9712,6 +9750,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine7 = base.Columns.Add("Line7", typeof(double));
                 this.columnLine1 = base.Columns.Add("Line1", typeof(double));
                 this.columnLine2 = base.Columns.Add("Line2", typeof(double));
@@ -9867,6 +9906,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine2 = base.Columns.Add("Line2", typeof(double));
                 this.columnLine12 = base.Columns.Add("Line12", typeof(double));
                 this.columnLine3_1 = base.Columns.Add("Line3_1", typeof(double));
@@ -10086,6 +10126,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine5 = base.Columns.Add("Line5", typeof(double));
                 this.columnLine7 = base.Columns.Add("Line7", typeof(double));
                 this.columnLine6 = base.Columns.Add("Line6", typeof(double));
@@ -10276,6 +10317,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnL011 = base.Columns.Add("L011", typeof(double));
                 this.columnL012 = base.Columns.Add("L012", typeof(double));
                 this.columnL0111 = base.Columns.Add("L0111", typeof(double));
@@ -10479,6 +10521,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnL03 = base.Columns.Add("L03", typeof(double));
                 this.columnL04 = base.Columns.Add("L04", typeof(double));
                 this.columnL05 = base.Columns.Add("L05", typeof(double));
@@ -10676,6 +10719,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine1 = base.Columns.Add("Line1", typeof(double));
                 this.columnLine2 = base.Columns.Add("Line2", typeof(double));
                 this.columnLine3 = base.Columns.Add("Line3", typeof(double));
@@ -10802,6 +10846,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine1 = base.Columns.Add("Line1", typeof(double));
                 this.columnLine2 = base.Columns.Add("Line2", typeof(double));
                 this.columnLine3 = base.Columns.Add("Line3", typeof(double));
@@ -10898,6 +10943,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public TP_D290Row NewTP_D290Row() { return ((TP_D290Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_D290Row(builder); }
@@ -11029,6 +11075,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine1 = base.Columns.Add("Line1", typeof(double));
                 this.columnLine2_1 = base.Columns.Add("Line2_1", typeof(double));
                 this.columnLine2_1_1 = base.Columns.Add("Line2_1_1", typeof(double));
@@ -11331,6 +11378,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLO = base.Columns.Add("LO", typeof(double));
                 this.columnL01 = base.Columns.Add("L01", typeof(double));
                 this.columnL02 = base.Columns.Add("L02", typeof(double));
@@ -11620,6 +11668,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine402 = base.Columns.Add("Line402", typeof(double));
                 this.columnLine409 = base.Columns.Add("Line409", typeof(double));
                 this.columnLine411 = base.Columns.Add("Line411", typeof(double));
@@ -11995,6 +12044,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine20 = base.Columns.Add("Line20", typeof(double));
                 this.columnLine30 = base.Columns.Add("Line30", typeof(double));
                 this.columnLine31 = base.Columns.Add("Line31", typeof(double));
@@ -15935,6 +15985,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnL371_1 = base.Columns.Add("L371_1", typeof(double));
                 this.columnL374_1 = base.Columns.Add("L374_1", typeof(double));
                 this.columnL373_2 = base.Columns.Add("L373_2", typeof(double));
@@ -18381,6 +18432,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine46 = base.Columns.Add("Line46", typeof(double));
                 this.columnLine48 = base.Columns.Add("Line48", typeof(double));
                 this.columnLine52 = base.Columns.Add("Line52", typeof(double));
@@ -18541,6 +18593,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine10 = base.Columns.Add("Line10", typeof(double));
                 this.columnLine14 = base.Columns.Add("Line14", typeof(double));
                 this.columnLine16 = base.Columns.Add("Line16", typeof(double));
@@ -18956,6 +19009,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine50_1 = base.Columns.Add("Line50_1", typeof(string));
                 this.columnL50_1 = base.Columns.Add("L50_1", typeof(string));
                 this.columnLine56 = base.Columns.Add("Line56", typeof(double));
@@ -19529,6 +19583,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine86_1_2 = base.Columns.Add("Line86_1_2", typeof(double));
                 this.columnLine85_1_2 = base.Columns.Add("Line85_1_2", typeof(double));
                 this.columnLine76_1_1 = base.Columns.Add("Line76_1_1", typeof(double));
@@ -19884,6 +19939,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine10_2 = base.Columns.Add("Line10_2", typeof(double));
                 this.columnLine22 = base.Columns.Add("Line22", typeof(double));
                 this.columnLine20 = base.Columns.Add("Line20", typeof(double));
@@ -20120,6 +20176,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine31 = base.Columns.Add("Line31", typeof(double));
                 this.columnL4391 = base.Columns.Add("L4391", typeof(string));
                 this.columnLine14 = base.Columns.Add("Line14", typeof(double));
@@ -20403,6 +20460,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine20_1 = base.Columns.Add("Line20_1", typeof(double));
                 this.columnLine20_2 = base.Columns.Add("Line20_2", typeof(double));
                 this.columnLine20_3 = base.Columns.Add("Line20_3", typeof(double));
@@ -20737,6 +20795,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine40 = base.Columns.Add("Line40", typeof(string));
                 this.columnLine33 = base.Columns.Add("Line33", typeof(string));
                 this.columnLine36 = base.Columns.Add("Line36", typeof(string));
@@ -21078,6 +21137,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine34 = base.Columns.Add("Line34", typeof(double));
                 this.columnLine44 = base.Columns.Add("Line44", typeof(double));
                 this.columnLine40 = base.Columns.Add("Line40", typeof(double));
@@ -23328,6 +23388,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public TP1029_8_36Row NewTP1029_8_36Row() { return ((TP1029_8_36Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP1029_8_36Row(builder); }
@@ -23417,6 +23478,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine20 = base.Columns.Add("Line20", typeof(double));
                 this.columnLine3 = base.Columns.Add("Line3", typeof(double));
                 this.columnLine9_B = base.Columns.Add("Line9_B", typeof(double));
@@ -23815,6 +23877,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(double));
                 this.columnRType2 = base.Columns.Add("RType2", typeof(string));
                 this.columnRType3 = base.Columns.Add("RType3", typeof(string));
@@ -24406,6 +24469,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(double));
                 this.columnL22 = base.Columns.Add("L22", typeof(string));
                 this.columnL23 = base.Columns.Add("L23", typeof(string));
@@ -24597,6 +24661,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine15 = base.Columns.Add("Line15", typeof(string));
                 this.columnLine16 = base.Columns.Add("Line16", typeof(string));
                 this.columnLine17 = base.Columns.Add("Line17", typeof(string));
@@ -24935,6 +25000,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine20 = base.Columns.Add("Line20", typeof(double));
                 this.columnLine21 = base.Columns.Add("Line21", typeof(double));
                 this.columnLine22 = base.Columns.Add("Line22", typeof(double));
@@ -25498,6 +25564,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public TP1029_RVRow NewTP1029_RVRow() { return ((TP1029_RVRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP1029_RVRow(builder); }
@@ -25545,6 +25612,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public TP1029_RV1Row NewTP1029_RV1Row() { return ((TP1029_RV1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP1029_RV1Row(builder); }
@@ -25715,6 +25783,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine30 = base.Columns.Add("Line30", typeof(double));
                 this.columnLine10P = base.Columns.Add("Line10P", typeof(double));
                 this.columnLine10 = base.Columns.Add("Line10", typeof(double));
@@ -26058,6 +26127,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine46 = base.Columns.Add("Line46", typeof(double));
                 this.columnLine20_1 = base.Columns.Add("Line20_1", typeof(string));
                 this.columnLine20_2 = base.Columns.Add("Line20_2", typeof(string));
@@ -26218,6 +26288,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public TP1079_8_BERow NewTP1079_8_BERow() { return ((TP1079_8_BERow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP1079_8_BERow(builder); }
@@ -26376,6 +26447,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(double));
                 this.columnAmt_T = base.Columns.Add("Amt_T", typeof(double));
                 this.columnAmt_1 = base.Columns.Add("Amt_1", typeof(double));
@@ -27467,6 +27539,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(double));
                 this.columnAmt_3 = base.Columns.Add("Amt_3", typeof(double));
                 this.columnAmt_4 = base.Columns.Add("Amt_4", typeof(double));
@@ -27659,6 +27732,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(double));
                 this.columnAmt_3 = base.Columns.Add("Amt_3", typeof(double));
                 this.columnAmt_4 = base.Columns.Add("Amt_4", typeof(double));
@@ -27801,6 +27875,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(double));
                 this.columnAmt_3 = base.Columns.Add("Amt_3", typeof(double));
                 this.columnAmt_4 = base.Columns.Add("Amt_4", typeof(double));
@@ -28736,6 +28811,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(double));
                 this.columnLT_6 = base.Columns.Add("LT_6", typeof(double));
                 this.columnL1_4 = base.Columns.Add("L1_4", typeof(double));
@@ -28967,6 +29043,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public TP128P3_2Row NewTP128P3_2Row() { return ((TP128P3_2Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP128P3_2Row(builder); }
@@ -29017,6 +29094,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(double));
             }
             public TP128P5_1Row NewTP128P5_1Row() { return ((TP128P5_1Row)(this.NewRow())); }
@@ -29086,6 +29164,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnL390 = base.Columns.Add("L390", typeof(double));
                 this.columnL392 = base.Columns.Add("L392", typeof(double));
                 this.columnL391 = base.Columns.Add("L391", typeof(double));
@@ -29357,6 +29436,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine49 = base.Columns.Add("Line49", typeof(double));
                 this.columnLine112 = base.Columns.Add("Line112", typeof(double));
                 this.columnLine135 = base.Columns.Add("Line135", typeof(double));
@@ -29756,6 +29836,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnL40E = base.Columns.Add("L40E", typeof(double));
                 this.columnL40B = base.Columns.Add("L40B", typeof(double));
                 this.columnL40C = base.Columns.Add("L40C", typeof(double));
@@ -29837,6 +29918,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnL50B = base.Columns.Add("L50B", typeof(double));
                 this.columnL50C = base.Columns.Add("L50C", typeof(double));
                 this.columnL50A = base.Columns.Add("L50A", typeof(string));
@@ -29905,6 +29987,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnL60B = base.Columns.Add("L60B", typeof(double));
                 this.columnL60A = base.Columns.Add("L60A", typeof(string));
             }
@@ -30346,6 +30429,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public TP232_1_2Row NewTP232_1_2Row() { return ((TP232_1_2Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP232_1_2Row(builder); }
@@ -30432,6 +30516,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine24 = base.Columns.Add("Line24", typeof(double));
                 this.columnLine13 = base.Columns.Add("Line13", typeof(double));
                 this.columnLine17 = base.Columns.Add("Line17", typeof(double));
@@ -32659,6 +32744,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine31D = base.Columns.Add("Line31D", typeof(double));
                 this.columnLine31A = base.Columns.Add("Line31A", typeof(double));
                 this.columnLine31B = base.Columns.Add("Line31B", typeof(double));
@@ -33072,6 +33158,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine51D5 = base.Columns.Add("Line51D5", typeof(double));
                 this.columnLine51D4_8 = base.Columns.Add("Line51D4_8", typeof(double));
                 this.columnLine51B1 = base.Columns.Add("Line51B1", typeof(double));
@@ -33496,6 +33583,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnId1 = base.Columns.Add("Id1", typeof(string));
                 this.columnId2 = base.Columns.Add("Id2", typeof(string));
                 this.columnTQS = base.Columns.Add("TQS", typeof(string));
@@ -33880,6 +33968,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine36 = base.Columns.Add("Line36", typeof(double));
                 this.columnLine6 = base.Columns.Add("Line6", typeof(double));
                 this.columnLine25 = base.Columns.Add("Line25", typeof(double));
@@ -34172,6 +34261,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnL5A = base.Columns.Add("L5A", typeof(string));
                 this.columnClaim = base.Columns.Add("Claim", typeof(string));
                 this.columnLine38 = base.Columns.Add("Line38", typeof(double));
@@ -34529,6 +34619,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine90 = base.Columns.Add("Line90", typeof(double));
                 this.columnLine95 = base.Columns.Add("Line95", typeof(double));
                 this.columnLine1 = base.Columns.Add("Line1", typeof(double));
@@ -35031,6 +35122,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine22 = base.Columns.Add("Line22", typeof(double));
                 this.columnLine8 = base.Columns.Add("Line8", typeof(double));
                 this.columnLine14 = base.Columns.Add("Line14", typeof(double));
@@ -36934,6 +37026,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine12 = base.Columns.Add("Line12", typeof(double));
                 this.columnLine4 = base.Columns.Add("Line4", typeof(double));
                 this.columnLine1 = base.Columns.Add("Line1", typeof(double));
@@ -37329,6 +37422,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnL110C_1 = base.Columns.Add("L110C_1", typeof(string));
                 this.columnL50 = base.Columns.Add("L50", typeof(string));
                 this.columnL51 = base.Columns.Add("L51", typeof(string));
@@ -37716,6 +37810,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(double));
                 this.columnL264 = base.Columns.Add("L264", typeof(double));
                 this.columnL314 = base.Columns.Add("L314", typeof(double));
@@ -38205,6 +38300,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(double));
                 this.columnL409 = base.Columns.Add("L409", typeof(string));
                 this.columnL457 = base.Columns.Add("L457", typeof(double));
@@ -38719,6 +38815,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(double));
                 this.columnL130 = base.Columns.Add("L130", typeof(double));
                 this.columnL264 = base.Columns.Add("L264", typeof(double));
@@ -39780,6 +39877,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(double));
                 this.columnL1_4 = base.Columns.Add("L1_4", typeof(double));
                 this.columnL1_2 = base.Columns.Add("L1_2", typeof(double));
@@ -40011,6 +40109,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public TP80P3_2Row NewTP80P3_2Row() { return ((TP80P3_2Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP80P3_2Row(builder); }
@@ -40127,6 +40226,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(double));
                 this.columnL524 = base.Columns.Add("L524", typeof(double));
                 this.columnL500 = base.Columns.Add("L500", typeof(double));
@@ -40445,6 +40545,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public TP965_55Row NewTP965_55Row() { return ((TP965_55Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP965_55Row(builder); }
@@ -40492,6 +40593,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public TPF1_CRow NewTPF1_CRow() { return ((TPF1_CRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TPF1_CRow(builder); }
@@ -40539,6 +40641,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
             }
             public TPF1URow NewTPF1URow() { return ((TPF1URow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TPF1URow(builder); }
@@ -40625,6 +40728,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnLine19 = base.Columns.Add("Line19", typeof(double));
                 this.columnLine2013 = base.Columns.Add("Line2013", typeof(double));
                 this.columnLine17 = base.Columns.Add("Line17", typeof(double));
@@ -40963,6 +41067,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add("SIN", typeof(int));
                 this.columnGst = base.Columns.Add("Gst", typeof(string));
                 this.columnGst1 = base.Columns.Add("Gst1", typeof(string));
                 this.columnEmpA = base.Columns.Add("EmpA", typeof(string));

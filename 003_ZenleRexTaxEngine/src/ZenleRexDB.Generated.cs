@@ -16078,7 +16078,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L311_1", "L311_2", "L313N", "L314N", "L102N", "L102", "L105N", "L105", "L113N", "L113", "L114N", "L114");
                 ZenleRexDB.AddColumns(this, typeof(double), "L120N", "L120", "L101", "L52", "L103", "L106", "L110", "L111", "L115", "L116", "L117", "L121");
                 ZenleRexDB.AddColumns(this, typeof(double), "L202", "L205", "L213", "L214", "L220", "L204_1", "L302", "L305", "L313", "L314", "L320", "L304_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -16115,7 +16115,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "L22", "L23", "L30", "L30_1", "L30_2", "L41", "L41_1", "L41_2", "L31", "L32_1", "L32_2", "L33");
                 ZenleRexDB.AddColumns(this, typeof(string), "L34", "L42_1", "L42_2");
                 ZenleRexDB.AddColumns(this, typeof(double), "L35", "L36", "L43", "L44");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -16401,7 +16401,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "TVQ1_2", "TVQ2_2", "TVQ1_3", "TVQ2_3", "TVQ1_4", "TVQ2_4", "TVQ1_5", "TVQ2_5", "TVQ1_6", "TVQ2_6", "TVQ1_7", "TVQ2_7");
                 ZenleRexDB.AddColumns(this, typeof(double), "TVQ1_8", "TVQ2_8");
                 ZenleRexDB.AddColumns(this, typeof(string), "Sole", "Co_Par", "TVQ_1", "TVQ_2", "TVQ_3", "TVQ_4", "TVQ_5", "TVQ_6", "TVQ_7", "TVQ_8");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -16729,7 +16729,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Amt_3", "Amt_4", "Amt_5", "Amt_6", "Amt_7", "TVQ1_3", "TVQ2_3", "TVQ1_4", "TVQ2_4", "TVQ1_5", "TVQ2_5", "TVQ1_6");
                 ZenleRexDB.AddColumns(this, typeof(double), "TVQ2_6", "TVQ1_7", "TVQ2_7");
                 ZenleRexDB.AddColumns(this, typeof(string), "TVQ_3", "TVQ_4", "TVQ_5", "TVQ_6", "TVQ_7");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -16764,7 +16764,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Amt_3", "Amt_4", "Amt_5", "Amt_6", "Amt_7");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -16801,7 +16801,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Amt_3", "Amt_4", "Amt_5", "Amt_6", "Amt_7", "TVQ1_3", "TVQ2_3", "TVQ1_4", "TVQ2_4", "TVQ1_5", "TVQ2_5", "TVQ1_6");
                 ZenleRexDB.AddColumns(this, typeof(double), "TVQ2_6", "TVQ1_7", "TVQ2_7");
                 ZenleRexDB.AddColumns(this, typeof(string), "TVQ_3", "TVQ_4", "TVQ_5", "TVQ_6", "TVQ_7");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -16889,7 +16889,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "LT_6", "L1_4", "L1_2", "L1_3", "L2_4", "L2_2", "L2_3", "L3_4", "L3_2", "L3_3", "L4_4", "L4_2");
                 ZenleRexDB.AddColumns(this, typeof(double), "L4_3", "L5_4", "L5_2", "L5_3", "L6_4", "L6_2", "L6_3", "LT_2", "LT_3", "LT_4", "L1_5", "L2_5");
                 ZenleRexDB.AddColumns(this, typeof(double), "L3_5", "L4_5", "L5_5", "L6_5", "LT_5", "L1_6", "L2_6", "L3_6", "L4_6", "L5_6", "L6_6");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -16956,7 +16956,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -18122,7 +18122,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "L620", "L624", "L622", "L623", "L625", "L627", "L628", "L626", "L635", "L629", "L630");
                 ZenleRexDB.AddColumns(this, typeof(string), "L630ov");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -18158,7 +18158,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(string), "L110C_1", "L50", "L51", "L110C_2", "L110C_3", "L60", "L61", "L62", "L63", "L64");
                 ZenleRexDB.AddColumns(this, typeof(double), "L130", "L110_1", "L110_2", "L111", "L110_3", "L111_5", "L126", "L128");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -18200,7 +18200,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L283", "L282", "L284", "L285", "L286", "L300", "L301", "L300_1", "L303_1", "L303", "L304", "L302");
                 ZenleRexDB.AddColumns(this, typeof(double), "L306", "L305", "L316", "L317_1", "L318", "L330");
                 ZenleRexDB.AddColumns(this, typeof(string), "L275", "L200C_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -18236,7 +18236,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(string), "L409");
                 ZenleRexDB.AddColumns(this, typeof(double), "L457", "L401_9", "L411_9", "L421_9", "L431_9", "L441_9", "L451_9", "L460", "L458");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -18273,7 +18273,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "L6", "L7", "L8", "Abri", "L22_1", "L22_2", "L24_1", "L24_2", "L28", "L30", "L40", "L41");
                 ZenleRexDB.AddColumns(this, typeof(string), "L42");
                 ZenleRexDB.AddColumns(this, typeof(double), "L38", "L110", "L114", "L118", "L113", "L116", "L120");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "L20");
             }
         }
@@ -18312,7 +18312,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L136", "L138", "L140", "L146", "L144", "L148", "L218", "L248", "L200", "L202", "L204", "L206");
                 ZenleRexDB.AddColumns(this, typeof(double), "L208", "L210", "L212", "L214", "L216", "L222", "L224", "L226", "L228", "L230", "L232", "L234");
                 ZenleRexDB.AddColumns(this, typeof(double), "L236", "L238", "L239", "L242", "L246", "L250", "L252", "L254", "L253", "L256", "L264_1", "L258");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         public partial class TP80P3DataTable : TypedTableBase<TP80P3Row> {
@@ -18535,7 +18535,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "L524", "L500", "L502", "L501", "L514", "L505", "L506", "L508", "L510", "L512", "L518", "L516");
                 ZenleRexDB.AddColumns(this, typeof(double), "L522", "L526_1", "L526", "L527", "L530", "L528", "L532", "L534", "L536", "L527_1");
-                ZenleRexDB.AddColumns(this, typeof(double), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
