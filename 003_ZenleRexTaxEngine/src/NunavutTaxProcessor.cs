@@ -223,12 +223,13 @@ namespace ZenleRex.TaxEngine
             }
 
             float sp_days = ProrateFactor;
-            // The territorial basic personal amount replaces the federal one; the other amounts
-            // follow the federal lines.
+            // The territorial basic personal amount replaces the federal one, and it is also the
+            // maximum of the spouse and eligible dependant amounts, less the spouse's or the
+            // dependant's net income; the other amounts follow the federal lines.
             rowP428.Line9 = DolMultiply(basicPersonalAmount, sp_days);
             rowP428.Line10 = userFederalTax.Line301;
-            rowP428.Line11 = userFederalTax.Line303;
-            rowP428.Line12 = userFederalTax.Line305;
+            rowP428.Line11 = Nzero(userFederalTax.Line303) ? Sub(basicPersonalAmount, userFederalTax.Line303_4) : 0;
+            rowP428.Line12 = Nzero(userFederalTax.Line305) ? userFederalTax.Line305 + Sub(basicPersonalAmount, FWS.Line300_11) : 0;
             rowP428.Line13 = userFederalTax.Line304;
             rowP428.Line14 = userFederalTax.Line308;
             rowP428.Line15 = userFederalTax.Line310;

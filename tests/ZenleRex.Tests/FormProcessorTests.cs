@@ -1,0 +1,113 @@
+using System;
+using Xunit;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    // Each test enters one value through the engine, as a form does, and reads back the figure
+    // that the processor of issue 9 computes from it (2025 rules).
+    public class FormProcessorTests
+    {
+        // A new return with 80,000 of other income (T4A box 28) and no deductions, so that
+        // taxable income is 80,000.
+        private static TaxEngineManager NewReturn(Func<TaxEngineManager, TaxProcessor> processor)
+        {
+            TestHome.Use();
+            TaxEngineManager engine = new TaxEngineManager(false);
+            processor(engine);
+            engine.SetData("UserT4A", "Line28", 80000.0);
+            Assert.Equal(80000.0, engine.GetValue("UserTaxableIncome", "Line260"));
+            return engine;
+        }
+
+        [Fact]
+        public void NWT_TerritorialTax_OnTaxableIncome()
+        {
+            TaxEngineManager engine = NewReturn(e => new NWTTaxProcessor(e, 0));
+
+            // 51,964 × 5.9% = 3,065.88, plus (80,000 - 51,964) × 8.6% = 2,411.10.
+            Assert.Equal(5476.98, engine.GetValue("P428", "Line40"), 2);
+        }
+
+        [Fact]
+        public void Nunavut_TerritorialTax_OnTaxableIncome()
+        {
+            TaxEngineManager engine = NewReturn(e => new NunavutTaxProcessor(e, 0));
+
+            // 54,707 × 4% = 2,188.28, plus (80,000 - 54,707) × 7% = 1,770.51.
+            Assert.Equal(3958.79, engine.GetValue("P428", "Line40"), 2);
+        }
+
+        [Fact]
+        public void T691_GrossMinimumTax_OnAdjustedTaxableIncome()
+        {
+            TaxEngineManager engine = NewReturn(e => new OntarioTaxProcessor(e, 0));
+
+            engine.SetData("T_691", "L7", 400000.0);
+
+            // Adjusted taxable income 480,000; (480,000 - 177,882) × 20.5% = 61,934.19, which
+            // is more than the regular tax, so minimum tax applies.
+            Assert.Equal(480000.0, engine.GetValue("T691", "L26"));
+            Assert.Equal(61934.19, engine.GetValue("T691", "L67"), 2);
+            Assert.True(engine.GetValue("T691", "L95") > 0);
+        }
+
+        [Fact]
+        public void T2222_ZoneA_ResidencyDeduction_GoesToLine25500()
+        {
+            TaxEngineManager engine = NewReturn(e => new NWTTaxProcessor(e, 0));
+
+            engine.SetData("T2222", "Line5_1", 200);
+
+            // 200 days × 11 = 2,200, under 20% of net income.
+            Assert.Equal(2200.0, engine.GetValue("T2222", "Line21"));
+            Assert.Equal(2200.0, engine.GetValue("UserTaxableIncome", "Line255"));
+        }
+
+        [Fact]
+        public void T1229_PoolClaims_GoToLine22400()
+        {
+            TaxEngineManager engine = NewReturn(e => new OntarioTaxProcessor(e, 0));
+
+            engine.SetData("T1229", "ce11", 10000.0);
+            engine.SetData("T1229", "cd11", 10000.0);
+
+            // Exploration expenses at 100% and development expenses at 30%.
+            Assert.Equal(13000.0, engine.GetValue("T1229", "L129"));
+            Assert.Equal(13000.0, engine.GetValue("UserNetIncome", "Line224"));
+        }
+
+        [Fact]
+        public void T1A_ListedPersonalPropertyLoss_BalanceAfterCarryback()
+        {
+            TaxEngineManager engine = NewReturn(e => new OntarioTaxProcessor(e, 0));
+
+            engine.SetData("T1A", "LIV1", 1000.0);
+            engine.SetData("T1A", "L6642", 400.0);
+
+            Assert.Equal(600.0, engine.GetValue("T1A", "LIV"));
+        }
+
+        [Fact]
+        public void TmpQuebec_FederalAbatement_OnBasicFederalTax()
+        {
+            TaxEngineManager engine = NewReturn(e => new TmpQuebecTaxProcessor(e));
+
+            // Basic federal tax: 57,375 × 14.5% + 22,625 × 20.5% - 16,129 × 14.5% = 10,618.80;
+            // the refundable Quebec abatement is 16.5% of it.
+            Assert.Equal(10618.80, engine.GetValue("UserNetFederalTax", "Line429"), 2);
+            Assert.Equal(1752.10, engine.GetValue("UserTaxResult", "Line440"), 2);
+        }
+
+        [Fact]
+        public void T1163_FarmingIncome_GoesToGrossAndLine9959()
+        {
+            TaxEngineManager engine = NewReturn(e => new OntarioTaxProcessor(e, 0));
+
+            engine.SetData("T1163P2", "C31", 50000);
+
+            Assert.Equal(50000.0, engine.GetValue("T1163P2", "Gross"));
+            Assert.Equal(50000.0, engine.GetValue("T1163P1", "L9959"));
+        }
+    }
+}
