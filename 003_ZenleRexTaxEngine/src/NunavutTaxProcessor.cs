@@ -234,7 +234,8 @@ namespace ZenleRex.TaxEngine
             rowP428.Line14 = userFederalTax.Line308;
             rowP428.Line15 = userFederalTax.Line310;
             rowP428.Line16 = userFederalTax.Line312;
-            rowP428.Line17 = userFederalTax.Line363;
+            // No Canada employment amount in the territory.
+            rowP428.Line17 = 0;
             rowP428.L5833 = userFederalTax.Line313;
             rowP428.Line19 = rowP428.L5833;
             rowP428.Line20 = userFederalTax.Line314;
@@ -283,7 +284,8 @@ namespace ZenleRex.TaxEngine
             rowP428.Line47 = rowP428.Line43 + rowP428.Line44 + rowP428.Line46;
             rowP428.Line48 = Sub(rowP428.Line42, rowP428.Line47);
 
-            // Additional tax for minimum tax purposes, from T691 part 7.
+            // Additional tax for minimum tax purposes: T691 part 7 at the ratio of the lowest
+            // territorial rate to the federal minimum tax rate of 20.5%.
             if (Nzero(GetValue(Data.T691, Data.T691.L95Column)))
             {
                 rowP428.Line46_1 = GetValue(Data.T_691P7, Data.T_691P7.L14Column);
@@ -292,7 +294,7 @@ namespace ZenleRex.TaxEngine
             {
                 rowP428.Line46_1 = 0;
             }
-            rowP428.Line49 = DolMultiply(rowP428.Line46_1, rate1 / 0.145);
+            rowP428.Line49 = DolMultiply(rowP428.Line46_1, rate1 / 0.205);
             rowP428.Line50 = rowP428.Line48 + rowP428.Line49;
 
             ProvincialForeignTax(rowP428.Line50);
