@@ -496,7 +496,9 @@ namespace ZenleRex.TaxEngine
                  ccarow1.Pii + ccarow1.E9i
                  );
 
-            row3.L9896_1 = (int)ccarow1.B_T;
+            // L9896_1, L9896 and TotalE go through the row's indexer, so that the sums below stay
+            // numeric whatever type the columns are stored with.
+            row3["L9896_1"] = (int)ccarow1.B_T;
 
         }
 
@@ -685,7 +687,7 @@ namespace ZenleRex.TaxEngine
             // CCA 
             ProcessCCA();
 
-            row3.L9896 = row3.L9896_1 + row3.L9896_2;
+            row3["L9896"] = toDbl(row3["L9896_1"]) + row3.L9896_2;
             
 
             total = 0;
@@ -694,11 +696,11 @@ namespace ZenleRex.TaxEngine
                 total += GetInt("T1163P3", "Nex3" + i.ToString());
             }
 
-            row3.TotalE = total + row3.L9760 + row3.L9765 + row3.L9792 + row3.L9795 + row3.L9796 + row3.L9798 + row3.L9804 + row3.L9805 + row3.L9807 + row3.L9808 +
+            row3["TotalE"] = total + row3.L9760 + row3.L9765 + row3.L9792 + row3.L9795 + row3.L9796 + row3.L9798 + row3.L9804 + row3.L9805 + row3.L9807 + row3.L9808 +
                                     row3.L9809 + row3.L9810 + row3.L9811 + row3.L9816 + row3.L9819 + row3.L9820 + row3.L9821 + row3.L9823 + row3.L9824 +
-                                    row3.L9825 + row3.L9826 + row3.L9827 + row3.L9829 + row3.L9936 + row3.L9937 + row3.L9938 + row3.L9896;
+                                    row3.L9825 + row3.L9826 + row3.L9827 + row3.L9829 + row3.L9936 + row3.L9937 + row3.L9938 + toDbl(row3["L9896"]);
 
-            row3.Total = row3.L9960 + row3.TotalD + row3.TotalE;
+            row3.Total = row3.L9960 + row3.TotalD + toDbl(row3["TotalE"]);
 
             row1.L9968 = (int)row3.Total;
             row1.L9969_sub=row1.L9969=row1.L9959 - row1.L9968;
