@@ -21,8 +21,9 @@ namespace ZenleRex.TaxEngine
             if (t1a == null)
                 return "UserIncome";
 
-            // Part 1 - income of the year; line 10 is the taxable capital gains of line 12700.
-            t1a.Inc10 = userIncome.Line127 > 0 ? userIncome.Line127 : 0;
+            // Part 1 - income of the year; line 10 is line 12700, which Schedule 3 compares with it
+            // to know whether this form must be done again.
+            t1a.Inc10 = userIncome.Line127;
             double total = 0;
             for (int i = 1; i <= 12; i++)
                 total += GetValue(engMgr.DataCache.T1A, "Inc" + i);
