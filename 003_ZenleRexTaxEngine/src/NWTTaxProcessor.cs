@@ -44,8 +44,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         public override void ClearInputFields()
         {
-            P428.Line61 = P428.Line62 = P428.Line64 = P428.Line65 = P428.Line66 = 0;
-            P479.Line5 = P479.Line6 = P479.Line12 = P479.Line13 = P479.Line14 = 0;
+            P479.Line1 = P479.Line26 = P479.Line27 = P479.Line28 = 0;
             Line5860 = 0.0;
             var rowPS2 = engMgr.DataCache.PS2.Rows[rowId] as TaxDataRep.PS2Row;
             if (rowPS2 != null)
