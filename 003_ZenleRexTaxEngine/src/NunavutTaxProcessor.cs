@@ -44,8 +44,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         public override void ClearInputFields()
         {
-            P428.Line61 = P428.Line62 = P428.Line64 = P428.Line65 = P428.Line66 = 0;
-            P479.Line5 = P479.Line6 = P479.Line12 = P479.Line13 = P479.Line14 = 0;
+            P479.Line1 = P479.Line26 = P479.Line27 = P479.Line28 = 0;
             Line5860 = 0.0;
             var rowPS2 = engMgr.DataCache.PS2.Rows[rowId] as TaxDataRep.PS2Row;
             if (rowPS2 != null)
@@ -223,17 +222,19 @@ namespace ZenleRex.TaxEngine
             }
 
             float sp_days = ProrateFactor;
-            // The territorial basic personal amount replaces the federal one; the other amounts
-            // follow the federal lines.
+            // The territorial basic personal amount replaces the federal one, and it is also the
+            // maximum of the spouse and eligible dependant amounts, less the spouse's or the
+            // dependant's net income; the other amounts follow the federal lines.
             rowP428.Line9 = DolMultiply(basicPersonalAmount, sp_days);
             rowP428.Line10 = userFederalTax.Line301;
-            rowP428.Line11 = userFederalTax.Line303;
-            rowP428.Line12 = userFederalTax.Line305;
+            rowP428.Line11 = Nzero(userFederalTax.Line303) ? Sub(basicPersonalAmount, userFederalTax.Line303_4) : 0;
+            rowP428.Line12 = Nzero(userFederalTax.Line305) ? userFederalTax.Line305 + Sub(basicPersonalAmount, FWS.Line300_11) : 0;
             rowP428.Line13 = userFederalTax.Line304;
             rowP428.Line14 = userFederalTax.Line308;
             rowP428.Line15 = userFederalTax.Line310;
             rowP428.Line16 = userFederalTax.Line312;
-            rowP428.Line17 = userFederalTax.Line363;
+            // No Canada employment amount in the territory.
+            rowP428.Line17 = 0;
             rowP428.L5833 = userFederalTax.Line313;
             rowP428.Line19 = rowP428.L5833;
             rowP428.Line20 = userFederalTax.Line314;
@@ -282,7 +283,8 @@ namespace ZenleRex.TaxEngine
             rowP428.Line47 = rowP428.Line43 + rowP428.Line44 + rowP428.Line46;
             rowP428.Line48 = Sub(rowP428.Line42, rowP428.Line47);
 
-            // Additional tax for minimum tax purposes, from T691 part 7.
+            // Additional tax for minimum tax purposes: T691 part 7 at the ratio of the lowest
+            // territorial rate to the federal minimum tax rate of 20.5%.
             if (Nzero(GetValue(Data.T691, Data.T691.L95Column)))
             {
                 rowP428.Line46_1 = GetValue(Data.T_691P7, Data.T_691P7.L14Column);
@@ -291,7 +293,7 @@ namespace ZenleRex.TaxEngine
             {
                 rowP428.Line46_1 = 0;
             }
-            rowP428.Line49 = DolMultiply(rowP428.Line46_1, rate1 / 0.145);
+            rowP428.Line49 = DolMultiply(rowP428.Line46_1, rate1 / 0.205);
             rowP428.Line50 = rowP428.Line48 + rowP428.Line49;
 
             ProvincialForeignTax(rowP428.Line50);
