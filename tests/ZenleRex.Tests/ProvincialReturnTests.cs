@@ -3,7 +3,7 @@ using ZenleRex.TaxEngine;
 
 namespace ZenleRex.Tests
 {
-    // A return for one province, computed by its processors on each edit.
+    // A return for one province, worked out by its processors on each edit.
     public class ProvincialReturnTests
     {
         [Fact]
@@ -15,9 +15,14 @@ namespace ZenleRex.Tests
             engine.SetData("UserInfo", "DateOfBirth", "19800101");
             new OntarioTaxProcessor(engine, engine.ID);
 
-            engine.SetData("UserIncome", "Line101", 60000.0);
+            engine.SetData("T4", "Line14", 0, 60000.0);
 
-            System.Console.WriteLine("fed420=" + engine.GetValue("UserTaxResult", "Line420") + " 428=" + engine.GetValue("UserTaxResult", "Line428") + " 260=" + engine.GetValue("UserTaxableIncome", "Line260")+ " 350=" + engine.GetValue("UserFederalTax", "Line350") + " 404=" + engine.GetValue("UserNetFederalTax", "Line404"));
+            Assert.Equal(60000.0, engine.GetValue("UserTaxableIncome", "Line260"), 2);
+            // Federal: 57,375 x 14.5% + 2,625 x 20.5% = 8,857.51, less (16,129 + 1,471) x 14.5% = 2,552.
+            Assert.Equal(6305.51, engine.GetValue("UserTaxResult", "Line420"), 2);
+            // Ontario: 52,886 x 5.05% + 7,114 x 9.15% = 3,321.67, less 12,747 x 5.05% = 643.72,
+            // plus the Ontario health premium of 600.
+            Assert.Equal(3277.95, engine.GetValue("UserTaxResult", "Line428"), 2);
         }
     }
 }

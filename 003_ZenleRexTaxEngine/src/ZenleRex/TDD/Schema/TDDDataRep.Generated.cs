@@ -1431,8 +1431,8 @@ namespace ZenleRex.TDD.Schema {
             private void InitClass() {
                 this.columnStringVal = base.Columns.Add("StringVal", typeof(string));
                 this.columnAmount = base.Columns.Add("Amount", typeof(double));
-                this.columnTslip = base.Columns.Add("Tslip", typeof(double));
-                this.columnBox = base.Columns.Add("Box", typeof(double));
+                this.columnTslip = base.Columns.Add("Tslip", typeof(string));
+                this.columnBox = base.Columns.Add("Box", typeof(string));
                 this.columnDesc_en = base.Columns.Add("Desc_en", typeof(string));
                 this.columnDesc_fr = base.Columns.Add("Desc_fr", typeof(string));
             }
@@ -1471,12 +1471,12 @@ namespace ZenleRex.TDD.Schema {
                 get { try { return ((double)(this[this.tableLoadLogs.AmountColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Amount\' in table \'LoadLogs\' is DBNull.", e); } }
                 set { this[this.tableLoadLogs.AmountColumn] = value; }
             }
-            public double Tslip {
-                get { try { return ((double)(this[this.tableLoadLogs.TslipColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Tslip\' in table \'LoadLogs\' is DBNull.", e); } }
+            public string Tslip {
+                get { try { return ((string)(this[this.tableLoadLogs.TslipColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Tslip\' in table \'LoadLogs\' is DBNull.", e); } }
                 set { this[this.tableLoadLogs.TslipColumn] = value; }
             }
-            public double Box {
-                get { try { return ((double)(this[this.tableLoadLogs.BoxColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Box\' in table \'LoadLogs\' is DBNull.", e); } }
+            public string Box {
+                get { try { return ((string)(this[this.tableLoadLogs.BoxColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Box\' in table \'LoadLogs\' is DBNull.", e); } }
                 set { this[this.tableLoadLogs.BoxColumn] = value; }
             }
             public string Desc_en {
