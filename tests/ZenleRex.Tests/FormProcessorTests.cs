@@ -13,7 +13,8 @@ namespace ZenleRex.Tests
         private static TaxEngineManager NewReturn(Func<TaxEngineManager, TaxProcessor> processor)
         {
             TestHome.Use();
-            TaxEngineManager engine = new TaxEngineManager(false);
+            // The current return, as the program makes it: the Quebec calculations read it.
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
             processor(engine);
             engine.SetData("UserT4A", "Line28", 80000.0);
             Assert.Equal(80000.0, engine.GetValue("UserTaxableIncome", "Line260"));
