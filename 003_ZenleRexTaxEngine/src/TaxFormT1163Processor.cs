@@ -22,71 +22,6 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// Returns the CCA rate in percent for a class. Decimal classes are checked first because
-        /// the int cast below would fold 10.1 into 10, 43.1 and 43.2 into 43, and 14.1 and 14.11
-        /// into 14. Unlisted classes return 0.
-        /// </summary>
-        private double percentForClass(double classNumber)
-        {
-            if (DblEqual(classNumber, 10.1) || DblEqual(classNumber, 43.1))
-                return 30;
-            if (DblEqual(classNumber, 43.2))
-                return 50;
-            if (DblEqual(classNumber, 14.1))
-                return 5;
-            if (DblEqual(classNumber, 14.11))
-                return 7;
-            switch ((int)classNumber)
-            {
-                case 1: return 4;
-                case 2: return 6;
-                case 3: return 5;
-                case 4: return 6;
-                case 5: return 10;
-                case 6: return 10;
-                case 7: return 15;
-                case 8: return 20;
-                case 9: return 25;
-                case 10: return 30;
-                case 11: return 35;
-                case 12: return 100;
-                case 13: return 100;
-                case 14: return 100;
-                case 16: return 40;
-                case 17: return 8;
-                case 18: return 60;
-                case 20: return 20;
-                case 21: return 50;
-                case 22: return 50;
-                case 23: return 100;
-                case 25: return 100;
-                case 26: return 5;
-                case 27: return 100;
-                case 28: return 30;
-                case 29: return 50;
-                case 30: return 40;
-                case 31: return 5;
-                case 32: return 10;
-                case 33: return 15;
-                case 34: return 100;
-                case 35: return 7;
-                case 37: return 15;
-                case 38: return 30;
-                case 39: return 25;
-                case 40: return 30;
-                case 41: return 25;
-                case 42: return 12;
-                case 43: return 30;
-                case 44: return 25;
-                case 45: return 45;
-                case 46: return 30;
-                case 50: return 55;
-                case 52: return 100;
-                case 53: return 50;
-            }
-            return 0;
-        }
-        /// <summary>
         /// Totals the page 2 addition amounts whose class column matches cls and writes the sum to
         /// E3 for table row ccaRowIdx. Exact double comparison is used, so a class must match the
         /// stored value exactly.
@@ -281,7 +216,7 @@ namespace ZenleRex.TaxEngine
                             SetValue(
                                 "T1175P1",
                                 "E8" + i.ToString(),
-                                percentForClass(cls)
+                                TaxGlobalContants.PercentForClass(cls)
                                 );
                         }
                     }
