@@ -289,13 +289,26 @@ namespace ElbeNor
             return "";
         }
 
+		/// <summary>
+		/// The address of the news pages: the "NewsServer" setting, or the news site while the
+		/// setting is empty.
+		/// </summary>
+		private static string NewsServer
+		{
+			get
+			{
+				string server = ApplicationStorage.GetProperty("NewsServer");
+				return server.Length > 0 ? server : "https://www.taxupdates.example/";
+			}
+		}
+
         private void LatestNews()
 		{
 			try
 			{
                 string url = TaxApplication.taxFormLanguage == TaxFormLanguage.English
-                    ? "https://www.taxupdates.example/ver" + "2025".Substring(2) + "/news/all_mac.html"
-                    : "https://www.taxupdates.example/ver" + "2025".Substring(2) + "/news/all_mac_fr.html";
+                    ? NewsServer + "ver" + "2025".Substring(2) + "/news/all_mac.html"
+                    : NewsServer + "ver" + "2025".Substring(2) + "/news/all_mac_fr.html";
                 
                 string dataStr = GetServerData(url);
 				if (!string.IsNullOrEmpty(dataStr))
@@ -311,10 +324,10 @@ namespace ElbeNor
             try
             {
                 // "2025".Substring(2) gives "25", so the path segment is "ver25".
-                string versionLink = "https://www.taxupdates.example/ver" + "2025".Substring(2) + "/news/version_mac.txt";
+                string versionLink = NewsServer + "ver" + "2025".Substring(2) + "/news/version_mac.txt";
                 string latestUrl = TaxApplication.taxFormLanguage == TaxFormLanguage.English
-                    ? "https://www.taxupdates.example/ver" + "2025".Substring(2) + "/news/latest_mac.html"
-                    : "https://www.taxupdates.example/ver" + "2025".Substring(2) + "/news/latest_mac_fr.html";
+                    ? NewsServer + "ver" + "2025".Substring(2) + "/news/latest_mac.html"
+                    : NewsServer + "ver" + "2025".Substring(2) + "/news/latest_mac_fr.html";
 
                 string versionData = GetServerData(versionLink);
                 string version = ApplicationStorage.GetProperty("LastNewsVer");

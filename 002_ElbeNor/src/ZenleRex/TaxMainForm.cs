@@ -336,7 +336,18 @@ namespace ZenleRex
 
         private static SerialsManager _encryption_manager = null;
 
-        private static string webserver = "https://www.license-server.example/";
+        /// <summary>
+        /// The address of the licence server: the "LicenseServer" setting, or the server's own
+        /// address while the setting is empty.
+        /// </summary>
+        private static string webserver
+        {
+            get
+            {
+                string server = ApplicationStorage.GetProperty("LicenseServer");
+                return server.Length > 0 ? server : "https://www.license-server.example/";
+            }
+        }
 
         private static string OSVersion
         {
