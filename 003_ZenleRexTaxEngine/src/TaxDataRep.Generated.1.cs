@@ -4886,6 +4886,10 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine132_10);
                 this.columnLine131_10 = new DataColumn("Line131_10", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine131_10);
+                // The ten rows of section 3 that TaxFormS3Processor reads and writes by name.
+                foreach (string name in new string[] { "Line131_", "Line132_", "AC_", "OE_" })
+                    for (int i = 1; i <= 10; i++)
+                        if (!base.Columns.Contains(name + i)) base.Columns.Add(new DataColumn(name + i, typeof(double), null, MappingType.Element));
             }
             public FS3_1Row NewFS3_1Row() { return ((FS3_1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FS3_1Row(builder); }

@@ -23878,7 +23878,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnRType2 = base.Columns.Add("RType2", typeof(string));
                 this.columnRType3 = base.Columns.Add("RType3", typeof(string));
                 this.columnRType1 = base.Columns.Add("RType1", typeof(string));
@@ -23979,8 +23979,8 @@ namespace ZenleRex.TaxEngine {
             internal TP1029_AERow(DataRowBuilder rb) : base(rb) {
                 this.tableTP1029_AE = ((TP1029_AEDataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP1029_AE.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP1029_AE\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP1029_AE.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP1029_AE\' is DBNull.", e); } }
                 set { this[this.tableTP1029_AE.SeqColumn] = value; }
             }
             public string RType2 {

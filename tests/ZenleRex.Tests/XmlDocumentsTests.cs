@@ -72,7 +72,7 @@ namespace ZenleRex.Tests
         }
 
         [Fact]
-        public void T1Return_IsWrittenUnderTheNetfileRootAndValidates()
+        public void T1Return_IsWrittenUnderItsRootAndValidates()
         {
             var ret = new CRA.T1ReturnType { SoftwareID = "111G", SoftwareRevisionDate = "2025-10-25" };
             ret.AutoFillData = new CRA.AutoFillDataType { AutoFillReturnIndicator = "0" };
@@ -120,8 +120,9 @@ namespace ZenleRex.Tests
             ns.Add("tp", "http://www.cra-arc.gc.ca/xmlns/tp/2026/1-0-0");
             var doc = Write(ret, ns, out var text);
 
-            // SerializeObjectCRA adds the schemaLocation by replacing this text.
-            Assert.Contains("<net:Netfile xmlns", text);
+            // CRAWebServiceHandler.TaxFileContent sends the return from this first element to the root's end.
+            Assert.Contains("<comm:SoftwareID>", text);
+            Assert.Contains("</t1:T1Return>", text);
             Assert.Equal("MealLodgingExpenseData", doc.GetElementsByTagName("sfd:SelectedFinancialData")[0].FirstChild.LocalName);
             AssertValid(doc, Schemas(TedSet));
         }

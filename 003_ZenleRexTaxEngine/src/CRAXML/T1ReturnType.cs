@@ -7,7 +7,7 @@ namespace ZenleRex.TaxEngine.CRAXML {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.cra-arc.gc.ca/xmlns/t1/2026/1-0-0")]
-    [System.Xml.Serialization.XmlRootAttribute("Netfile", Namespace="http://www.cra-arc.gc.ca/xmlns/netfile/2026/1-0-0", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute("T1Return", Namespace="http://www.cra-arc.gc.ca/xmlns/t1/2026/1-0-0", IsNullable=false)]
     public partial class T1ReturnType {
         
         private string softwareIDField;
@@ -38,7 +38,7 @@ namespace ZenleRex.TaxEngine.CRAXML {
         
         private GenericReturnLineType[] returnLineField;
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Namespace="http://www.cra-arc.gc.ca/xmlns/comm/2026/1-0-0")]
         public string SoftwareID {
             get {
                 return this.softwareIDField;

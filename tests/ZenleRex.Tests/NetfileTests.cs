@@ -1,0 +1,182 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Xml;
+using Xunit;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    // The NETFILE path as the NETFILE wizard runs it: eligibility, the NETFILE-only lines,
+    // validation, the T1 XML (checked against the embedded schemas as it is written), and the
+    // transmission through CRAWebServiceHandler to the stand-in server.
+    public class NetfileTests
+    {
+        private const string Comm = "http://www.cra-arc.gc.ca/xmlns/comm/2026/1-0-0";
+
+        // A simple complete Ontario return: a single filer with one T4 slip and the questions
+        // the NETFILE validation asks answered.
+        private static TaxProcessor OntarioReturn(out TaxEngineManager engine)
+        {
+            TestHome.Use();
+            engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            engine.SetData("UserInfo", "SIN", 130692544);
+            engine.SetData("UserInfo", "DateOfBirth", "19800115");
+            engine.SetData("UserInfo", "FirstName", "Jane");
+            engine.SetData("UserInfo", "LastName", "Doe");
+            engine.SetData("UserInfo", "MaritalStatus", "6");
+            engine.SetData("UserInfo", "StreetNumb", "12");
+            engine.SetData("UserInfo", "StreetName", "Main Street");
+            engine.SetData("UserInfo", "City", "Ottawa");
+            engine.SetData("UserInfo", "ProvTerr", "ON");
+            engine.SetData("UserInfo", "PostalCode", "K1A0B1");
+            engine.SetData("UserInfo", "Language", "English");
+            TaxProcessor processor = new OntarioTaxProcessor(engine, engine.ID);
+            engine.SetData("T4", "Line10", 0, "ON");
+            engine.SetData("T4", "Line14", 0, 52000.0);
+            engine.SetData("UserIncome", "ForeignProperty", "ForeignPropNo");
+            engine.SetData("NETFILE", "IndAct", "No");
+            engine.SetData("NETFILE", "Organ", "No");
+            return processor;
+        }
+
+        // NetfileWizard: the NETFILE-only lines are set, the return validated, the file generated,
+        // then PostProcessNetfile puts the return back (it recalculates the schedules it touched).
+        private static string GenerateNetfile(TaxEngineManager engine, TaxProcessor processor)
+        {
+            Assert.Empty(processor.EligibleForNetfile(false));
+            engine.DisableNotification = true;
+            processor.ProcessNetfileOnlyLines();
+            engine.DisableNotification = false;
+            Assert.Empty(processor.ValidateForNetfile(false));
+            string xml = processor.GenNetFile(null);
+            engine.DisableNotification = true;
+            processor.PostProcessNetfile();
+            engine.DisableNotification = false;
+            return xml;
+        }
+
+        [Theory]
+        [InlineData("Ontario")]
+        [InlineData("Alberta")]
+        [InlineData("British Columbia")]
+        [InlineData("Manitoba")]
+        [InlineData("Saskatchewan")]
+        [InlineData("New Brunswick")]
+        [InlineData("Nova Scotia")]
+        [InlineData("Prince Edward Island")]
+        [InlineData("Newfoundland and Labrador")]
+        [InlineData("Québec")]
+        [InlineData("Yukon")]
+        [InlineData("Northwest Territories")]
+        [InlineData("Nunavut")]
+        public void EachProvince_GetsItsProcessorAndNetfileTable(string province)
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", province);
+
+            // As TaxReturnsMgr.CreateTaxProcessorForCurrentId does for a new return.
+            TaxProcessor processor = new TaxReturnsMgr(null).CreateTaxProcessorForId(true, engine.ID, false);
+            System.Data.DataTable netfileTable = processor.GetProvNetFileTable();
+            engine.PrintMappingTable = netfileTable;
+
+            // Québec's own lines go to Revenu Québec in the TP-1 file, not into the T1 NETFILE data.
+            Assert.True(netfileTable.Rows.Count > 0 || province == "Québec");
+            // Each NETFILE line reads a column of the return; a name the return lacks would drop the line.
+            System.Data.DataSet fed = new System.Data.DataSet();
+            fed.ReadXml(typeof(TaxFormProcessor).Assembly.GetManifestResourceStream("ZenleRex.TaxEngine.FedNetFile.xml"));
+            foreach (System.Data.DataTable table in new[] { netfileTable, fed.Tables["FedT1NetFile"] })
+                foreach (System.Data.DataRow row in table.Rows)
+                {
+                    System.Data.DataTable source = engine.FindTable(row["Table"].ToString());
+                    Assert.True(source != null && source.Columns.Contains(row["Col"].ToString()), row["Field"] + ": " + row["Table"] + "." + row["Col"]);
+                }
+        }
+
+        [Fact]
+        public void T4Box14_ComesOutUnderLine10100_InTheNetfileXml()
+        {
+            TaxProcessor processor = OntarioReturn(out TaxEngineManager engine);
+
+            string xml = GenerateNetfile(engine, processor);
+
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(xml.Substring(xml.IndexOf('<')));
+            TaxFormProcessor.Validate(doc);
+            string line10100 = null;
+            foreach (XmlElement line in doc.GetElementsByTagName("ReturnLine", Comm))
+                if (line["FieldCode", Comm].InnerText == "10100")
+                    line10100 = line["FieldValue", Comm].InnerText;
+            // Amounts are written in cents.
+            Assert.Equal("5200000", line10100);
+        }
+
+        [Fact]
+        public void NetfileTransmission_ToTheStandInServer_GetsAConfirmationNumber()
+        {
+            TaxProcessor processor = OntarioReturn(out TaxEngineManager engine);
+            string xml = GenerateNetfile(engine, processor);
+
+            // The stand-in server, started on a free loopback port and stopped afterwards.
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string dotnet = Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet";
+            ProcessStartInfo start = new ProcessStartInfo(dotnet, "\"" + Path.Combine(AppContext.BaseDirectory, "NetfileServer.dll") + "\" " + port)
+            {
+                RedirectStandardOutput = true,
+                UseShellExecute = false,
+            };
+            string saved = ApplicationStorage.GetProperty("NetfileServer");
+            using (Process server = Process.Start(start))
+            {
+                try
+                {
+                    Assert.Contains("listening", server.StandardOutput.ReadLine());
+                    ApplicationStorage.SetProperty("NetfileServer", "http://127.0.0.1:" + port + "/ebci/pfno/ws/services/FileReturnService");
+
+                    CRAWebServiceHandler handler = new CRAWebServiceHandler();
+                    bool sent = handler.TransmitReturn(xml, false, false, "", "", "");
+
+                    Assert.True(sent, handler.TransmissionException);
+                    Assert.Matches("^[0-9A-F]{8}$", handler.Confirmation);
+                    Assert.Equal(handler.Confirmation, engine.GetString("UserInfo", "Confirmation"));
+                }
+                finally
+                {
+                    ApplicationStorage.SetProperty("NetfileServer", saved);
+                    server.Kill();
+                    server.WaitForExit();
+                }
+            }
+        }
+
+        [Fact]
+        public void QuebecReturn_TP1Document_IsGeneratedAndValidates()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Québec");
+            engine.SetData("UserInfo", "SIN", 130692544);
+            engine.SetData("UserInfo", "DateOfBirth", "19800115");
+            engine.SetData("UserInfo", "FirstName", "Jane");
+            engine.SetData("UserInfo", "LastName", "Doe");
+            engine.SetData("UserInfo", "ProvTerr", "QC");
+            engine.SetData("UserInfo", "PostalCode", "H2X1Y4");
+            QuebecTaxProcessor processor = new QuebecTaxProcessor(engine, engine.ID, true);
+            engine.SetData("TP_D", "Sex", "2");
+            engine.SetData("TP_D", "Line24", "No");
+
+            // GenQCNetFile validates the document against the embedded Revenu Québec schemas.
+            XmlDocument doc = processor.GenQCNetFile(null, false, false);
+
+            Assert.Equal("TP-1D", doc.DocumentElement.LocalName);
+            Assert.Equal("130692544", doc.GetElementsByTagName("TP11")[0].InnerText);
+        }
+    }
+}
