@@ -204,7 +204,7 @@ namespace ZenleRex.TaxEngine
                         if (!GenIfSupportField(int.Parse(field)))
                             continue;
 
-                        lineList.Add(RTLineN(field, (int)val));
+                        lineList.Add(RTLineTR(field, val, row["Table"].ToString(), 0));
                         continue;
                     case "$/c":
                         if (row["IsMultiple"].Equals("true"))
@@ -216,7 +216,11 @@ namespace ZenleRex.TaxEngine
                         if (Nzero(val) && (val > 0.02 || isSmallField(field)))
                         {
                             if (GenIfSupportField(int.Parse(field)))
+                            {
+                                // The filing snapshot (history, ReFILE changes) keeps the line by its table.
+                                AddSnapShotValue(field, val, row["Table"].ToString(), 0);
                                 lineList.Add(RTLine(field, ToDolCents(val)));
+                            }
                         }
                         continue;
                     case "N":
@@ -230,6 +234,7 @@ namespace ZenleRex.TaxEngine
                         if (!GenIfSupportField(int.Parse(field)))
                             continue;
 
+                        AddSnapShotValue(field, iVal, row["Table"].ToString(), 0);
                         lineList.Add(RTLineN(field, iVal));
                         continue;
                     case "S":

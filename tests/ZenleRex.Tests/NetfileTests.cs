@@ -115,44 +115,119 @@ namespace ZenleRex.Tests
             Assert.Equal("5200000", line10100);
         }
 
+        // The NETFILE stand-in server (stubs/NetfileServer), started on a free loopback port; the
+        // settings NetfileServer and NetfileT1135Server point at it until it is disposed.
+        private sealed class StandInServer : IDisposable
+        {
+            private readonly Process server;
+            private readonly string savedT1, savedT1135;
+
+            public StandInServer()
+            {
+                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                string dotnet = Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet";
+                server = Process.Start(new ProcessStartInfo(dotnet, "\"" + Path.Combine(AppContext.BaseDirectory, "NetfileServer.dll") + "\" " + port)
+                {
+                    RedirectStandardOutput = true,
+                    UseShellExecute = false,
+                });
+                Assert.Contains("listening", server.StandardOutput.ReadLine());
+                savedT1 = ApplicationStorage.GetProperty("NetfileServer");
+                savedT1135 = ApplicationStorage.GetProperty("NetfileT1135Server");
+                ApplicationStorage.SetProperty("NetfileServer", "http://127.0.0.1:" + port + "/ebci/pfno/ws/services/FileReturnService");
+                ApplicationStorage.SetProperty("NetfileT1135Server", "http://127.0.0.1:" + port + "/ebci/efes/frrms/ws/services/FileFormService");
+            }
+
+            public void Dispose()
+            {
+                ApplicationStorage.SetProperty("NetfileServer", savedT1);
+                ApplicationStorage.SetProperty("NetfileT1135Server", savedT1135);
+                server.Kill();
+                server.WaitForExit();
+                server.Dispose();
+            }
+        }
+
+        private static CRAWebServiceHandler Transmit(string xml)
+        {
+            CRAWebServiceHandler handler = new CRAWebServiceHandler();
+            Assert.True(handler.TransmitReturn(xml, false, false, "", "", ""), handler.TransmissionException);
+            Assert.Matches("^[0-9A-F]{8}$", handler.Confirmation);
+            return handler;
+        }
+
         [Fact]
         public void NetfileTransmission_ToTheStandInServer_GetsAConfirmationNumber()
         {
             TaxProcessor processor = OntarioReturn(out TaxEngineManager engine);
             string xml = GenerateNetfile(engine, processor);
 
-            // The stand-in server, started on a free loopback port and stopped afterwards.
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string dotnet = Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet";
-            ProcessStartInfo start = new ProcessStartInfo(dotnet, "\"" + Path.Combine(AppContext.BaseDirectory, "NetfileServer.dll") + "\" " + port)
+            using (new StandInServer())
             {
-                RedirectStandardOutput = true,
-                UseShellExecute = false,
-            };
-            string saved = ApplicationStorage.GetProperty("NetfileServer");
-            using (Process server = Process.Start(start))
+                CRAWebServiceHandler handler = Transmit(xml);
+
+                Assert.Equal(handler.Confirmation, engine.GetString("UserInfo", "Confirmation"));
+            }
+        }
+
+        [Fact]
+        public void Refile_ShowsTheChangedLinesSinceTheFiling_AndIsAccepted()
+        {
+            TaxProcessor processor = OntarioReturn(out TaxEngineManager engine);
+            // A filing snapshot is kept in the return's file, so the return is saved first.
+            SQLiteDbDriver driver = new SQLiteDbDriver(Path.Combine(TestHome.Use(), Guid.NewGuid().ToString("N") + ".25t"));
+            driver.CreateNewDb();
+            engine.SaveAsToDb(driver);
+
+            using (new StandInServer())
             {
-                try
-                {
-                    Assert.Contains("listening", server.StandardOutput.ReadLine());
-                    ApplicationStorage.SetProperty("NetfileServer", "http://127.0.0.1:" + port + "/ebci/pfno/ws/services/FileReturnService");
+                string filed = Transmit(GenerateNetfile(engine, processor)).Confirmation;
+                engine.SetData("T4", "Line14", 0, 55000.0);
 
-                    CRAWebServiceHandler handler = new CRAWebServiceHandler();
-                    bool sent = handler.TransmitReturn(xml, false, false, "", "", "");
+                RefileDiff diff = new RefileDiff();
+                engine.DisableNotification = true;
+                processor.ProcessNetfileOnlyLines();
+                engine.DisableNotification = false;
+                string refile = processor.GenRefile(null);
+                engine.DisableNotification = true;
+                processor.PostProcessNetfile();
+                engine.DisableNotification = false;
+                CRAWebServiceHandler handler = Transmit(refile);
 
-                    Assert.True(sent, handler.TransmissionException);
-                    Assert.Matches("^[0-9A-F]{8}$", handler.Confirmation);
-                    Assert.Equal(handler.Confirmation, engine.GetString("UserInfo", "Confirmation"));
-                }
-                finally
-                {
-                    ApplicationStorage.SetProperty("NetfileServer", saved);
-                    server.Kill();
-                    server.WaitForExit();
-                }
+                Assert.Equal(filed, diff.LastConfirmation);
+                Assert.Contains("<td bgcolor=\"#B0D8FF\">10100</td><td bgcolor=\"#B0D8FF\">52000.00</td><td bgcolor=\"#B0D8FF\">55000.00</td>", diff.DiffHTMLContent);
+                Assert.Contains("<t1:AmendedTaxReturnIndicator>1</t1:AmendedTaxReturnIndicator>", refile);
+                Assert.NotEqual(filed, handler.Confirmation);
+            }
+            engine.CloseDb();
+        }
+
+        [Fact]
+        public void T1135Transmission_ToTheStandInServer_GetsAConfirmationNumber()
+        {
+            TaxProcessor processor = OntarioReturn(out TaxEngineManager engine);
+            engine.SetData("UserIncome", "ForeignProperty", "ForeignPropYes");
+            engine.SetData("T1135", "id_code", "1");
+            engine.SetData("T1135", "AorB", "A");
+            engine.SetData("T1135", "Cnt1", "USA");
+            engine.SetData("T1135", "A1", "Yes");
+            engine.SetData("T1135", "Revenu", 120.0);
+            engine.SetData("T1135", "GPNil", "Yes");
+            engine.SetData("T1135", "c_pname", "Jane Doe");
+            Assert.Empty(processor.ValidateT1135());
+
+            // GenT1135XMLNetFile validates the statement against the embedded schemas.
+            string xml = processor.GenT1135XMLNetFile();
+
+            using (new StandInServer())
+            {
+                CRAWebServiceHandler handler = new CRAWebServiceHandler();
+                Assert.True(handler.TransmitT1135(xml), handler.TransmissionException);
+                Assert.Matches("^[0-9A-F]{8}$", handler.Confirmation);
+                Assert.Equal(handler.Confirmation, engine.GetString("T1135", "Confirmation"));
             }
         }
 
