@@ -1253,7 +1253,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
             }
             public KEY80APRow NewKEY80APRow() { return ((KEY80APRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KEY80APRow(builder); }
@@ -1266,8 +1266,8 @@ namespace ZenleRex.TaxEngine {
             internal KEY80APRow(DataRowBuilder rb) : base(rb) {
                 this.tableKEY80AP = ((KEY80APDataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableKEY80AP.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'KEY80AP\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableKEY80AP.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'KEY80AP\' is DBNull.", e); } }
                 set { this[this.tableKEY80AP.SeqColumn] = value; }
             }
             public bool IsSeqNull() { return this.IsNull(this.tableKEY80AP.SeqColumn); }
@@ -24470,7 +24470,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnL22 = base.Columns.Add("L22", typeof(string));
                 this.columnL23 = base.Columns.Add("L23", typeof(string));
                 this.columnL35 = base.Columns.Add("L35", typeof(double));
@@ -24503,8 +24503,8 @@ namespace ZenleRex.TaxEngine {
             internal TP1029_AE1Row(DataRowBuilder rb) : base(rb) {
                 this.tableTP1029_AE1 = ((TP1029_AE1DataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP1029_AE1.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP1029_AE1\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP1029_AE1.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP1029_AE1\' is DBNull.", e); } }
                 set { this[this.tableTP1029_AE1.SeqColumn] = value; }
             }
             public string L22 {
@@ -26448,7 +26448,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnAmt_T = base.Columns.Add("Amt_T", typeof(double));
                 this.columnAmt_1 = base.Columns.Add("Amt_1", typeof(double));
                 this.columnAmt_2 = base.Columns.Add("Amt_2", typeof(double));
@@ -26497,8 +26497,8 @@ namespace ZenleRex.TaxEngine {
             internal TP1086_23_12Row(DataRowBuilder rb) : base(rb) {
                 this.tableTP1086_23_12 = ((TP1086_23_12DataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP1086_23_12.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP1086_23_12\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP1086_23_12.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP1086_23_12\' is DBNull.", e); } }
                 set { this[this.tableTP1086_23_12.SeqColumn] = value; }
             }
             public double Amt_T {
@@ -27540,7 +27540,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnAmt_3 = base.Columns.Add("Amt_3", typeof(double));
                 this.columnAmt_4 = base.Columns.Add("Amt_4", typeof(double));
                 this.columnAmt_5 = base.Columns.Add("Amt_5", typeof(double));
@@ -27573,8 +27573,8 @@ namespace ZenleRex.TaxEngine {
             internal TP1086_23_12ARow(DataRowBuilder rb) : base(rb) {
                 this.tableTP1086_23_12A = ((TP1086_23_12ADataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP1086_23_12A.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP1086_23_12A\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP1086_23_12A.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP1086_23_12A\' is DBNull.", e); } }
                 set { this[this.tableTP1086_23_12A.SeqColumn] = value; }
             }
             public double Amt_3 {
@@ -27733,7 +27733,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnAmt_3 = base.Columns.Add("Amt_3", typeof(double));
                 this.columnAmt_4 = base.Columns.Add("Amt_4", typeof(double));
                 this.columnAmt_5 = base.Columns.Add("Amt_5", typeof(double));
@@ -27751,8 +27751,8 @@ namespace ZenleRex.TaxEngine {
             internal TP1086_23_12A_apRow(DataRowBuilder rb) : base(rb) {
                 this.tableTP1086_23_12A_ap = ((TP1086_23_12A_apDataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP1086_23_12A_ap.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP1086_23_12A_ap\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP1086_23_12A_ap.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP1086_23_12A_ap\' is DBNull.", e); } }
                 set { this[this.tableTP1086_23_12A_ap.SeqColumn] = value; }
             }
             public double Amt_3 {
@@ -27876,7 +27876,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnAmt_3 = base.Columns.Add("Amt_3", typeof(double));
                 this.columnAmt_4 = base.Columns.Add("Amt_4", typeof(double));
                 this.columnAmt_5 = base.Columns.Add("Amt_5", typeof(double));
@@ -27909,8 +27909,8 @@ namespace ZenleRex.TaxEngine {
             internal TP1086_23_12A_pRow(DataRowBuilder rb) : base(rb) {
                 this.tableTP1086_23_12A_p = ((TP1086_23_12A_pDataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP1086_23_12A_p.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP1086_23_12A_p\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP1086_23_12A_p.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP1086_23_12A_p\' is DBNull.", e); } }
                 set { this[this.tableTP1086_23_12A_p.SeqColumn] = value; }
             }
             public double Amt_3 {
@@ -28812,7 +28812,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnLT_6 = base.Columns.Add("LT_6", typeof(double));
                 this.columnL1_4 = base.Columns.Add("L1_4", typeof(double));
                 this.columnL1_2 = base.Columns.Add("L1_2", typeof(double));
@@ -28860,8 +28860,8 @@ namespace ZenleRex.TaxEngine {
             internal TP128P3_1Row(DataRowBuilder rb) : base(rb) {
                 this.tableTP128P3_1 = ((TP128P3_1DataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP128P3_1.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP128P3_1\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP128P3_1.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP128P3_1\' is DBNull.", e); } }
                 set { this[this.tableTP128P3_1.SeqColumn] = value; }
             }
             public double LT_6 {
@@ -29095,7 +29095,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
             }
             public TP128P5_1Row NewTP128P5_1Row() { return ((TP128P5_1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP128P5_1Row(builder); }
@@ -29108,8 +29108,8 @@ namespace ZenleRex.TaxEngine {
             internal TP128P5_1Row(DataRowBuilder rb) : base(rb) {
                 this.tableTP128P5_1 = ((TP128P5_1DataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP128P5_1.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP128P5_1\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP128P5_1.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP128P5_1\' is DBNull.", e); } }
                 set { this[this.tableTP128P5_1.SeqColumn] = value; }
             }
             public bool IsSeqNull() { return this.IsNull(this.tableTP128P5_1.SeqColumn); }
@@ -37242,7 +37242,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnL620 = base.Columns.Add("L620", typeof(double));
                 this.columnL624 = base.Columns.Add("L624", typeof(double));
                 this.columnL622 = base.Columns.Add("L622", typeof(double));
@@ -37268,8 +37268,8 @@ namespace ZenleRex.TaxEngine {
             internal TP80_1Row(DataRowBuilder rb) : base(rb) {
                 this.tableTP80_1 = ((TP80_1DataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP80_1.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80_1\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP80_1.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80_1\' is DBNull.", e); } }
                 set { this[this.tableTP80_1.SeqColumn] = value; }
             }
             public double L620 {
@@ -37428,7 +37428,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnL51 = base.Columns.Add("L51", typeof(string));
                 this.columnL110C_2 = base.Columns.Add("L110C_2", typeof(string));
                 this.columnL110C_3 = base.Columns.Add("L110C_3", typeof(string));
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnL130 = base.Columns.Add("L130", typeof(double));
                 this.columnL60 = base.Columns.Add("L60", typeof(string));
                 this.columnL61 = base.Columns.Add("L61", typeof(string));
@@ -37474,8 +37474,8 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableTP80AP_P1.L110C_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'L110C_3\' in table \'TP80AP_P1\' is DBNull.", e); } }
                 set { this[this.tableTP80AP_P1.L110C_3Column] = value; }
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP80AP_P1.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80AP_P1\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP80AP_P1.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80AP_P1\' is DBNull.", e); } }
                 set { this[this.tableTP80AP_P1.SeqColumn] = value; }
             }
             public double L130 {
@@ -37811,7 +37811,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnL264 = base.Columns.Add("L264", typeof(double));
                 this.columnL314 = base.Columns.Add("L314", typeof(double));
                 this.columnL315 = base.Columns.Add("L315", typeof(double));
@@ -37904,8 +37904,8 @@ namespace ZenleRex.TaxEngine {
             internal TP80AP_P2Row(DataRowBuilder rb) : base(rb) {
                 this.tableTP80AP_P2 = ((TP80AP_P2DataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP80AP_P2.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80AP_P2\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP80AP_P2.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80AP_P2\' is DBNull.", e); } }
                 set { this[this.tableTP80AP_P2.SeqColumn] = value; }
             }
             public double L264 {
@@ -38301,7 +38301,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnL409 = base.Columns.Add("L409", typeof(string));
                 this.columnL457 = base.Columns.Add("L457", typeof(double));
                 this.columnL401_9 = base.Columns.Add("L401_9", typeof(double));
@@ -38324,8 +38324,8 @@ namespace ZenleRex.TaxEngine {
             internal TP80AP_P3Row(DataRowBuilder rb) : base(rb) {
                 this.tableTP80AP_P3 = ((TP80AP_P3DataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP80AP_P3.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80AP_P3\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP80AP_P3.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80AP_P3\' is DBNull.", e); } }
                 set { this[this.tableTP80AP_P3.SeqColumn] = value; }
             }
             public string L409 {
@@ -38476,7 +38476,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnL6 = base.Columns.Add("L6", typeof(string));
                 this.columnL7 = base.Columns.Add("L7", typeof(string));
                 this.columnL8 = base.Columns.Add("L8", typeof(string));
@@ -38511,8 +38511,8 @@ namespace ZenleRex.TaxEngine {
             internal TP80P1Row(DataRowBuilder rb) : base(rb) {
                 this.tableTP80P1 = ((TP80P1DataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP80P1.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80P1\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP80P1.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80P1\' is DBNull.", e); } }
                 set { this[this.tableTP80P1.SeqColumn] = value; }
             }
             public string L6 {
@@ -38816,7 +38816,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnL130 = base.Columns.Add("L130", typeof(double));
                 this.columnL264 = base.Columns.Add("L264", typeof(double));
                 this.columnL255 = base.Columns.Add("L255", typeof(double));
@@ -38877,8 +38877,8 @@ namespace ZenleRex.TaxEngine {
             internal TP80P2Row(DataRowBuilder rb) : base(rb) {
                 this.tableTP80P2 = ((TP80P2DataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP80P2.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80P2\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP80P2.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80P2\' is DBNull.", e); } }
                 set { this[this.tableTP80P2.SeqColumn] = value; }
             }
             public double L130 {
@@ -39878,7 +39878,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnL1_4 = base.Columns.Add("L1_4", typeof(double));
                 this.columnL1_2 = base.Columns.Add("L1_2", typeof(double));
                 this.columnL1_3 = base.Columns.Add("L1_3", typeof(double));
@@ -39926,8 +39926,8 @@ namespace ZenleRex.TaxEngine {
             internal TP80P3_1Row(DataRowBuilder rb) : base(rb) {
                 this.tableTP80P3_1 = ((TP80P3_1DataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP80P3_1.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80P3_1\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP80P3_1.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80P3_1\' is DBNull.", e); } }
                 set { this[this.tableTP80P3_1.SeqColumn] = value; }
             }
             public double L1_4 {
@@ -40227,7 +40227,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnSeq = base.Columns.Add("Seq", typeof(double));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnL524 = base.Columns.Add("L524", typeof(double));
                 this.columnL500 = base.Columns.Add("L500", typeof(double));
                 this.columnL502 = base.Columns.Add("L502", typeof(double));
@@ -40262,8 +40262,8 @@ namespace ZenleRex.TaxEngine {
             internal TP80P4Row(DataRowBuilder rb) : base(rb) {
                 this.tableTP80P4 = ((TP80P4DataTable)(this.Table));
             }
-            public double Seq {
-                get { try { return ((double)(this[this.tableTP80P4.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80P4\' is DBNull.", e); } }
+            public int Seq {
+                get { try { return ((int)(this[this.tableTP80P4.SeqColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'Seq\' in table \'TP80P4\' is DBNull.", e); } }
                 set { this[this.tableTP80P4.SeqColumn] = value; }
             }
             public double L524 {
