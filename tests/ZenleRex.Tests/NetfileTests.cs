@@ -59,6 +59,21 @@ namespace ZenleRex.Tests
             return xml;
         }
 
+        // NETFILE takes no return of a filer who died, went bankrupt or left Canada in the year.
+        [Theory]
+        [InlineData("DateOfDeath", MSGID.NETFILE_DEAD)]
+        [InlineData("DateOfBankrupt", MSGID.NETFILE_BANKRUP)]
+        [InlineData("DepartureDate", MSGID.LEFT_CANADA)]
+        public void ReturnWithADateThatExcludesIt_IsNotEligibleForNetfile(string column, MSGID message)
+        {
+            TaxProcessor processor = OntarioReturn(out TaxEngineManager engine);
+            Assert.Empty(processor.EligibleForNetfile(false));
+
+            engine.SetData("UserInfo", column, "20250615");
+
+            Assert.Equal(new[] { TaxEngineNLS.ErrorMessage(message) }, System.Linq.Enumerable.Cast<string>(processor.EligibleForNetfile(false)));
+        }
+
         [Theory]
         [InlineData("Ontario")]
         [InlineData("Alberta")]
