@@ -63,15 +63,14 @@ namespace ZenleRex.TaxEngine
                     if (psin != 0)  // if there is a psin add it to the node
                     {
                         string spsin = Convert.ToString(psin);
-                        // An 8-digit number starting with 1 or 9 is expanded to 17 characters by
-                        // joining it to itself with a "0": 12345678 becomes "12345678012345678".
-                        // Other lengths are sent as the plain integer string, so leading zeros are
-                        // lost.
+                        // An 8-digit number starting with 1 or 3 lost its leading zero as an
+                        // integer and gets it back: 12345678 becomes "012345678". Other lengths
+                        // are sent as the plain integer string.
                         if (spsin.Length == 8)
                         {
-                            if (spsin.StartsWith("1") || spsin.StartsWith("9"))
+                            if (spsin.StartsWith("1") || spsin.StartsWith("3"))
                             {
-                                spsin = spsin + "0" + spsin;
+                                spsin = "0" + spsin;
                             }
                         }
                         conjoint.TP224 = spsin;
