@@ -94,7 +94,9 @@ namespace ZenleRex.TaxEngine
 
             _majorVersion = SchemaVersion.MajorVersion;
             _minorVersion = SchemaVersion.MinorVersion;
-            _productType = "ZenleRex" + Convert.ToString((int)TaxApplication.ProductVersion);
+            // The personal program's returns carry the edition digit 3, which SchemaVersion.VersionCheck lets every edition
+            // open: TaxReturnsMgr checks a return against ENTERPRISE, and next year's import against the personal edition.
+            _productType = "ZenleRex" + Convert.ToString(TaxApplication.ProductVersion == ProductVersionType.NETFILE ? 3 : (int)TaxApplication.ProductVersion);
             _creationDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
             Execute("CREATE TABLE " + Quote(VersionTable) + " (MajorVersion INTEGER, MinorVersion INTEGER, ProductType TEXT, CreationDate TEXT)");

@@ -13,7 +13,14 @@ namespace ZenleRex.TaxEngine
         private static readonly SortedDictionary<int, TaxEngineManager> returns = new SortedDictionary<int, TaxEngineManager>();
         private static int lastId = 0;
 
-        public static TaxEngineManager CurrentEngineManager { get; set; }
+        // With no return open, the current return is a blank one (SIN -1, counts as saved, registered nowhere): the windows
+        // ask it for DataSaved and NumberOfReturns before the first return is made and after the last one is closed.
+        private static TaxEngineManager current;
+        public static TaxEngineManager CurrentEngineManager
+        {
+            get { return current ?? (current = new TaxEngineManager(false)); }
+            set { current = value; }
+        }
 
         public static int TaxYr
         {

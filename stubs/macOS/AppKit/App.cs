@@ -1,11 +1,16 @@
 // A stand-in for Apple's AppKit (Xamarin.Mac), not the framework: the application, its "nib" loading and its user events.
 // No nib exists here: loading one creates each [Outlet] property of its owner as a new instance of the declared type, then calls AwakeFromNib.
 // The user acts through lines read from standard input (grammar in README.md, "User events (stand-in)").
+// A framework function that the program calls by [DllImport] of the framework's path (/System/Library/Frameworks/…/X) resolves,
+// through the resolver that NSApplication.Main registers for the program's assembly, to the C stand-in libX.so built beside it
+// (CoreGraphics/CoreGraphics.c, built by macOS.csproj with the machine's cc).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using CoreGraphics;
 using Foundation;
 using ObjCRuntime;
@@ -110,6 +115,7 @@ namespace AppKit
         public static void Init() { SharedApplication ??= new NSApplication(); }
 
         internal NSWindow keyWindow;
+        internal readonly List<NSWindow> shownWindows = new List<NSWindow>();
         readonly Stack<Session> sessions = new Stack<Session>();
         readonly Queue<nint> alertAnswers = new Queue<nint>();
         readonly Queue<string> panelAnswers = new Queue<string>();
@@ -133,6 +139,7 @@ namespace AppKit
         public static void Main(string[] args)
         {
             Init();
+            ResolveFrameworks(Assembly.GetEntryAssembly());
             var app = SharedApplication;
             var types = new[] { System.Reflection.Assembly.GetEntryAssembly() }.Concat(AppDomain.CurrentDomain.GetAssemblies())
                 .Where(a => a != null).SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(x => x != null).ToArray(); } });
@@ -148,6 +155,18 @@ namespace AppKit
                 app.Delegate?.OpenFile(app, file);
             app.Delegate?.DidFinishLaunching(n);
             app.RunLoop(null);
+        }
+
+        // Apple's framework paths resolve to the C stand-ins beside the program (lib<framework>.so); other names load as usual.
+        static void ResolveFrameworks(Assembly program)
+        {
+            if (program == null) return;
+            NativeLibrary.SetDllImportResolver(program, (name, assembly, searchPath) =>
+            {
+                if (!name.StartsWith("/System/Library/Frameworks/", StringComparison.Ordinal)) return IntPtr.Zero;
+                string lib = Path.Combine(AppContext.BaseDirectory, "lib" + Path.GetFileName(name) + ".so");
+                return File.Exists(lib) && NativeLibrary.TryLoad(lib, out IntPtr handle) ? handle : IntPtr.Zero;
+            });
         }
 
         public virtual void BeginSheet(NSWindow sheet, NSWindow docWindow)
@@ -194,10 +213,24 @@ namespace AppKit
         IEnumerable<NSObject> Responders()
         {
             var w = KeyWindow;
-            var list = new List<NSObject> { w?.WindowController, w, w?.NibOwner, w?.Delegate };
+            var list = new List<NSObject>(ShownControllers(w)) { w?.WindowController, w, w?.NibOwner, w?.Delegate };
             list.AddRange(Enumerable.Reverse(Nib.Owners));
             list.Add(WeakDelegate);
             return list.Where(o => o != null).Distinct();
+        }
+
+        // The view controllers whose views the window shows (in its content view, or in a view that is an outlet of its controller,
+        // of itself or of its nib owner, e.g. a wizard page), the latest loaded first: they stand first in the responder chain.
+        static IEnumerable<NSViewController> ShownControllers(NSWindow w)
+        {
+            if (w == null) return new NSViewController[0];
+            var roots = new HashSet<NSView> { w.ContentView };
+            foreach (var holder in new NSObject[] { w.WindowController, w, w.NibOwner }.Where(o => o != null))
+                foreach (var p in Nib.Outlets(holder.GetType()))
+                    if (p.GetIndexParameters().Length == 0 && p.GetValue(holder) is NSView v) roots.Add(v);
+            static NSView Root(NSView v) { while (v.Superview != null) v = v.Superview; return v; }
+            return Enumerable.Reverse(Nib.Owners).OfType<NSViewController>()
+                .Where(c => c.IsViewLoaded && c.View.Superview != null && roots.Contains(Root(c.View))).ToList();
         }
 
         static MethodInfo ActionMethod(Type t, string selector)
@@ -284,6 +317,7 @@ namespace AppKit
                     {
                         NSObject sender = null;
                         if (rest.Length > 0) sender = int.TryParse(rest, out int tag) ? new NSMenuItem { Tag = tag } : Outlet(rest) as NSObject;
+                        if (sender is NSControl off && !off.Enabled) { Console.WriteLine("action: " + rest + " is disabled"); break; }
                         if (!SendAction(new Selector(arg), null, sender ?? KeyWindow)) Console.WriteLine("action: nobody answers " + arg);
                         break;
                     }
@@ -311,6 +345,11 @@ namespace AppKit
                     {
                         b.State = rest == "on" ? NSCellStateValue.On : rest == "mixed" ? NSCellStateValue.Mixed : NSCellStateValue.Off;
                         b.OnActivated();
+                    }
+                    else if (Outlet(arg) is NSButtonCell cell)
+                    {
+                        cell.State = rest == "on" ? NSCellStateValue.On : rest == "mixed" ? NSCellStateValue.Mixed : NSCellStateValue.Off;
+                        cell.OnActivated();
                     }
                     else Console.WriteLine("state: no button " + arg);
                     break;
@@ -349,7 +388,9 @@ namespace AppKit
         {
             var w = KeyWindow;
             Console.WriteLine("window: " + (w == null ? "(none)" : w.GetType().Name + " \"" + w.Title + "\""));
-            foreach (var owner in new NSObject[] { w?.WindowController, w, w?.NibOwner }.Where(o => o != null).Distinct())
+            foreach (var owner in ShownControllers(w).Concat(new NSObject[] { w?.WindowController, w, w?.NibOwner }).Where(o => o != null).Distinct())
+            {
+                Console.WriteLine(" " + owner.GetType().Name + ":");
                 foreach (var p in Nib.Outlets(owner.GetType()))
                 {
                     var v = p.GetValue(owner);
@@ -358,6 +399,7 @@ namespace AppKit
                         null => "null",
                         NSPopUpButton pb => pb.IndexOfSelectedItem + " \"" + pb.TitleOfSelectedItem + "\"",
                         NSButton b => b.State + " \"" + b.Title + "\"",
+                        NSButtonCell bc => bc.State + " \"" + bc.Title + "\"",
                         NSTableView t => "row " + t.SelectedRow + " of " + t.RowCount,
                         NSDatePicker d => ((DateTime)d.DateValue).ToString("yyyy-MM-dd"),
                         NSControl c => "\"" + c.StringValue + "\"",
@@ -369,6 +411,7 @@ namespace AppKit
                     string flags = (v is NSView vw && vw.Hidden ? " hidden" : "") + (v is NSControl ct && !ct.Enabled ? " disabled" : "");
                     Console.WriteLine("  " + p.Name + ": " + p.PropertyType.Name + " " + s + flags);
                 }
+            }
         }
     }
 }

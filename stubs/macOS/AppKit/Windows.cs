@@ -23,7 +23,26 @@ namespace AppKit
         public virtual string Title { get; set; } = "";
         public virtual NSColor BackgroundColor { get; set; } = NSColor.White;
         public virtual CGRect Frame { get; set; }
-        public virtual bool IsVisible { get; set; }
+        bool visible;
+        // As AppKit does, a window (not a panel) shown while no visible window is key becomes key, and hiding the key window
+        // makes key the window shown last that is still visible.
+        public virtual bool IsVisible
+        {
+            get => visible;
+            set
+            {
+                visible = value;
+                var app = NSApplication.SharedApplication;
+                if (app == null || this is NSPanel) return;
+                app.shownWindows.Remove(this);
+                if (value)
+                {
+                    app.shownWindows.Add(this);
+                    if (app.keyWindow == null || !app.keyWindow.IsVisible) app.keyWindow = this;
+                }
+                else if (app.keyWindow == this) app.keyWindow = app.shownWindows.Count > 0 ? app.shownWindows[app.shownWindows.Count - 1] : null;
+            }
+        }
         public virtual bool ViewsNeedDisplay { get; set; }
         public virtual NSView ContentView { get => contentView ??= new NSView(Frame) { window = this }; set { contentView = value; if (value != null) value.window = this; } }
         public virtual NSWindow ParentWindow { get; set; }
@@ -37,7 +56,7 @@ namespace AppKit
         public virtual void SetFrame(CGRect frameRect, bool display) => Frame = frameRect;
         public virtual void MakeKeyAndOrderFront(NSObject sender) { IsVisible = true; NSApplication.SharedApplication.keyWindow = this; }
         public virtual void OrderFront(NSObject sender) => IsVisible = true;
-        public virtual void OrderOut(NSObject sender) { IsVisible = false; if (NSApplication.SharedApplication.keyWindow == this) NSApplication.SharedApplication.keyWindow = null; }
+        public virtual void OrderOut(NSObject sender) { IsVisible = false; if (NSApplication.SharedApplication?.keyWindow == this) NSApplication.SharedApplication.keyWindow = null; }
         public virtual void BeginSheet(NSWindow sheetWindow, Action<nint> completionHandler) => NSApplication.SharedApplication.BeginSheet(sheetWindow, this);
         public virtual void EndSheet(NSWindow sheetWindow) => NSApplication.SharedApplication.EndSheet(sheetWindow);
         [Export("performClose:")]
@@ -106,6 +125,7 @@ namespace AppKit
             get { if (view == null) LoadView(); return view; }
             set => view = value;
         }
+        public virtual bool IsViewLoaded => view != null;
         public virtual void LoadView()
         {
             view = (NSView)Nib.Create(Nib.DeclaredType(GetType(), "View", typeof(NSView)));
