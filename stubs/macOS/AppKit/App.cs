@@ -316,7 +316,15 @@ namespace AppKit
                 case "action":
                     {
                         NSObject sender = null;
-                        if (rest.Length > 0) sender = int.TryParse(rest, out int tag) ? new NSMenuItem { Tag = tag } : Outlet(rest) as NSObject;
+                        // "<outlet> <tag>": the outlet with the tag its nib would give it (no nib exists here).
+                        var senderArgs = rest.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                        if (senderArgs.Length == 1) sender = int.TryParse(rest, out int tag) ? new NSMenuItem { Tag = tag } : Outlet(rest) as NSObject;
+                        else if (senderArgs.Length == 2 && int.TryParse(senderArgs[1], out int outletTag))
+                        {
+                            sender = Outlet(senderArgs[0]) as NSObject;
+                            if (sender is NSView tagged) tagged.Tag = outletTag;
+                            else if (sender is NSMenuItem taggedItem) taggedItem.Tag = outletTag;
+                        }
                         if (sender is NSControl off && !off.Enabled) { Console.WriteLine("action: " + rest + " is disabled"); break; }
                         if (!SendAction(new Selector(arg), null, sender ?? KeyWindow)) Console.WriteLine("action: nobody answers " + arg);
                         break;
