@@ -830,7 +830,7 @@ namespace ElbeNor
                 CreateFedSchedulesTabGroup();
 
                 TaxFormPage frm = 
-                    new TaxFormPage(this.taxEngine, -1, 600, 770, 0.0f, this.tfdFileRepository + @"Federal\Summary.tfd", false);
+                    new TaxFormPage(this.taxEngine, -1, 600, 770, 0.0f, this.tfdFileRepository + @"Federal/Summary.tfd", false);
                 frm.SetAutoRefresh();
                 frm.SetFrameOrigin(new CGPoint(3, -475));
                 this.taxExplorerSummaryView.AddSubview(frm);

@@ -698,7 +698,7 @@ namespace ElbeNor
                     }
                 }
 
-                tfdFileRepository = ApplicationStorage.InstallDir + @"Support\Forms\";
+                tfdFileRepository = ApplicationStorage.InstallDir + @"Support/Forms/";
 
                 this._tslipIdList.RemoveAllItems();
 
