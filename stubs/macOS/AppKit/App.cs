@@ -262,6 +262,30 @@ namespace AppKit
             return null;
         }
 
+        // "<outlet>#<n>": the n-th editable text field (1 = first, depth first) inside the view the outlet holds, such as the
+        // input boxes of a form page, which are no outlets; a plain name is the outlet itself.
+        object Target(string name)
+        {
+            int hash = name.IndexOf('#');
+            if (hash < 0) return Outlet(name);
+            var fields = Outlet(name.Substring(0, hash)) is NSView v ? Fields(v) : new List<NSTextField>();
+            return int.TryParse(name.Substring(hash + 1), out int n) && n >= 1 && n <= fields.Count ? fields[n - 1] : null;
+        }
+
+        static List<NSTextField> Fields(NSView view) => Shown<NSTextField>(view).Where(f => f.Editable).ToList();
+
+        static List<T> Shown<T>(NSView view) where T : NSView
+        {
+            var list = new List<T>();
+            var subviews = view is NSScrollView scroll && scroll.DocumentView != null ? view.Subviews.Append(scroll.DocumentView) : view.Subviews;
+            foreach (var sub in subviews.Distinct())
+            {
+                if (sub is T t && !t.Hidden) list.Add(t);
+                list.AddRange(Shown<T>(sub));
+            }
+            return list;
+        }
+
         NSMenuItem FindMenuItem(string name)
         {
             var roots = new List<NSMenu> { MainMenu };
@@ -339,7 +363,7 @@ namespace AppKit
                         break;
                     }
                 case "type":
-                    switch (Outlet(arg))
+                    switch (Target(arg))
                     {
                         case NSTextField f: f.Type(rest); break;
                         case NSDatePicker d: d.DateValue = (NSDate)DateTime.ParseExact(rest, "yyyy-MM-dd", CultureInfo.InvariantCulture); d.OnActivated(); break;
@@ -387,6 +411,18 @@ namespace AppKit
                 case "alert": alertAnswers.Enqueue(nint.Parse(arg, CultureInfo.InvariantCulture)); break;
                 case "panel": panelAnswers.Enqueue(arg == "cancel" ? null : line.Substring(6).Trim()); break;
                 case "dump": Dump(); break;
+                case "fields":
+                    {
+                        // The editable text fields (numbered for "type <outlet>#<n>"), then the values the view shows in cells.
+                        int n = 0;
+                        var view = Outlet(arg) as NSView;
+                        foreach (var f in view != null ? Fields(view) : new List<NSTextField>())
+                            Console.WriteLine("  " + arg + "#" + ++n + ": " + f.GetType().Name + " at " + f.Frame.Location + " \"" + f.StringValue + "\"");
+                        foreach (var m in view != null ? Shown<NSMatrix>(view) : new List<NSMatrix>())
+                            Console.WriteLine("  " + arg + " shows: \"" + string.Join("\", \"", m.Cells.Select(c => c.StringValue)) + "\" at " + m.Frame.Location);
+                        if (view == null) Console.WriteLine("fields: no view " + arg);
+                        break;
+                    }
                 case "quit": Terminate(this); break;
                 default: Console.WriteLine("?: " + line); break;
             }

@@ -133,6 +133,7 @@ namespace AppKit
         // Text typed by the user's stand-in: the value is set and the editing events fire as AppKit sends them.
         internal void Type(string text)
         {
+            BecomeFirstResponder();
             EditingBegan?.Invoke(this, EventArgs.Empty);
             StringValue = text;
             Changed?.Invoke(this, EventArgs.Empty);
