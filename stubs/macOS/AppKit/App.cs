@@ -1,6 +1,7 @@
 // A stand-in for Apple's AppKit (Xamarin.Mac), not the framework: the application, its "nib" loading and its user events.
 // No nib exists here: loading one creates each [Outlet] property of its owner as a new instance of the declared type, then calls AwakeFromNib.
-// The user acts through lines read from standard input (grammar in README.md, "User events (stand-in)").
+// The user acts through lines read from standard input (grammar in README.md, "User events (stand-in)"); the boxes of a form page,
+// which are no outlets, are reached as the n-th text field inside an outlet view ("<outlet>#<n>").
 // A framework function that the program calls by [DllImport] of the framework's path (/System/Library/Frameworks/…/X) resolves,
 // through the resolver that NSApplication.Main registers for the program's assembly, to the C stand-in libX.so built beside it
 // (CoreGraphics/CoreGraphics.c, built by macOS.csproj with the machine's cc).
