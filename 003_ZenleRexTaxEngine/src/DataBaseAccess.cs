@@ -394,7 +394,10 @@ namespace ZenleRex.TaxEngine
 			foreach (string tabName in tabNames)
 			{
 				DataTable tab = _zenleRexDB.Tables[tabName];
-				if (tab != null && tab.Columns.Contains(colName))
+				// A value stored without Seq belongs to a table without Seq: the order of the names
+				// (FedS1 is UserFederalTax, UserNetFederalTax and UserFedWorkSheet) changes from run
+				// to run, as .NET's string hashes do.
+				if (tab != null && tab.Columns.Contains(colName) && (seq != -1 || !tab.Columns.Contains("Seq")))
 				{
 					bool hasSeq = tab.Columns.Contains("Seq");
 					string filter = "SIN = " + sin.ToString();

@@ -18751,7 +18751,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line316");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line316_3", "Line235_7", "L314_2", "Line318_1", "Line318_2", "Line318_4", "Line318_3", "Line318_5", "Line318_6", "Line318_7", "Line318_8", "Line318_9");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line318_10", "Line318_11", "Line318_12", "Line318_13", "Line318Tot", "Line300_1", "Line300_2", "Line300_4", "Line300_3", "Line300_5", "Line300_6", "Line300_7");
