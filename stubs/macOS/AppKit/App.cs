@@ -1,11 +1,17 @@
 // A stand-in for Apple's AppKit (Xamarin.Mac), not the framework: the application, its "nib" loading and its user events.
 // No nib exists here: loading one creates each [Outlet] property of its owner as a new instance of the declared type, then calls AwakeFromNib.
-// The user acts through lines read from standard input (grammar in README.md, "User events (stand-in)").
+// The user acts through lines read from standard input (grammar in README.md, "User events (stand-in)"); the boxes of a form page,
+// which are no outlets, are reached as the n-th text field inside an outlet view ("<outlet>#<n>").
+// A framework function that the program calls by [DllImport] of the framework's path (/System/Library/Frameworks/…/X) resolves,
+// through the resolver that NSApplication.Main registers for the program's assembly, to the C stand-in libX.so built beside it
+// (CoreGraphics/CoreGraphics.c, built by macOS.csproj with the machine's cc).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using CoreGraphics;
 using Foundation;
 using ObjCRuntime;
@@ -110,6 +116,7 @@ namespace AppKit
         public static void Init() { SharedApplication ??= new NSApplication(); }
 
         internal NSWindow keyWindow;
+        internal readonly List<NSWindow> shownWindows = new List<NSWindow>();
         readonly Stack<Session> sessions = new Stack<Session>();
         readonly Queue<nint> alertAnswers = new Queue<nint>();
         readonly Queue<string> panelAnswers = new Queue<string>();
@@ -133,6 +140,7 @@ namespace AppKit
         public static void Main(string[] args)
         {
             Init();
+            ResolveFrameworks(Assembly.GetEntryAssembly());
             var app = SharedApplication;
             var types = new[] { System.Reflection.Assembly.GetEntryAssembly() }.Concat(AppDomain.CurrentDomain.GetAssemblies())
                 .Where(a => a != null).SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(x => x != null).ToArray(); } });
@@ -148,6 +156,18 @@ namespace AppKit
                 app.Delegate?.OpenFile(app, file);
             app.Delegate?.DidFinishLaunching(n);
             app.RunLoop(null);
+        }
+
+        // Apple's framework paths resolve to the C stand-ins beside the program (lib<framework>.so); other names load as usual.
+        static void ResolveFrameworks(Assembly program)
+        {
+            if (program == null) return;
+            NativeLibrary.SetDllImportResolver(program, (name, assembly, searchPath) =>
+            {
+                if (!name.StartsWith("/System/Library/Frameworks/", StringComparison.Ordinal)) return IntPtr.Zero;
+                string lib = Path.Combine(AppContext.BaseDirectory, "lib" + Path.GetFileName(name) + ".so");
+                return File.Exists(lib) && NativeLibrary.TryLoad(lib, out IntPtr handle) ? handle : IntPtr.Zero;
+            });
         }
 
         public virtual void BeginSheet(NSWindow sheet, NSWindow docWindow)
@@ -194,10 +214,24 @@ namespace AppKit
         IEnumerable<NSObject> Responders()
         {
             var w = KeyWindow;
-            var list = new List<NSObject> { w?.WindowController, w, w?.NibOwner, w?.Delegate };
+            var list = new List<NSObject>(ShownControllers(w)) { w?.WindowController, w, w?.NibOwner, w?.Delegate };
             list.AddRange(Enumerable.Reverse(Nib.Owners));
             list.Add(WeakDelegate);
             return list.Where(o => o != null).Distinct();
+        }
+
+        // The view controllers whose views the window shows (in its content view, or in a view that is an outlet of its controller,
+        // of itself or of its nib owner, e.g. a wizard page), the latest loaded first: they stand first in the responder chain.
+        static IEnumerable<NSViewController> ShownControllers(NSWindow w)
+        {
+            if (w == null) return new NSViewController[0];
+            var roots = new HashSet<NSView> { w.ContentView };
+            foreach (var holder in new NSObject[] { w.WindowController, w, w.NibOwner }.Where(o => o != null))
+                foreach (var p in Nib.Outlets(holder.GetType()))
+                    if (p.GetIndexParameters().Length == 0 && p.GetValue(holder) is NSView v) roots.Add(v);
+            static NSView Root(NSView v) { while (v.Superview != null) v = v.Superview; return v; }
+            return Enumerable.Reverse(Nib.Owners).OfType<NSViewController>()
+                .Where(c => c.IsViewLoaded && c.View.Superview != null && roots.Contains(Root(c.View))).ToList();
         }
 
         static MethodInfo ActionMethod(Type t, string selector)
@@ -227,6 +261,30 @@ namespace AppKit
                 foreach (var p in Nib.Outlets(r.GetType()))
                     if (p.Name == name) return p.GetValue(r);
             return null;
+        }
+
+        // "<outlet>#<n>": the n-th editable text field (1 = first, depth first) inside the view the outlet holds, such as the
+        // input boxes of a form page, which are no outlets; a plain name is the outlet itself.
+        object Target(string name)
+        {
+            int hash = name.IndexOf('#');
+            if (hash < 0) return Outlet(name);
+            var fields = Outlet(name.Substring(0, hash)) is NSView v ? Fields(v) : new List<NSTextField>();
+            return int.TryParse(name.Substring(hash + 1), out int n) && n >= 1 && n <= fields.Count ? fields[n - 1] : null;
+        }
+
+        static List<NSTextField> Fields(NSView view) => Shown<NSTextField>(view).Where(f => f.Editable).ToList();
+
+        static List<T> Shown<T>(NSView view) where T : NSView
+        {
+            var list = new List<T>();
+            var subviews = view is NSScrollView scroll && scroll.DocumentView != null ? view.Subviews.Append(scroll.DocumentView) : view.Subviews;
+            foreach (var sub in subviews.Distinct())
+            {
+                if (sub is T t && !t.Hidden) list.Add(t);
+                list.AddRange(Shown<T>(sub));
+            }
+            return list;
         }
 
         NSMenuItem FindMenuItem(string name)
@@ -283,7 +341,16 @@ namespace AppKit
                 case "action":
                     {
                         NSObject sender = null;
-                        if (rest.Length > 0) sender = int.TryParse(rest, out int tag) ? new NSMenuItem { Tag = tag } : Outlet(rest) as NSObject;
+                        // "<outlet> <tag>": the outlet with the tag its nib would give it (no nib exists here).
+                        var senderArgs = rest.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                        if (senderArgs.Length == 1) sender = int.TryParse(rest, out int tag) ? new NSMenuItem { Tag = tag } : Outlet(rest) as NSObject;
+                        else if (senderArgs.Length == 2 && int.TryParse(senderArgs[1], out int outletTag))
+                        {
+                            sender = Outlet(senderArgs[0]) as NSObject;
+                            if (sender is NSView tagged) tagged.Tag = outletTag;
+                            else if (sender is NSMenuItem taggedItem) taggedItem.Tag = outletTag;
+                        }
+                        if (sender is NSControl off && !off.Enabled) { Console.WriteLine("action: " + rest + " is disabled"); break; }
                         if (!SendAction(new Selector(arg), null, sender ?? KeyWindow)) Console.WriteLine("action: nobody answers " + arg);
                         break;
                     }
@@ -297,7 +364,7 @@ namespace AppKit
                         break;
                     }
                 case "type":
-                    switch (Outlet(arg))
+                    switch (Target(arg))
                     {
                         case NSTextField f: f.Type(rest); break;
                         case NSDatePicker d: d.DateValue = (NSDate)DateTime.ParseExact(rest, "yyyy-MM-dd", CultureInfo.InvariantCulture); d.OnActivated(); break;
@@ -311,6 +378,11 @@ namespace AppKit
                     {
                         b.State = rest == "on" ? NSCellStateValue.On : rest == "mixed" ? NSCellStateValue.Mixed : NSCellStateValue.Off;
                         b.OnActivated();
+                    }
+                    else if (Outlet(arg) is NSButtonCell cell)
+                    {
+                        cell.State = rest == "on" ? NSCellStateValue.On : rest == "mixed" ? NSCellStateValue.Mixed : NSCellStateValue.Off;
+                        cell.OnActivated();
                     }
                     else Console.WriteLine("state: no button " + arg);
                     break;
@@ -340,6 +412,18 @@ namespace AppKit
                 case "alert": alertAnswers.Enqueue(nint.Parse(arg, CultureInfo.InvariantCulture)); break;
                 case "panel": panelAnswers.Enqueue(arg == "cancel" ? null : line.Substring(6).Trim()); break;
                 case "dump": Dump(); break;
+                case "fields":
+                    {
+                        // The editable text fields (numbered for "type <outlet>#<n>"), then the values the view shows in cells.
+                        int n = 0;
+                        var view = Outlet(arg) as NSView;
+                        foreach (var f in view != null ? Fields(view) : new List<NSTextField>())
+                            Console.WriteLine("  " + arg + "#" + ++n + ": " + f.GetType().Name + " at " + f.Frame.Location + " \"" + f.StringValue + "\"");
+                        foreach (var m in view != null ? Shown<NSMatrix>(view) : new List<NSMatrix>())
+                            Console.WriteLine("  " + arg + " shows: \"" + string.Join("\", \"", m.Cells.Select(c => c.StringValue)) + "\" at " + m.Frame.Location);
+                        if (view == null) Console.WriteLine("fields: no view " + arg);
+                        break;
+                    }
                 case "quit": Terminate(this); break;
                 default: Console.WriteLine("?: " + line); break;
             }
@@ -349,7 +433,9 @@ namespace AppKit
         {
             var w = KeyWindow;
             Console.WriteLine("window: " + (w == null ? "(none)" : w.GetType().Name + " \"" + w.Title + "\""));
-            foreach (var owner in new NSObject[] { w?.WindowController, w, w?.NibOwner }.Where(o => o != null).Distinct())
+            foreach (var owner in ShownControllers(w).Concat(new NSObject[] { w?.WindowController, w, w?.NibOwner }).Where(o => o != null).Distinct())
+            {
+                Console.WriteLine(" " + owner.GetType().Name + ":");
                 foreach (var p in Nib.Outlets(owner.GetType()))
                 {
                     var v = p.GetValue(owner);
@@ -358,6 +444,7 @@ namespace AppKit
                         null => "null",
                         NSPopUpButton pb => pb.IndexOfSelectedItem + " \"" + pb.TitleOfSelectedItem + "\"",
                         NSButton b => b.State + " \"" + b.Title + "\"",
+                        NSButtonCell bc => bc.State + " \"" + bc.Title + "\"",
                         NSTableView t => "row " + t.SelectedRow + " of " + t.RowCount,
                         NSDatePicker d => ((DateTime)d.DateValue).ToString("yyyy-MM-dd"),
                         NSControl c => "\"" + c.StringValue + "\"",
@@ -369,6 +456,7 @@ namespace AppKit
                     string flags = (v is NSView vw && vw.Hidden ? " hidden" : "") + (v is NSControl ct && !ct.Enabled ? " disabled" : "");
                     Console.WriteLine("  " + p.Name + ": " + p.PropertyType.Name + " " + s + flags);
                 }
+            }
         }
     }
 }
