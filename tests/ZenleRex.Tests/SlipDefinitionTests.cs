@@ -1,0 +1,108 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Xunit;
+using ZenleRex.Forms;
+using ZenleRex.Graphics;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    // The slips of a return are listed and shown from the slip definitions.
+    public class SlipDefinitionTests
+    {
+        // A Quebec return, as the program builds one, with a T4 and an RL-1 entered at seq 0.
+        private static TaxEngineManager QuebecReturnWithT4AndRL1()
+        {
+            TestHome.Use();
+            TSlipDefinitions.ResourceNameSpace = T1AdditionalInputManager.ResourceNameSpace = ElbeNor.MainWindow.assemblyName;
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Québec");
+            new QuebecTaxProcessor(engine, engine.ID, true);
+            engine.SetData("T4", "Line14", 0, 50000.0);
+            engine.SetData("RL1", "LineA", 0, 50000.0);
+            return engine;
+        }
+
+        [Fact]
+        public void T4AndRL1_FilledInfoList_NamesTableAndSeq()
+        {
+            QuebecReturnWithT4AndRL1();
+
+            TslipFilledInfo t4 = TSlipDefinitions.TslipFilledInfoList("T4");
+            Assert.Equal("T4 - Statement of Remuneration Paid", t4.displayName);
+            Assert.Equal("T4", t4.tableName);
+            Assert.Equal(new object[] { 0 }, t4.indexList.Cast<object>().ToArray());
+
+            TslipFilledInfo rl1 = TSlipDefinitions.TslipFilledInfoList("RL1");
+            Assert.Equal("RL1", rl1.tableName);
+            Assert.Equal(new object[] { 0 }, rl1.indexList.Cast<object>().ToArray());
+        }
+
+        // The display page template (Federal/CNDP4.tfd) is not in the repository: a minimal one,
+        // written with the program's own form writer, holds the titles and one slip line of each
+        // kind, a box-number label and a field.
+        private static void WriteDisplayTemplate()
+        {
+            string home = TestHome.Use();
+            string forms = Path.Combine(home, "Support", "Forms", "Federal");
+            Directory.CreateDirectory(forms);
+            ApplicationStorage.SetProperty("InstallDir", home);
+            TaxComponentCollection page = new TaxComponentCollection(true, 1275, 1650);
+            foreach (TaxFormLanguage language in new[] { TaxFormLanguage.English, TaxFormLanguage.French })
+            {
+                page.Add(new TaxFormLabel(new STPointF(100, 140), "TITLE1", 12, true, "Arial", language));
+                page.Add(new TaxFormLabel(new STPointF(100, 160), "TITLE2", 10, true, "Arial", language));
+            }
+            foreach (string kind in new[] { "TSLIP", "TSLIP_TXT", "TSLIP_I", "TSLIP_DD", "TSLIP_BNT" })
+            {
+                TaxFormCRAPrintElm line = new TaxFormCRAPrintElm();
+                line.TableName = kind;
+                line.CompList.Add(new TaxFormLabel(new STPointF(60, 700), "[XX]", 10, false, "Arial", TaxFormLanguage.BOTH));
+                line.CompList.Add(new TaxFormCells());
+                page.Add(line);
+            }
+            using (FileStream file = File.Create(Path.Combine(forms, "CNDP4.tfd")))
+                page.Write(file);
+            using (FileStream file = File.Create(Path.Combine(forms, "T1RC2.tfd")))
+                new TaxComponentCollection(true, 1275, 1650).Write(file);
+        }
+
+        // Each slip line that the display of one slip places on its page: the box number and the
+        // field's table, column and seq.
+        private static List<string> DisplayedLines(TaxEngineManager engine, string slip)
+        {
+            ZenleRexDynamicFormMgr display = new ZenleRexDynamicFormMgr(engine, true);
+            TSlipDefinitions.AddTslipDisplayInfo(display, engine, slip, 0);
+            List<string> lines = new List<string>();
+            foreach (TaxFormComponent tc in (TaxComponentCollection)display.FormList[0])
+            {
+                TaxFormCRAPrintElm line = tc as TaxFormCRAPrintElm;
+                if (line == null)
+                    continue;
+                TaxFormLabel box = (TaxFormLabel)line.CompList[0];
+                TaxFormWinFormComponent field = (TaxFormWinFormComponent)line.CompList[1];
+                lines.Add(box.Label.Trim() + " " + field.TableName + "." + field.ColumnName + "[" + field.Row + "]");
+            }
+            return lines;
+        }
+
+        [Fact]
+        public void T4AndRL1_DisplayInfo_PutsEachBoxOnItsColumn()
+        {
+            TaxEngineManager engine = QuebecReturnWithT4AndRL1();
+            WriteDisplayTemplate();
+            try
+            {
+                List<string> t4 = DisplayedLines(engine, "T4");
+                Assert.Contains("14 T4.Line14[0]", t4);
+                Assert.Contains("22 T4.Line22[0]", t4);
+                Assert.Contains("A RL1.LineA[0]", DisplayedLines(engine, "RL1"));
+            }
+            finally
+            {
+                ApplicationStorage.SetProperty("InstallDir", "");
+            }
+        }
+    }
+}
