@@ -4353,6 +4353,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add("Seq", typeof(int));
                 this.columnLineG1 = base.Columns.Add("LineG1", typeof(double));
                 this.columnLineA1 = base.Columns.Add("LineA1", typeof(double));
             }
@@ -4514,12 +4515,15 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add("Seq", typeof(int));
+                base.Columns.Add("TsId", typeof(int));
+                base.Columns.Add("TsName", typeof(string));
                 this.columnLineC1 = base.Columns.Add("LineC1", typeof(double));
                 base.Columns.Add("LineC11", typeof(double));
                 this.columnLineC2 = base.Columns.Add("LineC2", typeof(double));
                 base.Columns.Add("LineC21", typeof(double));
                 this.columnLineI = base.Columns.Add("LineI", typeof(double));
-                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(double));
+                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(string));
                 this.columnLineA = base.Columns.Add("LineA", typeof(double));
                 this.columnLineJ = base.Columns.Add("LineJ", typeof(double));
                 this.columnDesc = base.Columns.Add("Desc", typeof(string));
@@ -4650,7 +4654,10 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                base.Columns.Add("Unlnk", typeof(double));
+                base.Columns.Add("Seq", typeof(int));
+                base.Columns.Add("TsId", typeof(int));
+                base.Columns.Add("TsName", typeof(string));
+                base.Columns.Add("Unlnk", typeof(string));
                 this.columnDesc = base.Columns.Add("Desc", typeof(string));
                 this.columnLine20 = base.Columns.Add("Line20", typeof(double));
                 this.columnLine21 = base.Columns.Add("Line21", typeof(double));
@@ -4724,6 +4731,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add("Seq", typeof(int));
                 this.columnLineB = base.Columns.Add("LineB", typeof(double));
                 this.columnLineD = base.Columns.Add("LineD", typeof(double));
                 this.columnLineG = base.Columns.Add("LineG", typeof(double));
@@ -4932,6 +4940,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add("Seq", typeof(int));
             }
             public RL20Row NewRL20Row() { return ((RL20Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL20Row(builder); }
@@ -4983,6 +4992,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add("Seq", typeof(int));
                 this.columnLineA = base.Columns.Add("LineA", typeof(double));
             }
             public RL22Row NewRL22Row() { return ((RL22Row)(this.NewRow())); }
@@ -5065,7 +5075,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(double));
+                base.Columns.Add("Seq", typeof(int));
+                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(string));
                 this.columnDesc = base.Columns.Add("Desc", typeof(string));
                 this.columnLineI = base.Columns.Add("LineI", typeof(double));
                 this.columnLineB = base.Columns.Add("LineB", typeof(double));
@@ -5127,6 +5138,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add("Seq", typeof(int));
                 this.columnLineB = base.Columns.Add("LineB", typeof(double));
             }
             public RL26Row NewRL26Row() { return ((RL26Row)(this.NewRow())); }
@@ -5212,13 +5224,14 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add("Seq", typeof(int));
                 this.columnLineJ = base.Columns.Add("LineJ", typeof(double));
                 base.Columns.Add("LineB", typeof(double));
                 this.columnLineA1 = base.Columns.Add("LineA1", typeof(double));
                 this.columnLineA2 = base.Columns.Add("LineA2", typeof(double));
                 base.Columns.Add("LineA11", typeof(double));
                 base.Columns.Add("LineA21", typeof(double));
-                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(double));
+                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(string));
                 this.columnDesc = base.Columns.Add("Desc", typeof(string));
                 this.columnLineF = base.Columns.Add("LineF", typeof(double));
                 this.columnLineD = base.Columns.Add("LineD", typeof(double));
@@ -5293,7 +5306,10 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
-                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(double));
+                base.Columns.Add("Seq", typeof(int));
+                base.Columns.Add("TsId", typeof(int));
+                base.Columns.Add("TsName", typeof(string));
+                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(string));
                 this.columnDesc = base.Columns.Add("Desc", typeof(string));
                 this.columnLineB = base.Columns.Add("LineB", typeof(double));
                 this.columnLineD = base.Columns.Add("LineD", typeof(double));
@@ -5347,6 +5363,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add("Seq", typeof(int));
             }
             public RL4Row NewRL4Row() { return ((RL4Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL4Row(builder); }
@@ -5428,8 +5445,11 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add("Seq", typeof(int));
+                base.Columns.Add("TsId", typeof(int));
+                base.Columns.Add("TsName", typeof(string));
                 base.Columns.Add("LineJ", typeof(double));
-                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(double));
+                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(string));
                 this.columnDesc = base.Columns.Add("Desc", typeof(string));
                 this.columnLineP = base.Columns.Add("LineP", typeof(double));
                 this.columnLineB = base.Columns.Add("LineB", typeof(double));
@@ -5500,6 +5520,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add("Seq", typeof(int));
                 this.columnLineG = base.Columns.Add("LineG", typeof(double));
                 base.Columns.Add("Unlnk", typeof(string));
                 this.columnDesc = base.Columns.Add("Desc", typeof(string));
@@ -5559,6 +5580,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add("Seq", typeof(int));
             }
             public RL7Row NewRL7Row() { return ((RL7Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL7Row(builder); }
@@ -5607,6 +5629,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add("Seq", typeof(int));
             }
             public RL8Row NewRL8Row() { return ((RL8Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL8Row(builder); }

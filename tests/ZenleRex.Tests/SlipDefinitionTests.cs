@@ -104,5 +104,22 @@ namespace ZenleRex.Tests
                 ApplicationStorage.SetProperty("InstallDir", "");
             }
         }
+
+        [Fact]
+        public void T5007OnQuebecReturn_GivesALinkedRL5_UntilUnlinked()
+        {
+            TaxEngineManager engine = QuebecReturnWithT4AndRL1();
+
+            engine.SetData("UserT5007", "Line11", 0, 1000.0);
+
+            Assert.Equal(1000.0, engine.GetValue("RL5", "LineA", 0));
+            Assert.Equal("UserT5007", engine.GetString("RL5", "TsName", 0));
+            Assert.Equal(1, engine.GetInt("UserT5007", "RLId", 0));
+            Assert.Equal(new object[] { 0 }, TSlipDefinitions.TslipFilledInfoList("RL5").indexList.Cast<object>().ToArray());
+
+            engine.SetData("RL5", "Unlnk", 0, "Y");
+            engine.SetData("UserT5007", "Line11", 0, 2000.0);
+            Assert.Equal(1000.0, engine.GetValue("RL5", "LineA", 0));
+        }
     }
 }
