@@ -4661,10 +4661,10 @@ namespace ZenleRex.TaxEngine {
                 this.columnDesc = base.Columns.Add("Desc", typeof(string));
                 this.columnLine20 = base.Columns.Add("Line20", typeof(double));
                 this.columnLine21 = base.Columns.Add("Line21", typeof(double));
-                this.columnLine17 = base.Columns.Add("Line17", typeof(double));
+                this.columnLine17 = base.Columns.Add("Line17", typeof(string));
                 this.columnLine16 = base.Columns.Add("Line16", typeof(double));
                 this.columnLine21_1 = base.Columns.Add("Line21_1", typeof(double));
-                this.columnCapG = base.Columns.Add("CapG", typeof(double));
+                this.columnCapG = base.Columns.Add("CapG", typeof(string));
             }
             public RL18Row NewRL18Row() { return ((RL18Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL18Row(builder); }

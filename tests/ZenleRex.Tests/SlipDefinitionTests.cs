@@ -121,5 +121,20 @@ namespace ZenleRex.Tests
             engine.SetData("UserT5007", "Line11", 0, 2000.0);
             Assert.Equal(1000.0, engine.GetValue("RL5", "LineA", 0));
         }
+
+        [Theory]
+        [InlineData("UserT3", "Line50", "RL16", "LineI")]
+        [InlineData("T5008", "Line20", "RL18", "Line20")]
+        [InlineData("T4FHSA", "Line22", "RL32", "LineA")]
+        public void FederalSlipOnQuebecReturn_GivesItsRelease_Listed(string slip, string box, string release, string releaseBox)
+        {
+            TaxEngineManager engine = QuebecReturnWithT4AndRL1();
+
+            engine.SetData(slip, box, 0, 1000.0);
+
+            Assert.Equal(1000.0, engine.GetValue(release, releaseBox, 0));
+            TslipFilledInfo listed = TSlipDefinitions.TslipFilledInfoList(release);
+            Assert.Equal(new object[] { 0 }, listed.indexList.Cast<object>().ToArray());
+        }
     }
 }
