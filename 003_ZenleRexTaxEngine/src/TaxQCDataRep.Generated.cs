@@ -5460,6 +5460,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineA = base.Columns.Add("LineA", typeof(double));
                 this.columnLineK = base.Columns.Add("LineK", typeof(double));
                 this.columnLineH = base.Columns.Add("LineH", typeof(double));
+                base.Columns.Add("LineA2", typeof(double));
+                base.Columns.Add("LineF", typeof(double));
+                base.Columns.Add("LineG", typeof(double));
             }
             public RL5Row NewRL5Row() { return ((RL5Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL5Row(builder); }

@@ -122,6 +122,16 @@ namespace ZenleRex.Tests
             Assert.Equal(1000.0, engine.GetValue("RL5", "LineA", 0));
         }
 
+        [Fact]
+        public void RL5WithOnlyQuebecTaxWithheld_IsListed()
+        {
+            TaxEngineManager engine = QuebecReturnWithT4AndRL1();
+
+            engine.SetData("RL5", "LineG", 0, 150.0);
+
+            Assert.Equal(new object[] { 0 }, TSlipDefinitions.TslipFilledInfoList("RL5").indexList.Cast<object>().ToArray());
+        }
+
         [Theory]
         [InlineData("UserT3", "Line50", "RL16", "LineI")]
         [InlineData("T5008", "Line20", "RL18", "Line20")]
