@@ -41,7 +41,7 @@ namespace ZenleRex.Tests
 
         // The display page template (Federal/CNDP4.tfd) is not in the repository: a minimal one,
         // written with the program's own form writer, holds the titles and one slip line of each
-        // kind, a box-number label and a field.
+        // kind, a box-number label, a field and a description.
         private static void WriteDisplayTemplate()
         {
             string home = TestHome.Use();
@@ -60,6 +60,7 @@ namespace ZenleRex.Tests
                 line.TableName = kind;
                 line.CompList.Add(new TaxFormLabel(new STPointF(60, 700), "[XX]", 10, false, "Arial", TaxFormLanguage.BOTH));
                 line.CompList.Add(new TaxFormCells());
+                line.CompList.Add(new TaxFormLabel(new STPointF(120, 700), "DESC", 10, false, "Arial", TaxFormLanguage.English));
                 page.Add(line);
             }
             using (FileStream file = File.Create(Path.Combine(forms, "CNDP4.tfd")))
@@ -68,8 +69,8 @@ namespace ZenleRex.Tests
                 new TaxComponentCollection(true, 1275, 1650).Write(file);
         }
 
-        // Each slip line that the display of one slip places on its page: the box number and the
-        // field's table, column and seq.
+        // Each slip line that the display of one slip places on its page: the box number, the
+        // field's table, column and seq, and the description.
         private static List<string> DisplayedLines(TaxEngineManager engine, string slip)
         {
             ZenleRexDynamicFormMgr display = new ZenleRexDynamicFormMgr(engine, true);
@@ -82,7 +83,8 @@ namespace ZenleRex.Tests
                     continue;
                 TaxFormLabel box = (TaxFormLabel)line.CompList[0];
                 TaxFormWinFormComponent field = (TaxFormWinFormComponent)line.CompList[1];
-                lines.Add(box.Label.Trim() + " " + field.TableName + "." + field.ColumnName + "[" + field.Row + "]");
+                TaxFormLabel description = (TaxFormLabel)line.CompList[2];
+                lines.Add(box.Label.Trim() + " " + field.TableName + "." + field.ColumnName + "[" + field.Row + "] " + description.Label);
             }
             return lines;
         }
@@ -95,9 +97,9 @@ namespace ZenleRex.Tests
             try
             {
                 List<string> t4 = DisplayedLines(engine, "T4");
-                Assert.Contains("14 T4.Line14[0]", t4);
-                Assert.Contains("22 T4.Line22[0]", t4);
-                Assert.Contains("A RL1.LineA[0]", DisplayedLines(engine, "RL1"));
+                Assert.Contains("14 T4.Line14[0] Employment income", t4);
+                Assert.Contains("22 T4.Line22[0] Income tax deducted", t4);
+                Assert.Contains("A RL1.LineA[0] Employment income", DisplayedLines(engine, "RL1"));
             }
             finally
             {
@@ -145,6 +147,39 @@ namespace ZenleRex.Tests
             Assert.Equal(1000.0, engine.GetValue(release, releaseBox, 0));
             TslipFilledInfo listed = TSlipDefinitions.TslipFilledInfoList(release);
             Assert.Equal(new object[] { 0 }, listed.indexList.Cast<object>().ToArray());
+        }
+
+        [Theory]
+        [InlineData("T4")]
+        [InlineData("T4A")]
+        [InlineData("T4AP")]
+        [InlineData("T4RSP")]
+        [InlineData("T4RIF")]
+        [InlineData("T4ARCA")]
+        [InlineData("T4FHSA")]
+        [InlineData("T5013")]
+        public void SlipBoxShownAsIncomeTaxDeducted_GoesToLine43700(string slip)
+        {
+            TestHome.Use();
+            TSlipDefinitions.ResourceNameSpace = ElbeNor.MainWindow.assemblyName;
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            new OntarioTaxProcessor(engine, engine.ID);
+            WriteDisplayTemplate();
+            string line;
+            try
+            {
+                line = DisplayedLines(engine, slip).Single(l => l.EndsWith("] Income tax deducted"));
+            }
+            finally
+            {
+                ApplicationStorage.SetProperty("InstallDir", "");
+            }
+            string[] field = line.Split(' ')[1].Split('.', '[');
+
+            engine.SetData(field[0], field[1], 0, 100.0);
+
+            Assert.Equal(100.0, engine.GetValue("UserTaxResult", "Line437"));
         }
     }
 }
