@@ -33,5 +33,28 @@ namespace ZenleRex.Tests
             for (int i = 1; i <= last; i++)
                 Assert.True(engine.FindTable(shown[i, 2]).Columns.Contains(shown[i, 3]), shown[i, 3]);
         }
+
+        [Fact]
+        public void L253_ShowInfo_OneAmountEndsWithABlankRowNotATotal()
+        {
+            TestHome.Use();
+            string[,] shown = null;
+            T1AdditionalInputManager.ProcessShowInfoEventHandler show = info => shown = info;
+            T1AdditionalInputManager.ProcessShowInfo += show;
+            try
+            {
+                Assert.True(T1AdditionalInputManager.ShowAdditionalInfo("L253"));
+            }
+            finally
+            {
+                T1AdditionalInputManager.ProcessShowInfo -= show;
+            }
+
+            Assert.Equal(new[] { "UserTaxableIncome", "Line253", "Y", "-1" }, new[] { shown[1, 2], shown[1, 3], shown[1, 4], shown[1, 5] });
+            // The dialog overwrites a last row that has text with the sum of the rows above it, so
+            // the one amount is followed by a blank row.
+            Assert.Equal(3, shown.GetLength(0));
+            Assert.Equal(new[] { "", "" }, new[] { shown[2, 0], shown[2, 5] });
+        }
     }
 }
