@@ -13,7 +13,7 @@ namespace ZenleRex.Tests
         private static TaxEngineManager NewReturn(Func<TaxEngineManager, TaxProcessor> processor)
         {
             TestHome.Use();
-            TaxEngineManager engine = new TaxEngineManager(false);
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
             processor(engine);
             engine.SetData("UserT4A", "Line28", 80000.0);
             Assert.Equal(80000.0, engine.GetValue("UserTaxableIncome", "Line260"));
