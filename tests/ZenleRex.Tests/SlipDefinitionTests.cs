@@ -136,6 +136,7 @@ namespace ZenleRex.Tests
 
         [Theory]
         [InlineData("UserT3", "Line50", "RL16", "LineI")]
+        [InlineData("UserT3", "Line21", "RL16", "LineA")]
         [InlineData("T5008", "Line20", "RL18", "Line20")]
         [InlineData("T4FHSA", "Line22", "RL32", "LineA")]
         public void FederalSlipOnQuebecReturn_GivesItsRelease_Listed(string slip, string box, string release, string releaseBox)
