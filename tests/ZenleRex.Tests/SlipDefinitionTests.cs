@@ -182,5 +182,23 @@ namespace ZenleRex.Tests
 
             Assert.Equal(100.0, engine.GetValue("UserTaxResult", "Line437"));
         }
+
+        [Theory]
+        [InlineData("T5", "T5", "Line13")]
+        [InlineData("T3", "UserT3", "Line22")]
+        public void SlipOnUnlinkedReturn_ListedByEachOfItsAmounts(string slip, string table, string box)
+        {
+            TestHome.Use();
+            TSlipDefinitions.ResourceNameSpace = ElbeNor.MainWindow.assemblyName;
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            new OntarioTaxProcessor(engine, engine.ID);
+
+            engine.SetData(table, box, 0, 500.0);
+
+            // The slip's joint-with-spouse row is left out on a return that is not linked.
+            Assert.False(engine.IsLinkedReturns);
+            Assert.Equal(new object[] { 0 }, TSlipDefinitions.TslipFilledInfoList(slip).indexList.Cast<object>().ToArray());
+        }
     }
 }
