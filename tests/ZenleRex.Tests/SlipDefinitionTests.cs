@@ -24,6 +24,16 @@ namespace ZenleRex.Tests
             return engine;
         }
 
+        private static TaxEngineManager OntarioReturn()
+        {
+            TestHome.Use();
+            TSlipDefinitions.ResourceNameSpace = ElbeNor.MainWindow.assemblyName;
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            new OntarioTaxProcessor(engine, engine.ID);
+            return engine;
+        }
+
         [Fact]
         public void T4AndRL1_FilledInfoList_NamesTableAndSeq()
         {
@@ -139,14 +149,14 @@ namespace ZenleRex.Tests
         [InlineData("UserT3", "Line21", "RL16", "LineA")]
         [InlineData("T5008", "Line20", "RL18", "Line20")]
         [InlineData("T4FHSA", "Line22", "RL32", "LineA")]
-        public void FederalSlipOnQuebecReturn_GivesItsRelease_Listed(string slip, string box, string release, string releaseBox)
+        public void FederalSlipOnQuebecReturn_GivesItsReleve_Listed(string slip, string box, string releve, string releveBox)
         {
             TaxEngineManager engine = QuebecReturnWithT4AndRL1();
 
             engine.SetData(slip, box, 0, 1000.0);
 
-            Assert.Equal(1000.0, engine.GetValue(release, releaseBox, 0));
-            TslipFilledInfo listed = TSlipDefinitions.TslipFilledInfoList(release);
+            Assert.Equal(1000.0, engine.GetValue(releve, releveBox, 0));
+            TslipFilledInfo listed = TSlipDefinitions.TslipFilledInfoList(releve);
             Assert.Equal(new object[] { 0 }, listed.indexList.Cast<object>().ToArray());
         }
 
@@ -161,11 +171,7 @@ namespace ZenleRex.Tests
         [InlineData("T5013")]
         public void SlipBoxShownAsIncomeTaxDeducted_GoesToLine43700(string slip)
         {
-            TestHome.Use();
-            TSlipDefinitions.ResourceNameSpace = ElbeNor.MainWindow.assemblyName;
-            TaxEngineManager engine = TaxApplication.NewReturn(true);
-            engine.SetData("UserInfo", "ResDec31", "Ontario");
-            new OntarioTaxProcessor(engine, engine.ID);
+            TaxEngineManager engine = OntarioReturn();
             WriteDisplayTemplate();
             string line;
             try
@@ -188,11 +194,7 @@ namespace ZenleRex.Tests
         [InlineData("T3", "UserT3", "Line22")]
         public void SlipOnUnlinkedReturn_ListedByEachOfItsAmounts(string slip, string table, string box)
         {
-            TestHome.Use();
-            TSlipDefinitions.ResourceNameSpace = ElbeNor.MainWindow.assemblyName;
-            TaxEngineManager engine = TaxApplication.NewReturn(true);
-            engine.SetData("UserInfo", "ResDec31", "Ontario");
-            new OntarioTaxProcessor(engine, engine.ID);
+            TaxEngineManager engine = OntarioReturn();
 
             engine.SetData(table, box, 0, 500.0);
 
