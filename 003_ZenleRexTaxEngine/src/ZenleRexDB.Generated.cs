@@ -5424,6 +5424,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineG1", "LineA1");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -5490,7 +5491,10 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "LineC1", "LineC11", "LineC2", "LineC21", "LineI", "Unlnk", "LineA");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineC1", "LineC11", "LineC2", "LineC21", "LineI", "LineA");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq", "TsId");
+                ZenleRexDB.AddColumns(this, typeof(string), "TsName", "Unlnk", "Desc");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineJ", "LineF", "LineG2", "LineB", "LineD", "LineG1", "LineE", "LineL", "LineK", "LineH", "LineG3");
             }
         }
         [Serializable]
@@ -5557,7 +5561,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Unlnk");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq", "TsId");
+                ZenleRexDB.AddColumns(this, typeof(string), "TsName", "Unlnk", "Desc", "Line17", "CapG");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line20", "Line21", "Line16", "Line21_1");
             }
         }
         [Serializable]
@@ -5591,6 +5597,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineA", "LineB", "LineC", "LineD", "LineG", "LineH");
             }
         }
         [Serializable]
@@ -5730,6 +5738,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -5763,6 +5772,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineA");
             }
         }
         [Serializable]
@@ -5796,7 +5807,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Unlnk");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(string), "Unlnk", "Desc");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineI", "LineB", "LineD", "LineD2", "LineA2", "LineE", "LineA1", "LineD3", "LineH");
             }
         }
         [Serializable]
@@ -5830,6 +5843,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineB");
             }
         }
         [Serializable]
@@ -5863,7 +5878,10 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "LineJ", "LineB", "LineA1", "LineA2", "LineA11", "LineA21", "Unlnk");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineJ", "LineB", "LineA1", "LineA2", "LineA11", "LineA21");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(string), "Unlnk", "Desc");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineF", "LineD", "LineG", "LineE", "LineK", "LineI", "LineH");
             }
         }
         [Serializable]
@@ -5897,7 +5915,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
-                ZenleRexDB.AddColumns(this, typeof(double), "Unlnk");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq", "TsId");
+                ZenleRexDB.AddColumns(this, typeof(string), "TsName", "Unlnk", "Desc");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineA", "LineB", "LineC", "LineD");
             }
         }
         [Serializable]
@@ -5931,6 +5951,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -6068,7 +6089,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnTsId = base.Columns.Add("TsId", typeof(double));
                 this.columnTsName = base.Columns.Add("TsName", typeof(string));
                 this.columnDesc = base.Columns.Add("Desc", typeof(string));
-                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(double));
+                this.columnUnlnk = base.Columns.Add("Unlnk", typeof(string));
                 this.columnLineA = base.Columns.Add("LineA", typeof(double));
                 this.columnLineA2 = base.Columns.Add("LineA2", typeof(double));
                 this.columnLineB = base.Columns.Add("LineB", typeof(double));
@@ -6195,6 +6216,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -6228,6 +6250,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]

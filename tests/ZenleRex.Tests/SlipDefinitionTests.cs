@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -201,6 +202,34 @@ namespace ZenleRex.Tests
             // The slip's joint-with-spouse row is left out on a return that is not linked.
             Assert.False(engine.IsLinkedReturns);
             Assert.Equal(new object[] { 0 }, TSlipDefinitions.TslipFilledInfoList(slip).indexList.Cast<object>().ToArray());
+        }
+
+        [Fact]
+        public void QuebecReleves_SurviveSaveAsAndOpen()
+        {
+            TaxEngineManager engine = QuebecReturnWithT4AndRL1();
+            engine.SIN = 46454286;
+            engine.SetData("UserT5007", "Line11", 0, 1000.0);
+            engine.SetData("RL5", "Unlnk", 0, "Y");
+            engine.SetData("RL5", "LineA", 0, 1234.0);
+            engine.SetData("RL3", "LineB", 1, 20.0);
+            engine.SetData("RL32", "LineD", 0, 5.0);
+            string file = Path.Combine(TestHome.Use(), Guid.NewGuid().ToString("N") + ".25t");
+            SQLiteDbDriver driver = new SQLiteDbDriver(file, engine.Password);
+            driver.CreateNewDb();
+            engine.SaveAsToDb(driver);
+            engine.CloseDb();
+
+            driver = new SQLiteDbDriver(file, null);
+            driver.Open();
+            TaxEngineManager loaded = new TaxEngineManager(driver, driver.ListUsers(null)[0]);
+            new QuebecTaxProcessor(loaded, 0, false);
+
+            // The unlinked RL-5 keeps its own amount rather than the T5007's.
+            Assert.Equal(1234.0, loaded.GetValue("RL5", "LineA", 0));
+            Assert.Equal(20.0, loaded.GetValue("RL3", "LineB", 1));
+            Assert.Equal(5.0, loaded.GetValue("RL32", "LineD", 0));
+            loaded.CloseDb();
         }
     }
 }
