@@ -386,15 +386,17 @@ namespace ZenleRex.TaxEngine
 
 		/// <summary>
 		/// Returns the first table in the list that has the column, finding or creating the row for
-		/// this SIN and Seq. It returns null when no listed table has the column, and the caller
-		/// then drops that value.
+		/// this SIN and Seq. Where several tables share one stored table, a value stored with a Seq
+		/// goes to one that has a Seq column and a value without to one that has none, since the
+		/// order of the names follows the hash table's. It returns null when no listed table has
+		/// the column, and the caller then drops that value.
 		/// </summary>
 		private DataRow GetRow(StringCollection tabNames, int sin, int seq, string colName)
 		{
 			foreach (string tabName in tabNames)
 			{
 				DataTable tab = _zenleRexDB.Tables[tabName];
-				if (tab != null && tab.Columns.Contains(colName))
+				if (tab != null && tab.Columns.Contains(colName) && (tabNames.Count == 1 || tab.Columns.Contains("Seq") == (seq != -1)))
 				{
 					bool hasSeq = tab.Columns.Contains("Seq");
 					string filter = "SIN = " + sin.ToString();
