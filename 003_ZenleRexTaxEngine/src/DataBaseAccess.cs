@@ -386,18 +386,17 @@ namespace ZenleRex.TaxEngine
 
 		/// <summary>
 		/// Returns the first table in the list that has the column, finding or creating the row for
-		/// this SIN and Seq. It returns null when no listed table has the column, and the caller
-		/// then drops that value.
+		/// this SIN and Seq. Where several tables share one stored table, a value stored with a Seq
+		/// goes to one that has a Seq column and a value without to one that has none, since the
+		/// order of the names follows the hash table's. It returns null when no listed table has
+		/// the column, and the caller then drops that value.
 		/// </summary>
 		private DataRow GetRow(StringCollection tabNames, int sin, int seq, string colName)
 		{
 			foreach (string tabName in tabNames)
 			{
 				DataTable tab = _zenleRexDB.Tables[tabName];
-				// A value stored without Seq belongs to a table without Seq: the order of the names
-				// (FedS1 is UserFederalTax, UserNetFederalTax and UserFedWorkSheet) changes from run
-				// to run, as .NET's string hashes do.
-				if (tab != null && tab.Columns.Contains(colName) && (seq != -1 || !tab.Columns.Contains("Seq")))
+				if (tab != null && tab.Columns.Contains(colName) && (tabNames.Count == 1 || tab.Columns.Contains("Seq") == (seq != -1)))
 				{
 					bool hasSeq = tab.Columns.Contains("Seq");
 					string filter = "SIN = " + sin.ToString();
