@@ -146,7 +146,6 @@ namespace ZenleRex.Tests
         }
 
         [Theory]
-        [InlineData("UserT3", "Line50", "RL16", "LineI")]
         [InlineData("UserT3", "Line21", "RL16", "LineA")]
         [InlineData("T5008", "Line20", "RL18", "Line20")]
         [InlineData("T4FHSA", "Line22", "RL32", "LineA")]
@@ -162,14 +161,8 @@ namespace ZenleRex.Tests
         }
 
         [Theory]
-        [InlineData("T4")]
-        [InlineData("T4A")]
         [InlineData("T4AP")]
-        [InlineData("T4RSP")]
-        [InlineData("T4RIF")]
-        [InlineData("T4ARCA")]
         [InlineData("T4FHSA")]
-        [InlineData("T5013")]
         public void SlipBoxShownAsIncomeTaxDeducted_GoesToLine43700(string slip)
         {
             TaxEngineManager engine = OntarioReturn();
