@@ -1111,6 +1111,20 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine1989 = base.Columns["Line1989"];
             }
             private void InitClass() {
+                base.Columns.Add(new DataColumn("L110N1", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L110N2", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line152Desc_1", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line152Desc_2", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line152Desc_3", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line152Desc_4", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line152NU_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line152NU_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line152NU_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line152NU_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line152Y_1", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line152Y_2", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line152Y_3", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line152Y_4", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnLine151_2 = new DataColumn("Line151_2", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine151_2);

@@ -5444,6 +5444,14 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add(new DataColumn("LineI", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("LineO", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("LineQ", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("LineR", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("LineS", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("LineT", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("LineU", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("LineV", typeof(int), null, MappingType.Element));
                 base.Columns.Add("SIN", typeof(int));
                 base.Columns.Add("Seq", typeof(int));
                 base.Columns.Add("TsId", typeof(int));
@@ -5522,6 +5530,8 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add(new DataColumn("TsId", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("TsName", typeof(string), null, MappingType.Element));
                 base.Columns.Add("SIN", typeof(int));
                 base.Columns.Add("Seq", typeof(int));
                 this.columnLineG = base.Columns.Add("LineG", typeof(double));
@@ -5714,6 +5724,15 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add(new DataColumn("Addr1", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Addr2", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Exp1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Exp2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Exp3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Exp4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("MR69", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("RepName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("TaxYear", typeof(double), null, MappingType.Element));
                 base.Columns.Add("SIN", typeof(int));
             }
             public TP_1_RRow NewTP_1_RRow() { return ((TP_1_RRow)(this.NewRow())); }
@@ -12460,6 +12479,17 @@ namespace ZenleRex.TaxEngine {
             protected override DataTable CreateInstance() { return new TP_GDataTable(); }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add(new DataColumn("L109", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L110N1", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L110N2", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line11A", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line11B", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line11C", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line11dt", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line11mod", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line11nam", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line11num", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line96_1", typeof(double), null, MappingType.Element));
                 this.columnSIN = base.Columns.Add("SIN", typeof(int));
                 this.columnLine12Fv = base.Columns.Add("Line12Fv", typeof(double));
                 this.columnLine12Md = base.Columns.Add("Line12Md", typeof(double));
@@ -21163,6 +21193,9 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add(new DataColumn("L38Over", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L46Over", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("T405", typeof(string), null, MappingType.Element));
                 base.Columns.Add("SIN", typeof(int));
                 this.columnLine34 = base.Columns.Add("Line34", typeof(double));
                 this.columnLine44 = base.Columns.Add("Line44", typeof(double));
@@ -37052,6 +37085,23 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add(new DataColumn("L3_dt", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L8_1_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L8_1_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L8_1_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L8_1_9", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L8_1_dt", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L8_2_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L8_2_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L8_2_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L8_2_9", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L8_2_dt", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L8_3_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L8_3_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L8_3_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L8_3_9", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L8_3_dt", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L9Over", typeof(string), null, MappingType.Element));
                 base.Columns.Add("SIN", typeof(int));
                 this.columnLine12 = base.Columns.Add("Line12", typeof(double));
                 this.columnLine4 = base.Columns.Add("Line4", typeof(double));
@@ -39903,6 +39953,15 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add(new DataColumn("L401_1_DS", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L411_1_DS", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L421_1_DS", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L431_1_DS", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L441_1_DS", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L451_1_DS", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L461_1_DS", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L471_1_DS", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L481_1_DS", typeof(double), null, MappingType.Element));
                 base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnL1_4 = base.Columns.Add("L1_4", typeof(double));
@@ -40135,6 +40194,79 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
+                base.Columns.Add(new DataColumn("L15_1_1", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_1_10", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_1_11", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_1_12", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_1_2", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_1_3", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_1_4", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_1_5", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_1_6", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_1_7", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_1_8", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_1_9", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_2_1", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_2_10", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_2_11", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_2_12", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_2_2", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_2_3", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_2_4", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_2_5", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_2_6", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_2_7", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_2_8", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_2_9", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_3_1", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_3_10", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_3_11", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_3_12", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_3_2", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_3_3", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_3_4", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_3_5", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_3_6", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_3_7", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_3_8", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_3_9", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_4_1", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_4_10", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_4_11", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_4_12", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_4_2", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_4_3", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_4_4", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_4_5", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_4_6", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_4_7", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_4_8", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_4_9", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_5_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_5_10", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_5_11", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_5_12", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_5_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_5_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_5_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_5_5", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_5_6", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_5_7", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_5_8", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_5_9", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_6_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_6_10", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_6_11", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_6_12", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_6_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_6_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_6_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_6_5", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_6_6", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_6_7", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_6_8", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L15_6_9", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 base.Columns.Add("SIN", typeof(int));
             }
             public TP80P3_2Row NewTP80P3_2Row() { return ((TP80P3_2Row)(this.NewRow())); }
