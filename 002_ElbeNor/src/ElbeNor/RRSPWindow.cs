@@ -17,7 +17,11 @@ namespace ElbeNor
 			get{ return TaxApplication.CurrentEngineManager; }
 		}
 
-		private static readonly string[] _columns = {"Limit", "Line1", "Line2", "Line3"};
+		// The deduction limit and the unused contributions are Schedule 7 lines; the contributions
+		// (lines 2 and 3) are the totals of the receipts in RRSP1Items and RRSP2Items, which the
+		// engine adds up into those lines, so they are entered as the first receipt.
+		private static readonly string[] _tables = {"UserSchedule7", "UserSchedule7", "RRSP1Items", "RRSP2Items"};
+		private static readonly string[] _columns = {"Limit", "Line1", "Amount", "Amount"};
 
 		#region Constructors
 
@@ -46,7 +50,7 @@ namespace ElbeNor
 		private void Init_L() {
 			NSTextField[] fields = Fields;
 			for (int i = 0; i < _columns.Length; i++)
-				fields[i].StringValue = AdditionInfo.AmountToString(taxEngine.GetValue("UserSchedule7", _columns[i]));
+				fields[i].StringValue = AdditionInfo.AmountToString(i < 2 ? taxEngine.GetValue(_tables[i], _columns[i]) : taxEngine.GetDetailedAmount(_tables[i]));
 			deduction.StringValue = AdditionInfo.AmountToString(taxEngine.GetValue("UserSchedule7", "Line10"));
 		}
 
@@ -90,7 +94,7 @@ namespace ElbeNor
 				NSTextField[] fields = Fields;
 				for (int i = 0; i < _columns.Length; i++) {
 					double tmpVal = fields[i].StringValue.Length > 0 ? AdditionInfo.ConvertToDouble(fields[i].StringValue) : 0;
-					taxEngine.SetData("UserSchedule7", _columns[i], 0, tmpVal);
+					taxEngine.SetData(_tables[i], _columns[i], 0, tmpVal);
 				}
 				taxEngine.ResumeProcessing();
 				taxEngine.RefreshTable("UserSchedule7");
