@@ -278,7 +278,7 @@ namespace AppKit
         static List<T> Shown<T>(NSView view) where T : NSView
         {
             var list = new List<T>();
-            var subviews = view is NSScrollView scroll && scroll.DocumentView != null ? view.Subviews.Append(scroll.DocumentView) : view.Subviews;
+            var subviews = view is NSScrollView scroll && scroll.DocumentView != null ? view.Subviews.Append(scroll.DocumentView) : view is NSTabView tabs && tabs.Selected?.View != null ? view.Subviews.Append(tabs.Selected.View) : view.Subviews;
             foreach (var sub in subviews.Distinct())
             {
                 if (sub is T t && !t.Hidden) list.Add(t);
