@@ -235,6 +235,7 @@ namespace ZenleRex.TaxEngine2024
             this.Tables.Add(new T1163P1DataTable());
             this.Tables.Add(new UserSchedule3DataTable());
             DataSetLayout.AddTables(this, Layout, NewTable);
+            this.AddTypedTables();
         }
 
         private static DataTable NewTable(string tableName)

@@ -130,6 +130,7 @@ namespace ZenleRex.TaxEngine2024
             this.Tables.Add(new TP350_1DataTable());
             this.Tables.Add(new TP59DataTable());
             DataSetLayout.AddTables(this, Layout, null);
+            this.AddTypedTables();
         }
     }
 }
