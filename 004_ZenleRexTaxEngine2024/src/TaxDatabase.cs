@@ -3,24 +3,13 @@ using System;
 namespace ZenleRex.TaxEngine2024
 {
     /// <summary>
-    /// The 2024 engine's in-memory return. The typed rows read a null column through it as 0.0,
-    /// 0 or "".
+    /// What the typed rows of the 2024 return read for a null column.
     /// </summary>
-    public class TaxDatabase : TaxDataRep
+    public static class TaxDatabase
     {
         public static double ThrowDbDblNullExp(InvalidCastException e)
         {
             return 0.0;
-        }
-
-        public static int ThrowDbIntNullExp(InvalidCastException e)
-        {
-            return 0;
-        }
-
-        public static string ThrowDbStrNullExp(InvalidCastException e)
-        {
-            return "";
         }
     }
 }
