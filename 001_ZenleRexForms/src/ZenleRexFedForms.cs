@@ -1671,13 +1671,14 @@ namespace ZenleRex.Forms
 
                 if (provSymbol.Equals("QC"))
                 {
-                    // The replacement takes the existing entry's ID, so form IDs are the same for
+                    // Starts at index 3, so the first three entries are never swapped. The
+                    // replacement takes the existing entry's ID, so form IDs are the same for
                     // Quebec and other provinces.
-                    for (int i = 0; i < _fedCopyForms.GetLength(0); ++i)
+                    for (int i = 3; i < _fedCopyForms.GetLength(0); ++i)
                     {
                         switch(_fedCopyForms[i].name)
                         {
-                            case "t1gen" :
+                            case "FS1" :
                                 qcForms[0].ID = _fedCopyForms[i].ID;
                                 _fedCopyForms[i] = qcForms[0];
                                 break;

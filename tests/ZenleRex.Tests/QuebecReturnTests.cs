@@ -1,0 +1,33 @@
+using Xunit;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    // A Quebec return as the program creates one (TaxReturnsMgr.CreateTaxProcessorForId): the
+    // TP-1 is worked out by the Quebec processor on each edit.
+    public class QuebecReturnTests
+    {
+        [Fact]
+        public void QuebecReturn_EmploymentIncome_GivesQuebecIncomeTax()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Québec");
+            engine.SetData("UserInfo", "DateOfBirth", "19800101");
+            new QuebecTaxProcessor(engine, engine.ID, true);
+
+            // A T4 for work in Quebec (box 10) and its RL-1: box A alone goes to TP-1 line 101.
+            engine.SetData("T4", "Line10", 0, "QC");
+            engine.SetData("T4", "Line14", 0, 60000.0);
+            engine.SetData("RL1", "LineA", 0, 60000.0);
+
+            Assert.Equal(60000.0, engine.GetValue("TP_D", "Line101"), 2);
+            // Net and taxable income: 60,000 less the employment deduction (6%, at most 1,380).
+            Assert.Equal(58620.0, engine.GetValue("TP_D", "Line299"), 2);
+            // Tax on taxable income: 53,255 x 14% = 7,455.70, plus 5,365 x 19% = 1,019.35.
+            Assert.Equal(8475.05, engine.GetValue("TP_D", "Line401"), 2);
+            // Less the basic personal amount credit, 18,571 x 14% = 2,599.94: Quebec income tax.
+            Assert.Equal(5875.11, engine.GetValue("TP_D", "Line432"), 2);
+        }
+    }
+}
