@@ -7573,6 +7573,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnA95 = base.Columns["A95"];
             }
             private void InitClass() {
+                // The capital cost allowance columns that TaxFormT2124Processor reads and writes by name.
+                ZenleRexDB.AddColumns(this, typeof(double), "A31", "A32", "A33", "A34", "A35", "A36", "A37", "A38", "A39", "A310", "A41", "A42", "A43", "A44", "A45", "A46", "A47", "A48", "A49", "A410", "A51", "A52", "A53", "A54", "A55", "A56", "A57", "A58", "A59", "A510", "A61", "A62", "A63", "A64", "A65", "A66", "A67", "A68", "A69", "A610", "A71", "A72", "A73", "A74", "A75", "A76", "A77", "A78", "A79", "A710", "A71_1", "A72_1", "A73_1", "A74_1", "A75_1", "A76_1", "A77_1", "A78_1", "A79_1", "A710_1", "A81", "A82", "A83", "A84", "A85", "A86", "A87", "A88", "A89", "A810", "A81_1", "A82_1", "A83_1", "A84_1", "A85_1", "A86_1", "A87_1", "A88_1", "A89_1", "A810_1", "A101", "A102", "A103", "A104", "A105", "A106", "A107", "A108", "A109", "A1010");
                 base.Columns.Add(new DataColumn("A11", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("A110", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("A12", typeof(double), null, MappingType.Element));
@@ -8149,6 +8151,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnA9T_D = base.Columns["A9T_D"];
             }
             private void InitClass() {
+                // The capital cost allowance columns that TaxFormT2124Processor reads and writes by name.
+                ZenleRexDB.AddColumns(this, typeof(double), "A11_DS", "A12_DS", "A13_DS", "A14_DS", "A15_DS", "A16_DS", "A17_DS", "A18_DS", "A19_DS", "A110_DS", "A31_D", "A32_D", "A33_D", "A34_D", "A35_D", "A36_D", "A37_D", "A38_D", "A39_D", "A310_D", "A41_D", "A42_D", "A43_D", "A44_D", "A45_D", "A46_D", "A47_D", "A48_D", "A49_D", "A410_D", "A51_D", "A52_D", "A53_D", "A54_D", "A55_D", "A56_D", "A57_D", "A58_D", "A59_D", "A510_D", "A91_D", "A92_D", "A93_D", "A94_D", "A95_D", "A96_D", "A97_D", "A98_D", "A99_D", "A910_D", "A101_D", "A102_D", "A103_D", "A104_D", "A105_D", "A106_D", "A107_D", "A108_D", "A109_D", "A1010_D", "A121_D", "A122_D", "A123_D", "A124_D", "A125_D", "A126_D", "A127_D", "A128_D", "A129_D", "A1210_D");
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);
@@ -8384,6 +8388,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnLa71 = base.Columns["La71"];
             }
             private void InitClass() {
+                // The motor vehicle columns that TaxFormT2124Processor.MotorVehicle reads by name.
+                ZenleRexDB.AddColumns(this, typeof(double), "La91", "La92", "La101", "La102");
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);

@@ -18259,6 +18259,8 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(string), "L409");
                 ZenleRexDB.AddColumns(this, typeof(double), "L457", "L401_9", "L411_9", "L421_9", "L431_9", "L441_9", "L451_9", "L460", "L458");
+                ZenleRexDB.AddColumns(this, typeof(double), "L401_1", "L401_2", "L401_3", "L401_3_1", "L401_4", "L401_5", "L401_5_1", "L401_5_2", "L401_6", "L401_7", "L401_8", "L401_10", "L411_1", "L411_2", "L411_3", "L411_3_1", "L411_4", "L411_5", "L411_5_1", "L411_5_2", "L411_6", "L411_7", "L411_8", "L411_10", "L421_1", "L421_2", "L421_3", "L421_3_1", "L421_4", "L421_5", "L421_5_1", "L421_5_2", "L421_6", "L421_7", "L421_8", "L421_10", "L431_1", "L431_2", "L431_3", "L431_3_1", "L431_4", "L431_5", "L431_5_1", "L431_5_2", "L431_6", "L431_7", "L431_8", "L431_10", "L441_1", "L441_2", "L441_3", "L441_3_1", "L441_4", "L441_5", "L441_5_1", "L441_5_2", "L441_6", "L441_7", "L441_8", "L441_10", "L451_1", "L451_2", "L451_3", "L451_3_1", "L451_4", "L451_5", "L451_5_1", "L451_5_2", "L451_6", "L451_7", "L451_8", "L451_10");
+                ZenleRexDB.AddColumns(this, typeof(string), "Ater1", "Ater2", "Ater3", "Ater4", "Ater5", "Ater6");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }

@@ -107,6 +107,8 @@ namespace ElbeNor
                     SetCursor(true);
                     CreateReturnUI();
                     ReloadTSlip();
+                    // The Relevé view is rebuilt the next time it is shown, from the return now active.
+                    _lastRLslipIndex = -1;
                     // Building the UI can leave another tab selected, so the first federal tab is
                     // selected again afterwards.
                     NSTabViewItem fedTab = _federalFormsTabGroup.Items[0];

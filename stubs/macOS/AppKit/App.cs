@@ -401,6 +401,15 @@ namespace AppKit
                         }
                         break;
                     }
+                case "click":
+                    {
+                        // "<outlet>#<n>": the n-th push button shown inside the view (e.g. a form page's province button).
+                        int hash = arg.IndexOf('#');
+                        var buttons = hash > 0 && Outlet(arg.Substring(0, hash)) is NSView bv ? Shown<NSButton>(bv) : new List<NSButton>();
+                        if (hash > 0 && int.TryParse(arg.Substring(hash + 1), out int k) && k >= 1 && k <= buttons.Count) buttons[k - 1].OnActivated();
+                        else Console.WriteLine("click: no button " + arg);
+                        break;
+                    }
                 case "double":
                     switch (Outlet(arg))
                     {
@@ -419,6 +428,9 @@ namespace AppKit
                         var view = Outlet(arg) as NSView;
                         foreach (var f in view != null ? Fields(view) : new List<NSTextField>())
                             Console.WriteLine("  " + arg + "#" + ++n + ": " + f.GetType().Name + " at " + f.Frame.Location + " \"" + f.StringValue + "\"");
+                        int nb = 0;
+                        foreach (var button in view != null ? Shown<NSButton>(view) : new List<NSButton>())
+                            Console.WriteLine("  " + arg + "#" + ++nb + ": button \"" + button.Title + "\" (click)");
                         foreach (var m in view != null ? Shown<NSMatrix>(view) : new List<NSMatrix>())
                             Console.WriteLine("  " + arg + " shows: \"" + string.Join("\", \"", m.Cells.Select(c => c.StringValue)) + "\" at " + m.Frame.Location);
                         if (view == null) Console.WriteLine("fields: no view " + arg);
