@@ -130,6 +130,10 @@ namespace ElbeNor
 				// A new province needs new processors and forms.
 				if (ProvinceIndex (taxEngine.GetString ("UserInfo", "ResDec31")) != _resDec31List.IndexOfSelectedItem) {
 					taxEngine.SetData ("UserInfo", "ResDec31", 0, prov);
+					// A Québec residence also needs the Quebec database, as the spouse's linked
+					// return gets it (WizardMaritalStatus): the spouse's processor reads it.
+					if (prov.Equals ("Québec"))
+						taxEngine.AddQuebecDB ();
 					if (RequireRefresh != null)
 						RequireRefresh (this);
 				}
