@@ -29,5 +29,23 @@ namespace ZenleRex.Tests
             // Less the basic personal amount credit, 18,571 x 14% = 2,599.94: Quebec income tax.
             Assert.Equal(5875.11, engine.GetValue("TP_D", "Line432"), 2);
         }
+
+        // Opening a saved Quebec return refreshes its stored TP-80 and TP-80.AP rows, whose
+        // processors (TP80Processor over T2124, TP80_AP) read their CCA columns by name.
+        [Fact]
+        public void QuebecReturn_TP80Tables_RecomputeAsOnOpening()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Québec");
+            new QuebecTaxProcessor(engine, engine.ID, true);
+            // The processors of a return whose province is Quebec, as an opened one gets them.
+            engine.ClearProcessors();
+
+            engine.RefreshTable("TP80P1");
+            engine.RefreshTable("TP80AP_P1");
+
+            Assert.Equal(0.0, engine.GetValue("TP80AP_P3", "L457"), 2);
+        }
     }
 }
