@@ -7,8 +7,8 @@ namespace ZenleRex.Graphics
     public partial class TaxComponentCollection
     {
         /// <summary>
-        /// Loads a form definition for a row of a return: every component is bound to the engine
-        /// and the row, and those not shown on this return are left out.
+        /// Loads a form definition for a row of a return: every component is bound to the row, and
+        /// those not shown on this return are left out.
         /// </summary>
         public virtual void Initialize(string fileName, TaxEngineManager eng, int row)
         {
@@ -17,7 +17,6 @@ namespace ZenleRex.Graphics
             _list = new ArrayList();
             foreach (TaxFormComponent tc in loaded)
             {
-                tc.CurrentTaxEngineMgr = eng;
                 tc.Row = row;
                 if (tc.AddIt)
                     _list.Add(tc);

@@ -20,8 +20,6 @@ namespace ZenleRex.Graphics
         /// </summary>
         public void Initialize(TaxFormPage page, TaxEngineManager eng, int row)
         {
-            foreach (TaxFormComponent tc in _list)
-                tc.CurrentTaxEngineMgr = eng;
             ReInitialize();
             AddControls(page);
         }

@@ -9,15 +9,13 @@ namespace ZenleRex.Graphics
     /// </summary>
     public abstract partial class TaxFormComponent
     {
-        TaxEngineManager _taxEngine;
-
         /// <summary>
-        /// The engine of the page the component was loaded for, else the current return's.
+        /// The current return's engine, as the pages' own reload test (TaxFormPage.Reload) reads
+        /// it: a page left from a closed return reads the return open now.
         /// </summary>
         public TaxEngineManager CurrentTaxEngineMgr
         {
-            get { return _taxEngine ?? TaxApplication.CurrentEngineManager; }
-            set { _taxEngine = value; }
+            get { return TaxApplication.CurrentEngineManager; }
         }
 
         /// <summary>
