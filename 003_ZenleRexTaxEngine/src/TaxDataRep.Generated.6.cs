@@ -8388,11 +8388,11 @@ namespace ZenleRex.TaxEngine {
                 this.columnLa71 = base.Columns["La71"];
             }
             private void InitClass() {
-                // The motor vehicle columns that TaxFormT2124Processor.MotorVehicle reads by name.
-                ZenleRexDB.AddColumns(this, typeof(double), "La91", "La92", "La101", "La102");
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);
+                // The motor vehicle columns that TaxFormT2124Processor.MotorVehicle reads by name.
+                ZenleRexDB.AddColumns(this, typeof(double), "La91", "La92", "La101", "La102");
                 this.columnLa41t = new DataColumn("La41t", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnLa41t);
                 this.columnLbb1 = new DataColumn("Lbb1", typeof(double), null, MappingType.Element);

@@ -37499,12 +37499,12 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
+                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnL110C_1 = base.Columns.Add("L110C_1", typeof(string));
                 this.columnL50 = base.Columns.Add("L50", typeof(string));
                 this.columnL51 = base.Columns.Add("L51", typeof(string));
                 this.columnL110C_2 = base.Columns.Add("L110C_2", typeof(string));
                 this.columnL110C_3 = base.Columns.Add("L110C_3", typeof(string));
-                this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnL130 = base.Columns.Add("L130", typeof(double));
                 this.columnL60 = base.Columns.Add("L60", typeof(string));
                 this.columnL61 = base.Columns.Add("L61", typeof(string));

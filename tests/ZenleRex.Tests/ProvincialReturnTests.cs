@@ -24,5 +24,20 @@ namespace ZenleRex.Tests
             // plus the Ontario health premium of 600.
             Assert.Equal(3277.95, engine.GetValue("UserTaxResult", "Line428"), 2);
         }
+
+        // T2124 business income: the net income of the statement (T2124P4 Result, found by its Seq)
+        // goes to line 135 (13500) of the return.
+        [Fact]
+        public void OntarioReturn_BusinessStatement_GivesNetBusinessIncome()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            new OntarioTaxProcessor(engine, engine.ID);
+
+            engine.SetData("T2124P1", "L8290", 0, 20000.0);
+
+            Assert.Equal(20000.0, engine.GetValue("UserIncome", "Line135"), 2);
+        }
     }
 }
