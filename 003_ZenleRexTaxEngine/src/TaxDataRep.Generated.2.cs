@@ -4513,6 +4513,25 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("bnrt", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("employer", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_5", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_6", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_7", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_8", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_9", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_10", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_11", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_12", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_13", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_14", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_15", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_16", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_17", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_18", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_19", typeof(double), null, MappingType.Element));
                 this.columnFname = new DataColumn("Fname", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnFname);
                 this.columnyear = new DataColumn("year", typeof(string), null, MappingType.Element);
@@ -8468,6 +8487,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("L9905", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Device", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Not1stRet", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L5030_1", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("TPIncar", typeof(string), null, MappingType.Element));
             }
             public NETFILERow NewNETFILERow() { return ((NETFILERow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new NETFILERow(builder); }

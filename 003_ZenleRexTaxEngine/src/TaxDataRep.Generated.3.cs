@@ -1938,6 +1938,7 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("pst", typeof(string), null, MappingType.Element));
                 this.columnL2_1 = new DataColumn("L2_1", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL2_1);
                 this.columnL2_2 = new DataColumn("L2_2", typeof(double), null, MappingType.Element);

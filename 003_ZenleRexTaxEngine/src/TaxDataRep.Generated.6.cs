@@ -1344,6 +1344,8 @@ namespace ZenleRex.TaxEngine {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Jover", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L_EOver", typeof(string), null, MappingType.Element));
                 this.columnL6712_1 = new DataColumn("L6712_1", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL6712_1);
                 this.columnL6712 = new DataColumn("L6712", typeof(double), null, MappingType.Element);
@@ -3394,6 +3396,60 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnP52);
                 this.columnPii = new DataColumn("Pii", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnPii);
+                base.Columns.Add(new DataColumn("E31", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E32", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E33", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E34", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E35", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E36", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E41", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E42", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E43", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E44", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E45", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E46", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E51", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E52", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E53", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E54", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E55", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E56", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E61", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E62", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E63", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E64", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E65", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E66", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E71", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E72", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E73", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E74", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E75", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E76", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E81", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E82", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E83", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E84", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E85", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E86", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E71_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E72_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E73_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E74_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E75_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E76_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E81_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E82_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E83_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E84_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E85_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E86_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E101", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E102", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E103", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E104", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E105", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("E106", typeof(double), null, MappingType.Element));
             }
             public T2042P3Row NewT2042P3Row() { return ((T2042P3Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2042P3Row(builder); }
@@ -8154,6 +8210,7 @@ namespace ZenleRex.TaxEngine {
                 // The capital cost allowance columns that TaxFormT2124Processor reads and writes by name.
                 ZenleRexDB.AddColumns(this, typeof(double), "A11_DS", "A12_DS", "A13_DS", "A14_DS", "A15_DS", "A16_DS", "A17_DS", "A18_DS", "A19_DS", "A110_DS", "A31_D", "A32_D", "A33_D", "A34_D", "A35_D", "A36_D", "A37_D", "A38_D", "A39_D", "A310_D", "A41_D", "A42_D", "A43_D", "A44_D", "A45_D", "A46_D", "A47_D", "A48_D", "A49_D", "A410_D", "A51_D", "A52_D", "A53_D", "A54_D", "A55_D", "A56_D", "A57_D", "A58_D", "A59_D", "A510_D", "A91_D", "A92_D", "A93_D", "A94_D", "A95_D", "A96_D", "A97_D", "A98_D", "A99_D", "A910_D", "A101_D", "A102_D", "A103_D", "A104_D", "A105_D", "A106_D", "A107_D", "A108_D", "A109_D", "A1010_D", "A121_D", "A122_D", "A123_D", "A124_D", "A125_D", "A126_D", "A127_D", "A128_D", "A129_D", "A1210_D");
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A9Ov_D", typeof(string), null, MappingType.Element));
                 this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSeq);
                 this.columnA9T_D = new DataColumn("A9T_D", typeof(double), null, MappingType.Element);
@@ -10646,6 +10703,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine78 = new DataColumn("Line78", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine78);
                 base.Columns.Add(new DataColumn("Line33", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line28_2", typeof(string), null, MappingType.Element));
                 this.columnLine80 = new DataColumn("Line80", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine80);
                 this.columnLine77 = new DataColumn("Line77", typeof(double), null, MappingType.Element);

@@ -1425,6 +1425,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine90L);
                 this.columnLine49P = new DataColumn("Line49P", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine49P);
+                base.Columns.Add(new DataColumn("Line49_1", typeof(string), null, MappingType.Element));
             }
             public T657P2Row NewT657P2Row() { return ((T657P2Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T657P2Row(builder); }
@@ -4421,6 +4422,24 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("uNb_B9", typeof(short), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_A1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_A2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_A3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_A4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_A5", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_A6", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_A7", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_A8", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_A9", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_B1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_B2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_B3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_B4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_B5", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_B6", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_B7", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_B8", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("nCTotl_B9", typeof(double), null, MappingType.Element));
             }
             public T776_1Row NewT776_1Row() { return ((T776_1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T776_1Row(builder); }
@@ -12131,6 +12150,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("L5267Nil", typeof(double), null, MappingType.Element));
                 this.columnLine150_YE = new DataColumn("Line150_YE", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine150_YE);
+                base.Columns.Add(new DataColumn("Sec31", typeof(string), null, MappingType.Element));
             }
             public UserIncomeRow NewUserIncomeRow() { return ((UserIncomeRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserIncomeRow(builder); }

@@ -5455,6 +5455,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnDesc);
                 this.columnLine10 = new DataColumn("Line10", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine10);
+                base.Columns.Add(new DataColumn("IsInd", typeof(string), null, MappingType.Element));
             }
             public UserT5007Row NewUserT5007Row() { return ((UserT5007Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserT5007Row(builder); }

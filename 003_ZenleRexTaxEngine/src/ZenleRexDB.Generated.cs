@@ -263,6 +263,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line2");
                 ZenleRexDB.AddColumns(this, typeof(string), "Fname", "Lname");
                 ZenleRexDB.AddColumns(this, typeof(int), "Psin");
@@ -716,6 +717,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "exp", "exp_qcT", "board", "exp_fedT", "exp_fed", "exp_qc");
                 ZenleRexDB.AddColumns(this, typeof(string), "fname", "prov", "lname", "dob");
             }
@@ -1770,6 +1772,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "L307FN", "L307LN", "L307name", "L307RL", "L307year", "L307AD1", "L307AD2");
                 ZenleRexDB.AddColumns(this, typeof(double), "L307L2", "L307L3");
             }
@@ -3391,6 +3394,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "L5522_1", "MrtChDt", "L6327", "AFRdt", "MYtax", "L5522_4", "L5522_5", "ForAddrCRA", "IndAct", "Organ", "DeadTaxtInd", "L490");
                 ZenleRexDB.AddColumns(this, typeof(string), "IndAct2", "ForPrt", "ForPrt2", "L121S", "L5527_1", "CAIR_NO", "CAIR", "CAIR2", "T1Lang", "RL90P");
                 ZenleRexDB.AddColumns(this, typeof(string), "L17700", "L5522_3", "ClrCCB", "L5522_2", "L5522_b", "NAC", "L9905");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5030_1", "TPIncar");
             }
         }
         [Serializable]
@@ -3475,6 +3479,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Amount");
             }
         }
@@ -4285,6 +4290,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line11", "Line12", "Line13", "Line14", "Line15", "Line16", "Line17", "Line18", "Line16_1", "Line16_2", "Line20", "Line17_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line19", "Line21", "Line22", "Line24", "Line23", "Line25", "Line26", "Line27", "Line28", "Line29", "Line38", "Line37");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line39", "Line40", "Line41", "Line42", "Line43", "Line44");
+                ZenleRexDB.AddColumns(this, typeof(string), "pst");
             }
         }
         [Serializable]
@@ -4318,6 +4324,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "RentAmt");
                 ZenleRexDB.AddColumns(this, typeof(int), "NbMonths");
             }
@@ -4387,6 +4394,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "CName");
                 ZenleRexDB.AddColumns(this, typeof(double), "AmtColD", "AmtColF", "AmtTot", "AmtColE", "Assistance");
             }
@@ -4585,6 +4593,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Prof", "Line135", "Line137", "Line139", "Line141", "Line143", "SocA", "Line144", "Line145", "Line146");
                 ZenleRexDB.AddColumns(this, typeof(int), "TaxYear");
             }
@@ -4620,6 +4629,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line233", "Line235");
             }
         }
@@ -5037,6 +5047,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line10");
             }
         }
@@ -5280,6 +5291,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line12", "Line10");
             }
         }
@@ -6386,6 +6398,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Amount");
             }
         }
@@ -6586,6 +6599,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "Dnam", "DOB");
                 ZenleRexDB.AddColumns(this, typeof(double), "Paid", "Tot", "Reimb");
             }
@@ -6968,6 +6982,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Gen", "Col1", "Col2", "Col3");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Code");
             }
@@ -7003,6 +7018,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Gen", "Col1", "Col2", "Col3", "Col4");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Code");
             }
@@ -7038,6 +7054,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Gen", "Col1", "Col2", "Col3", "Col4");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Code");
             }
@@ -7073,6 +7090,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Gen", "Col1", "Col2", "Col3", "Col4", "Col5");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Code");
             }
@@ -7108,6 +7126,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Gen", "Col1", "Col2", "Col3", "Col4");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Code");
             }
@@ -7143,6 +7162,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Gen", "Col1", "Col2", "Col3", "Col4", "Des2");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Code");
             }
@@ -8739,6 +8759,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "NewAmt", "OldAmt", "Delta");
                 ZenleRexDB.AddColumns(this, typeof(string), "AddMinus");
             }
@@ -8875,6 +8896,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Dst3", "Dst1", "Dst2", "Line20", "Line18", "Line19", "Line8T", "Line2", "Line3", "Line4", "Line11T", "Line5");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line6", "Line15T", "Line7", "Line8", "Line9", "Line20T", "Line10", "Line11", "Line12", "Line13", "Line16", "Line14");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line15", "Line24", "Line1", "Line23A", "Line17", "Line21");
@@ -8959,6 +8981,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L_E", "L_F_T", "L_F", "L_D_J", "L_E3", "L_E6", "L_E_K", "H", "L6720", "L6721", "L6722", "L_E9");
                 ZenleRexDB.AddColumns(this, typeof(double), "L_E12", "L_E14", "L_E16", "L_E_M", "J2", "J", "L_F5", "L_F6");
                 ZenleRexDB.AddColumns(this, typeof(string), "A11", "A12", "A13", "A14");
+                ZenleRexDB.AddColumns(this, typeof(string), "Jover", "L_EOver");
             }
         }
         [Serializable]
@@ -10450,6 +10473,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "A9T_D");
+                ZenleRexDB.AddColumns(this, typeof(string), "A9Ov_D");
             }
         }
         [Serializable]
@@ -10522,6 +10546,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(int), "LineB");
             }
         }
@@ -10717,6 +10742,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line71", "Line43", "Line91", "Line92", "Line52", "Line66", "Line67", "Line78", "Line33", "Line80");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line28_1");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line28_2");
             }
         }
         [Serializable]
@@ -11019,6 +11045,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line132_1", "Line132", "Line141_1", "Line141", "Line151_1", "Line151", "Line160_1", "Line160", "Line170_1", "Line170", "Line179_1", "Line179");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line76_6", "Line76_2", "Line81L", "Line81M", "Line81N", "Line76_5", "Line83", "Line83C", "Line83D", "Line84", "Line89", "Line85_2");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line85", "Line88", "Line89J", "Line90", "Line90L", "Line49P");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line49_1");
             }
         }
         [Serializable]
@@ -18833,6 +18860,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "LineSE", "Line147", "L5292N", "L5292", "L5293N", "L5293", "L5263N", "L5267N", "L5293Nil", "L5292Nil", "L5263Nil", "L5267Nil");
                 ZenleRexDB.AddColumns(this, typeof(string), "PrevYF266");
                 ZenleRexDB.AddColumns(this, typeof(string), "ForeignProperty");
+                ZenleRexDB.AddColumns(this, typeof(string), "Sec31");
             }
         }
         [Serializable]
@@ -19629,6 +19657,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line2");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line1");
             }
@@ -19664,6 +19693,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line05", "Line03", "Line04", "Line06", "Foreign", "WLPPExp", "Line02", "GrantExp");
             }
         }
@@ -20126,6 +20156,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line11");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
+                ZenleRexDB.AddColumns(this, typeof(string), "IsInd");
             }
         }
         [Serializable]
@@ -20516,6 +20547,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Col6", "Col4", "Col5", "Col7", "Col2", "Col3");
             }
         }
@@ -20550,6 +20582,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Col6", "Col4", "Col5", "Col7", "Col2", "Col3");
             }
         }
