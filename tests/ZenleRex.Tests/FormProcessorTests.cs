@@ -110,5 +110,20 @@ namespace ZenleRex.Tests
             Assert.Equal(50000.0, engine.GetValue("T1163P2", "Gross"));
             Assert.Equal(50000.0, engine.GetValue("T1163P1", "L9959"));
         }
+
+        // GST370: each expense row nets column 1 less column 2 into column 3, and the rows add up
+        // to line 1.
+        [Fact]
+        public void GST370_ExpenseRows_AddUpToLine1()
+        {
+            TaxEngineManager engine = NewReturn(e => new OntarioTaxProcessor(e, 0));
+
+            engine.SetData("GST370", "GST1_1", 1000.0);
+            engine.SetData("GST370", "GST2_1", 300.0);
+            engine.SetData("GST370", "GST1_2", 500.0);
+
+            Assert.Equal(700.0, engine.GetValue("GST370", "GST3_1"), 2);
+            Assert.Equal(1200.0, engine.GetValue("GST370", "Line1"), 2);
+        }
     }
 }
