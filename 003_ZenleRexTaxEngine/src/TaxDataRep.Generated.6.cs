@@ -2217,6 +2217,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnWbSt5 = new DataColumn("WbSt5", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnWbSt5);
                 base.Columns.Add(new DataColumn("IndCode", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("from", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("to", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("final", typeof(string), null, MappingType.Element));
             }
             public T2042P1Row NewT2042P1Row() { return ((T2042P1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2042P1Row(builder); }
@@ -2825,6 +2828,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL9946_1);
                 this.columnL9946_2 = new DataColumn("L9946_2", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL9946_2);
+                base.Columns.Add(new DataColumn("L9936Ov", typeof(string), null, MappingType.Element));
             }
             public T2042P2Row NewT2042P2Row() { return ((T2042P2Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2042P2Row(builder); }
@@ -3940,6 +3944,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnP3Name = new DataColumn("P3Name", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnP3Name);
                 base.Columns.Add(new DataColumn("Carried", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("P1Lname", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("P2Lname", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("P3Lname", typeof(string), null, MappingType.Element));
             }
             public T2042P4Row NewT2042P4Row() { return ((T2042P4Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2042P4Row(builder); }
@@ -4402,6 +4409,12 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLa32);
                 this.columnLa71 = new DataColumn("La71", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLa71);
+                base.Columns.Add(new DataColumn("La51", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("La72", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("La91", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("La92", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("La101", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("La102", typeof(double), null, MappingType.Element));
             }
             public T2042P5Row NewT2042P5Row() { return ((T2042P5Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2042P5Row(builder); }

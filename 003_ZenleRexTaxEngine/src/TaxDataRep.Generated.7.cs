@@ -4953,6 +4953,10 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnPrCity);
                 this.columnPrProv = new DataColumn("PrProv", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnPrProv);
+                base.Columns.Add(new DataColumn("P1Shr", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("P2Shr", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("P3Shr", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("P4Shr", typeof(double), null, MappingType.Element));
             }
             public T776P1Row NewT776P1Row() { return ((T776P1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T776P1Row(builder); }
@@ -5683,6 +5687,66 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL9928);
                 this.columnA9T = new DataColumn("A9T", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnA9T);
+                base.Columns.Add(new DataColumn("A31", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A32", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A33", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A34", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A35", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A36", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A41", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A42", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A43", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A44", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A45", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A46", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A51", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A52", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A53", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A54", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A55", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A56", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A61", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A62", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A63", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A64", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A65", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A66", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A71", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A72", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A73", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A74", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A75", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A76", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A71_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A72_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A73_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A74_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A75_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A76_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A81", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A82", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A83", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A84", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A85", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A86", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A81_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A82_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A83_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A84_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A85_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A86_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A101", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A102", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A103", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A104", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A105", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A106", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A181", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A182", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A183", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A184", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A185", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("A186", typeof(double), null, MappingType.Element));
             }
             public T776P2Row NewT776P2Row() { return ((T776P2Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T776P2Row(builder); }
@@ -6015,6 +6079,13 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLineGtot);
                 this.columnLineIV = new DataColumn("LineIV", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLineIV);
+                base.Columns.Add(new DataColumn("G_Prc2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("G_Prc3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("G_Prc4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("G_Prc5", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("G_Prc6", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("G_Prc7", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("G_Prc8", typeof(double), null, MappingType.Element));
             }
             public T776P3Row NewT776P3Row() { return ((T776P3Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T776P3Row(builder); }

@@ -7328,6 +7328,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine1_5 = base.Columns.Add("Line1_5", typeof(double));
                 this.columnLine43 = base.Columns.Add("Line43", typeof(double));
                 this.columnL36_4 = base.Columns.Add("L36_4", typeof(double));
+                base.Columns.Add("L20_1", typeof(string));
+                base.Columns.Add("ParD", typeof(string));
             }
             public TP_BRow NewTP_BRow() { return ((TP_BRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_BRow(builder); }
@@ -10590,6 +10592,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnL162 = base.Columns.Add("L162", typeof(double));
                 this.columnL12_1 = base.Columns.Add("L12_1", typeof(double));
                 base.Columns.Add("L2501", typeof(double));
+                base.Columns.Add("L12_O", typeof(string));
             }
             public TP_D250Row NewTP_D250Row() { return ((TP_D250Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_D250Row(builder); }
@@ -11449,6 +11452,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnL31 = base.Columns.Add("L31", typeof(double));
                 this.columnL32 = base.Columns.Add("L32", typeof(double));
                 base.Columns.Add("L4611", typeof(double));
+                base.Columns.Add("L06_1", typeof(string));
+                base.Columns.Add("L25_1", typeof(string));
             }
             public TP_D462Row NewTP_D462Row() { return ((TP_D462Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_D462Row(builder); }
@@ -12137,6 +12142,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine77BN = base.Columns.Add("Line77BN", typeof(double));
                 this.columnLine81BN = base.Columns.Add("Line81BN", typeof(double));
                 this.columnLine77AN = base.Columns.Add("Line77AN", typeof(double));
+                base.Columns.Add("L12_1", typeof(string));
             }
             public TP_FRow NewTP_FRow() { return ((TP_FRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_FRow(builder); }
@@ -18494,6 +18500,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine52 = base.Columns.Add("Line52", typeof(double));
                 this.columnLine60 = base.Columns.Add("Line60", typeof(double));
                 this.columnLine62 = base.Columns.Add("Line62", typeof(double));
+                base.Columns.Add("L48Over", typeof(string));
+                base.Columns.Add("L60Over", typeof(string));
             }
             public TP_MRow NewTP_MRow() { return ((TP_MRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_MRow(builder); }
@@ -18678,6 +18686,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine74 = base.Columns.Add("Line74", typeof(double));
                 this.columnLine76 = base.Columns.Add("Line76", typeof(double));
                 this.columnLine78 = base.Columns.Add("Line78", typeof(double));
+                base.Columns.Add("Line34_1", typeof(string));
+                base.Columns.Add("Line52_1", typeof(string));
             }
             public TP_NRow NewTP_NRow() { return ((TP_NRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_NRow(builder); }
@@ -20879,6 +20889,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine32 = base.Columns.Add("Line32", typeof(string));
                 this.columnLine44 = base.Columns.Add("Line44", typeof(string));
                 this.columnLine14_1 = base.Columns.Add("Line14_1", typeof(string));
+                base.Columns.Add("Claim", typeof(string));
             }
             public TP_SDRow NewTP_SDRow() { return ((TP_SDRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_SDRow(builder); }
@@ -33682,6 +33693,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnDt = base.Columns.Add("Dt", typeof(string));
                 this.columnDTo = base.Columns.Add("DTo", typeof(string));
                 this.columnDFrom = base.Columns.Add("DFrom", typeof(string));
+                base.Columns.Add("L33_1", typeof(string));
             }
             public TP75_2Row NewTP75_2Row() { return ((TP75_2Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP75_2Row(builder); }
@@ -38578,6 +38590,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnL40 = base.Columns.Add("L40", typeof(string));
                 this.columnL41 = base.Columns.Add("L41", typeof(string));
                 this.columnL42 = base.Columns.Add("L42", typeof(string));
+                base.Columns.Add("L114_1", typeof(string));
             }
             public TP80P1Row NewTP80P1Row() { return ((TP80P1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP80P1Row(builder); }
@@ -40411,6 +40424,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnL534 = base.Columns.Add("L534", typeof(double));
                 this.columnL536 = base.Columns.Add("L536", typeof(double));
                 this.columnL527_1 = base.Columns.Add("L527_1", typeof(double));
+                base.Columns.Add("L517", typeof(string));
+                base.Columns.Add("L522_1", typeof(string));
             }
             public TP80P4Row NewTP80P4Row() { return ((TP80P4Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP80P4Row(builder); }

@@ -2453,6 +2453,11 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "CCA_1", "CCA_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "HST1_1", "HST1_2", "HST1_3", "HST1_4", "HST1_5", "HST1_6", "HST1_7", "HST1_8", "HST1_9", "HST1_10", "HST1_11", "HST1_12");
+                ZenleRexDB.AddColumns(this, typeof(double), "HST1_13", "HST1_14", "HST1_15", "HST1_16", "HST1_17", "HST1_18", "HST1_19", "HST1_20", "HST2_1", "HST2_2", "HST2_3", "HST2_4");
+                ZenleRexDB.AddColumns(this, typeof(double), "HST2_5", "HST2_6", "HST2_7", "HST2_8", "HST2_9", "HST2_10", "HST2_11", "HST2_12", "HST2_13", "HST2_14", "HST2_15", "HST2_16");
+                ZenleRexDB.AddColumns(this, typeof(double), "HST2_17", "HST2_18", "HST2_19", "HST2_20", "HST3_1", "HST3_2", "HST3_3", "HST3_4", "HST3_5", "HST3_6", "HST3_7", "HST3_8");
+                ZenleRexDB.AddColumns(this, typeof(double), "HST3_9", "HST3_10", "HST3_11", "HST3_12", "HST3_13", "HST3_14", "HST3_15", "HST3_16", "HST3_17", "HST3_18", "HST3_19", "HST3_20");
             }
         }
         [Serializable]
@@ -9088,6 +9093,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L9605", "L9659N", "BN1", "BN2", "BN3");
                 ZenleRexDB.AddColumns(this, typeof(string), "name", "WbC", "WbPerc", "WbSt1", "WbSt2", "WbSt3", "WbSt4", "WbSt5");
                 ZenleRexDB.AddColumns(this, typeof(string), "AccMethod", "IndCode");
+                ZenleRexDB.AddColumns(this, typeof(string), "from", "to", "final");
             }
         }
         [Serializable]
@@ -9128,6 +9134,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L9809", "L9810", "L9811", "L9814", "L9819", "L9820", "L9899", "L9899N", "L9942C", "L9941", "L9942", "L9942d");
                 ZenleRexDB.AddColumns(this, typeof(double), "L9952", "L9974e", "L9974", "L9946", "L9946N", "L9946_1", "L9946_2");
                 ZenleRexDB.AddColumns(this, typeof(string), "L5B_OV");
+                ZenleRexDB.AddColumns(this, typeof(string), "L9936Ov");
             }
         }
         [Serializable]
@@ -9541,6 +9548,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "carried", "IncLoss", "Business", "Claim", "LineGtot", "LineIV", "O40", "O12", "O22", "O32", "Result", "P1Share");
                 ZenleRexDB.AddColumns(this, typeof(double), "P1Perc", "P2Share", "P2Perc", "P3Share", "P3Perc", "LineG", "LineF", "BN", "LineI", "Carried");
                 ZenleRexDB.AddColumns(this, typeof(string), "EPOP", "P1Name", "P2Name", "P3Name");
+                ZenleRexDB.AddColumns(this, typeof(string), "P1Lname", "P2Lname", "P3Lname");
             }
         }
         [Serializable]
@@ -9580,6 +9588,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Lc72", "La82", "La921", "La111", "La21", "La11", "La121", "La151", "La131", "La141", "La922", "La112");
                 ZenleRexDB.AddColumns(this, typeof(double), "La22", "La12", "La122", "La152", "La132", "La142", "LaT", "La61", "La62", "La52", "La31", "La32");
                 ZenleRexDB.AddColumns(this, typeof(double), "La71");
+                ZenleRexDB.AddColumns(this, typeof(double), "La51", "La72", "La91", "La92", "La101", "La102");
             }
         }
         [Serializable]
@@ -11776,6 +11785,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "G_Prc1", "LineGtot", "LineIV");
                 ZenleRexDB.AddColumns(this, typeof(string), "EPOP");
+                ZenleRexDB.AddColumns(this, typeof(double), "G_Prc2", "G_Prc3", "G_Prc4", "G_Prc5", "G_Prc6", "G_Prc7", "G_Prc8");
             }
         }
         public partial class T776P3_1DataTable : TypedTableBase<T776P3_1Row> {
@@ -12756,6 +12766,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line14", "Line1_3", "Line1_4", "Line21", "L36_2");
+                ZenleRexDB.AddColumns(this, typeof(string), "L20_1", "ParD");
             }
         }
         [Serializable]
@@ -13782,6 +13793,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "L03", "L04", "L05", "L06", "L07", "L08", "L09", "L11", "L12", "L13", "L14", "L15");
                 ZenleRexDB.AddColumns(this, typeof(double), "L16_1", "L16", "L081", "L082", "L083", "L084", "L10", "L161", "L162", "L12_1", "L2501");
+                ZenleRexDB.AddColumns(this, typeof(string), "L12_O");
             }
         }
         [Serializable]
@@ -13956,6 +13968,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "LO", "L01", "L02", "L05", "L06", "L07", "L08", "L09", "L10", "L11", "L15", "L18");
                 ZenleRexDB.AddColumns(this, typeof(double), "L19", "L24", "L25", "L29", "L30", "L_RV", "L_AE", "L03", "L06A", "L04", "L31", "L32");
                 ZenleRexDB.AddColumns(this, typeof(double), "L4611");
+                ZenleRexDB.AddColumns(this, typeof(string), "L06_1", "L25_1");
             }
         }
         [Serializable]
@@ -14027,6 +14040,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line70", "Line76A", "Line78A", "Line82A", "Line76B", "Line78B", "Line80B", "Line82B", "Line10", "Line12", "Line14", "Line16");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line18", "Line22", "Line23", "Line24", "Line25", "Line26", "Line28", "Line29", "Line34", "Line36", "Line77A", "Line81B");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line81A", "Line77B", "Line43", "Line43_1", "Line46", "Line54", "Line56", "Line58", "Line77BN", "Line81BN", "Line77AN");
+                ZenleRexDB.AddColumns(this, typeof(string), "L12_1");
             }
         }
         public partial class TP_GDataTable : TypedTableBase<TP_GRow> {
@@ -15388,6 +15402,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line46", "Line48", "Line52", "Line60", "Line62");
+                ZenleRexDB.AddColumns(this, typeof(string), "L48Over", "L60Over");
             }
         }
         [Serializable]
@@ -15424,6 +15439,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line10", "Line14", "Line16", "Line18", "Line36", "Line20", "Line22", "Line24", "Line32", "Line34", "Line40", "Line80");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line70", "Line12", "Line26", "Line28", "Line30", "Line50", "Line52", "Line54", "Line56", "Line58", "Line60", "Line64");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line72", "Line74", "Line76", "Line78");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line34_1", "Line52_1");
             }
         }
         [Serializable]
@@ -15641,6 +15657,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "Line6", "Line32_2", "Line32_3", "Line44_2", "Line44_3", "Line13", "Line16", "Line14_2", "Line14_3", "Line15", "Line15_1", "Line32");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line44", "Line14_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line11");
+                ZenleRexDB.AddColumns(this, typeof(string), "Claim");
             }
         }
         [Serializable]
@@ -17571,6 +17588,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Pc", "Line4", "Line3", "Line1", "Line2", "Line5", "Line6", "Line24", "Line22", "Line29", "Line30", "Line21");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line32", "Line31", "Line20", "Line20_1", "Line29_1", "Line33", "Line34", "Line50", "Line51", "Line52", "Line52_1", "Line52_2");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line41", "Line42", "Line43", "Line44", "Line40");
+                ZenleRexDB.AddColumns(this, typeof(string), "L33_1");
             }
         }
         [Serializable]
@@ -18327,6 +18345,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L38", "L110", "L114", "L118", "L113", "L116", "L120");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "L20");
+                ZenleRexDB.AddColumns(this, typeof(string), "L114_1");
             }
         }
         [Serializable]
@@ -18588,6 +18607,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L524", "L500", "L502", "L501", "L514", "L505", "L506", "L508", "L510", "L512", "L518", "L516");
                 ZenleRexDB.AddColumns(this, typeof(double), "L522", "L526_1", "L526", "L527", "L530", "L528", "L532", "L534", "L536", "L527_1");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(string), "L517", "L522_1");
             }
         }
         [Serializable]
