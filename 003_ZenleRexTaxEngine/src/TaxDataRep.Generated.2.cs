@@ -4513,6 +4513,25 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("bnrt", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("employer", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_5", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_6", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_7", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_8", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_9", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_10", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_11", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_12", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_13", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_14", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_15", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_16", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_17", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_18", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GST3_19", typeof(double), null, MappingType.Element));
                 this.columnFname = new DataColumn("Fname", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnFname);
                 this.columnyear = new DataColumn("year", typeof(string), null, MappingType.Element);
@@ -4637,6 +4656,26 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine14);
                 this.columnLine15 = new DataColumn("Line15", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine15);
+                base.Columns.Add(new DataColumn("HST3_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_5", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_6", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_7", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_8", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_9", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_10", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_11", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_12", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_13", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_14", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_15", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_16", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_17", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_18", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_19", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_20", typeof(double), null, MappingType.Element));
             }
             public GST370Row NewGST370Row() { return ((GST370Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new GST370Row(builder); }
@@ -5863,6 +5902,66 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnCCA_1);
                 this.columnCCA_2 = new DataColumn("CCA_2", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnCCA_2);
+                base.Columns.Add(new DataColumn("HST1_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_5", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_6", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_7", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_8", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_9", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_10", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_11", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_12", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_13", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_14", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_15", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_16", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_17", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_18", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_19", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST1_20", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_5", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_6", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_7", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_8", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_9", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_10", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_11", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_12", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_13", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_14", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_15", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_16", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_17", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_18", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_19", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST2_20", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_5", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_6", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_7", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_8", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_9", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_10", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_11", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_12", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_13", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_14", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_15", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_16", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_17", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_18", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_19", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("HST3_20", typeof(double), null, MappingType.Element));
             }
             public HST370_14Row NewHST370_14Row() { return ((HST370_14Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new HST370_14Row(builder); }
@@ -8468,6 +8567,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("L9905", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Device", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Not1stRet", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L5030_1", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("TPIncar", typeof(string), null, MappingType.Element));
             }
             public NETFILERow NewNETFILERow() { return ((NETFILERow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new NETFILERow(builder); }

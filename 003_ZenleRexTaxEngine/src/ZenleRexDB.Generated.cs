@@ -263,6 +263,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line2");
                 ZenleRexDB.AddColumns(this, typeof(string), "Fname", "Lname");
                 ZenleRexDB.AddColumns(this, typeof(int), "Psin");
@@ -716,6 +717,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "exp", "exp_qcT", "board", "exp_fedT", "exp_fed", "exp_qc");
                 ZenleRexDB.AddColumns(this, typeof(string), "fname", "prov", "lname", "dob");
             }
@@ -1770,6 +1772,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "L307FN", "L307LN", "L307name", "L307RL", "L307year", "L307AD1", "L307AD2");
                 ZenleRexDB.AddColumns(this, typeof(double), "L307L2", "L307L3");
             }
@@ -2450,6 +2453,11 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "CCA_1", "CCA_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "HST1_1", "HST1_2", "HST1_3", "HST1_4", "HST1_5", "HST1_6", "HST1_7", "HST1_8", "HST1_9", "HST1_10", "HST1_11", "HST1_12");
+                ZenleRexDB.AddColumns(this, typeof(double), "HST1_13", "HST1_14", "HST1_15", "HST1_16", "HST1_17", "HST1_18", "HST1_19", "HST1_20", "HST2_1", "HST2_2", "HST2_3", "HST2_4");
+                ZenleRexDB.AddColumns(this, typeof(double), "HST2_5", "HST2_6", "HST2_7", "HST2_8", "HST2_9", "HST2_10", "HST2_11", "HST2_12", "HST2_13", "HST2_14", "HST2_15", "HST2_16");
+                ZenleRexDB.AddColumns(this, typeof(double), "HST2_17", "HST2_18", "HST2_19", "HST2_20", "HST3_1", "HST3_2", "HST3_3", "HST3_4", "HST3_5", "HST3_6", "HST3_7", "HST3_8");
+                ZenleRexDB.AddColumns(this, typeof(double), "HST3_9", "HST3_10", "HST3_11", "HST3_12", "HST3_13", "HST3_14", "HST3_15", "HST3_16", "HST3_17", "HST3_18", "HST3_19", "HST3_20");
             }
         }
         [Serializable]
@@ -3391,6 +3399,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "L5522_1", "MrtChDt", "L6327", "AFRdt", "MYtax", "L5522_4", "L5522_5", "ForAddrCRA", "IndAct", "Organ", "DeadTaxtInd", "L490");
                 ZenleRexDB.AddColumns(this, typeof(string), "IndAct2", "ForPrt", "ForPrt2", "L121S", "L5527_1", "CAIR_NO", "CAIR", "CAIR2", "T1Lang", "RL90P");
                 ZenleRexDB.AddColumns(this, typeof(string), "L17700", "L5522_3", "ClrCCB", "L5522_2", "L5522_b", "NAC", "L9905");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5030_1", "TPIncar");
             }
         }
         [Serializable]
@@ -3475,6 +3484,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Amount");
             }
         }
@@ -4285,6 +4295,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line11", "Line12", "Line13", "Line14", "Line15", "Line16", "Line17", "Line18", "Line16_1", "Line16_2", "Line20", "Line17_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line19", "Line21", "Line22", "Line24", "Line23", "Line25", "Line26", "Line27", "Line28", "Line29", "Line38", "Line37");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line39", "Line40", "Line41", "Line42", "Line43", "Line44");
+                ZenleRexDB.AddColumns(this, typeof(string), "pst");
             }
         }
         [Serializable]
@@ -4318,6 +4329,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "RentAmt");
                 ZenleRexDB.AddColumns(this, typeof(int), "NbMonths");
             }
@@ -4387,6 +4399,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "CName");
                 ZenleRexDB.AddColumns(this, typeof(double), "AmtColD", "AmtColF", "AmtTot", "AmtColE", "Assistance");
             }
@@ -4585,6 +4598,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Prof", "Line135", "Line137", "Line139", "Line141", "Line143", "SocA", "Line144", "Line145", "Line146");
                 ZenleRexDB.AddColumns(this, typeof(int), "TaxYear");
             }
@@ -4620,6 +4634,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line233", "Line235");
             }
         }
@@ -5037,6 +5052,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line10");
             }
         }
@@ -5280,6 +5296,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line12", "Line10");
             }
         }
@@ -6386,6 +6403,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Amount");
             }
         }
@@ -6586,6 +6604,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "Dnam", "DOB");
                 ZenleRexDB.AddColumns(this, typeof(double), "Paid", "Tot", "Reimb");
             }
@@ -6968,6 +6987,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Gen", "Col1", "Col2", "Col3");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Code");
             }
@@ -7003,6 +7023,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Gen", "Col1", "Col2", "Col3", "Col4");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Code");
             }
@@ -7038,6 +7059,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Gen", "Col1", "Col2", "Col3", "Col4");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Code");
             }
@@ -7073,6 +7095,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Gen", "Col1", "Col2", "Col3", "Col4", "Col5");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Code");
             }
@@ -7108,6 +7131,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Gen", "Col1", "Col2", "Col3", "Col4");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Code");
             }
@@ -7143,6 +7167,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Gen", "Col1", "Col2", "Col3", "Col4", "Des2");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Code");
             }
@@ -8739,6 +8764,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "NewAmt", "OldAmt", "Delta");
                 ZenleRexDB.AddColumns(this, typeof(string), "AddMinus");
             }
@@ -8875,6 +8901,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Dst3", "Dst1", "Dst2", "Line20", "Line18", "Line19", "Line8T", "Line2", "Line3", "Line4", "Line11T", "Line5");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line6", "Line15T", "Line7", "Line8", "Line9", "Line20T", "Line10", "Line11", "Line12", "Line13", "Line16", "Line14");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line15", "Line24", "Line1", "Line23A", "Line17", "Line21");
@@ -8959,6 +8986,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L_E", "L_F_T", "L_F", "L_D_J", "L_E3", "L_E6", "L_E_K", "H", "L6720", "L6721", "L6722", "L_E9");
                 ZenleRexDB.AddColumns(this, typeof(double), "L_E12", "L_E14", "L_E16", "L_E_M", "J2", "J", "L_F5", "L_F6");
                 ZenleRexDB.AddColumns(this, typeof(string), "A11", "A12", "A13", "A14");
+                ZenleRexDB.AddColumns(this, typeof(string), "Jover", "L_EOver");
             }
         }
         [Serializable]
@@ -9065,6 +9093,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L9605", "L9659N", "BN1", "BN2", "BN3");
                 ZenleRexDB.AddColumns(this, typeof(string), "name", "WbC", "WbPerc", "WbSt1", "WbSt2", "WbSt3", "WbSt4", "WbSt5");
                 ZenleRexDB.AddColumns(this, typeof(string), "AccMethod", "IndCode");
+                ZenleRexDB.AddColumns(this, typeof(string), "from", "to", "final");
             }
         }
         [Serializable]
@@ -9105,6 +9134,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L9809", "L9810", "L9811", "L9814", "L9819", "L9820", "L9899", "L9899N", "L9942C", "L9941", "L9942", "L9942d");
                 ZenleRexDB.AddColumns(this, typeof(double), "L9952", "L9974e", "L9974", "L9946", "L9946N", "L9946_1", "L9946_2");
                 ZenleRexDB.AddColumns(this, typeof(string), "L5B_OV");
+                ZenleRexDB.AddColumns(this, typeof(string), "L9936Ov");
             }
         }
         [Serializable]
@@ -9518,6 +9548,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "carried", "IncLoss", "Business", "Claim", "LineGtot", "LineIV", "O40", "O12", "O22", "O32", "Result", "P1Share");
                 ZenleRexDB.AddColumns(this, typeof(double), "P1Perc", "P2Share", "P2Perc", "P3Share", "P3Perc", "LineG", "LineF", "BN", "LineI", "Carried");
                 ZenleRexDB.AddColumns(this, typeof(string), "EPOP", "P1Name", "P2Name", "P3Name");
+                ZenleRexDB.AddColumns(this, typeof(string), "P1Lname", "P2Lname", "P3Lname");
             }
         }
         [Serializable]
@@ -9557,6 +9588,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Lc72", "La82", "La921", "La111", "La21", "La11", "La121", "La151", "La131", "La141", "La922", "La112");
                 ZenleRexDB.AddColumns(this, typeof(double), "La22", "La12", "La122", "La152", "La132", "La142", "LaT", "La61", "La62", "La52", "La31", "La32");
                 ZenleRexDB.AddColumns(this, typeof(double), "La71");
+                ZenleRexDB.AddColumns(this, typeof(double), "La51", "La72", "La91", "La92", "La101", "La102");
             }
         }
         [Serializable]
@@ -10450,6 +10482,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "A9T_D");
+                ZenleRexDB.AddColumns(this, typeof(string), "A9Ov_D");
             }
         }
         [Serializable]
@@ -10522,6 +10555,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(int), "LineB");
             }
         }
@@ -10717,6 +10751,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line71", "Line43", "Line91", "Line92", "Line52", "Line66", "Line67", "Line78", "Line33", "Line80");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line28_1");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line28_2");
             }
         }
         [Serializable]
@@ -11019,6 +11054,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line132_1", "Line132", "Line141_1", "Line141", "Line151_1", "Line151", "Line160_1", "Line160", "Line170_1", "Line170", "Line179_1", "Line179");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line76_6", "Line76_2", "Line81L", "Line81M", "Line81N", "Line76_5", "Line83", "Line83C", "Line83D", "Line84", "Line89", "Line85_2");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line85", "Line88", "Line89J", "Line90", "Line90L", "Line49P");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line49_1");
             }
         }
         [Serializable]
@@ -11749,6 +11785,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "G_Prc1", "LineGtot", "LineIV");
                 ZenleRexDB.AddColumns(this, typeof(string), "EPOP");
+                ZenleRexDB.AddColumns(this, typeof(double), "G_Prc2", "G_Prc3", "G_Prc4", "G_Prc5", "G_Prc6", "G_Prc7", "G_Prc8");
             }
         }
         public partial class T776P3_1DataTable : TypedTableBase<T776P3_1Row> {
@@ -12729,6 +12766,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line14", "Line1_3", "Line1_4", "Line21", "L36_2");
+                ZenleRexDB.AddColumns(this, typeof(string), "L20_1", "ParD");
             }
         }
         [Serializable]
@@ -13755,6 +13793,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "L03", "L04", "L05", "L06", "L07", "L08", "L09", "L11", "L12", "L13", "L14", "L15");
                 ZenleRexDB.AddColumns(this, typeof(double), "L16_1", "L16", "L081", "L082", "L083", "L084", "L10", "L161", "L162", "L12_1", "L2501");
+                ZenleRexDB.AddColumns(this, typeof(string), "L12_O");
             }
         }
         [Serializable]
@@ -13929,6 +13968,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "LO", "L01", "L02", "L05", "L06", "L07", "L08", "L09", "L10", "L11", "L15", "L18");
                 ZenleRexDB.AddColumns(this, typeof(double), "L19", "L24", "L25", "L29", "L30", "L_RV", "L_AE", "L03", "L06A", "L04", "L31", "L32");
                 ZenleRexDB.AddColumns(this, typeof(double), "L4611");
+                ZenleRexDB.AddColumns(this, typeof(string), "L06_1", "L25_1");
             }
         }
         [Serializable]
@@ -14000,6 +14040,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line70", "Line76A", "Line78A", "Line82A", "Line76B", "Line78B", "Line80B", "Line82B", "Line10", "Line12", "Line14", "Line16");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line18", "Line22", "Line23", "Line24", "Line25", "Line26", "Line28", "Line29", "Line34", "Line36", "Line77A", "Line81B");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line81A", "Line77B", "Line43", "Line43_1", "Line46", "Line54", "Line56", "Line58", "Line77BN", "Line81BN", "Line77AN");
+                ZenleRexDB.AddColumns(this, typeof(string), "L12_1");
             }
         }
         public partial class TP_GDataTable : TypedTableBase<TP_GRow> {
@@ -15361,6 +15402,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line46", "Line48", "Line52", "Line60", "Line62");
+                ZenleRexDB.AddColumns(this, typeof(string), "L48Over", "L60Over");
             }
         }
         [Serializable]
@@ -15397,6 +15439,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line10", "Line14", "Line16", "Line18", "Line36", "Line20", "Line22", "Line24", "Line32", "Line34", "Line40", "Line80");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line70", "Line12", "Line26", "Line28", "Line30", "Line50", "Line52", "Line54", "Line56", "Line58", "Line60", "Line64");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line72", "Line74", "Line76", "Line78");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line34_1", "Line52_1");
             }
         }
         [Serializable]
@@ -15614,6 +15657,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "Line6", "Line32_2", "Line32_3", "Line44_2", "Line44_3", "Line13", "Line16", "Line14_2", "Line14_3", "Line15", "Line15_1", "Line32");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line44", "Line14_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line11");
+                ZenleRexDB.AddColumns(this, typeof(string), "Claim");
             }
         }
         [Serializable]
@@ -17544,6 +17588,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Pc", "Line4", "Line3", "Line1", "Line2", "Line5", "Line6", "Line24", "Line22", "Line29", "Line30", "Line21");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line32", "Line31", "Line20", "Line20_1", "Line29_1", "Line33", "Line34", "Line50", "Line51", "Line52", "Line52_1", "Line52_2");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line41", "Line42", "Line43", "Line44", "Line40");
+                ZenleRexDB.AddColumns(this, typeof(string), "L33_1");
             }
         }
         [Serializable]
@@ -18300,6 +18345,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L38", "L110", "L114", "L118", "L113", "L116", "L120");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "L20");
+                ZenleRexDB.AddColumns(this, typeof(string), "L114_1");
             }
         }
         [Serializable]
@@ -18561,6 +18607,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L524", "L500", "L502", "L501", "L514", "L505", "L506", "L508", "L510", "L512", "L518", "L516");
                 ZenleRexDB.AddColumns(this, typeof(double), "L522", "L526_1", "L526", "L527", "L530", "L528", "L532", "L534", "L536", "L527_1");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(string), "L517", "L522_1");
             }
         }
         [Serializable]
@@ -18833,6 +18880,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "LineSE", "Line147", "L5292N", "L5292", "L5293N", "L5293", "L5263N", "L5267N", "L5293Nil", "L5292Nil", "L5263Nil", "L5267Nil");
                 ZenleRexDB.AddColumns(this, typeof(string), "PrevYF266");
                 ZenleRexDB.AddColumns(this, typeof(string), "ForeignProperty");
+                ZenleRexDB.AddColumns(this, typeof(string), "Sec31");
             }
         }
         [Serializable]
@@ -19629,6 +19677,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line2");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line1");
             }
@@ -19664,6 +19713,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line05", "Line03", "Line04", "Line06", "Foreign", "WLPPExp", "Line02", "GrantExp");
             }
         }
@@ -20126,6 +20176,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line11");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
+                ZenleRexDB.AddColumns(this, typeof(string), "IsInd");
             }
         }
         [Serializable]
@@ -20516,6 +20567,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Col6", "Col4", "Col5", "Col7", "Col2", "Col3");
             }
         }
@@ -20550,6 +20602,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Col6", "Col4", "Col5", "Col7", "Col2", "Col3");
             }
         }
