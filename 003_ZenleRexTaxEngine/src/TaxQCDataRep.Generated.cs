@@ -29166,6 +29166,26 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(int));
+                base.Columns.Add("L520_3", typeof(double));
+                base.Columns.Add("L521_3", typeof(double));
+                base.Columns.Add("L522_3", typeof(double));
+                base.Columns.Add("L523_3", typeof(double));
+                base.Columns.Add("L524_3", typeof(double));
+                base.Columns.Add("L520_6", typeof(double));
+                base.Columns.Add("L521_6", typeof(double));
+                base.Columns.Add("L522_6", typeof(double));
+                base.Columns.Add("L523_6", typeof(double));
+                base.Columns.Add("L524_6", typeof(double));
+                base.Columns.Add("L520_4", typeof(int));
+                base.Columns.Add("L521_4", typeof(int));
+                base.Columns.Add("L522_4", typeof(int));
+                base.Columns.Add("L523_4", typeof(int));
+                base.Columns.Add("L524_4", typeof(int));
+                base.Columns.Add("L520_5", typeof(int));
+                base.Columns.Add("L521_5", typeof(int));
+                base.Columns.Add("L522_5", typeof(int));
+                base.Columns.Add("L523_5", typeof(int));
+                base.Columns.Add("L524_5", typeof(int));
             }
             public TP128P5_1Row NewTP128P5_1Row() { return ((TP128P5_1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP128P5_1Row(builder); }

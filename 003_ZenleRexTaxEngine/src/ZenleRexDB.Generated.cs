@@ -17024,6 +17024,8 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "L520_3", "L521_3", "L522_3", "L523_3", "L524_3", "L520_6", "L521_6", "L522_6", "L523_6", "L524_6");
+                ZenleRexDB.AddColumns(this, typeof(int), "L520_4", "L521_4", "L522_4", "L523_4", "L524_4", "L520_5", "L521_5", "L522_5", "L523_5", "L524_5");
             }
         }
         [Serializable]
