@@ -17,11 +17,12 @@ namespace ElbeNor
 			get{ return TaxApplication.CurrentEngineManager; }
 		}
 
-		// The deduction limit and the unused contributions are Schedule 7 lines; the contributions
+		// The deduction limit, the unused contributions and the deduction claimed are Schedule 7
+		// lines (the engine caps line 10 at the largest deduction allowed); the contributions
 		// (lines 2 and 3) are the totals of the receipts in RRSP1Items and RRSP2Items, which the
 		// engine adds up into those lines, so they are entered as the first receipt.
-		private static readonly string[] _tables = {"UserSchedule7", "UserSchedule7", "RRSP1Items", "RRSP2Items"};
-		private static readonly string[] _columns = {"Limit", "Line1", "Amount", "Amount"};
+		private static readonly string[] _tables = {"UserSchedule7", "UserSchedule7", "UserSchedule7", "RRSP1Items", "RRSP2Items"};
+		private static readonly string[] _columns = {"Limit", "Line1", "Line10", "Amount", "Amount"};
 
 		#region Constructors
 
@@ -44,14 +45,13 @@ namespace ElbeNor
 		}
 
 		private NSTextField[] Fields {
-			get { return new NSTextField[] {deductionLimit, unusedContrib, contribution, contributionJanMar}; }
+			get { return new NSTextField[] {deductionLimit, unusedContrib, deduction, contribution, contributionJanMar}; }
 		}
 
 		private void Init_L() {
 			NSTextField[] fields = Fields;
 			for (int i = 0; i < _columns.Length; i++)
-				fields[i].StringValue = AdditionInfo.AmountToString(i < 2 ? taxEngine.GetValue(_tables[i], _columns[i]) : taxEngine.GetDetailedAmount(_tables[i]));
-			deduction.StringValue = AdditionInfo.AmountToString(taxEngine.GetValue("UserSchedule7", "Line10"));
+				fields[i].StringValue = AdditionInfo.AmountToString(i < 3 ? taxEngine.GetValue(_tables[i], _columns[i]) : taxEngine.GetDetailedAmount(_tables[i]));
 		}
 
 		public void ShowModal(NSWindow NewParent) {

@@ -1,0 +1,82 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    // The program's windows, run as the README starts the program: its user events go in on
+    // standard input and what it shows (alerts, dumps, form boxes, summary) is read from its output.
+    public class WindowJobTests
+    {
+        // A new Ontario return through the quick-start wizard (single taxpayer), up to the
+        // marital status page.
+        private const string WizardToMaritalStatus =
+            "action ToolBarNew:\naction NextClicked: _nextButton\n" +
+            "type _firstName Ann\ntype _lastName Smith\ntype _sin1 046\ntype _sin2 454\ntype _sin3 286\n" +
+            "type _dobYear 1980\nselect _dobMonth 4\nselect _dobDay 14\n" +
+            "state radioForeignStatus1 on\naction RadioForeignStatus: radioForeignStatus1\naction NextClicked: _nextButton\n" +
+            "select _resDec31List 8\naction ResidenceChanged: _resDec31List\n" +
+            "type _streetNumb 10\ntype _streetName Main St\ntype _city Toronto\ntype _postalCode M5V2T6\nselect _provTerrList 8\n" +
+            "action NextClicked: _nextButton\n";
+
+        // The same return finished, with a T4 of 55,000 (box 14).
+        private const string NewReturnWithT4 = WizardToMaritalStatus +
+            "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\naction okClicked:\n" +
+            "action NextClicked: _nextButton\naction FinishClicked: _finishButton\n" +
+            "action TslipButton: _t4SlipBnt 2\ntype _fedTslipView#2 55000\n";
+
+        private static string Run(string events, string lang = "C.UTF-8")
+        {
+            string home = TestHome.Use();
+            Directory.CreateDirectory(Path.Combine(home, ".config"));
+            Directory.CreateDirectory(Path.Combine(home, "Documents"));
+            ProcessStartInfo start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "ElbeNor.dll"))
+            {
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+                WorkingDirectory = home,
+            };
+            start.Environment["HOME"] = home;
+            start.Environment["LANG"] = lang;
+            start.Environment.Remove("LC_ALL");
+            start.Environment.Remove("DOTNET_SYSTEM_GLOBALIZATION_INVARIANT");
+            using (Process program = Process.Start(start))
+            {
+                var error = program.StandardError.ReadToEndAsync();
+                program.StandardInput.Write(events + "quit\n");
+                program.StandardInput.Close();
+                string output = program.StandardOutput.ReadToEnd();
+                program.WaitForExit();
+                return output;
+            }
+        }
+
+        private static string Line(string output, string start)
+        {
+            foreach (string line in output.Split('\n'))
+                if (line.Trim().StartsWith(start))
+                    return line.Trim();
+            return null;
+        }
+
+        // Toolbar RRSP: the deduction claimed in the window reaches Schedule 7 line 10 and line
+        // 20800. 5,000 off 55,000 in Ontario saves 5,000 x 14.5% = 725 federal and 2,114 x 9.15%
+        // + 2,886 x 5.05% = 339.17 Ontario tax.
+        [Fact]
+        public void RrspWindow_DeductionClaimed_LowersNetIncomeAndTax()
+        {
+            string output = Run(NewReturnWithT4 + "fields taxExplorerSummaryView\naction ToolBarRRSP:\n" +
+                "type deductionLimit 20000\ntype contribution 3000\ntype contributionJanMar 2000\ntype deduction 5000\n" +
+                "action OKClicked:\nfields taxExplorerSummaryView\n");
+
+            int after = output.LastIndexOf("{395, 38}");
+            Assert.Contains("\"8 243 45  \" at {395, 118}", output.Substring(0, after));
+            Assert.Contains("\"50 000 00  \" at {395, 78}", output.Substring(after));
+            Assert.Contains("\"7 179 28  \" at {395, 118}", output.Substring(after));
+        }
+    }
+}
