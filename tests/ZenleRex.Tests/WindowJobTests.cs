@@ -78,5 +78,48 @@ namespace ZenleRex.Tests
             Assert.Contains("\"50 000 00  \" at {395, 78}", output.Substring(after));
             Assert.Contains("\"7 179 28  \" at {395, 118}", output.Substring(after));
         }
+
+        // Tools > Close unused forms (item 8) takes out the explorer's row of each form it closes:
+        // T1135 added through the forms window adds a row, closing it unused takes the row out.
+        [Fact]
+        public void CloseUnusedForms_TakesTheFormsRowsOut()
+        {
+            string output = Run(NewReturnWithT4 + "dump\naction ToolBarForms:\ntype formsFedSearchText T1135\n" +
+                "action FormsFedSearch: formsFedSearchText\nselect _fedAvailArrayControler 0\naction FedAdd:\naction OKBnt:\n" +
+                "dump\naction MenuTools: 8\ndump\n");
+
+            string[] rows = output.Split("taxExplorerFormsTree: NSOutlineView row -1 of ");
+            int before = int.Parse(rows[1].Split('\n')[0]);
+            Assert.Equal(before + 1, int.Parse(rows[2].Split('\n')[0]));
+            Assert.Equal(before, int.Parse(rows[3].Split('\n')[0]));
+        }
+
+        // The forms window's T1135 attachments (same title each) are added one after the other:
+        // the third one added shows T1135A3's page and what is typed there is kept in T1135_AT3.
+        [Fact]
+        public void T1135Attachments_EachShowsAndStoresItsOwnSection()
+        {
+            string file = Path.Combine(TestHome.Use(), "Documents", "t1135-" + Guid.NewGuid().ToString("N") + ".25t");
+            string add = "select _fedAvailArrayControler 1\naction FedAdd:\n";
+            Run(NewReturnWithT4 + "action ToolBarForms:\ntype formsFedSearchText T1135\naction FormsFedSearch: formsFedSearchText\n" +
+                add + add + add + "action OKBnt:\ntype _federalFormsTabGroup#4 1234\npanel " + file + "\naction MenuFile: 4\n");
+
+            SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
+            driver.Open();
+            TaxEngineManager engine = new TaxEngineManager(driver, driver.ListUsers(null)[0]);
+            Assert.Equal(1234.0, engine.GetValue("T1135_AT3", "Col1"));
+            Assert.Equal(0.0, engine.GetValue("T1135_AT1", "Col1"));
+        }
+
+        // A user whose platform language is French sees the program's French texts.
+        [Fact]
+        public void FrenchUser_SeesFrenchTexts()
+        {
+            string file = Path.Combine(TestHome.Use(), "Documents", "old.24t");
+            File.WriteAllText(file, "");
+            string output = Run("panel " + file + "\naction MenuFile: 1\n", "fr_CA.UTF-8");
+
+            Assert.Contains("alert: Vous ne pouvez pas ouvrir un dossier 2024", output);
+        }
     }
 }

@@ -26,6 +26,10 @@ namespace ElbeNor
                 nfi.NumberGroupSeparator= "";
                 nfi.NumberDecimalDigits = 2;
 
+                // The texts and forms show in the user's language as the platform gives it, read
+                // before the fixed format below replaces the culture.
+                ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName.Equals("fr") ?
+                    ZenleRex.TaxEngine.TaxFormLanguage.FRENCH : ZenleRex.TaxEngine.TaxFormLanguage.ENGLISH;
                 CultureInfo ci = CultureInfo.CreateSpecificCulture("en-US");
                 ci.NumberFormat = nfi;
                 // Both UI and formatting culture are set before any tax engine messages or

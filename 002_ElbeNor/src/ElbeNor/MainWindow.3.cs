@@ -397,7 +397,6 @@ public partial class MainWindow : NSWindow, ITaxReturnsMgr, IFormLinkDriver
                         else
                         {
                             federalForms.RemoveForm(form.name);
-                            _formExplorer.RemoveFedForm(form.name);
                         }
                         form.changed = false;
                         updated = true;
@@ -417,7 +416,6 @@ public partial class MainWindow : NSWindow, ITaxReturnsMgr, IFormLinkDriver
                         else
                         {
                             provincialForms.RemoveForm(form.name);
-                            _formExplorer.RemoveProvForm(form.name);
                         }
                         form.changed = false;
                         updated = true;

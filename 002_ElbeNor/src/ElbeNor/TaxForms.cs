@@ -226,9 +226,10 @@ namespace ElbeNor
 				string desc = ((NSString)dict["Desc"]).ToString();
 				for(int i=0; i<fedForms.AllForms.Length; i++)
 				{
-					// A form is matched on both ShortDesc and Desc, and only the first match is
-					// moved.
-					if (fedForms.AllForms[i] != null && fedForms.AllForms[i].optional && frm.Equals(fedForms.AllForms[i].ShortDesc) && desc.Equals(fedForms.AllForms[i].Desc))
+					// A form is matched on both ShortDesc and Desc among the forms not yet added
+					// (loaded equals changed), and only the first match is moved, so forms that
+					// share both (the T1135 attachments) are added one after the other.
+					if (fedForms.AllForms[i] != null && fedForms.AllForms[i].optional && frm.Equals(fedForms.AllForms[i].ShortDesc) && desc.Equals(fedForms.AllForms[i].Desc) && fedForms.AllForms[i].loaded == fedForms.AllForms[i].changed)
 					{
 						AddItem(_fedAddedArrayControler, frm, desc);
 						// RemoveAt uses SelectionIndex again after AddItem, so it relies on the
@@ -265,7 +266,8 @@ namespace ElbeNor
 				string desc = ((NSString)dict["Desc"]).ToString();
 				for(int i=0; i<fedForms.AllForms.Length; i++)
 				{
-					if (fedForms.AllForms[i] != null && fedForms.AllForms[i].optional && frm.Equals(fedForms.AllForms[i].ShortDesc) && desc.Equals(fedForms.AllForms[i].Desc))
+					// Matched among the added forms (loaded differs from changed), as FedAdd does.
+					if (fedForms.AllForms[i] != null && fedForms.AllForms[i].optional && frm.Equals(fedForms.AllForms[i].ShortDesc) && desc.Equals(fedForms.AllForms[i].Desc) && fedForms.AllForms[i].loaded != fedForms.AllForms[i].changed)
 					{
 						AddItem(_fedAvailArrayControler, frm, desc);
 						_fedAddedArrayControler.RemoveAt((int)_fedAddedArrayControler.SelectionIndex);

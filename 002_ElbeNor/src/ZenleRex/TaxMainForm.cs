@@ -240,6 +240,16 @@ namespace ZenleRex
             if (n1 != null)
             {
                 _tabCtrl.Remove(n1);
+
+                if (_isFedForms)
+                {
+                    _formsExplorer.RemoveFedForm(name);
+                }
+                else
+                {
+                    _formsExplorer.RemoveProvForm(name);
+                }
+                _formsExplorer.Refresh();
                 return true;
             }
             return false;
