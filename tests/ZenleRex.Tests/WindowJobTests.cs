@@ -115,11 +115,42 @@ namespace ZenleRex.Tests
         [Fact]
         public void FrenchUser_SeesFrenchTexts()
         {
-            string file = Path.Combine(TestHome.Use(), "Documents", "old.24t");
+            string file = Path.Combine(TestHome.Use(), "old.24t");
             File.WriteAllText(file, "");
             string output = Run("panel " + file + "\naction MenuFile: 1\n", "fr_CA.UTF-8");
 
             Assert.Contains("alert: Vous ne pouvez pas ouvrir un dossier 2024", output);
+        }
+
+        // Toolbar Import of a password-protected 2024 return: the password is asked for as on
+        // opening a return; a wrong one is refused and asked for again, the right one imports.
+        [Fact]
+        public void ImportProtected2024Return_AsksForThePassword()
+        {
+            string file = Path.Combine(TestHome.Use(), "last-" + Guid.NewGuid().ToString("N") + ".24t");
+            TaxEngine2024.SQLiteDbDriver driver = new TaxEngine2024.SQLiteDbDriver(file, "s3cret");
+            driver.CreateNewDb();
+            DataTable userInfo = new DataTable("UserInfo");
+            userInfo.Columns.Add("SIN", typeof(int));
+            userInfo.Columns.Add("LastName", typeof(string));
+            userInfo.Rows.Add(46454286, "Tremblay");
+            driver.CreateTable(userInfo);
+            driver.InsertRow(userInfo.Rows[0]);
+            DataTable inventory = new DataTable("UserInventory");
+            inventory.Columns.Add("SIN", typeof(int));
+            inventory.Columns.Add("Seq", typeof(int));
+            inventory.Columns.Add("TableName", typeof(string));
+            inventory.Rows.Add(46454286, 0, "UserInfo");
+            driver.CreateTable(inventory);
+            driver.InsertRow(inventory.Rows[0]);
+            driver.Close();
+
+            string output = Run("panel " + file + "\naction ImportBnt:\ndump\ntype _passGetText other\naction PassGetOKClicked:\n" +
+                "dump\ntype _passGetText s3cret\naction PassGetOKClicked:\naction NextClicked: _nextButton\ndump\n");
+
+            Assert.DoesNotContain("Unable to import", output);
+            Assert.Contains("_passGetMsg: NSTextField \"The password is incorrect", output);
+            Assert.Contains("_lastName: NSTextField \"Tremblay\"", output);
         }
     }
 }

@@ -169,8 +169,23 @@ namespace ElbeNor
 			panel.AllowedFileTypes = new string[] { "24t" };
 			if (panel.RunModal () != 1)
 				return;
+			string password = null, message = "";
+			int opt;
 			try {
-				taxEngine.ImportFromLastYear (panel.Url.Path, null);
+				// A protected file asks for its password as opening a return does, until it opens
+				// or the user cancels; a wrong password is refused and asked for again.
+				while (true) {
+					try {
+						taxEngine.ImportFromLastYear (panel.Url.Path, password);
+						break;
+					} catch (Exception ex) when (ex.Message.Equals ("PASSWORD")) {
+						password = Utilities.MainAppWindow.GetPassword (message, "", out opt);
+						if (opt == 0)
+							return;
+						message = TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH ? "The password is incorrect or invalid. Try again or press Cancel." :
+							"Le mot de passe est incorrect ou non valide. Essayez encore ou pressez sur Annuler.";
+					}
+				}
 				_imported = true;
 			} catch (Exception ex) {
 				Utilities.ShowMessage (Window, (TaxApplication.taxFormLanguage == TaxFormLanguage.English ?
