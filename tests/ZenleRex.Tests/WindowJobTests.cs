@@ -28,11 +28,18 @@ namespace ZenleRex.Tests
             "action NextClicked: _nextButton\naction FinishClicked: _finishButton\n" +
             "action TslipButton: _t4SlipBnt 2\ntype _fedTslipView#2 55000\n";
 
-        private static string Run(string events, string lang = "C.UTF-8")
+        // The program's own home (its settings and Documents folders), apart from the tests' one.
+        private static string ProgramHome()
         {
-            string home = TestHome.Use();
+            string home = Path.Combine(TestHome.Use(), "program");
             Directory.CreateDirectory(Path.Combine(home, ".config"));
             Directory.CreateDirectory(Path.Combine(home, "Documents"));
+            return home;
+        }
+
+        private static string Run(string events, string lang = "C.UTF-8")
+        {
+            string home = ProgramHome();
             ProcessStartInfo start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "ElbeNor.dll"))
             {
                 RedirectStandardInput = true,
@@ -99,7 +106,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void T1135Attachments_EachShowsAndStoresItsOwnSection()
         {
-            string file = Path.Combine(TestHome.Use(), "Documents", "t1135-" + Guid.NewGuid().ToString("N") + ".25t");
+            string file = Path.Combine(ProgramHome(), "Documents", "t1135-" + Guid.NewGuid().ToString("N") + ".25t");
             string add = "select _fedAvailArrayControler 1\naction FedAdd:\n";
             Run(NewReturnWithT4 + "action ToolBarForms:\ntype formsFedSearchText T1135\naction FormsFedSearch: formsFedSearchText\n" +
                 add + add + add + "action OKBnt:\ntype _federalFormsTabGroup#4 1234\npanel " + file + "\naction MenuFile: 4\n");
@@ -115,7 +122,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void FrenchUser_SeesFrenchTexts()
         {
-            string file = Path.Combine(TestHome.Use(), "old.24t");
+            string file = Path.Combine(ProgramHome(), "old.24t");
             File.WriteAllText(file, "");
             string output = Run("panel " + file + "\naction MenuFile: 1\n", "fr_CA.UTF-8");
 
@@ -127,7 +134,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void ImportProtected2024Return_AsksForThePassword()
         {
-            string file = Path.Combine(TestHome.Use(), "last-" + Guid.NewGuid().ToString("N") + ".24t");
+            string file = Path.Combine(ProgramHome(), "last-" + Guid.NewGuid().ToString("N") + ".24t");
             TaxEngine2024.SQLiteDbDriver driver = new TaxEngine2024.SQLiteDbDriver(file, "s3cret");
             driver.CreateNewDb();
             DataTable userInfo = new DataTable("UserInfo");
@@ -151,6 +158,21 @@ namespace ZenleRex.Tests
             Assert.DoesNotContain("Unable to import", output);
             Assert.Contains("_passGetMsg: NSTextField \"The password is incorrect", output);
             Assert.Contains("_lastName: NSTextField \"Tremblay\"", output);
+        }
+
+        // Wizard, marital status Single with a confirmed change on 2025-06-30: the spouse income
+        // asked for then can be that of a spouse with no income, and the wizard goes on.
+        [Fact]
+        public void Wizard_AfterAMaritalStatusChange_GoesOn()
+        {
+            string output = Run(WizardToMaritalStatus +
+                "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\n" +
+                "state checkBoxMaritalChanged on\naction CheckBoxMaritalChecked: checkBoxMaritalChanged\ntype dateOfChange 2025-06-30\n" +
+                "state checkBoxConfirm on\naction MaritalStatusChangeChecked: checkBoxConfirm\naction okClicked:\n" +
+                "click _topView#1\naction OKBntClick:\naction HTMLViewerCloseBnt:\naction NextClicked: _nextButton\ndump\n");
+
+            Assert.Contains("_subtitleLbl: NSTextField \"Spouse Income\"", output);
+            Assert.Contains("_incomeNilLbl: NSButton On", output);
         }
     }
 }

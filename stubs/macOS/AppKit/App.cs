@@ -406,7 +406,12 @@ namespace AppKit
                         // "<outlet>#<n>": the n-th push button shown inside the view (e.g. a form page's province button).
                         int hash = arg.IndexOf('#');
                         var buttons = hash > 0 && Outlet(arg.Substring(0, hash)) is NSView bv ? Shown<NSButton>(bv) : new List<NSButton>();
-                        if (hash > 0 && int.TryParse(arg.Substring(hash + 1), out int k) && k >= 1 && k <= buttons.Count) buttons[k - 1].OnActivated();
+                        if (hash > 0 && int.TryParse(arg.Substring(hash + 1), out int k) && k >= 1 && k <= buttons.Count)
+                        {
+                            // A check box turns on or off first, as a click on it does.
+                            if (buttons[k - 1].ButtonType == NSButtonType.Switch) buttons[k - 1].State = buttons[k - 1].State == NSCellStateValue.On ? NSCellStateValue.Off : NSCellStateValue.On;
+                            buttons[k - 1].OnActivated();
+                        }
                         else Console.WriteLine("click: no button " + arg);
                         break;
                     }
