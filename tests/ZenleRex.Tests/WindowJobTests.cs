@@ -118,14 +118,16 @@ namespace ZenleRex.Tests
             Assert.Equal(0.0, engine.GetValue("T1135_AT1", "Col1"));
         }
 
-        // A user whose platform language is French sees the program's French texts.
+        // A user whose platform language is French sees the program's French texts: a message,
+        // the title of the form shown (T1).
         [Fact]
         public void FrenchUser_SeesFrenchTexts()
         {
             string file = Path.Combine(ProgramHome(), "old.24t");
             File.WriteAllText(file, "");
-            string output = Run("panel " + file + "\naction MenuFile: 1\n", "fr_CA.UTF-8");
+            string output = Run(NewReturnWithT4 + "dump\npanel " + file + "\naction MenuFile: 1\n", "fr_CA.UTF-8");
 
+            Assert.Contains("_federalFormsTabGroup: NSTabView \"T1 Générale\"", output);
             Assert.Contains("alert: Vous ne pouvez pas ouvrir un dossier 2024", output);
         }
 

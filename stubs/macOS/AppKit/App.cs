@@ -467,6 +467,7 @@ namespace AppKit
                         NSControl c => "\"" + c.StringValue + "\"",
                         NSText t => "\"" + t.Value + "\"",
                         NSBox bx => "\"" + bx.Title + "\"",
+                        NSTabView tv => "\"" + tv.Selected?.Label + "\"",
                         NSArrayController a => a.ArrangedObjects().Length + " objects, selection " + string.Join(",", a.SelectionIndexes.ToArray()),
                         _ => ""
                     };
