@@ -1,0 +1,180 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    // The program's windows, run as the README starts the program: its user events go in on
+    // standard input and what it shows (alerts, dumps, form boxes, summary) is read from its output.
+    public class WindowJobTests
+    {
+        // A new Ontario return through the quick-start wizard (single taxpayer), up to the
+        // marital status page.
+        private const string WizardToMaritalStatus =
+            "action ToolBarNew:\naction NextClicked: _nextButton\n" +
+            "type _firstName Ann\ntype _lastName Smith\ntype _sin1 046\ntype _sin2 454\ntype _sin3 286\n" +
+            "type _dobYear 1980\nselect _dobMonth 4\nselect _dobDay 14\n" +
+            "state radioForeignStatus1 on\naction RadioForeignStatus: radioForeignStatus1\naction NextClicked: _nextButton\n" +
+            "select _resDec31List 8\naction ResidenceChanged: _resDec31List\n" +
+            "type _streetNumb 10\ntype _streetName Main St\ntype _city Toronto\ntype _postalCode M5V2T6\nselect _provTerrList 8\n" +
+            "action NextClicked: _nextButton\n";
+
+        // The same return finished, with a T4 of 55,000 (box 14).
+        private const string NewReturnWithT4 = WizardToMaritalStatus +
+            "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\naction okClicked:\n" +
+            "action NextClicked: _nextButton\naction FinishClicked: _finishButton\n" +
+            "action TslipButton: _t4SlipBnt 2\ntype _fedTslipView#2 55000\n";
+
+        // The program's own home (its settings and Documents folders), apart from the tests' one.
+        private static string ProgramHome()
+        {
+            string home = Path.Combine(TestHome.Use(), "program");
+            Directory.CreateDirectory(Path.Combine(home, ".config"));
+            Directory.CreateDirectory(Path.Combine(home, "Documents"));
+            return home;
+        }
+
+        private static string Run(string events, string lang = "C.UTF-8")
+        {
+            string home = ProgramHome();
+            ProcessStartInfo start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "ElbeNor.dll"))
+            {
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+                WorkingDirectory = home,
+            };
+            start.Environment["HOME"] = home;
+            start.Environment["LANG"] = lang;
+            start.Environment.Remove("LC_ALL");
+            start.Environment.Remove("DOTNET_SYSTEM_GLOBALIZATION_INVARIANT");
+            using (Process program = Process.Start(start))
+            {
+                var error = program.StandardError.ReadToEndAsync();
+                program.StandardInput.Write(events + "quit\n");
+                program.StandardInput.Close();
+                string output = program.StandardOutput.ReadToEnd();
+                program.WaitForExit();
+                return output;
+            }
+        }
+
+        private static string Line(string output, string start)
+        {
+            foreach (string line in output.Split('\n'))
+                if (line.Trim().StartsWith(start))
+                    return line.Trim();
+            return null;
+        }
+
+        // Toolbar RRSP: the deduction claimed in the window reaches Schedule 7 line 10 and line
+        // 20800. 5,000 off 55,000 in Ontario saves 5,000 x 14.5% = 725 federal and 2,114 x 9.15%
+        // + 2,886 x 5.05% = 339.17 Ontario tax.
+        [Fact]
+        public void RrspWindow_DeductionClaimed_LowersNetIncomeAndTax()
+        {
+            string output = Run(NewReturnWithT4 + "fields taxExplorerSummaryView\naction ToolBarRRSP:\n" +
+                "type deductionLimit 20000\ntype contribution 3000\ntype contributionJanMar 2000\ntype deduction 5000\n" +
+                "action OKClicked:\nfields taxExplorerSummaryView\n");
+
+            int after = output.LastIndexOf("{395, 38}");
+            Assert.Contains("\"8 243 45  \" at {395, 118}", output.Substring(0, after));
+            Assert.Contains("\"50 000 00  \" at {395, 78}", output.Substring(after));
+            Assert.Contains("\"7 179 28  \" at {395, 118}", output.Substring(after));
+        }
+
+        // Tools > Close unused forms (item 8) takes out the explorer's row of each form it closes:
+        // T1135 added through the forms window adds a row, closing it unused takes the row out.
+        [Fact]
+        public void CloseUnusedForms_TakesTheFormsRowsOut()
+        {
+            string output = Run(NewReturnWithT4 + "dump\naction ToolBarForms:\ntype formsFedSearchText T1135\n" +
+                "action FormsFedSearch: formsFedSearchText\nselect _fedAvailArrayControler 0\naction FedAdd:\naction OKBnt:\n" +
+                "dump\naction MenuTools: 8\ndump\n");
+
+            string[] rows = output.Split("taxExplorerFormsTree: NSOutlineView row -1 of ");
+            int before = int.Parse(rows[1].Split('\n')[0]);
+            Assert.Equal(before + 1, int.Parse(rows[2].Split('\n')[0]));
+            Assert.Equal(before, int.Parse(rows[3].Split('\n')[0]));
+        }
+
+        // The forms window's T1135 attachments (same title each) are added one after the other:
+        // the third one added shows T1135A3's page and what is typed there is kept in T1135_AT3.
+        [Fact]
+        public void T1135Attachments_EachShowsAndStoresItsOwnSection()
+        {
+            string file = Path.Combine(ProgramHome(), "Documents", "t1135-" + Guid.NewGuid().ToString("N") + ".25t");
+            string add = "select _fedAvailArrayControler 1\naction FedAdd:\n";
+            Run(NewReturnWithT4 + "action ToolBarForms:\ntype formsFedSearchText T1135\naction FormsFedSearch: formsFedSearchText\n" +
+                add + add + add + "action OKBnt:\ntype _federalFormsTabGroup#4 1234\npanel " + file + "\naction MenuFile: 4\n");
+
+            SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
+            driver.Open();
+            TaxEngineManager engine = new TaxEngineManager(driver, driver.ListUsers(null)[0]);
+            Assert.Equal(1234.0, engine.GetValue("T1135_AT3", "Col1"));
+            Assert.Equal(0.0, engine.GetValue("T1135_AT1", "Col1"));
+        }
+
+        // A user whose platform language is French sees the program's French texts: a message,
+        // the title of the form shown (T1).
+        [Fact]
+        public void FrenchUser_SeesFrenchTexts()
+        {
+            string file = Path.Combine(ProgramHome(), "old.24t");
+            File.WriteAllText(file, "");
+            string output = Run(NewReturnWithT4 + "dump\npanel " + file + "\naction MenuFile: 1\n", "fr_CA.UTF-8");
+
+            Assert.Contains("_federalFormsTabGroup: NSTabView \"T1 Générale\"", output);
+            Assert.Contains("alert: Vous ne pouvez pas ouvrir un dossier 2024", output);
+        }
+
+        // Toolbar Import of a password-protected 2024 return: the password is asked for as on
+        // opening a return; a wrong one is refused and asked for again, the right one imports.
+        [Fact]
+        public void ImportProtected2024Return_AsksForThePassword()
+        {
+            string file = Path.Combine(ProgramHome(), "last-" + Guid.NewGuid().ToString("N") + ".24t");
+            TaxEngine2024.SQLiteDbDriver driver = new TaxEngine2024.SQLiteDbDriver(file, "s3cret");
+            driver.CreateNewDb();
+            DataTable userInfo = new DataTable("UserInfo");
+            userInfo.Columns.Add("SIN", typeof(int));
+            userInfo.Columns.Add("LastName", typeof(string));
+            userInfo.Rows.Add(46454286, "Tremblay");
+            driver.CreateTable(userInfo);
+            driver.InsertRow(userInfo.Rows[0]);
+            DataTable inventory = new DataTable("UserInventory");
+            inventory.Columns.Add("SIN", typeof(int));
+            inventory.Columns.Add("Seq", typeof(int));
+            inventory.Columns.Add("TableName", typeof(string));
+            inventory.Rows.Add(46454286, 0, "UserInfo");
+            driver.CreateTable(inventory);
+            driver.InsertRow(inventory.Rows[0]);
+            driver.Close();
+
+            string output = Run("panel " + file + "\naction ImportBnt:\ndump\ntype _passGetText other\naction PassGetOKClicked:\n" +
+                "dump\ntype _passGetText s3cret\naction PassGetOKClicked:\naction NextClicked: _nextButton\ndump\n");
+
+            Assert.DoesNotContain("Unable to import", output);
+            Assert.Contains("_passGetMsg: NSTextField \"The password is incorrect", output);
+            Assert.Contains("_lastName: NSTextField \"Tremblay\"", output);
+        }
+
+        // Wizard, marital status Single with a confirmed change on 2025-06-30: the spouse income
+        // asked for then can be that of a spouse with no income, and the wizard goes on.
+        [Fact]
+        public void Wizard_AfterAMaritalStatusChange_GoesOn()
+        {
+            string output = Run(WizardToMaritalStatus +
+                "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\n" +
+                "state checkBoxMaritalChanged on\naction CheckBoxMaritalChecked: checkBoxMaritalChanged\ntype dateOfChange 2025-06-30\n" +
+                "state checkBoxConfirm on\naction MaritalStatusChangeChecked: checkBoxConfirm\naction okClicked:\n" +
+                "click _topView#1\naction OKBntClick:\naction HTMLViewerCloseBnt:\naction NextClicked: _nextButton\ndump\n");
+
+            Assert.Contains("_subtitleLbl: NSTextField \"Spouse Income\"", output);
+            Assert.Contains("_incomeNilLbl: NSButton On", output);
+        }
+    }
+}
