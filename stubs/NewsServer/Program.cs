@@ -1,7 +1,8 @@
 // A stand-in for the program's news pages; it is not the news site. It listens on 127.0.0.1 and
 // answers GET …/news/<name> with the file of that name in its news folder (all_mac.html,
-// all_mac_fr.html, latest_mac.html, latest_mac_fr.html and version_mac.txt); any other name
-// answers 404. The files are read for each request, so they can be changed while it runs.
+// all_mac_fr.html, latest_mac.html, latest_mac_fr.html, version_mac.txt, the new-install
+// announcement annoucement.html / annoucement_fr.html and the NETFILE wizard's updates.html);
+// any other name answers 404. The files are read for each request, so they can be changed while it runs.
 // version_mac.txt holds the number of the latest news: the program shows latest_mac.html once
 // for each new number above 1 and keeps the number it showed (setting LastNewsVer).
 // Run: dotnet run --project stubs/NewsServer [port] [news folder]    (default port 8644)

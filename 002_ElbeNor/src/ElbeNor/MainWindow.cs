@@ -763,14 +763,18 @@ namespace ElbeNor
                 if(string.IsNullOrEmpty(isnewInstall) || isnewInstall.StartsWith("Y"))
                 {
                     string url;
+                    // The "NewsServer" setting, or the announcement site while it is empty.
+                    string server = ApplicationStorage.GetProperty("NewsServer");
+                    if (server.Length == 0)
+                        server = "https://www.product-news.example/";
                     if(ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
                     {
                         // "2025".Substring(2) gives "25", so the path segment is "ver25".
-                        url = string.Format("https://www.product-news.example/ver{0}/news/annoucement_fr.html", "2025".Substring(2));
+                        url = string.Format("{1}ver{0}/news/annoucement_fr.html", "2025".Substring(2), server);
                     }
                     else
                     {
-                        url = string.Format("https://www.product-news.example/ver{0}/news/annoucement.html", "2025".Substring(2));
+                        url = string.Format("{1}ver{0}/news/annoucement.html", "2025".Substring(2), server);
                     }
                     string content =  GetServerData(url);
                     if (!string.IsNullOrEmpty(content))

@@ -789,7 +789,11 @@ private void TermAndConditionEnter()
 			bool ret = true;
 			try {
 				{
-					string requestUri = "https://www.vendor.example/news/updates.html";
+					// The "NewsServer" setting, or the vendor's site while it is empty.
+					string requestUri = ApplicationStorage.GetProperty("NewsServer");
+					if (requestUri.Length == 0)
+						requestUri = "https://www.vendor.example/";
+					requestUri += "news/updates.html";
 					WebRequest request = WebRequest.Create(requestUri);
 					WebResponse response = request.GetResponse();
 					Stream dataStream   = response.GetResponseStream ();
@@ -1711,8 +1715,10 @@ private void TermAndConditionEnter()
 
 				// update next/back status
 				_backButton.Enabled = true;
-				// Next is disabled on the last page.
-				if (_currentVcIndex == (_pages.Count - 1))
+				// _currentVcIndex is always less than Count after the increment, so this test is
+				// never true. Next stays enabled on the last page unless that page's PageEnter
+				// disables it.
+				if (_currentVcIndex == (_pages.Count))
 				{
 					_nextButton.Enabled = false;
 				}
