@@ -343,7 +343,13 @@ namespace AppKit
                         NSObject sender = null;
                         // "<outlet> <tag>": the outlet with the tag its nib would give it (no nib exists here).
                         var senderArgs = rest.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                        if (senderArgs.Length == 1) sender = int.TryParse(rest, out int tag) ? new NSMenuItem { Tag = tag } : Outlet(rest) as NSObject;
+                        // "cell <tag> on|off": a matrix of the nib (no outlet) sends, its selected cell carrying the tag and state.
+                        if (senderArgs.Length == 3 && senderArgs[0] == "cell" && int.TryParse(senderArgs[1], out int cellTag))
+                        {
+                            var cell = new NSButtonCell { Tag = cellTag, State = senderArgs[2] == "on" ? NSCellStateValue.On : senderArgs[2] == "mixed" ? NSCellStateValue.Mixed : NSCellStateValue.Off };
+                            sender = new NSMatrix(CGRect.Empty, NSMatrixMode.Radio, cell, 1, 1) { SelectedRow = 0 };
+                        }
+                        else if (senderArgs.Length == 1) sender = int.TryParse(rest, out int tag) ? new NSMenuItem { Tag = tag } : Outlet(rest) as NSObject;
                         else if (senderArgs.Length == 2 && int.TryParse(senderArgs[1], out int outletTag))
                         {
                             sender = Outlet(senderArgs[0]) as NSObject;
