@@ -1,0 +1,235 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using AppKit;
+using ElbeNor;
+using Xunit;
+using Xunit.Abstractions;
+using ZenleRex.Forms;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    // The NETFILE and print wizards as the program runs them: modal, reading the user's events
+    // (README "User events") until a button stops them.
+    public class NetfileWizardTests
+    {
+        private readonly ITestOutputHelper output;
+        public NetfileWizardTests(ITestOutputHelper output) { this.output = output; }
+
+        // The complete Ontario return of NetfileTests: a single filer with one T4.
+        private static TaxProcessor OntarioReturn(out TaxEngineManager engine)
+        {
+            TestHome.Use();
+            engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            engine.SetData("UserInfo", "SIN", 130692544);
+            engine.SetData("UserInfo", "DateOfBirth", "19800115");
+            engine.SetData("UserInfo", "FirstName", "Jane");
+            engine.SetData("UserInfo", "LastName", "Doe");
+            engine.SetData("UserInfo", "MaritalStatus", "6");
+            engine.SetData("UserInfo", "StreetNumb", "12");
+            engine.SetData("UserInfo", "StreetName", "Main Street");
+            engine.SetData("UserInfo", "City", "Ottawa");
+            engine.SetData("UserInfo", "ProvTerr", "ON");
+            engine.SetData("UserInfo", "PostalCode", "K1A0B1");
+            engine.SetData("UserInfo", "Language", "English");
+            TaxProcessor processor = new OntarioTaxProcessor(engine, engine.ID);
+            engine.SetData("T4", "Line10", 0, "ON");
+            engine.SetData("T4", "Line14", 0, 52000.0);
+            engine.SetData("UserIncome", "ForeignProperty", "ForeignPropNo");
+            engine.SetData("NETFILE", "IndAct", "No");
+            engine.SetData("NETFILE", "Organ", "No");
+            return processor;
+        }
+
+        // Shows the wizard as MainWindow does (a sheet run modally) with the user's events as input,
+        // and returns what the stand-in wrote (dumps, alerts).
+        private string Run(NetfileWizard wizard, params string[] events)
+        {
+            NSApplication.Init();
+            TextReader oldIn = Console.In;
+            TextWriter oldOut = Console.Out;
+            StringWriter written = new StringWriter();
+            Console.SetIn(new StringReader(string.Join("\n", events) + "\n"));
+            Console.SetOut(written);
+            try
+            {
+                // MainWindow takes the wizard's window (its error-report parent) before showing it.
+                Assert.NotNull(wizard.Window);
+                wizard.ShowModal(new NSWindow());
+            }
+            finally
+            {
+                Console.SetIn(oldIn);
+                Console.SetOut(oldOut);
+            }
+            output.WriteLine(written.ToString());
+            return written.ToString();
+        }
+
+        // Where the wizard is at each dump: the page's subtitle, then Next's state (from the
+        // stand-in's dump line, e.g. `_nextButton: NSButton Off "" disabled`); the alerts and print
+        // runs in between as they came.
+        private static string Trace(string written)
+        {
+            var lines = new System.Collections.Generic.List<string>();
+            string next = "";
+            foreach (string line in written.Split('\n'))
+            {
+                if (line.StartsWith("  _nextButton:"))
+                    next = line.EndsWith("disabled") ? "Next disabled" : line.EndsWith("hidden") ? "Next hidden" : "Next enabled";
+                else if (line.StartsWith("  _subtitleLbl:"))
+                    lines.Add(line.Substring(line.IndexOf('"')).Trim('"') + ": " + next);
+                else if (line.StartsWith("alert:") || line.StartsWith("print:") || line.StartsWith("action:"))
+                    lines.Add(line);
+            }
+            return string.Join("\n", lines);
+        }
+
+        // The print wizard as MainWindow.PrintReturn starts it for a whole return (the certification
+        // check that stops PrintReturn comes before and stays): its pages read the print exclusion
+        // and closing help pages; the exclusions page is the last page when entered, yet Next
+        // goes on to the payment page, which prints the return (condensed, with page 8 of the T1
+        // in its -rc- layout).
+        [Fact]
+        public void PrintWizard_GoesPastTheExclusionsPage_AndPrintsTheWholeReturn()
+        {
+            TaxProcessor processor = OntarioReturn(out TaxEngineManager engine);
+            ZenleRexFedForms federal = new ZenleRexFedForms(engine, null, 800, 1100);
+            ZenleRexOnForms provincial = new ZenleRexOnForms(engine, null, 800, 1100);
+            federal.InitForms();
+            provincial.InitForms();
+            provincial.ReplaceFedForms(federal);
+            PrintHelperView view = new PrintHelperView(ObjCRuntime.NativeHandle.Zero);
+            view.taxProcessor = processor;
+            view.federalForms = federal;
+            view.provincialForms = provincial;
+            var errors = new System.Collections.Generic.List<string>();
+            TaxApplication.ProcessErrorEventHandler onError = (sender, msg, sev) => errors.Add(msg);
+            TaxApplication.ProcessError += onError;
+            string seen;
+            try
+            {
+                NetfileWizard wizard = new NetfileWizard(true);
+                wizard._printHelperView = view;
+                seen = Trace(Run(wizard,
+                    "state _printForGovernment on",
+                    "action NextClicked: _nextButton",
+                    "dump",
+                    "state _netfileExclusionRadioNO on",
+                    "action NextClicked: _nextButton",
+                    "action PrmtYes: cell 1 on",
+                    "action NextClicked: _nextButton",
+                    "action NextClicked: _nextButton",
+                    "dump",
+                    "action FinishClicked: _finishButton"));
+            }
+            finally
+            {
+                TaxApplication.ProcessError -= onError;
+            }
+
+            Assert.Equal(new[] { "Netfile exclusions: Next enabled", "print: 4 page(s) drawn", "Filing completed: Next hidden" }, seen.Split('\n'));
+            Assert.Empty(errors);
+        }
+
+        // The NETFILE wizard's pages up to its prompts: instructions, transmission options, the
+        // information changes (confirmed), then the exclusions page answered No.
+        private static readonly string[] ToThePrompts =
+        {
+            "action NextClicked: _nextButton",
+            "action NextClicked: _nextButton",
+            "state _infoChgConfirmCheck on",
+            "action InfoChgConfirmCheck: _infoChgConfirmCheck",
+            "action NextClicked: _nextButton",
+            "state _netfileExclusionRadioNO on",
+            "action NextClicked: _nextButton",
+        };
+
+        // The prompt raised by the return (principal residence) shows on the prompts page; its
+        // Yes/No buttons are a matrix of the nib that sends PrmtYes: / PrmtNo: with the prompt
+        // number as the cell's tag. Once answered Yes, Next goes on to the warnings.
+        [Fact]
+        public void NetfileWizard_PromptAnsweredFromUserEvents_NextGoesOn()
+        {
+            OntarioReturn(out TaxEngineManager engine);
+            NetfileWizard wizard = new NetfileWizard(false);
+
+            string seen = Trace(Run(wizard, ToThePrompts.Concat(new[] {
+                "dump",
+                "action PrmtNo: cell 1 on",
+                "action PrmtYes: cell 1 on",
+                "dump",
+                "action NextClicked: _nextButton",
+                "dump",
+                "action CancelClicked:" }).ToArray()));
+
+            Assert.Equal(new[] {
+                "Please answer the following questions: Next disabled",
+                "Please answer the following questions: Next enabled",
+                "Return Warnings: Next enabled" }, seen.Split('\n'));
+        }
+
+        // When CRA's terms can't be fetched (the NETFILE service is not reached), the wizard shows
+        // the NETFILE news page of the NewsServer setting (here a listener of the test) instead of
+        // the error.
+        [Fact]
+        public void NetfileWizard_TermsNotReached_ShowsTheNewsOfTheNewsServerSetting()
+        {
+            OntarioReturn(out TaxEngineManager engine);
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int closed = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            TcpListener probe2 = new TcpListener(IPAddress.Loopback, 0);
+            probe2.Start();
+            int port = ((IPEndPoint)probe2.LocalEndpoint).Port;
+            probe2.Stop();
+            string asked = null;
+            using (HttpListener news = new HttpListener())
+            {
+                news.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                news.Start();
+                Task.Run(() =>
+                {
+                    byte[] body = Encoding.UTF8.GetBytes("<html><body><p>NETFILE is closed for maintenance.</p></body></html>");
+                    HttpListenerContext context = news.GetContext();
+                    asked = context.Request.Url.AbsolutePath;
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                });
+                ApplicationStorage.SetProperty("NetfileServer", "http://127.0.0.1:" + closed + "/ebci/pfno/ws/services/FileReturnService");
+                ApplicationStorage.SetProperty("NewsServer", "http://127.0.0.1:" + port + "/");
+                string written;
+                try
+                {
+                    written = Run(new NetfileWizard(false), ToThePrompts.Concat(new[] {
+                        "action PrmtYes: cell 1 on",
+                        "action NextClicked: _nextButton",
+                        "action NextClicked: _nextButton",
+                        "state emailRadioNo on",
+                        "action EmailRadioChange: emailRadioNo",
+                        "state _NacCheckBox on",
+                        "action NACCheckBox: _NacCheckBox",
+                        "action NextClicked: _nextButton",
+                        "dump",
+                        "action NewsPaneClose:",
+                        "action CancelClicked:" }).ToArray());
+                }
+                finally
+                {
+                    ApplicationStorage.SetProperty("NetfileServer", "");
+                    ApplicationStorage.SetProperty("NewsServer", "");
+                }
+                Assert.Equal("/news/updates.html", asked);
+                Assert.Contains("_newsTextView: NSTextView \"NETFILE is closed for maintenance.", written);
+                Assert.DoesNotContain("alert: Web service error", written);
+            }
+        }
+    }
+}
