@@ -231,5 +231,163 @@ namespace ZenleRex.Tests
                 Assert.DoesNotContain("alert: Web service error", written);
             }
         }
+
+        // Runs a modal job of the program (a dialog, a sheet) with the user's events as input, as
+        // Run does for the wizards.
+        private string RunModal(Action job, params string[] events)
+        {
+            NSApplication.Init();
+            TextReader oldIn = Console.In;
+            TextWriter oldOut = Console.Out;
+            StringWriter written = new StringWriter();
+            Console.SetIn(new StringReader(string.Join("\n", events) + "\n"));
+            Console.SetOut(written);
+            try
+            {
+                job();
+            }
+            finally
+            {
+                Console.SetIn(oldIn);
+                Console.SetOut(oldOut);
+            }
+            output.WriteLine(written.ToString());
+            return written.ToString();
+        }
+
+        // On a new install the main window shows the announcement page that the NewsServer
+        // setting serves (here a listener of the test), and marks the install as no longer new.
+        [Fact]
+        public void NewInstall_ShowsTheAnnouncementOfTheNewsServerSetting()
+        {
+            TestHome.Use();
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var asked = new System.Collections.Concurrent.ConcurrentQueue<string>();
+            using (HttpListener news = new HttpListener())
+            {
+                news.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                news.Start();
+                Task.Run(() =>
+                {
+                    while (news.IsListening)
+                    {
+                        HttpListenerContext context = news.GetContext();
+                        asked.Enqueue(context.Request.Url.AbsolutePath);
+                        byte[] body = Encoding.UTF8.GetBytes("<html><body><p>Welcome to the 2025 program.</p></body></html>");
+                        if (context.Request.Url.AbsolutePath.EndsWith("/annoucement.html"))
+                            context.Response.OutputStream.Write(body, 0, body.Length);
+                        else
+                            context.Response.StatusCode = 404;
+                        context.Response.Close();
+                    }
+                });
+                ApplicationStorage.SetProperty("NewsServer", "http://127.0.0.1:" + port + "/");
+                ApplicationStorage.SetProperty("NewInstall", "");
+                string written;
+                try
+                {
+                    NSApplication.Init();
+                    MainWindow window = new MainWindowController().Window;
+                    written = RunModal(window.WindowDidLoad, "dump", "action HTMLViewerCloseBnt:");
+                }
+                finally
+                {
+                    ApplicationStorage.SetProperty("NewsServer", "");
+                }
+                Assert.Equal("/ver25/news/annoucement.html", asked.ToArray()[0]);
+                Assert.Contains("HTMLViewerTextView: NSTextView \"Welcome to the 2025 program.", written);
+                Assert.Equal("No", ApplicationStorage.GetProperty("NewInstall"));
+            }
+        }
+
+        // A new Nova Scotia return: its NETFILE page is Nova Scotia's own layout (Netfile_NS.tfd
+        // or Efile_NS.tfd), which loads as the form sets load their pages, with no error.
+        [Fact]
+        public void NovaScotiaReturn_ItsNetfilePageLoads()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Nova Scotia");
+            ZenleRexFedForms federal = new ZenleRexFedForms(engine, null, 800, 1100);
+            ZenleRexNSForms provincial = new ZenleRexNSForms(engine, null, 800, 1100);
+            federal.InitForms();
+            provincial.InitForms();
+            provincial.ReplaceFedForms(federal);
+            string file = federal.FindForm("Netfile").TaxForms[0];
+            var errors = new System.Collections.Generic.List<string>();
+            TaxApplication.ProcessErrorEventHandler onError = (sender, msg, sev) => errors.Add(msg);
+            TaxApplication.ProcessError += onError;
+            try
+            {
+                new ZenleRex.Graphics.TaxFormPage(engine, 0, 800, 1100, 0, ApplicationStorage.InstallDir + "Support/Forms/" + file.Replace("\\", "/"), true);
+            }
+            finally
+            {
+                TaxApplication.ProcessError -= onError;
+            }
+
+            Assert.Matches("(Netfile|Efile)_NS.tfd$", file);
+            Assert.Empty(errors);
+        }
+
+        // The CCA class list (a form's class link, MainWindow.PickClassNumber): the classes come
+        // from CCA_Classes.xml; picking class 8 previews its rate (20 %, as the engine holds it)
+        // and OK writes the class to the form's line.
+        [Fact]
+        public void CcaClassList_PickedClass_IsWrittenToTheLine()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            new OntarioTaxProcessor(engine, engine.ID);
+            CcaClassSelection dialog = new CcaClassSelection("T2042P3_1", "E11_DS", 0);
+
+            string written = RunModal(() => { Assert.NotNull(dialog.Window); dialog.ShowModal(new NSWindow()); },
+                "select _listArrayControler 7",
+                "action CCA_TableHandle:",
+                "dump",
+                "action OKPressed:");
+
+            Assert.Contains("_classNumber: NSTextField \"8\"", written);
+            Assert.Contains("Rate: " + TaxGlobalContants.PercentForClass(8) + "% of the undepreciated capital cost", written);
+            Assert.Equal("8", engine.GetString("T2042P3_1", "E11_DS", 0));
+            Assert.Equal(8.0, engine.GetValue("T2042P3", "E11", 0));
+        }
+
+        // A T5's foreign income is by country (the foreign tax credit reads CN1-CN3 from Cname):
+        // the slip shows a country button, which opens the slip-country dialog; its OK writes the
+        // country picked.
+        [Fact]
+        public void T5CountryButton_OpensTheCountryDialog_AndWritesTheCountry()
+        {
+            TestHome.Use();
+            TSlipDefinitions.ResourceNameSpace = T1AdditionalInputManager.ResourceNameSpace = MainWindow.assemblyName;
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            new OntarioTaxProcessor(engine, engine.ID);
+            engine.SetData("T5", "Line15", 0, 1000.0);
+            ZenleRexDynamicFormMgr display = new ZenleRexDynamicFormMgr(engine, true);
+            TSlipDefinitions.AddTslipDisplayInfo(display, engine, "T5", 0);
+            ZenleRex.Graphics.TaxFormButton country = null;
+            foreach (ZenleRex.Graphics.TaxFormComponent tc in (ZenleRex.Graphics.TaxComponentCollection)display.FormList[0])
+                if (tc is ZenleRex.Graphics.TaxFormCRAPrintElm line)
+                    foreach (object c in line.CompList)
+                        if (c is ZenleRex.Graphics.TaxFormButton b && b.ColumnName == "Cname")
+                            country = b;
+            Assert.NotNull(country);
+
+            NSApplication.Init();
+            MainWindow window = new MainWindowController().Window;
+            string written = RunModal(() => FormLinkHandler.GotoForm(window, country, country.LinkedForm),
+                "dump",
+                "select _tslipCountryList 0",
+                "action TslipCountryOK:");
+
+            Assert.Contains("_tslipCountryList: NSPopUpButton -1", written);
+            Assert.Equal("CN1", engine.GetString("T5", "Cname", 0));
+        }
     }
 }
