@@ -51,25 +51,8 @@ namespace ZenleRex.Tests
         // and returns what the stand-in wrote (dumps, alerts).
         private string Run(NetfileWizard wizard, params string[] events)
         {
-            NSApplication.Init();
-            TextReader oldIn = Console.In;
-            TextWriter oldOut = Console.Out;
-            StringWriter written = new StringWriter();
-            Console.SetIn(new StringReader(string.Join("\n", events) + "\n"));
-            Console.SetOut(written);
-            try
-            {
-                // MainWindow takes the wizard's window (its error-report parent) before showing it.
-                Assert.NotNull(wizard.Window);
-                wizard.ShowModal(new NSWindow());
-            }
-            finally
-            {
-                Console.SetIn(oldIn);
-                Console.SetOut(oldOut);
-            }
-            output.WriteLine(written.ToString());
-            return written.ToString();
+            // MainWindow takes the wizard's window (its error-report parent) before showing it.
+            return RunModal(() => { Assert.NotNull(wizard.Window); wizard.ShowModal(new NSWindow()); }, events);
         }
 
         // Where the wizard is at each dump: the page's subtitle, then Next's state (from the
@@ -232,8 +215,8 @@ namespace ZenleRex.Tests
             }
         }
 
-        // Runs a modal job of the program (a dialog, a sheet) with the user's events as input, as
-        // Run does for the wizards.
+        // Runs a modal job of the program (a wizard, a dialog, a sheet) with the user's events as
+        // input, and returns what the stand-in wrote (dumps, alerts, print runs).
         private string RunModal(Action job, params string[] events)
         {
             NSApplication.Init();
