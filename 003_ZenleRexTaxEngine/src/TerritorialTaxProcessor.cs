@@ -177,7 +177,10 @@ namespace ZenleRex.TaxEngine
             if (rowP428 == null)
                 return;
             ProcessWorkSheet();
+            // Line 1 of the 479 is typed in: it is kept through the clearing of the computed lines.
+            double line1 = P479.Line1;
             ClearTaxCalLines();
+            P479.Line1 = line1;
 
             // Bracket floors and the tax on the floors below each of them.
             rowP428.Line3_3 = bracket1;
