@@ -113,8 +113,8 @@ namespace ZenleRex.TaxEngine
             double maxAdditional = DolMultiply(CPPMaxAdditionalInc, part);
             fs8["LineA"] = months;
             fs8.LineB = DolMultiply(CppPensionableInc, part);
-            fs8["LineC"] = maxAdditional;
-            fs8["LineD"] = DolMultiply(CPPAdditionalContrib, part);
+            fs8["LineC"] = DolMultiply(CPPAdditionalContrib, part);
+            fs8["LineD"] = maxAdditional;
             fs8.LineE = DblEqual(exemption, T2204MaxLine2) ? DolMultiply(exemption, part) : exemption;
 
             double earnings = 0.0;
@@ -136,6 +136,22 @@ namespace ZenleRex.TaxEngine
             double required = DolMultiply(employmentBase, CPPContribPer + CPP_QPP_FirstContPer);
             double required2 = DolMultiply(Sub(LESSER(earnings, maxAdditional), fs8.LineB), CPP_QPP_SecContPer);
             double overpaid = Sub(deducted, required) + Sub(deducted2, required2);
+            // Part 3 lines that the self-employment part reads: the contributions deducted (box 16
+            // at the base rate's share, box 16A), those required, and the overpayment of each.
+            fs8.Line3_1 = earnings;
+            fs8.Line3_2 = LESSER(earnings, maxAdditional);
+            fs8.Line3_8 = deducted;
+            fs8.Line3_14 = fs8.Line3_9 = DolMultiply(deducted, CPPActualContriPer);
+            fs8.Line3_10 = deducted - fs8.Line3_9;
+            fs8.Line3_15 = fs8.Line3_11 = DolMultiply(employmentBase, CPPContribPer);
+            fs8.Line3_12 = DolMultiply(employmentBase, CPP_QPP_FirstContPer);
+            fs8.Line3_16 = fs8.Line3_14 - fs8.Line3_15;
+            fs8.Line3_19 = fs8.Line3_10 - fs8.Line3_12;
+            fs8.Line3_20 = fs8.Line3_16 + fs8.Line3_19;
+            fs8.Line3_21 = deducted2;
+            fs8.Line3_22 = required2;
+            fs8.Line3_23 = deducted2 - required2;
+            fs8.Line3_24 = fs8.Line3_20 + fs8.Line3_23;
             if (required > deducted)
                 required = deducted;
             if (required2 > deducted2)
@@ -163,6 +179,12 @@ namespace ZenleRex.TaxEngine
             // Amounts under two cents are not refunded; a bankrupt or four-year-late return gets
             // no refund of the overpayment.
             userTaxResult.Line448 = (overpaid < 0.02 || engMgr.IsBankrupt || IsFourYearLate) ? 0.0 : overpaid;
+            // With self-employment, the schedule's part 5 works the contributions out on its lines.
+            if (HasSelfEmployment)
+            {
+                fs8.Line5_1 = selfEarnings;
+                ProcessSelfEmplForS8(fs8);
+            }
         }
 
         protected int TaxYear

@@ -101,7 +101,7 @@ namespace ZenleRex.TaxEngine
                 row.Line5_36 = row.Line5_34 - row.Line5_35;
 
                 row.Line5_37 = row.Line5_4;
-                row.Line5_38 = row.Line5_38;
+                row.Line5_38 = row.Line5_25;
 
                 row.Line5_39 = row.Line5_37 - row.Line5_38;
                 row.Line5_40 = row.Line5_30;

@@ -21,5 +21,32 @@ namespace ZenleRex.Tests
             Assert.Equal(300.0, engine.GetValue("P479", "Line1"), 2);
             Assert.Equal(300.0, engine.GetValue("UserTaxResult", "Line479"), 2);
         }
+
+        // Schedule 8 on employment (T4 75,000, box 16 of 4,034.10, box 16A of 148) and a business
+        // statement of 10,000: the self-employed part is worked out on the schedule's lines.
+        [Fact]
+        public void OntarioReturn_EmploymentAndBusiness_FillsSchedule8SelfEmployedPart()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            engine.SetData("UserInfo", "DateOfBirth", "19800101");
+            new OntarioTaxProcessor(engine, engine.ID);
+
+            engine.SetData("T4", "Line14", 0, 75000.0);
+            engine.SetData("T4", "Line16", 0, 4034.10);
+            engine.SetData("T4", "Line16A", 0, 148.0);
+            engine.SetData("T2124P1", "L8290", 0, 10000.0);
+
+            // No base earnings are left under 71,300; of the 9,900 between 71,300 and 81,200 the
+            // employment took 3,700, leaving 6,200 at 8%: line 42100 of 496.
+            Assert.Equal(0.0, engine.GetValue("FS8", "Line5_30"), 2);
+            Assert.Equal(6200.0, engine.GetValue("FS8", "Line5_42"), 2);
+            Assert.Equal(496.0, engine.GetValue("FS8", "Line5_49"), 2);
+            Assert.Equal(496.0, engine.GetValue("UserTaxResult", "Line421"), 2);
+            // All of it is deducted on line 22200; line 30800: 67,800 x 4.95% = 3,356.10.
+            Assert.Equal(496.0, engine.GetValue("UserNetIncome", "Line222"), 2);
+            Assert.Equal(3356.10, engine.GetValue("UserFederalTax", "Line308"), 2);
+        }
     }
 }
