@@ -29186,6 +29186,26 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add("L522_5", typeof(int));
                 base.Columns.Add("L523_5", typeof(int));
                 base.Columns.Add("L524_5", typeof(int));
+                base.Columns.Add("L530_4", typeof(double));
+                base.Columns.Add("L531_4", typeof(double));
+                base.Columns.Add("L532_4", typeof(double));
+                base.Columns.Add("L533_4", typeof(double));
+                base.Columns.Add("L534_4", typeof(double));
+                base.Columns.Add("L530_7", typeof(double));
+                base.Columns.Add("L531_7", typeof(double));
+                base.Columns.Add("L532_7", typeof(double));
+                base.Columns.Add("L533_7", typeof(double));
+                base.Columns.Add("L534_7", typeof(double));
+                base.Columns.Add("L530_5", typeof(int));
+                base.Columns.Add("L531_5", typeof(int));
+                base.Columns.Add("L532_5", typeof(int));
+                base.Columns.Add("L533_5", typeof(int));
+                base.Columns.Add("L534_5", typeof(int));
+                base.Columns.Add("L530_6", typeof(int));
+                base.Columns.Add("L531_6", typeof(int));
+                base.Columns.Add("L532_6", typeof(int));
+                base.Columns.Add("L533_6", typeof(int));
+                base.Columns.Add("L534_6", typeof(int));
             }
             public TP128P5_1Row NewTP128P5_1Row() { return ((TP128P5_1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP128P5_1Row(builder); }

@@ -17026,6 +17026,8 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "L520_3", "L521_3", "L522_3", "L523_3", "L524_3", "L520_6", "L521_6", "L522_6", "L523_6", "L524_6");
                 ZenleRexDB.AddColumns(this, typeof(int), "L520_4", "L521_4", "L522_4", "L523_4", "L524_4", "L520_5", "L521_5", "L522_5", "L523_5", "L524_5");
+                ZenleRexDB.AddColumns(this, typeof(double), "L530_4", "L531_4", "L532_4", "L533_4", "L534_4", "L530_7", "L531_7", "L532_7", "L533_7", "L534_7");
+                ZenleRexDB.AddColumns(this, typeof(int), "L530_5", "L531_5", "L532_5", "L533_5", "L534_5", "L530_6", "L531_6", "L532_6", "L533_6", "L534_6");
             }
         }
         [Serializable]

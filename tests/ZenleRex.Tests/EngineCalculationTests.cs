@@ -48,5 +48,26 @@ namespace ZenleRex.Tests
             Assert.Equal(496.0, engine.GetValue("UserNetIncome", "Line222"), 2);
             Assert.Equal(3356.10, engine.GetValue("UserFederalTax", "Line308"), 2);
         }
+
+        // A T776 on a Quebec return (rents 24,000, expenses 9,000) goes through the TP-128 to the
+        // return's line 126 (12600), its total and net income, and TP-1 line 136.
+        [Fact]
+        public void QuebecReturn_RentalStatement_ReachesTotalIncomeAndTP1()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Québec");
+            engine.SetData("UserInfo", "DateOfBirth", "19800101");
+            new QuebecTaxProcessor(engine, engine.ID, true);
+
+            engine.SetData("T776P1", "Gross1", 0, 24000.0);
+            engine.SetData("T776P1", "L8521", 0, 9000.0);
+
+            Assert.Equal(15000.0, engine.GetValue("UserIncome", "Line126"), 2);
+            Assert.Equal(15000.0, engine.GetValue("UserIncome", "Line150"), 2);
+            Assert.Equal(15000.0, engine.GetValue("TP128", "L378", 0), 2);
+            Assert.Equal(15000.0, engine.GetValue("TP_D", "Line136"), 2);
+            Assert.Equal(15000.0, engine.GetValue("TP_D", "Line275"), 2);
+        }
     }
 }
