@@ -82,7 +82,8 @@ namespace ZenleRex.TaxEngine
 
         /// <summary>
         /// Makes the return with this SIN the current one and returns its id, or -1 when no open
-        /// return has that SIN.
+        /// return has that SIN. A linked return is worked out again as it becomes current, since
+        /// its spouse's edits reach its rows without recomputing it.
         /// </summary>
         public static int Activate(int sin)
         {
@@ -92,6 +93,10 @@ namespace ZenleRex.TaxEngine
                 return -1;
             }
             CurrentEngineManager = mgr;
+            if (mgr.IsLinkedReturns)
+            {
+                FireEndLoading(mgr);
+            }
             return mgr.ID;
         }
 
