@@ -18,6 +18,17 @@ namespace ZenleRex.TaxEngine
             userTaxResult.Line421 = 0;
             userTaxResult.Line448 = 0;
 
+            // Part 1: the year's maximums and basic exemption for the months that contributions
+            // are required, and the pensionable earnings of the T4 slips (box 26, else box 14).
+            f.LineA = QC_SU_LineB;
+            f.LineB = DolMultiply(CppPensionableInc, f.LineA / 12.0);
+            f.LineC = DolMultiply(CPPAdditionalContrib, f.LineA / 12.0);
+            f.LineD = DolMultiply(CPPMaxAdditionalInc, f.LineA / 12.0);
+            f.LineE = DolMultiply(T2204MaxLine2, f.LineA / 12.0);
+            f.Line2_1 = 0;
+            foreach (TaxDataRep.T4Row t4Row in engMgr.DataCache.T4.Rows)
+                f.Line2_1 += Nzero(t4Row.Line26) ? t4Row.Line26 : t4Row.Line14;
+
             #region Line
             f.Line2_2 = LESSER(f.Line2_1, f.LineD);
             f.Line2_3 = f.LineB;

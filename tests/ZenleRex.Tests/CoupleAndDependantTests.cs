@@ -46,5 +46,29 @@ namespace ZenleRex.Tests
             // Federal tax on 60,000 (6,305.51) less 6,129 x 14.5% = 888.71.
             Assert.Equal(5416.80, me.GetValue("UserTaxResult", "Line420"), 2);
         }
+
+        // QPP on self-employment (Quebec): net business income of 58,000 pays 12.8% on 54,500
+        // (58,000 less the 3,500 exemption): 6,976 on the TP-1; the employer's half of the base
+        // (10.8%) and the first additional part (2%) are deducted on line 22200 and the TP-1.
+        [Fact]
+        public void QuebecSelfEmployed_QPPContribution_IsDeducted()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Québec");
+            engine.SetData("UserInfo", "DateOfBirth", "19800101");
+            new QuebecTaxProcessor(engine, engine.ID, true);
+
+            engine.SetData("T2124P1", "L8290", 0, 58000.0);
+
+            Assert.Equal(6976.0, engine.GetValue("TP_D", "Line445"), 2);
+            // 54,500 x 10.8% / 2 = 2,943 (credit, line 31000), plus 54,500 x 2% = 1,090.
+            Assert.Equal(2943.0, engine.GetValue("UserFederalTax", "Line310"), 2);
+            Assert.Equal(4033.0, engine.GetValue("UserNetIncome", "Line222"), 2);
+            // Line 23600: 58,000 less 4,033 and the QPIP deduction on self-employment (222.72).
+            Assert.Equal(53744.28, engine.GetValue("UserNetIncome", "Line236"), 2);
+            // TP-1 line 248: the same 4,033 plus the QPIP deduction.
+            Assert.Equal(4255.72, engine.GetValue("TP_D", "Line248"), 2);
+        }
     }
 }
