@@ -8,6 +8,34 @@ namespace ZenleRex.Tests
     // dependants of the Dependants dialog, a Quebec self-employed return.
     public class CoupleAndDependantTests
     {
+        // The Dependants dialog's commit (ChildInfo.CommitChanges) of an infirm mother, 75, with a net
+        // income of 10,000 and the caregiver amount claimed: Schedule 5 line 30450 takes the full
+        // amount, 8,601 (28,798 less 10,000, at most 8,601), and line 42000 falls by 8,601 x 14.5%.
+        [Fact]
+        public void Caregiver_InfirmParentFromDependantsDialog_ClaimsLine30450()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            engine.SetData("UserInfo", "DateOfBirth", "19800101");
+            new OntarioTaxProcessor(engine, engine.ID);
+            engine.SetData("T4", "Line14", 0, 60000.0);
+
+            ChildInfoCollection dependants = new ChildInfoCollection();
+            ChildInfo.Init(dependants);
+            ChildInfo mother = ChildInfo.AddChild(dependants, "Anna", "Smith");
+            mother.dob = "19500101";
+            mother.relation = "Mother";
+            mother.infirm = "1";
+            mother.netIncome = 10000;
+            mother.caregiver_claim = true;
+            ChildInfo.CommitChanges(dependants);
+
+            Assert.Equal(8601.0, engine.GetValue("FS5", "L307T"), 2);
+            // 6,305.51 on 60,000 less 1,247.15.
+            Assert.Equal(5058.37, engine.GetValue("UserTaxResult", "Line420"), 2);
+        }
+
         static TaxEngineManager NewLinkedReturn(int sin, int spouseSin)
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
