@@ -17,7 +17,7 @@ namespace ZenleRex.Graphics
             _list = new ArrayList();
             foreach (TaxFormComponent tc in loaded)
             {
-                tc.Row = row;
+                tc.Row = row + tc.RowOffset;
                 if (tc.AddIt)
                     _list.Add(tc);
             }

@@ -51,6 +51,12 @@ namespace ZenleRex.Graphics
 
         public int Row { get; set; }
 
+        /// <summary>
+        /// The line of a multi-row table that the component shows, counted from the page's row
+        /// (0 for the page's own row); the page's rows follow each other on it.
+        /// </summary>
+        public int RowOffset { get; set; }
+
         public TaxFormLanguage FormLanguage { get; set; }
 
         public string FormColor
@@ -110,6 +116,7 @@ namespace ZenleRex.Graphics
             outFile.Write("FieldType", (int)ComponentFieldType);
             outFile.Write("Function", FunctionName);
             outFile.Write("LinkedForm", LinkedForm);
+            outFile.Write("RowOffset", RowOffset);
         }
 
         public virtual void Read(TaxFormWriterReader inFile)
@@ -122,6 +129,8 @@ namespace ZenleRex.Graphics
             ComponentFieldType = (FieldType)inFile.ReadInt("FieldType");
             FunctionName = inFile.ReadString("Function");
             LinkedForm = inFile.ReadString("LinkedForm");
+            if (inFile.Version >= 1.3f)
+                RowOffset = inFile.ReadInt("RowOffset");
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace ZenleRex.Graphics
     /// </summary>
     public class TaxFormWriterReader : IDisposable
     {
-        public const float CurrentVersion = 1.2f;
+        public const float CurrentVersion = 1.3f;
         const string Magic = "TFD";
 
         BinaryReader _reader;

@@ -411,6 +411,15 @@ namespace AppKit
                         break;
                     }
                 case "double":
+                    if (arg.IndexOf('#') > 0)
+                    {
+                        // "<outlet>#<n>": the n-th cell matrix shown inside the view (a form page's computed or linked line).
+                        int h = arg.IndexOf('#');
+                        var cells = Outlet(arg.Substring(0, h)) is NSView dv ? Shown<NSMatrix>(dv) : new List<NSMatrix>();
+                        if (int.TryParse(arg.Substring(h + 1), out int m) && m >= 1 && m <= cells.Count) cells[m - 1].OnDoubleClick();
+                        else Console.WriteLine("double: no cell " + arg);
+                        break;
+                    }
                     switch (Outlet(arg))
                     {
                         case NSTableView t: t.OnDoubleClick(); break;
@@ -431,8 +440,9 @@ namespace AppKit
                         int nb = 0;
                         foreach (var button in view != null ? Shown<NSButton>(view) : new List<NSButton>())
                             Console.WriteLine("  " + arg + "#" + ++nb + ": button \"" + button.Title + "\" (click)");
+                        int nm = 0;
                         foreach (var m in view != null ? Shown<NSMatrix>(view) : new List<NSMatrix>())
-                            Console.WriteLine("  " + arg + " shows: \"" + string.Join("\", \"", m.Cells.Select(c => c.StringValue)) + "\" at " + m.Frame.Location);
+                            Console.WriteLine("  " + arg + " shows (#" + ++nm + "): \"" + string.Join("\", \"", m.Cells.Select(c => c.StringValue)) + "\" at " + m.Frame.Location);
                         if (view == null) Console.WriteLine("fields: no view " + arg);
                         break;
                     }
