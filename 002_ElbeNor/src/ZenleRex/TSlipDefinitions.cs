@@ -1140,6 +1140,48 @@ namespace ZenleRex
 				case "RL2":
 					AddTslipDisplayInfo(frmMgr, engMgr, RL2Def, id);
 					break;
+				case "RL3":
+					AddTslipDisplayInfo(frmMgr, engMgr, RL3Def, id);
+					break;
+				case "RL4":
+					AddTslipDisplayInfo(frmMgr, engMgr, RL4Def, id);
+					break;
+				case "RL5":
+					AddTslipDisplayInfo(frmMgr, engMgr, RL5Def, id);
+					break;
+				case "RL6":
+					AddTslipDisplayInfo(frmMgr, engMgr, RL6Def, id);
+					break;
+				case "RL7":
+					AddTslipDisplayInfo(frmMgr, engMgr, RL7Def, id);
+					break;
+				case "RL8":
+					AddTslipDisplayInfo(frmMgr, engMgr, RL8Def, id);
+					break;
+				case "RL10":
+					AddTslipDisplayInfo(frmMgr, engMgr, RL10Def, id);
+					break;
+				case "RL16":
+					AddTslipDisplayInfo(frmMgr, engMgr, RL16Def, id);
+					break;
+				case "RL18":
+					AddTslipDisplayInfo(frmMgr, engMgr, RL18Def, id);
+					break;
+				case "RL19":
+					AddTslipDisplayInfo(frmMgr, engMgr, RL19Def, id);
+					break;
+				case "RL20":
+					AddTslipDisplayInfo(frmMgr, engMgr, RL20Def, id);
+					break;
+				case "RL22":
+					AddTslipDisplayInfo(frmMgr, engMgr, RL22Def, id);
+					break;
+				case "RL25":
+					AddTslipDisplayInfo(frmMgr, engMgr, RL25Def, id);
+					break;
+				case "RL26":
+					AddTslipDisplayInfo(frmMgr, engMgr, RL26Def, id);
+					break;
 			}
 		}
 
