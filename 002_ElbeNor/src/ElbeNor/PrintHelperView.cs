@@ -602,9 +602,9 @@ namespace ElbeNor
             }
 
             // This changes the page index that is read below, so the page-specific text follows
-            // the jacket layout. Without a barcode, index 1 is treated as 3; with one, index 3 is
-            // treated as 4.
-            if (!PartialReturn && !PrintProvOnly && _condensedForms == null)
+            // the jacket layout of a whole return. Without a barcode, index 1 is treated as 3; with
+            // one, index 3 is treated as 4. A single form has no jacket: its pages keep their index.
+            if (!PartialReturn && !PrintProvOnly && !SingleForm && _condensedForms == null)
             {
                 if (_needsTouchUp)
                 {

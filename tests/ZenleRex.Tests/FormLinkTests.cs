@@ -1,0 +1,109 @@
+using System;
+using System.IO;
+using System.Linq;
+using ElbeNor;
+using Xunit;
+using ZenleRex.Forms;
+using ZenleRex.Graphics;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    // The shipped form pages, loaded for a return as the page loader does: their links reach the
+    // link handler, their multi-row tables take rows, and one form prints alone.
+    public class FormLinkTests
+    {
+        private static string Page(string folder, string file)
+        {
+            char s = Path.DirectorySeparatorChar;
+            return ApplicationStorage.InstallDir + "Support" + s + "Forms" + s + folder + s + file;
+        }
+
+        private static TaxEngineManager NewReturn()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            new OntarioTaxProcessor(engine, engine.ID);
+            return engine;
+        }
+
+        [Fact]
+        public void T1Line10400_DoubleClicked_GoesToItsDialogKey()
+        {
+            NewReturn();
+            TaxComponentWinCollection page = new TaxComponentWinCollection();
+            page.Initialize(Page("Federal", "5000-r-p2.tfd"), TaxApplication.CurrentEngineManager, -1);
+            TaxFormInputLine line104 = page.Cast<TaxFormComponent>().OfType<TaxFormInputLine>()
+                .Single(c => c.TableName == "UserIncome" && c.ColumnName == "Line104");
+
+            string key = null;
+            TaxApplication.ProcessChangeFormEventHandler follow = (sender, toForm) => key = toForm;
+            TaxApplication.ProcessChangeForm += follow;
+            try
+            {
+                line104.GoToForm();
+            }
+            finally
+            {
+                TaxApplication.ProcessChangeForm -= follow;
+            }
+            Assert.True(line104.IsLinked);
+            Assert.Equal("T1Line104", key);
+        }
+
+        [Fact]
+        public void T2222Trips_TypedOnTheirRows_GoToLine25500()
+        {
+            TaxEngineManager engine = NewReturn();
+            engine.SetData("UserT4A", "Line28", 20000.0);
+            TaxComponentCollection page = new TaxComponentCollection();
+            page.Initialize(Page("Federal", "t2222p2.tfd"), engine, -1);
+            // What a box of a trip's line stores when the user types into it.
+            void Type(string col, int trip, double amount)
+            {
+                TaxFormComponent box = page.Cast<TaxFormComponent>()
+                    .Single(c => c.TableName == "T2222Att" && c.ColumnName == col && c.RowOffset == trip);
+                engine.SetData(box.TableName, box.ColumnName, box.Row, amount);
+            }
+
+            Type("Col3", 1, 800.0);
+            Type("Col4", 1, 600.0);
+            Type("Col3", 2, 300.0);
+            Type("Col4", 2, 500.0);
+
+            // Each trip gives the lesser of benefit and expenses: 600 + 300.
+            Assert.Equal(2, engine.FindTable("T2222Att").Rows.Count);
+            Assert.Equal(900.0, engine.GetValue("UserTaxableIncome", "Line255"));
+            Assert.Equal(19100.0, engine.GetValue("UserTaxableIncome", "Line260"));
+        }
+
+        [Fact]
+        public void RL3Link_ShowsTheRelevePage()
+        {
+            TaxEngineManager engine = NewReturn();
+            ZenleRex.TSlipDefinitions.ResourceNameSpace = MainWindow.assemblyName;
+            ZenleRexDynamicFormMgr forms = new ZenleRexDynamicFormMgr(engine, true);
+            ZenleRex.TSlipDefinitions.AddTslipDisplayInfo(forms, engine, "RL" + ZenleRex.RLslip.RL3, 0);
+            Assert.Single(forms.FormList);
+        }
+
+        [Fact]
+        public void SummaryPrintedAlone_ReadsItsOwnPages()
+        {
+            string home = TestHome.Use();
+            // The folder the program writes its print report to.
+            Directory.CreateDirectory(Path.Combine(home, "Documents"));
+            NewReturn();
+            string[] Reports() => Directory.GetFiles(home, "ZenleRexPrint2Report*", SearchOption.AllDirectories);
+            foreach (string old in Reports())
+                File.Delete(old);
+
+            PrintHelperView printer = new PrintHelperView(default(ObjCRuntime.NativeHandle));
+            printer.PrintForm("Summery", "");
+
+            // A page that reads past the form's own page list is reported in a file.
+            Assert.Empty(Reports());
+        }
+    }
+}
