@@ -502,6 +502,10 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine18 = new DataColumn("Line18", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine18);
                 base.Columns.Add(new DataColumn("6343", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line1S", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line2S", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L6344S", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L6345S2", typeof(string), null, MappingType.Element));
             }
             public BCT1014Row NewBCT1014Row() { return ((BCT1014Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BCT1014Row(builder); }

@@ -199,6 +199,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL5109ov);
                 this.columnL303L3 = new DataColumn("L303L3", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL303L3);
+                base.Columns.Add(new DataColumn("L5110ov", typeof(string), null, MappingType.Element));
             }
             public FS5Row NewFS5Row() { return ((FS5Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FS5Row(builder); }
@@ -6813,6 +6814,16 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine11);
                 this.columnLine12 = new DataColumn("Line12", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine12);
+                base.Columns.Add(new DataColumn("ClmIntr", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L5820Over", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L5833Over", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L5840Over", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line8Over", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("check1", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("check2", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("check3", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("check4", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("pst", typeof(string), null, MappingType.Element));
             }
             public MB428ARow NewMB428ARow() { return ((MB428ARow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MB428ARow(builder); }
@@ -7817,6 +7828,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnDt = new DataColumn("Dt", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnDt);
+                base.Columns.Add(new DataColumn("Amount", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Desc", typeof(string), null, MappingType.Element));
             }
             public MedItemsRow NewMedItemsRow() { return ((MedItemsRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MedItemsRow(builder); }
@@ -8569,6 +8582,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("Not1stRet", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("L5030_1", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("TPIncar", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L487", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L9906", typeof(string), null, MappingType.Element));
             }
             public NETFILERow NewNETFILERow() { return ((NETFILERow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new NETFILERow(builder); }

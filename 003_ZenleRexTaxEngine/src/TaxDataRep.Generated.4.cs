@@ -6904,6 +6904,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Amount", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Desc", typeof(string), null, MappingType.Element));
             }
             public S9ItemsRow NewS9ItemsRow() { return ((S9ItemsRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new S9ItemsRow(builder); }

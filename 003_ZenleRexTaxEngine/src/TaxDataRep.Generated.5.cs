@@ -3135,6 +3135,9 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("P3Sin", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("P4Sin", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("P5Sin", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("BN1", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("BN2", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("BN3", typeof(string), null, MappingType.Element));
             }
             public T1163P1Row NewT1163P1Row() { return ((T1163P1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T1163P1Row(builder); }
@@ -7542,6 +7545,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine9);
                 this.columnLine9_1 = new DataColumn("Line9_1", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine9_1);
+                base.Columns.Add(new DataColumn("line9_1", typeof(string), null, MappingType.Element));
             }
             public T1231Row NewT1231Row() { return ((T1231Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T1231Row(builder); }

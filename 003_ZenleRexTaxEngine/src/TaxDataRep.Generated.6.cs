@@ -2220,6 +2220,15 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("from", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("to", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("final", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("FCity", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("FPC", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("FProv", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Faddress", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Fname", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Last", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("PartFilerId", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Product", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("TShId", typeof(string), null, MappingType.Element));
             }
             public T2042P1Row NewT2042P1Row() { return ((T2042P1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2042P1Row(builder); }
@@ -8873,6 +8882,32 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLineB);
                 base.Columns.Add(new DataColumn("LineA", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("LineC", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Desc", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("IssuerName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line11", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line12", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line13", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line15", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L19_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L20_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L21_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L22_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L23_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L19_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L20_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L21_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L22_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L23_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L19_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L20_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L21_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L22_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L23_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L19_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L20_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L21_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L22_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L23_4", typeof(double), null, MappingType.Element));
             }
             public T2202Row NewT2202Row() { return ((T2202Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2202Row(builder); }

@@ -7568,11 +7568,11 @@ namespace ZenleRex.TaxEngine {
                 this.columnRev = base.Columns["Rev"];
             }
             private void InitClass() {
+                base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("RevQ", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("child", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("dob", typeof(double), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("Seq", typeof(int), null, MappingType.Element));
                 this.columnchildQC = new DataColumn("childQC", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnchildQC);
                 this.columnRel = new DataColumn("Rel", typeof(string), null, MappingType.Element);

@@ -324,6 +324,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("Line17", typeof(double), null, MappingType.Element));
                 this.columnLine24_1 = new DataColumn("Line24_1", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnLine24_1);
+                base.Columns.Add(new DataColumn("L12Over", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L379Nil", typeof(string), null, MappingType.Element));
             }
             public UserSchedule11Row NewUserSchedule11Row() { return ((UserSchedule11Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserSchedule11Row(builder); }

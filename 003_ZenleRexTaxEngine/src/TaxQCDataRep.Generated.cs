@@ -4738,6 +4738,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineC = base.Columns.Add("LineC", typeof(double));
                 this.columnLineA = base.Columns.Add("LineA", typeof(double));
                 this.columnLineH = base.Columns.Add("LineH", typeof(double));
+                base.Columns.Add("LineE", typeof(double));
             }
             public RL19Row NewRL19Row() { return ((RL19Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL19Row(builder); }
@@ -4941,6 +4942,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
                 base.Columns.Add("Seq", typeof(int));
+                base.Columns.Add("LineB", typeof(double));
             }
             public RL20Row NewRL20Row() { return ((RL20Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL20Row(builder); }
@@ -4994,6 +4996,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add("SIN", typeof(int));
                 base.Columns.Add("Seq", typeof(int));
                 this.columnLineA = base.Columns.Add("LineA", typeof(double));
+                base.Columns.Add("LineB", typeof(double));
             }
             public RL22Row NewRL22Row() { return ((RL22Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL22Row(builder); }
@@ -5087,6 +5090,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineA1 = base.Columns.Add("LineA1", typeof(double));
                 this.columnLineD3 = base.Columns.Add("LineD3", typeof(double));
                 this.columnLineH = base.Columns.Add("LineH", typeof(double));
+                base.Columns.Add("LineC", typeof(double));
             }
             public RL25Row NewRL25Row() { return ((RL25Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL25Row(builder); }
@@ -5240,6 +5244,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineK = base.Columns.Add("LineK", typeof(double));
                 this.columnLineI = base.Columns.Add("LineI", typeof(double));
                 this.columnLineH = base.Columns.Add("LineH", typeof(double));
+                base.Columns.Add("LineC", typeof(double));
             }
             public RL3Row NewRL3Row() { return ((RL3Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL3Row(builder); }
@@ -5315,6 +5320,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineD = base.Columns.Add("LineD", typeof(double));
                 this.columnLineC = base.Columns.Add("LineC", typeof(double));
                 this.columnLineA = base.Columns.Add("LineA", typeof(double));
+                base.Columns.Add("LineE", typeof(double));
             }
             public RL32Row NewRL32Row() { return ((RL32Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL32Row(builder); }
@@ -5594,6 +5600,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
                 base.Columns.Add("Seq", typeof(int));
+                base.Columns.Add("LineG", typeof(double));
             }
             public RL7Row NewRL7Row() { return ((RL7Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL7Row(builder); }
@@ -7719,6 +7726,15 @@ namespace ZenleRex.TaxEngine {
                 this.columnL94 = base.Columns.Add("L94", typeof(double));
                 this.columnL96_1 = base.Columns.Add("L96_1", typeof(double));
                 base.Columns.Add("L38", typeof(double));
+                base.Columns.Add("L10", typeof(string));
+                base.Columns.Add("L11", typeof(string));
+                base.Columns.Add("L12", typeof(string));
+                base.Columns.Add("L13", typeof(string));
+                base.Columns.Add("L14", typeof(string));
+                base.Columns.Add("L15", typeof(string));
+                base.Columns.Add("L16", typeof(string));
+                base.Columns.Add("L17", typeof(string));
+                base.Columns.Add("L18", typeof(string));
             }
             public TP_CRow NewTP_CRow() { return ((TP_CRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_CRow(builder); }
@@ -29186,6 +29202,26 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add("L522_5", typeof(int));
                 base.Columns.Add("L523_5", typeof(int));
                 base.Columns.Add("L524_5", typeof(int));
+                base.Columns.Add("L530_4", typeof(double));
+                base.Columns.Add("L531_4", typeof(double));
+                base.Columns.Add("L532_4", typeof(double));
+                base.Columns.Add("L533_4", typeof(double));
+                base.Columns.Add("L534_4", typeof(double));
+                base.Columns.Add("L530_5", typeof(int));
+                base.Columns.Add("L531_5", typeof(int));
+                base.Columns.Add("L532_5", typeof(int));
+                base.Columns.Add("L533_5", typeof(int));
+                base.Columns.Add("L534_5", typeof(int));
+                base.Columns.Add("L530_6", typeof(int));
+                base.Columns.Add("L531_6", typeof(int));
+                base.Columns.Add("L532_6", typeof(int));
+                base.Columns.Add("L533_6", typeof(int));
+                base.Columns.Add("L534_6", typeof(int));
+                base.Columns.Add("L530_7", typeof(double));
+                base.Columns.Add("L531_7", typeof(double));
+                base.Columns.Add("L532_7", typeof(double));
+                base.Columns.Add("L533_7", typeof(double));
+                base.Columns.Add("L534_7", typeof(double));
             }
             public TP128P5_1Row NewTP128P5_1Row() { return ((TP128P5_1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP128P5_1Row(builder); }
@@ -38611,6 +38647,15 @@ namespace ZenleRex.TaxEngine {
                 this.columnL41 = base.Columns.Add("L41", typeof(string));
                 this.columnL42 = base.Columns.Add("L42", typeof(string));
                 base.Columns.Add("L114_1", typeof(string));
+                base.Columns.Add("L12", typeof(string));
+                base.Columns.Add("L14", typeof(string));
+                base.Columns.Add("L16_1", typeof(string));
+                base.Columns.Add("L16_2", typeof(string));
+                base.Columns.Add("L16_3", typeof(string));
+                base.Columns.Add("L18", typeof(string));
+                base.Columns.Add("L18_1", typeof(string));
+                base.Columns.Add("L32", typeof(string));
+                base.Columns.Add("L34", typeof(string));
             }
             public TP80P1Row NewTP80P1Row() { return ((TP80P1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP80P1Row(builder); }

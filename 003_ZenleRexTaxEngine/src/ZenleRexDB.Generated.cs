@@ -468,6 +468,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line1", "Line2", "L6343", "L6344", "L6345", "Line6", "Line9", "Line10", "Line12", "Line11", "L6346");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line15", "Line16", "Line17", "Line18", "6343");
                 ZenleRexDB.AddColumns(this, typeof(string), "Part3");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line1S", "Line2S", "L6344S", "L6345S2");
             }
         }
         [Serializable]
@@ -1739,6 +1740,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L304L2", "L304L4", "L304L3", "L304L5", "L331T", "L303L1", "L303L3");
                 ZenleRexDB.AddColumns(this, typeof(string), "L305FN", "L305LN", "L305sin", "mstatus", "L305IF", "L305name", "L305year", "L305RL", "L305AD1", "L305AD2", "mstatus2");
                 ZenleRexDB.AddColumns(this, typeof(string), "L5109ov");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5110ov");
             }
         }
         [Serializable]
@@ -2901,6 +2903,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "L6072", "L6074", "L6076");
                 ZenleRexDB.AddColumns(this, typeof(string), "L6084", "L6088", "Line2_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line1", "Line2", "Line3", "Line4", "L6070", "L6071", "Line7", "Line8", "Line9", "Line10", "Line11", "Line12");
+                ZenleRexDB.AddColumns(this, typeof(string), "ClmIntr", "L5820Over", "L5833Over", "L5840Over", "Line8Over", "check1", "check2", "check3", "check4", "pst");
             }
         }
         [Serializable]
@@ -3189,6 +3192,9 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(string), "Dt");
+                ZenleRexDB.AddColumns(this, typeof(double), "Amount");
+                ZenleRexDB.AddColumns(this, typeof(string), "Desc");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -3400,6 +3406,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "IndAct2", "ForPrt", "ForPrt2", "L121S", "L5527_1", "CAIR_NO", "CAIR", "CAIR2", "T1Lang", "RL90P");
                 ZenleRexDB.AddColumns(this, typeof(string), "L17700", "L5522_3", "ClrCCB", "L5522_2", "L5522_b", "NAC", "L9905");
                 ZenleRexDB.AddColumns(this, typeof(string), "L5030_1", "TPIncar");
+                ZenleRexDB.AddColumns(this, typeof(string), "L487", "L9906");
             }
         }
         [Serializable]
@@ -5616,6 +5623,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineA", "LineB", "LineC", "LineD", "LineG", "LineH");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineE");
             }
         }
         [Serializable]
@@ -5756,6 +5764,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineB");
             }
         }
         [Serializable]
@@ -5791,6 +5800,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineA");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineB");
             }
         }
         [Serializable]
@@ -5827,6 +5837,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "Unlnk", "Desc");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineI", "LineB", "LineD", "LineD2", "LineA2", "LineE", "LineA1", "LineD3", "LineH");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineC");
             }
         }
         [Serializable]
@@ -5899,6 +5910,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "Unlnk", "Desc");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineF", "LineD", "LineG", "LineE", "LineK", "LineI", "LineH");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineC");
             }
         }
         [Serializable]
@@ -5935,6 +5947,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq", "TsId");
                 ZenleRexDB.AddColumns(this, typeof(string), "TsName", "Unlnk", "Desc");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineA", "LineB", "LineC", "LineD");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineE");
             }
         }
         [Serializable]
@@ -6234,6 +6247,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineG");
             }
         }
         [Serializable]
@@ -6301,6 +6315,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "Amount");
+                ZenleRexDB.AddColumns(this, typeof(string), "Desc");
             }
         }
         [Serializable]
@@ -6334,6 +6351,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "Amount");
+                ZenleRexDB.AddColumns(this, typeof(string), "Desc");
             }
         }
         [Serializable]
@@ -6405,6 +6425,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Amount");
+                ZenleRexDB.AddColumns(this, typeof(string), "Desc");
             }
         }
         [Serializable]
@@ -7320,6 +7341,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "PartId", "P1FName", "P2FName", "P3FName", "P4FName", "P5FName", "P1LName", "P2LName", "P3LName", "P4LName", "P5LName", "P1Sin");
                 ZenleRexDB.AddColumns(this, typeof(string), "P2Sin", "P3Sin", "P4Sin", "P5Sin", "MyName");
                 ZenleRexDB.AddColumns(this, typeof(double), "YourPer", "P1Per", "P2Per", "P3Per", "P4Per", "P5Per");
+                ZenleRexDB.AddColumns(this, typeof(string), "BN1", "BN2", "BN3");
             }
         }
         [Serializable]
@@ -8587,6 +8609,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line1", "Line3", "Line4", "Line5", "Line6", "Line7", "Line8", "Line9", "Line9_1", "Line10", "Line11", "Line12");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line13", "Line14", "Line15", "Line16", "Line17");
+                ZenleRexDB.AddColumns(this, typeof(string), "line9_1");
             }
         }
         [Serializable]
@@ -9094,6 +9117,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "name", "WbC", "WbPerc", "WbSt1", "WbSt2", "WbSt3", "WbSt4", "WbSt5");
                 ZenleRexDB.AddColumns(this, typeof(string), "AccMethod", "IndCode");
                 ZenleRexDB.AddColumns(this, typeof(string), "from", "to", "final");
+                ZenleRexDB.AddColumns(this, typeof(string), "FCity", "FPC", "FProv", "Faddress", "Fname", "Last", "PartFilerId", "Product", "TShId");
             }
         }
         [Serializable]
@@ -10557,6 +10581,10 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(int), "LineB");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineA");
+                ZenleRexDB.AddColumns(this, typeof(int), "LineC");
+                ZenleRexDB.AddColumns(this, typeof(string), "Desc", "IssuerName", "Line11", "Line12", "Line13", "Line15");
+                ZenleRexDB.AddColumns(this, typeof(double), "L19_1", "L20_1", "L21_1", "L22_1", "L23_1", "L19_2", "L20_2", "L21_2", "L22_2", "L23_2", "L19_3", "L20_3", "L21_3", "L22_3", "L23_3", "L19_4", "L20_4", "L21_4", "L22_4", "L23_4");
             }
         }
         [Serializable]
@@ -11966,9 +11994,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnSIN = base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnchild = base.Columns.Add("child", typeof(double));
-                this.columnchildQC = base.Columns.Add("childQC", typeof(double));
+                this.columnchildQC = base.Columns.Add("childQC", typeof(string));
                 this.columndob = base.Columns.Add("dob", typeof(double));
-                this.columnRel = base.Columns.Add("Rel", typeof(double));
+                this.columnRel = base.Columns.Add("Rel", typeof(string));
                 this.columnRev = base.Columns.Add("Rev", typeof(double));
                 this.columnRevQ = base.Columns.Add("RevQ", typeof(double));
             }
@@ -12802,6 +12830,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "L98", "L96", "L39", "L40", "L41", "L43", "L45", "L47", "L42", "L44", "L46", "L50");
                 ZenleRexDB.AddColumns(this, typeof(double), "L76", "L78", "L80", "L85", "L92", "L94", "L96_1", "L38");
+                ZenleRexDB.AddColumns(this, typeof(string), "L10", "L11", "L12", "L13", "L14", "L15", "L16", "L17", "L18");
             }
         }
         public partial class TP_DDataTable : TypedTableBase<TP_DRow> {
@@ -17026,6 +17055,9 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "L520_3", "L521_3", "L522_3", "L523_3", "L524_3", "L520_6", "L521_6", "L522_6", "L523_6", "L524_6");
                 ZenleRexDB.AddColumns(this, typeof(int), "L520_4", "L521_4", "L522_4", "L523_4", "L524_4", "L520_5", "L521_5", "L522_5", "L523_5", "L524_5");
+                ZenleRexDB.AddColumns(this, typeof(double), "L530_4", "L531_4", "L532_4", "L533_4", "L534_4");
+                ZenleRexDB.AddColumns(this, typeof(int), "L530_5", "L531_5", "L532_5", "L533_5", "L534_5", "L530_6", "L531_6", "L532_6", "L533_6", "L534_6");
+                ZenleRexDB.AddColumns(this, typeof(double), "L530_7", "L531_7", "L532_7", "L533_7", "L534_7");
             }
         }
         [Serializable]
@@ -18348,6 +18380,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "L20");
                 ZenleRexDB.AddColumns(this, typeof(string), "L114_1");
+                ZenleRexDB.AddColumns(this, typeof(string), "L12", "L14", "L16_1", "L16_2", "L16_3", "L18", "L18_1", "L32", "L34");
             }
         }
         [Serializable]
@@ -19153,6 +19186,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line17");
                 ZenleRexDB.AddColumns(this, typeof(int), "Line3_1", "Line6_1", "Line3_3", "Line3_2", "Line3_4", "Line6_3", "Line6_2", "Line6_4");
                 ZenleRexDB.AddColumns(this, typeof(string), "L345", "Line24_1");
+                ZenleRexDB.AddColumns(this, typeof(string), "L12Over", "L379Nil");
             }
         }
         [Serializable]
