@@ -8584,6 +8584,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("TPIncar", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("L487", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("L9906", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("SpIncar", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L5529_1", typeof(string), null, MappingType.Element));
             }
             public NETFILERow NewNETFILERow() { return ((NETFILERow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new NETFILERow(builder); }

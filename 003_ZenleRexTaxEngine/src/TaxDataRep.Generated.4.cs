@@ -6058,6 +6058,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLineD1);
                 this.columnLineK1 = new DataColumn("LineK1", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLineK1);
+                base.Columns.Add(new DataColumn("LineI", typeof(double), null, MappingType.Element));
             }
             public RL1Row NewRL1Row() { return ((RL1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL1Row(builder); }

@@ -10706,7 +10706,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine16);
                 this.columnLine45 = new DataColumn("Line45", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine45);
-                this.columnLine29 = new DataColumn("Line29", typeof(double), null, MappingType.Element);
+                this.columnLine29 = new DataColumn("Line29", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLine29);
                 this.columnLine22 = new DataColumn("Line22", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine22);
@@ -10821,9 +10821,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT4.Line45Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT4.Line45Column) || (((double)(this[this.tableT4.Line45Column])) != value))) { this[this.tableT4.Line45Column] = value; } }
             }
-            public double Line29 {
-                get { try { return ((double)(this[this.tableT4.Line29Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableT4.Line29Column) || (((double)(this[this.tableT4.Line29Column])) != value))) { this[this.tableT4.Line29Column] = value; } }
+            public int Line29 {
+                get { try { return ((int)(this[this.tableT4.Line29Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableT4.Line29Column] = value; }
             }
             public double Line22 {
                 get { try { return ((double)(this[this.tableT4.Line22Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -11317,6 +11317,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine25);
                 this.columnLine19_1 = new DataColumn("Line19_1", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine19_1);
+                base.Columns.Add(new DataColumn("Line10", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line24", typeof(double), null, MappingType.Element));
             }
             public T5Row NewT5Row() { return ((T5Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T5Row(builder); }

@@ -3791,6 +3791,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("Line26_1", typeof(double), null, MappingType.Element));
                 this.columnLine38 = new DataColumn("Line38", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine38);
+                base.Columns.Add(new DataColumn("Line23", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line49", typeof(double), null, MappingType.Element));
             }
             public UserT3Row NewUserT3Row() { return ((UserT3Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserT3Row(builder); }
@@ -6618,6 +6620,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine483);
                 base.Columns.Add(new DataColumn("HasEmail", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("HasDD", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line453T", typeof(string), null, MappingType.Element));
             }
             public UserTaxResultRow NewUserTaxResultRow() { return ((UserTaxResultRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserTaxResultRow(builder); }

@@ -3599,6 +3599,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine101_3 = base.Columns.Add("Line101_3", typeof(double));
                 this.columnSP_ForInc = base.Columns.Add("SP_ForInc", typeof(double));
                 this.columnL390_3 = base.Columns.Add("L390_3", typeof(double));
+                base.Columns.Add("L390_1", typeof(int));
             }
             public QC_NETFILERow NewQC_NETFILERow() { return ((QC_NETFILERow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new QC_NETFILERow(builder); }
@@ -4416,6 +4417,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add("Seq", typeof(int));
+                base.Columns.Add("Desc", typeof(string));
+                base.Columns.Add("Line15", typeof(double));
             }
             public RL15Row NewRL15Row() { return ((RL15Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL15Row(builder); }
@@ -5091,6 +5095,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineD3 = base.Columns.Add("LineD3", typeof(double));
                 this.columnLineH = base.Columns.Add("LineH", typeof(double));
                 base.Columns.Add("LineC", typeof(double));
+                base.Columns.Add("TsId", typeof(int));
+                base.Columns.Add("TsName", typeof(string));
             }
             public RL25Row NewRL25Row() { return ((RL25Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL25Row(builder); }
@@ -5245,6 +5251,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineI = base.Columns.Add("LineI", typeof(double));
                 this.columnLineH = base.Columns.Add("LineH", typeof(double));
                 base.Columns.Add("LineC", typeof(double));
+                base.Columns.Add("TsId", typeof(int));
+                base.Columns.Add("TsName", typeof(string));
             }
             public RL3Row NewRL3Row() { return ((RL3Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL3Row(builder); }
@@ -5650,6 +5658,9 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
                 base.Columns.Add("Seq", typeof(int));
+                base.Columns.Add("LineA", typeof(double));
+                base.Columns.Add("LineB1", typeof(double));
+                base.Columns.Add("LineB2", typeof(double));
             }
             public RL8Row NewRL8Row() { return ((RL8Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL8Row(builder); }
@@ -20038,7 +20049,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine16 = base.Columns.Add("Line16", typeof(double));
                 this.columnLine50_1 = base.Columns.Add("Line50_1", typeof(double));
                 this.columnLine50_2 = base.Columns.Add("Line50_2", typeof(double));
-                base.Columns.Add("Split", typeof(double));
+                base.Columns.Add("Split", typeof(string));
+                base.Columns.Add("Line22_1", typeof(string));
             }
             public TP_QRow NewTP_QRow() { return ((TP_QRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_QRow(builder); }

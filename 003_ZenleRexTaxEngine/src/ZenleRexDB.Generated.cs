@@ -3407,6 +3407,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "L17700", "L5522_3", "ClrCCB", "L5522_2", "L5522_b", "NAC", "L9905");
                 ZenleRexDB.AddColumns(this, typeof(string), "L5030_1", "TPIncar");
                 ZenleRexDB.AddColumns(this, typeof(string), "L487", "L9906");
+                ZenleRexDB.AddColumns(this, typeof(string), "SpIncar", "L5529_1");
             }
         }
         [Serializable]
@@ -4954,6 +4955,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L231D", "L231A", "L231B", "L231C", "Line241_3", "AnxCnt", "IsAmend", "AdrCh", "UnlinkRLs");
                 ZenleRexDB.AddColumns(this, typeof(string), "RefDesc");
                 ZenleRexDB.AddColumns(this, typeof(string), "SMS");
+                ZenleRexDB.AddColumns(this, typeof(int), "L390_1");
             }
         }
         [Serializable]
@@ -5414,6 +5416,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "LO6", "LO7", "LO9", "LO10", "LO5", "LO8", "LineO", "LineBB", "LineB1", "LineB2", "LineC", "LineF");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineM", "LineH", "L201", "LineA1", "LineL11", "LineL12", "LineL13");
                 ZenleRexDB.AddColumns(this, typeof(string), "TsName", "Unlnk", "LineG_1", "LineI_1", "EmpNm");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineI");
             }
         }
         [Serializable]
@@ -5482,6 +5485,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(string), "Desc");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line15");
             }
         }
         [Serializable]
@@ -5838,6 +5844,8 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "Unlnk", "Desc");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineI", "LineB", "LineD", "LineD2", "LineA2", "LineE", "LineA1", "LineD3", "LineH");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineC");
+                ZenleRexDB.AddColumns(this, typeof(int), "TsId");
+                ZenleRexDB.AddColumns(this, typeof(string), "TsName");
             }
         }
         [Serializable]
@@ -5911,6 +5919,8 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "Unlnk", "Desc");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineF", "LineD", "LineG", "LineE", "LineK", "LineI", "LineH");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineC");
+                ZenleRexDB.AddColumns(this, typeof(int), "TsId");
+                ZenleRexDB.AddColumns(this, typeof(string), "TsName");
             }
         }
         [Serializable]
@@ -6282,6 +6292,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineA", "LineB1", "LineB2");
             }
         }
         [Serializable]
@@ -10774,7 +10785,8 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line10", "Line28_3", "EmpNm");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line20", "Line14", "Line17", "Line55", "Line24", "Line26", "Line81", "Line16", "Line45", "Line29");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line20", "Line14", "Line17", "Line55", "Line24", "Line26", "Line81", "Line16", "Line45");
+                ZenleRexDB.AddColumns(this, typeof(int), "Line29");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line22", "Line56", "Line18", "Line17A", "Line16A", "Line44", "Line42", "Line46", "Line39", "Line41", "Line85", "Line87");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line71", "Line43", "Line91", "Line92", "Line52", "Line66", "Line67", "Line78", "Line33", "Line80");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
@@ -10888,6 +10900,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line30", "Perc", "ExRate", "Line11", "Line25", "Line19_1");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Line27", "Cname", "Joined", "JoinSeq");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line10", "Line24");
             }
         }
         [Serializable]
@@ -15577,7 +15590,9 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line10_2", "Line22", "Line20", "Line4", "Line10", "Line18", "Line50", "Line52", "Line53", "Line58", "Line10_1", "Line12");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line14", "Line16", "Line50_1", "Line50_2", "Split");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line14", "Line16", "Line50_1", "Line50_2");
+                ZenleRexDB.AddColumns(this, typeof(string), "Split");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line22_1");
             }
         }
         [Serializable]
@@ -19856,6 +19871,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line33", "Line34", "Perc", "Line57", "Line55", "Line26", "Line52", "Line53", "Line54", "Line56", "Line58", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Cname", "Joined", "JoinSeq");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line23", "Line49");
             }
         }
         [Serializable]
@@ -20330,6 +20346,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line483");
                 ZenleRexDB.AddColumns(this, typeof(string), "AreaCode", "Phone1", "Phone2", "HasEmail");
                 ZenleRexDB.AddColumns(this, typeof(string), "HasDD");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line453T");
             }
         }
         [Serializable]
