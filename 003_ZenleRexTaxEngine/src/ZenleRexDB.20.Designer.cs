@@ -322,6 +322,10 @@ namespace ZenleRex.TaxEngine {
                 this.columnBd3.MaxLength = 8;
                 this.columnB5_ov.MaxLength = 5;
                 this.columnLine41ov.MaxLength = 255;
+                base.Columns.Add(new global::System.Data.DataColumn("Line17_2", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Line18_2", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Line25_2", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Line25_3", typeof(double), null, global::System.Data.MappingType.Element));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

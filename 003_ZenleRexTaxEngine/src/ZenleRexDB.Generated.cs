@@ -4743,6 +4743,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(string), "Pvalue");
             }
         }
         [Serializable]
@@ -5063,6 +5065,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line10");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line11");
             }
         }
         [Serializable]
@@ -5417,6 +5420,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "LineM", "LineH", "L201", "LineA1", "LineL11", "LineL12", "LineL13");
                 ZenleRexDB.AddColumns(this, typeof(string), "TsName", "Unlnk", "LineG_1", "LineI_1", "EmpNm");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineI");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineD1", "LineK1");
             }
         }
         [Serializable]
@@ -5665,6 +5669,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineRN", "LineCA", "LineCC", "LineRD", "LineRC", "LineRB", "LineRU", "LineRV", "LineRK", "LineRX", "LineRY", "LineRS1");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineRQ", "LineRS");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineCB", "LineCD", "LineRA", "LineRG", "LineRH", "LineRI", "LineRJ", "LineRL", "LineRT", "LineRZ");
             }
         }
         [Serializable]
@@ -6917,6 +6922,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T1032";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "L6805", "L6805M", "L6806_3", "L6806_4");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -9872,6 +9878,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T2124P1";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "L8000", "L8000B", "L8000P", "L8230_2", "OInc");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -10792,6 +10799,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line28_1");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line28_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line77");
             }
         }
         [Serializable]
@@ -10863,6 +10871,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line22", "Line24", "Line26", "Line28", "Line30");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line18", "Line20", "Line26_1", "Line32", "Line34", "Line36", "Line38");
             }
         }
         [Serializable]
@@ -13031,6 +13040,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP_D";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "Line102_1", "Line130_1", "Line130_3", "Line148", "Line205_1", "Line231_1", "Line231_4", "Line241_1", "Line287_1", "Line287_2", "Line287_4", "Line293_1", "Line397_1");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -19129,6 +19139,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(string), "Name");
             }
         }
         [Serializable]
@@ -19872,6 +19884,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Cname", "Joined", "JoinSeq");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line23", "Line49");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line26_1", "Line38");
             }
         }
         [Serializable]
@@ -19911,6 +19924,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line156", "Line26", "Line27", "Line30", "Line117", "Line125", "Line129", "Line134", "Line150", "Line154", "Line28", "Line200");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line22", "Line20", "Line133_1", "Line24_1", "Line135", "Line34", "Line116", "Line105_1");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line128");
             }
         }
         [Serializable]
@@ -20015,6 +20029,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "Unlnk");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line21b");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line22");
             }
         }
         [Serializable]
@@ -20088,6 +20103,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line34", "Line35", "Line37", "Line36", "Line39");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line25", "Line31");
             }
         }
         [Serializable]
@@ -20192,6 +20208,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line11", "Line11_1");
             }
         }
         [Serializable]
@@ -20229,6 +20247,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
                 ZenleRexDB.AddColumns(this, typeof(string), "IsInd");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line10");
             }
         }
         [Serializable]
@@ -20380,6 +20399,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(string), "Name");
             }
         }
         [Serializable]
