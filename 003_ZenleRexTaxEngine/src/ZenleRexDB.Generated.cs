@@ -15795,7 +15795,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine68 = base.Columns.Add("Line68", typeof(double));
                 this.columnLname = base.Columns.Add("Lname", typeof(string));
                 this.columnFname = base.Columns.Add("Fname", typeof(string));
-                this.columnRel = base.Columns.Add("Rel", typeof(double));
+                this.columnRel = base.Columns.Add("Rel", typeof(string));
                 ZenleRexDB.AddColumns(this, typeof(double), "Line40", "Line48");
             }
             public TP_TRow NewTP_TRow() { return ((TP_TRow)(this.NewRow())); }
