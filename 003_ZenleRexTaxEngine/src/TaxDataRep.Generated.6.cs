@@ -2220,6 +2220,15 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(new DataColumn("from", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("to", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("final", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("FCity", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("FPC", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("FProv", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Faddress", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Fname", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Last", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("PartFilerId", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Product", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("TShId", typeof(string), null, MappingType.Element));
             }
             public T2042P1Row NewT2042P1Row() { return ((T2042P1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2042P1Row(builder); }
@@ -8873,6 +8882,32 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLineB);
                 base.Columns.Add(new DataColumn("LineA", typeof(double), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("LineC", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Desc", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("IssuerName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line11", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line12", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line13", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line15", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L19_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L20_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L21_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L22_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L23_1", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L19_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L20_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L21_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L22_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L23_2", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L19_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L20_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L21_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L22_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L23_3", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L19_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L20_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L21_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L22_4", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L23_4", typeof(double), null, MappingType.Element));
             }
             public T2202Row NewT2202Row() { return ((T2202Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2202Row(builder); }
@@ -10671,7 +10706,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine16);
                 this.columnLine45 = new DataColumn("Line45", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine45);
-                this.columnLine29 = new DataColumn("Line29", typeof(double), null, MappingType.Element);
+                this.columnLine29 = new DataColumn("Line29", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLine29);
                 this.columnLine22 = new DataColumn("Line22", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine22);
@@ -10786,9 +10821,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableT4.Line45Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableT4.Line45Column) || (((double)(this[this.tableT4.Line45Column])) != value))) { this[this.tableT4.Line45Column] = value; } }
             }
-            public double Line29 {
-                get { try { return ((double)(this[this.tableT4.Line29Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableT4.Line29Column) || (((double)(this[this.tableT4.Line29Column])) != value))) { this[this.tableT4.Line29Column] = value; } }
+            public int Line29 {
+                get { try { return ((int)(this[this.tableT4.Line29Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { this[this.tableT4.Line29Column] = value; }
             }
             public double Line22 {
                 get { try { return ((double)(this[this.tableT4.Line22Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -11282,6 +11317,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine25);
                 this.columnLine19_1 = new DataColumn("Line19_1", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine19_1);
+                base.Columns.Add(new DataColumn("Line10", typeof(double), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Line24", typeof(double), null, MappingType.Element));
             }
             public T5Row NewT5Row() { return ((T5Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T5Row(builder); }

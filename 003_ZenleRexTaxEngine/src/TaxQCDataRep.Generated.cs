@@ -3599,6 +3599,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine101_3 = base.Columns.Add("Line101_3", typeof(double));
                 this.columnSP_ForInc = base.Columns.Add("SP_ForInc", typeof(double));
                 this.columnL390_3 = base.Columns.Add("L390_3", typeof(double));
+                base.Columns.Add("L390_1", typeof(int));
             }
             public QC_NETFILERow NewQC_NETFILERow() { return ((QC_NETFILERow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new QC_NETFILERow(builder); }
@@ -4416,6 +4417,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add("Seq", typeof(int));
+                base.Columns.Add("Desc", typeof(string));
+                base.Columns.Add("Line15", typeof(double));
             }
             public RL15Row NewRL15Row() { return ((RL15Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL15Row(builder); }
@@ -4738,6 +4742,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineC = base.Columns.Add("LineC", typeof(double));
                 this.columnLineA = base.Columns.Add("LineA", typeof(double));
                 this.columnLineH = base.Columns.Add("LineH", typeof(double));
+                base.Columns.Add("LineE", typeof(double));
             }
             public RL19Row NewRL19Row() { return ((RL19Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL19Row(builder); }
@@ -4941,6 +4946,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
                 base.Columns.Add("Seq", typeof(int));
+                base.Columns.Add("LineB", typeof(double));
             }
             public RL20Row NewRL20Row() { return ((RL20Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL20Row(builder); }
@@ -4994,6 +5000,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add("SIN", typeof(int));
                 base.Columns.Add("Seq", typeof(int));
                 this.columnLineA = base.Columns.Add("LineA", typeof(double));
+                base.Columns.Add("LineB", typeof(double));
             }
             public RL22Row NewRL22Row() { return ((RL22Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL22Row(builder); }
@@ -5087,6 +5094,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineA1 = base.Columns.Add("LineA1", typeof(double));
                 this.columnLineD3 = base.Columns.Add("LineD3", typeof(double));
                 this.columnLineH = base.Columns.Add("LineH", typeof(double));
+                base.Columns.Add("LineC", typeof(double));
+                base.Columns.Add("TsId", typeof(int));
+                base.Columns.Add("TsName", typeof(string));
             }
             public RL25Row NewRL25Row() { return ((RL25Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL25Row(builder); }
@@ -5240,6 +5250,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineK = base.Columns.Add("LineK", typeof(double));
                 this.columnLineI = base.Columns.Add("LineI", typeof(double));
                 this.columnLineH = base.Columns.Add("LineH", typeof(double));
+                base.Columns.Add("LineC", typeof(double));
+                base.Columns.Add("TsId", typeof(int));
+                base.Columns.Add("TsName", typeof(string));
             }
             public RL3Row NewRL3Row() { return ((RL3Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL3Row(builder); }
@@ -5315,6 +5328,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineD = base.Columns.Add("LineD", typeof(double));
                 this.columnLineC = base.Columns.Add("LineC", typeof(double));
                 this.columnLineA = base.Columns.Add("LineA", typeof(double));
+                base.Columns.Add("LineE", typeof(double));
             }
             public RL32Row NewRL32Row() { return ((RL32Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL32Row(builder); }
@@ -5594,6 +5608,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
                 base.Columns.Add("Seq", typeof(int));
+                base.Columns.Add("LineG", typeof(double));
             }
             public RL7Row NewRL7Row() { return ((RL7Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL7Row(builder); }
@@ -5643,6 +5658,9 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 base.Columns.Add("SIN", typeof(int));
                 base.Columns.Add("Seq", typeof(int));
+                base.Columns.Add("LineA", typeof(double));
+                base.Columns.Add("LineB1", typeof(double));
+                base.Columns.Add("LineB2", typeof(double));
             }
             public RL8Row NewRL8Row() { return ((RL8Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL8Row(builder); }
@@ -7719,6 +7737,15 @@ namespace ZenleRex.TaxEngine {
                 this.columnL94 = base.Columns.Add("L94", typeof(double));
                 this.columnL96_1 = base.Columns.Add("L96_1", typeof(double));
                 base.Columns.Add("L38", typeof(double));
+                base.Columns.Add("L10", typeof(string));
+                base.Columns.Add("L11", typeof(string));
+                base.Columns.Add("L12", typeof(string));
+                base.Columns.Add("L13", typeof(string));
+                base.Columns.Add("L14", typeof(string));
+                base.Columns.Add("L15", typeof(string));
+                base.Columns.Add("L16", typeof(string));
+                base.Columns.Add("L17", typeof(string));
+                base.Columns.Add("L18", typeof(string));
             }
             public TP_CRow NewTP_CRow() { return ((TP_CRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_CRow(builder); }
@@ -20022,7 +20049,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine16 = base.Columns.Add("Line16", typeof(double));
                 this.columnLine50_1 = base.Columns.Add("Line50_1", typeof(double));
                 this.columnLine50_2 = base.Columns.Add("Line50_2", typeof(double));
-                base.Columns.Add("Split", typeof(double));
+                base.Columns.Add("Split", typeof(string));
+                base.Columns.Add("Line22_1", typeof(string));
             }
             public TP_QRow NewTP_QRow() { return ((TP_QRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_QRow(builder); }
@@ -29191,11 +29219,6 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add("L532_4", typeof(double));
                 base.Columns.Add("L533_4", typeof(double));
                 base.Columns.Add("L534_4", typeof(double));
-                base.Columns.Add("L530_7", typeof(double));
-                base.Columns.Add("L531_7", typeof(double));
-                base.Columns.Add("L532_7", typeof(double));
-                base.Columns.Add("L533_7", typeof(double));
-                base.Columns.Add("L534_7", typeof(double));
                 base.Columns.Add("L530_5", typeof(int));
                 base.Columns.Add("L531_5", typeof(int));
                 base.Columns.Add("L532_5", typeof(int));
@@ -29206,6 +29229,11 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add("L532_6", typeof(int));
                 base.Columns.Add("L533_6", typeof(int));
                 base.Columns.Add("L534_6", typeof(int));
+                base.Columns.Add("L530_7", typeof(double));
+                base.Columns.Add("L531_7", typeof(double));
+                base.Columns.Add("L532_7", typeof(double));
+                base.Columns.Add("L533_7", typeof(double));
+                base.Columns.Add("L534_7", typeof(double));
             }
             public TP128P5_1Row NewTP128P5_1Row() { return ((TP128P5_1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP128P5_1Row(builder); }
@@ -38631,6 +38659,15 @@ namespace ZenleRex.TaxEngine {
                 this.columnL41 = base.Columns.Add("L41", typeof(string));
                 this.columnL42 = base.Columns.Add("L42", typeof(string));
                 base.Columns.Add("L114_1", typeof(string));
+                base.Columns.Add("L12", typeof(string));
+                base.Columns.Add("L14", typeof(string));
+                base.Columns.Add("L16_1", typeof(string));
+                base.Columns.Add("L16_2", typeof(string));
+                base.Columns.Add("L16_3", typeof(string));
+                base.Columns.Add("L18", typeof(string));
+                base.Columns.Add("L18_1", typeof(string));
+                base.Columns.Add("L32", typeof(string));
+                base.Columns.Add("L34", typeof(string));
             }
             public TP80P1Row NewTP80P1Row() { return ((TP80P1Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP80P1Row(builder); }

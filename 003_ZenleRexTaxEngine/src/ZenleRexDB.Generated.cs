@@ -468,6 +468,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line1", "Line2", "L6343", "L6344", "L6345", "Line6", "Line9", "Line10", "Line12", "Line11", "L6346");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line15", "Line16", "Line17", "Line18", "6343");
                 ZenleRexDB.AddColumns(this, typeof(string), "Part3");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line1S", "Line2S", "L6344S", "L6345S2");
             }
         }
         [Serializable]
@@ -1739,6 +1740,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L304L2", "L304L4", "L304L3", "L304L5", "L331T", "L303L1", "L303L3");
                 ZenleRexDB.AddColumns(this, typeof(string), "L305FN", "L305LN", "L305sin", "mstatus", "L305IF", "L305name", "L305year", "L305RL", "L305AD1", "L305AD2", "mstatus2");
                 ZenleRexDB.AddColumns(this, typeof(string), "L5109ov");
+                ZenleRexDB.AddColumns(this, typeof(string), "L5110ov");
             }
         }
         [Serializable]
@@ -2901,6 +2903,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "L6072", "L6074", "L6076");
                 ZenleRexDB.AddColumns(this, typeof(string), "L6084", "L6088", "Line2_1");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line1", "Line2", "Line3", "Line4", "L6070", "L6071", "Line7", "Line8", "Line9", "Line10", "Line11", "Line12");
+                ZenleRexDB.AddColumns(this, typeof(string), "ClmIntr", "L5820Over", "L5833Over", "L5840Over", "Line8Over", "check1", "check2", "check3", "check4", "pst");
             }
         }
         [Serializable]
@@ -3189,6 +3192,9 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(string), "Dt");
+                ZenleRexDB.AddColumns(this, typeof(double), "Amount");
+                ZenleRexDB.AddColumns(this, typeof(string), "Desc");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
             }
         }
         [Serializable]
@@ -3400,6 +3406,8 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "IndAct2", "ForPrt", "ForPrt2", "L121S", "L5527_1", "CAIR_NO", "CAIR", "CAIR2", "T1Lang", "RL90P");
                 ZenleRexDB.AddColumns(this, typeof(string), "L17700", "L5522_3", "ClrCCB", "L5522_2", "L5522_b", "NAC", "L9905");
                 ZenleRexDB.AddColumns(this, typeof(string), "L5030_1", "TPIncar");
+                ZenleRexDB.AddColumns(this, typeof(string), "L487", "L9906");
+                ZenleRexDB.AddColumns(this, typeof(string), "SpIncar", "L5529_1");
             }
         }
         [Serializable]
@@ -4735,6 +4743,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(string), "Pvalue");
             }
         }
         [Serializable]
@@ -4947,6 +4957,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L231D", "L231A", "L231B", "L231C", "Line241_3", "AnxCnt", "IsAmend", "AdrCh", "UnlinkRLs");
                 ZenleRexDB.AddColumns(this, typeof(string), "RefDesc");
                 ZenleRexDB.AddColumns(this, typeof(string), "SMS");
+                ZenleRexDB.AddColumns(this, typeof(int), "L390_1");
             }
         }
         [Serializable]
@@ -5054,6 +5065,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line10");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line11");
             }
         }
         [Serializable]
@@ -5407,6 +5419,8 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "LO6", "LO7", "LO9", "LO10", "LO5", "LO8", "LineO", "LineBB", "LineB1", "LineB2", "LineC", "LineF");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineM", "LineH", "L201", "LineA1", "LineL11", "LineL12", "LineL13");
                 ZenleRexDB.AddColumns(this, typeof(string), "TsName", "Unlnk", "LineG_1", "LineI_1", "EmpNm");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineI");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineD1", "LineK1");
             }
         }
         [Serializable]
@@ -5475,6 +5489,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(string), "Desc");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line15");
             }
         }
         [Serializable]
@@ -5616,6 +5633,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineA", "LineB", "LineC", "LineD", "LineG", "LineH");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineE");
             }
         }
         [Serializable]
@@ -5651,6 +5669,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineRN", "LineCA", "LineCC", "LineRD", "LineRC", "LineRB", "LineRU", "LineRV", "LineRK", "LineRX", "LineRY", "LineRS1");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineRQ", "LineRS");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineCB", "LineCD", "LineRA", "LineRG", "LineRH", "LineRI", "LineRJ", "LineRL", "LineRT", "LineRZ");
             }
         }
         [Serializable]
@@ -5756,6 +5775,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineB");
             }
         }
         [Serializable]
@@ -5791,6 +5811,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineA");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineB");
             }
         }
         [Serializable]
@@ -5827,6 +5848,9 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "Unlnk", "Desc");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineI", "LineB", "LineD", "LineD2", "LineA2", "LineE", "LineA1", "LineD3", "LineH");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineC");
+                ZenleRexDB.AddColumns(this, typeof(int), "TsId");
+                ZenleRexDB.AddColumns(this, typeof(string), "TsName");
             }
         }
         [Serializable]
@@ -5899,6 +5923,9 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "Unlnk", "Desc");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineF", "LineD", "LineG", "LineE", "LineK", "LineI", "LineH");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineC");
+                ZenleRexDB.AddColumns(this, typeof(int), "TsId");
+                ZenleRexDB.AddColumns(this, typeof(string), "TsName");
             }
         }
         [Serializable]
@@ -5935,6 +5962,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq", "TsId");
                 ZenleRexDB.AddColumns(this, typeof(string), "TsName", "Unlnk", "Desc");
                 ZenleRexDB.AddColumns(this, typeof(double), "LineA", "LineB", "LineC", "LineD");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineE");
             }
         }
         [Serializable]
@@ -6234,6 +6262,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineG");
             }
         }
         [Serializable]
@@ -6268,6 +6297,7 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineA", "LineB1", "LineB2");
             }
         }
         [Serializable]
@@ -6301,6 +6331,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "Amount");
+                ZenleRexDB.AddColumns(this, typeof(string), "Desc");
             }
         }
         [Serializable]
@@ -6334,6 +6367,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "Amount");
+                ZenleRexDB.AddColumns(this, typeof(string), "Desc");
             }
         }
         [Serializable]
@@ -6405,6 +6441,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "Amount");
+                ZenleRexDB.AddColumns(this, typeof(string), "Desc");
             }
         }
         [Serializable]
@@ -6885,6 +6922,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T1032";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "L6805", "L6805M", "L6806_3", "L6806_4");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -7320,6 +7358,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "PartId", "P1FName", "P2FName", "P3FName", "P4FName", "P5FName", "P1LName", "P2LName", "P3LName", "P4LName", "P5LName", "P1Sin");
                 ZenleRexDB.AddColumns(this, typeof(string), "P2Sin", "P3Sin", "P4Sin", "P5Sin", "MyName");
                 ZenleRexDB.AddColumns(this, typeof(double), "YourPer", "P1Per", "P2Per", "P3Per", "P4Per", "P5Per");
+                ZenleRexDB.AddColumns(this, typeof(string), "BN1", "BN2", "BN3");
             }
         }
         [Serializable]
@@ -8587,6 +8626,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line1", "Line3", "Line4", "Line5", "Line6", "Line7", "Line8", "Line9", "Line9_1", "Line10", "Line11", "Line12");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line13", "Line14", "Line15", "Line16", "Line17");
+                ZenleRexDB.AddColumns(this, typeof(string), "line9_1");
             }
         }
         [Serializable]
@@ -9094,6 +9134,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "name", "WbC", "WbPerc", "WbSt1", "WbSt2", "WbSt3", "WbSt4", "WbSt5");
                 ZenleRexDB.AddColumns(this, typeof(string), "AccMethod", "IndCode");
                 ZenleRexDB.AddColumns(this, typeof(string), "from", "to", "final");
+                ZenleRexDB.AddColumns(this, typeof(string), "FCity", "FPC", "FProv", "Faddress", "Fname", "Last", "PartFilerId", "Product", "TShId");
             }
         }
         [Serializable]
@@ -9837,6 +9878,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T2124P1";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "L8000", "L8000B", "L8000P", "L8230_2", "OInc");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -10557,6 +10599,10 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(int), "LineB");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineA");
+                ZenleRexDB.AddColumns(this, typeof(int), "LineC");
+                ZenleRexDB.AddColumns(this, typeof(string), "Desc", "IssuerName", "Line11", "Line12", "Line13", "Line15");
+                ZenleRexDB.AddColumns(this, typeof(double), "L19_1", "L20_1", "L21_1", "L22_1", "L23_1", "L19_2", "L20_2", "L21_2", "L22_2", "L23_2", "L19_3", "L20_3", "L21_3", "L22_3", "L23_3", "L19_4", "L20_4", "L21_4", "L22_4", "L23_4");
             }
         }
         [Serializable]
@@ -10746,12 +10792,14 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN", "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line10", "Line28_3", "EmpNm");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line20", "Line14", "Line17", "Line55", "Line24", "Line26", "Line81", "Line16", "Line45", "Line29");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line20", "Line14", "Line17", "Line55", "Line24", "Line26", "Line81", "Line16", "Line45");
+                ZenleRexDB.AddColumns(this, typeof(int), "Line29");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line22", "Line56", "Line18", "Line17A", "Line16A", "Line44", "Line42", "Line46", "Line39", "Line41", "Line85", "Line87");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line71", "Line43", "Line91", "Line92", "Line52", "Line66", "Line67", "Line78", "Line33", "Line80");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line28_1");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line28_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line77");
             }
         }
         [Serializable]
@@ -10823,6 +10871,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line22", "Line24", "Line26", "Line28", "Line30");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line18", "Line20", "Line26_1", "Line32", "Line34", "Line36", "Line38");
             }
         }
         [Serializable]
@@ -10860,6 +10909,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line30", "Perc", "ExRate", "Line11", "Line25", "Line19_1");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Line27", "Cname", "Joined", "JoinSeq");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line10", "Line24");
             }
         }
         [Serializable]
@@ -11966,9 +12016,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnSIN = base.Columns.Add("SIN", typeof(int));
                 this.columnSeq = base.Columns.Add("Seq", typeof(int));
                 this.columnchild = base.Columns.Add("child", typeof(double));
-                this.columnchildQC = base.Columns.Add("childQC", typeof(double));
+                this.columnchildQC = base.Columns.Add("childQC", typeof(string));
                 this.columndob = base.Columns.Add("dob", typeof(double));
-                this.columnRel = base.Columns.Add("Rel", typeof(double));
+                this.columnRel = base.Columns.Add("Rel", typeof(string));
                 this.columnRev = base.Columns.Add("Rev", typeof(double));
                 this.columnRevQ = base.Columns.Add("RevQ", typeof(double));
             }
@@ -12802,6 +12852,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "L98", "L96", "L39", "L40", "L41", "L43", "L45", "L47", "L42", "L44", "L46", "L50");
                 ZenleRexDB.AddColumns(this, typeof(double), "L76", "L78", "L80", "L85", "L92", "L94", "L96_1", "L38");
+                ZenleRexDB.AddColumns(this, typeof(string), "L10", "L11", "L12", "L13", "L14", "L15", "L16", "L17", "L18");
             }
         }
         public partial class TP_DDataTable : TypedTableBase<TP_DRow> {
@@ -12989,6 +13040,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP_D";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "Line102_1", "Line130_1", "Line130_3", "Line148", "Line205_1", "Line231_1", "Line231_4", "Line241_1", "Line287_1", "Line287_2", "Line287_4", "Line293_1", "Line397_1");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -15548,7 +15600,9 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line10_2", "Line22", "Line20", "Line4", "Line10", "Line18", "Line50", "Line52", "Line53", "Line58", "Line10_1", "Line12");
-                ZenleRexDB.AddColumns(this, typeof(double), "Line14", "Line16", "Line50_1", "Line50_2", "Split");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line14", "Line16", "Line50_1", "Line50_2");
+                ZenleRexDB.AddColumns(this, typeof(string), "Split");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line22_1");
             }
         }
         [Serializable]
@@ -15741,7 +15795,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine68 = base.Columns.Add("Line68", typeof(double));
                 this.columnLname = base.Columns.Add("Lname", typeof(string));
                 this.columnFname = base.Columns.Add("Fname", typeof(string));
-                this.columnRel = base.Columns.Add("Rel", typeof(double));
+                this.columnRel = base.Columns.Add("Rel", typeof(string));
                 ZenleRexDB.AddColumns(this, typeof(double), "Line40", "Line48");
             }
             public TP_TRow NewTP_TRow() { return ((TP_TRow)(this.NewRow())); }
@@ -17026,8 +17080,9 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(double), "L520_3", "L521_3", "L522_3", "L523_3", "L524_3", "L520_6", "L521_6", "L522_6", "L523_6", "L524_6");
                 ZenleRexDB.AddColumns(this, typeof(int), "L520_4", "L521_4", "L522_4", "L523_4", "L524_4", "L520_5", "L521_5", "L522_5", "L523_5", "L524_5");
-                ZenleRexDB.AddColumns(this, typeof(double), "L530_4", "L531_4", "L532_4", "L533_4", "L534_4", "L530_7", "L531_7", "L532_7", "L533_7", "L534_7");
+                ZenleRexDB.AddColumns(this, typeof(double), "L530_4", "L531_4", "L532_4", "L533_4", "L534_4");
                 ZenleRexDB.AddColumns(this, typeof(int), "L530_5", "L531_5", "L532_5", "L533_5", "L534_5", "L530_6", "L531_6", "L532_6", "L533_6", "L534_6");
+                ZenleRexDB.AddColumns(this, typeof(double), "L530_7", "L531_7", "L532_7", "L533_7", "L534_7");
             }
         }
         [Serializable]
@@ -18350,6 +18405,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 ZenleRexDB.AddColumns(this, typeof(string), "L20");
                 ZenleRexDB.AddColumns(this, typeof(string), "L114_1");
+                ZenleRexDB.AddColumns(this, typeof(string), "L12", "L14", "L16_1", "L16_2", "L16_3", "L18", "L18_1", "L32", "L34");
             }
         }
         [Serializable]
@@ -19083,6 +19139,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(string), "Name");
             }
         }
         [Serializable]
@@ -19155,6 +19213,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line17");
                 ZenleRexDB.AddColumns(this, typeof(int), "Line3_1", "Line6_1", "Line3_3", "Line3_2", "Line3_4", "Line6_3", "Line6_2", "Line6_4");
                 ZenleRexDB.AddColumns(this, typeof(string), "L345", "Line24_1");
+                ZenleRexDB.AddColumns(this, typeof(string), "L12Over", "L379Nil");
             }
         }
         [Serializable]
@@ -19824,6 +19883,8 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line33", "Line34", "Perc", "Line57", "Line55", "Line26", "Line52", "Line53", "Line54", "Line56", "Line58", "Line59");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc", "Cname", "Joined", "JoinSeq");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line23", "Line49");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line26_1", "Line38");
             }
         }
         [Serializable]
@@ -19863,6 +19924,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line156", "Line26", "Line27", "Line30", "Line117", "Line125", "Line129", "Line134", "Line150", "Line154", "Line28", "Line200");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line22", "Line20", "Line133_1", "Line24_1", "Line135", "Line34", "Line116", "Line105_1");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line128");
             }
         }
         [Serializable]
@@ -19967,6 +20029,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "Unlnk");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
                 ZenleRexDB.AddColumns(this, typeof(string), "Line21b");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line22");
             }
         }
         [Serializable]
@@ -20040,6 +20103,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line34", "Line35", "Line37", "Line36", "Line39");
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line25", "Line31");
             }
         }
         [Serializable]
@@ -20144,6 +20208,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line11", "Line11_1");
             }
         }
         [Serializable]
@@ -20181,6 +20247,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "Desc");
                 ZenleRexDB.AddColumns(this, typeof(int), "RLId");
                 ZenleRexDB.AddColumns(this, typeof(string), "IsInd");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line10");
             }
         }
         [Serializable]
@@ -20298,6 +20365,7 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "Line483");
                 ZenleRexDB.AddColumns(this, typeof(string), "AreaCode", "Phone1", "Phone2", "HasEmail");
                 ZenleRexDB.AddColumns(this, typeof(string), "HasDD");
+                ZenleRexDB.AddColumns(this, typeof(string), "Line453T");
             }
         }
         [Serializable]
@@ -20331,6 +20399,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(string), "Name");
             }
         }
         [Serializable]
