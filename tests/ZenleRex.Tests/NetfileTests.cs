@@ -18,7 +18,7 @@ namespace ZenleRex.Tests
 
         // A simple complete Ontario return: a single filer with one T4 slip and the questions
         // the NETFILE validation asks answered.
-        private static TaxProcessor OntarioReturn(out TaxEngineManager engine)
+        internal static TaxProcessor OntarioReturn(out TaxEngineManager engine)
         {
             TestHome.Use();
             engine = TaxApplication.NewReturn(true);

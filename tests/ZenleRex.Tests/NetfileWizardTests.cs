@@ -21,32 +21,6 @@ namespace ZenleRex.Tests
         private readonly ITestOutputHelper output;
         public NetfileWizardTests(ITestOutputHelper output) { this.output = output; }
 
-        // The complete Ontario return of NetfileTests: a single filer with one T4.
-        private static TaxProcessor OntarioReturn(out TaxEngineManager engine)
-        {
-            TestHome.Use();
-            engine = TaxApplication.NewReturn(true);
-            engine.SetData("UserInfo", "ResDec31", "Ontario");
-            engine.SetData("UserInfo", "SIN", 130692544);
-            engine.SetData("UserInfo", "DateOfBirth", "19800115");
-            engine.SetData("UserInfo", "FirstName", "Jane");
-            engine.SetData("UserInfo", "LastName", "Doe");
-            engine.SetData("UserInfo", "MaritalStatus", "6");
-            engine.SetData("UserInfo", "StreetNumb", "12");
-            engine.SetData("UserInfo", "StreetName", "Main Street");
-            engine.SetData("UserInfo", "City", "Ottawa");
-            engine.SetData("UserInfo", "ProvTerr", "ON");
-            engine.SetData("UserInfo", "PostalCode", "K1A0B1");
-            engine.SetData("UserInfo", "Language", "English");
-            TaxProcessor processor = new OntarioTaxProcessor(engine, engine.ID);
-            engine.SetData("T4", "Line10", 0, "ON");
-            engine.SetData("T4", "Line14", 0, 52000.0);
-            engine.SetData("UserIncome", "ForeignProperty", "ForeignPropNo");
-            engine.SetData("NETFILE", "IndAct", "No");
-            engine.SetData("NETFILE", "Organ", "No");
-            return processor;
-        }
-
         // Shows the wizard as MainWindow does (a sheet run modally) with the user's events as input,
         // and returns what the stand-in wrote (dumps, alerts).
         private string Run(NetfileWizard wizard, params string[] events)
@@ -82,7 +56,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void PrintWizard_GoesPastTheExclusionsPage_AndPrintsTheWholeReturn()
         {
-            TaxProcessor processor = OntarioReturn(out TaxEngineManager engine);
+            TaxProcessor processor = NetfileTests.OntarioReturn(out TaxEngineManager engine);
             ZenleRexFedForms federal = new ZenleRexFedForms(engine, null, 800, 1100);
             ZenleRexOnForms provincial = new ZenleRexOnForms(engine, null, 800, 1100);
             federal.InitForms();
@@ -140,7 +114,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void NetfileWizard_PromptAnsweredFromUserEvents_NextGoesOn()
         {
-            OntarioReturn(out TaxEngineManager engine);
+            NetfileTests.OntarioReturn(out TaxEngineManager engine);
             NetfileWizard wizard = new NetfileWizard(false);
 
             string seen = Trace(Run(wizard, ToThePrompts.Concat(new[] {
@@ -164,7 +138,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void NetfileWizard_TermsNotReached_ShowsTheNewsOfTheNewsServerSetting()
         {
-            OntarioReturn(out TaxEngineManager engine);
+            NetfileTests.OntarioReturn(out TaxEngineManager engine);
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int closed = ((IPEndPoint)probe.LocalEndpoint).Port;
