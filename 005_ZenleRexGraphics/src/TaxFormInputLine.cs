@@ -118,8 +118,9 @@ namespace ZenleRex.Graphics
             {
                 object val = CurrentTaxEngineMgr.GetData(this.TableName, this.ColumnName);
                 // A stored value that is not a double always shows "00" cents. The "Print" table
-                // is exempt.
-                if (!val.GetType().ToString().Equals("System.Double") && !TableName.Equals("Print"))
+                // is exempt, and so is a field not bound to a table yet (a slip page's prototype
+                // line, bound after it is cloned), whose lookup gives the string "0".
+                if (!val.GetType().ToString().Equals("System.Double") && !TableName.Equals("Print") && TableName.Length != 0)
                     noDecimalPrecision = true;
                 if (!double.TryParse(val.ToString(), out amount))
                     amount = 0.0;
