@@ -1,6 +1,3 @@
-using System;
-using System.Diagnostics;
-using System.IO;
 using Xunit;
 
 namespace ZenleRex.Tests
@@ -15,33 +12,11 @@ namespace ZenleRex.Tests
         [Fact]
         public void T4AmountTypedWithCents_KeepsItsCents()
         {
-            string home = Path.Combine(TestHome.Use(), "slip-amount");
-            Directory.CreateDirectory(Path.Combine(home, ".config"));
-            Directory.CreateDirectory(Path.Combine(home, "Documents"));
-            ProcessStartInfo start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "ElbeNor.dll"))
-            {
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true,
-                WorkingDirectory = home,
-            };
-            start.Environment["HOME"] = home;
-            string output;
-            using (Process program = Process.Start(start))
-            {
-                program.StandardInput.Write("action ToolBarNew:\naction NextClicked: _nextButton\n" +
-                    "type _firstName Ann\ntype _lastName Smith\ntype _sin1 046\ntype _sin2 454\ntype _sin3 286\n" +
-                    "type _dobYear 1980\nselect _dobMonth 4\nselect _dobDay 14\n" +
-                    "state radioForeignStatus1 on\naction RadioForeignStatus: radioForeignStatus1\naction NextClicked: _nextButton\n" +
-                    "select _resDec31List 8\naction ResidenceChanged: _resDec31List\n" +
-                    "type _streetNumb 10\ntype _streetName Main St\ntype _city Toronto\ntype _postalCode M5V2T6\nselect _provTerrList 8\n" +
-                    "action NextClicked: _nextButton\nselect _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\n" +
-                    "action okClicked:\naction NextClicked: _nextButton\naction FinishClicked: _finishButton\n" +
-                    "action TslipButton: _t4SlipBnt 2\ntype _fedTslipView#2 55000.50\n" +
-                    "fields _fedTslipView\nfields taxExplorerSummaryView\nquit\n");
-                program.StandardInput.Close();
-                output = program.StandardOutput.ReadToEnd();
-                program.WaitForExit();
-            }
+            string output = WindowJobTests.Run(WindowJobTests.WizardToMaritalStatus +
+                "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\n" +
+                "action okClicked:\naction NextClicked: _nextButton\naction FinishClicked: _finishButton\n" +
+                "action TslipButton: _t4SlipBnt 2\ntype _fedTslipView#2 55000.50\n" +
+                "fields _fedTslipView\nfields taxExplorerSummaryView\n");
 
             Assert.Contains("_fedTslipView#2: CustomTextField at {795, 198} \"55 000 50  \"", output);
             Assert.Contains("shows (#1): \"55 000 50  \" at {395, 38}", output);

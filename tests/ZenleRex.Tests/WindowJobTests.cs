@@ -13,7 +13,7 @@ namespace ZenleRex.Tests
     {
         // A new Ontario return through the quick-start wizard (single taxpayer), up to the
         // marital status page.
-        private const string WizardToMaritalStatus =
+        internal const string WizardToMaritalStatus =
             "action ToolBarNew:\naction NextClicked: _nextButton\n" +
             "type _firstName Ann\ntype _lastName Smith\ntype _sin1 046\ntype _sin2 454\ntype _sin3 286\n" +
             "type _dobYear 1980\nselect _dobMonth 4\nselect _dobDay 14\n" +
@@ -37,7 +37,7 @@ namespace ZenleRex.Tests
             return home;
         }
 
-        private static string Run(string events, string lang = "C.UTF-8")
+        internal static string Run(string events, string lang = "C.UTF-8")
         {
             string home = ProgramHome();
             ProcessStartInfo start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "ElbeNor.dll"))
