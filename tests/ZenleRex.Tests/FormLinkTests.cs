@@ -52,6 +52,34 @@ namespace ZenleRex.Tests
             Assert.Equal("T1Line104", key);
         }
 
+        // The T1 pages a province's return shows (its own copies put in by ReplaceFedForms as the
+        // main window does) carry the links of the federal pages they replace.
+        [Fact]
+        public void T1PagesOfAProvincesReturn_CarryTheFederalPagesLinks()
+        {
+            TaxEngineManager engine = NewReturn();
+            string[] Keys(ZenleRexProvForms provincial)
+            {
+                ZenleRexFedForms federal = new ZenleRexFedForms(engine, null, 800, 1100);
+                federal.InitForms();
+                provincial?.InitForms();
+                provincial?.ReplaceFedForms(federal);
+                return federal.FindForm("t1gen").TaxForms.SelectMany(file =>
+                {
+                    TaxComponentCollection page = new TaxComponentCollection();
+                    page.Initialize(Page(Path.GetDirectoryName(file), Path.GetFileName(file)), engine, -1);
+                    return page.Cast<TaxFormComponent>().Select(c => c.LinkedForm).Where(k => k.Length > 0);
+                }).OrderBy(k => k).ToArray();
+            }
+
+            string[] federalKeys = Keys(null);
+            Assert.Contains("T1Line104", federalKeys);
+            Assert.Equal(federalKeys, Keys(new ZenleRexOnForms(engine, null, 800, 1100)));
+            Assert.Equal(federalKeys, Keys(new ZenleRexQCForms(engine, null, 800, 1100)));
+            Assert.Equal(federalKeys, Keys(new ZenleRexBCForms(engine, null, 800, 1100)));
+            Assert.Equal(federalKeys, Keys(new ZenleRexNWTForms(engine, null, 800, 1100)));
+        }
+
         [Fact]
         public void T2222Trips_TypedOnTheirRows_GoToLine25500()
         {
