@@ -116,6 +116,25 @@ namespace ZenleRex.Tests
             Assert.Single(forms.FormList);
         }
 
+        // The RL-3 box that its page shows as interest is the one the Quebec processor adds to
+        // TP-1 line 130 (box B is the taxable amount of dividends, which line 128 works out from
+        // boxes A1 and A2).
+        [Fact]
+        public void RL3InterestBox_GoesToTP1Line130()
+        {
+            TestHome.Use();
+            ZenleRex.TSlipDefinitions.ResourceNameSpace = MainWindow.assemblyName;
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Québec");
+            new QuebecTaxProcessor(engine, engine.ID, true);
+            string[,] rl3 = ZenleRex.TSlipDefinitions.RL3Def;
+            int box = Enumerable.Range(1, rl3.GetLength(0) - 1).Single(i => rl3[i, 0] == "Interest from Canadian sources");
+
+            engine.SetData("RL3", rl3[box, 3], 0, 1000.0);
+
+            Assert.Equal(1000.0, engine.GetValue("TP_D", "Line130"), 2);
+        }
+
         [Fact]
         public void SummaryPrintedAlone_ReadsItsOwnPages()
         {
