@@ -52,6 +52,34 @@ namespace ZenleRex.Tests
             Assert.Equal("T1Line104", key);
         }
 
+        // The T1 pages a province's return shows (its own copies put in by ReplaceFedForms as the
+        // main window does) carry the links of the federal pages they replace.
+        [Fact]
+        public void T1PagesOfAProvincesReturn_CarryTheFederalPagesLinks()
+        {
+            TaxEngineManager engine = NewReturn();
+            string[] Keys(ZenleRexProvForms provincial)
+            {
+                ZenleRexFedForms federal = new ZenleRexFedForms(engine, null, 800, 1100);
+                federal.InitForms();
+                provincial?.InitForms();
+                provincial?.ReplaceFedForms(federal);
+                return federal.FindForm("t1gen").TaxForms.SelectMany(file =>
+                {
+                    TaxComponentCollection page = new TaxComponentCollection();
+                    page.Initialize(Page(Path.GetDirectoryName(file), Path.GetFileName(file)), engine, -1);
+                    return page.Cast<TaxFormComponent>().Select(c => c.LinkedForm).Where(k => k.Length > 0);
+                }).OrderBy(k => k).ToArray();
+            }
+
+            string[] federalKeys = Keys(null);
+            Assert.Contains("T1Line104", federalKeys);
+            Assert.Equal(federalKeys, Keys(new ZenleRexOnForms(engine, null, 800, 1100)));
+            Assert.Equal(federalKeys, Keys(new ZenleRexQCForms(engine, null, 800, 1100)));
+            Assert.Equal(federalKeys, Keys(new ZenleRexBCForms(engine, null, 800, 1100)));
+            Assert.Equal(federalKeys, Keys(new ZenleRexNWTForms(engine, null, 800, 1100)));
+        }
+
         [Fact]
         public void T2222Trips_TypedOnTheirRows_GoToLine25500()
         {
@@ -86,6 +114,25 @@ namespace ZenleRex.Tests
             ZenleRexDynamicFormMgr forms = new ZenleRexDynamicFormMgr(engine, true);
             ZenleRex.TSlipDefinitions.AddTslipDisplayInfo(forms, engine, "RL" + ZenleRex.RLslip.RL3, 0);
             Assert.Single(forms.FormList);
+        }
+
+        // The RL-3 box that its page shows as interest is the one the Quebec processor adds to
+        // TP-1 line 130 (box B is the taxable amount of dividends, which line 128 works out from
+        // boxes A1 and A2).
+        [Fact]
+        public void RL3InterestBox_GoesToTP1Line130()
+        {
+            TestHome.Use();
+            ZenleRex.TSlipDefinitions.ResourceNameSpace = MainWindow.assemblyName;
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Québec");
+            new QuebecTaxProcessor(engine, engine.ID, true);
+            string[,] rl3 = ZenleRex.TSlipDefinitions.RL3Def;
+            int box = Enumerable.Range(1, rl3.GetLength(0) - 1).Single(i => rl3[i, 0] == "Interest from Canadian sources");
+
+            engine.SetData("RL3", rl3[box, 3], 0, 1000.0);
+
+            Assert.Equal(1000.0, engine.GetValue("TP_D", "Line130"), 2);
         }
 
         [Fact]
