@@ -105,7 +105,8 @@ namespace AppKit
 
     public class NSGraphicsContext : NSObject
     {
-        public static NSGraphicsContext CurrentContext { get; set; }
+        // The application's window context is current outside a print run, as on macOS.
+        public static NSGraphicsContext CurrentContext { get; set; } = new NSGraphicsContext();
         public CGContext GraphicsPort { get; } = new CGContext();
         public bool IsDrawingToScreen { get; set; } = true;
         public static void GlobalSaveGraphicsState() => CurrentContext?.GraphicsPort.SaveState();
