@@ -131,9 +131,12 @@ namespace ElbeNor
 				if (ProvinceIndex (taxEngine.GetString ("UserInfo", "ResDec31")) != _resDec31List.IndexOfSelectedItem) {
 					taxEngine.SetData ("UserInfo", "ResDec31", 0, prov);
 					// A Québec residence also needs the Quebec database, as the spouse's linked
-					// return gets it (WizardMaritalStatus): the spouse's processor reads it.
+					// return gets it (WizardMaritalStatus): the spouse's processor reads it. Any
+					// other province has none, as when its return is opened.
 					if (prov.Equals ("Québec"))
 						taxEngine.AddQuebecDB ();
+					else
+						((TaxDatabase) taxEngine.DataCache).ProvincialDataDb = null;
 					if (RequireRefresh != null)
 						RequireRefresh (this);
 				}
