@@ -107,7 +107,6 @@ namespace ZenleRex
 						}
 					}
 					if (form != null && !found) {
-						form.changed = true;
 						federalForms.RemoveForm(form.name);
 					}
 				}
@@ -140,7 +139,6 @@ namespace ZenleRex
                     }
                     if (form != null && !found)
                     {
-                        form.changed = true;
                         provincialForms.RemoveForm(form.name);
                     }
                 }
