@@ -18,7 +18,7 @@ namespace ZenleRex
 		}	
 
 		/// <summary>
-		/// Adds every needed form that is not loaded yet and marks it changed; each name is added
+		/// Adds every needed form that is not loaded yet; each name is added
 		/// once, on its first matching form.
 		/// </summary>
 		public void OpenUsedForms(ZenleRexForms federalForms, ZenleRexForms provincialForms)
@@ -32,7 +32,6 @@ namespace ZenleRex
                 {
                     if (j != null && !j.loaded && j.name.Equals(i))
                     {
-                        j.changed = true;
                         federalForms.AddForm(i);
                         break;// found it continue with next form in taxForm.PrintForms
                     }
@@ -73,7 +72,6 @@ namespace ZenleRex
                     ZenleRexForm k = forms[j];
                     if (k != null && !k.loaded && k.name.Equals(i))
                     {
-                        k.changed = true;
                         provincialForms.AddForm(i);
                         break;
                     }
