@@ -200,6 +200,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnL303L3 = new DataColumn("L303L3", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL303L3);
                 base.Columns.Add(new DataColumn("L5110ov", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L305DB", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("L305NI", typeof(double), null, MappingType.Element));
             }
             public FS5Row NewFS5Row() { return ((FS5Row)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FS5Row(builder); }

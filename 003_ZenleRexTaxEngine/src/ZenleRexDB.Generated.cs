@@ -683,7 +683,11 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "infdesc");
                 ZenleRexDB.AddColumns(this, typeof(double), "Fitn", "Art", "Adp_p", "FWS_2", "PWS_4", "FWS_6", "L6836", "inc", "TuiTr_p", "Adp", "TuiTr");
                 ZenleRexDB.AddColumns(this, typeof(double), "FWS_4", "med", "medP", "QC275", "TuiTr_p2", "medA", "medV");
-                ZenleRexDB.AddColumns(this, typeof(double), "medM", "medO", "FWS_2Over", "FWS_4Over", "PWS_2", "PWS_2Over", "PWS_4Over", "PWS_6");
+                ZenleRexDB.AddColumns(this, typeof(double), "medM", "medO");
+                ZenleRexDB.AddColumns(this, typeof(string), "FWS_2Over", "FWS_4Over");
+                ZenleRexDB.AddColumns(this, typeof(double), "PWS_2");
+                ZenleRexDB.AddColumns(this, typeof(string), "PWS_2Over", "PWS_4Over");
+                ZenleRexDB.AddColumns(this, typeof(double), "PWS_6");
                 ZenleRexDB.AddColumns(this, typeof(string), "claim", "MedClm", "TuiTr_pCl", "TuiTrCl", "IncNil", "medAov");
             }
         }
@@ -1741,6 +1745,8 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(string), "L305FN", "L305LN", "L305sin", "mstatus", "L305IF", "L305name", "L305year", "L305RL", "L305AD1", "L305AD2", "mstatus2");
                 ZenleRexDB.AddColumns(this, typeof(string), "L5109ov");
                 ZenleRexDB.AddColumns(this, typeof(string), "L5110ov");
+                ZenleRexDB.AddColumns(this, typeof(string), "L305DB");
+                ZenleRexDB.AddColumns(this, typeof(double), "L305NI");
             }
         }
         [Serializable]
