@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Xunit;
 using ZenleRex;
 using ZenleRex.TaxEngine;
@@ -34,6 +36,26 @@ namespace ZenleRex.Tests
             Assert.True(reopened[0].transfer.fedLine2Over);
             Assert.True(reopened[0].transfer.provLine4Over);
             Assert.False(reopened[0].transfer.fedLine4Over);
+        }
+
+        // Dependants dialog, child care expenses: the weeks at a boarding school given with an
+        // expense are read back when the dialog is opened again, so its next OK keeps them.
+        [Fact]
+        public void ChildCareExpense_BoardingWeeks_KeptThroughTheNextOK()
+        {
+            string file = Path.Combine(TestHome.Use(), "program", "Documents", "board-" + Guid.NewGuid().ToString("N") + ".25t");
+            WindowJobTests.Run(WindowJobTests.WizardToMaritalStatus +
+                "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\naction okClicked:\n" +
+                "action NextClicked: _nextButton\naction FinishClicked: _finishButton\n" +
+                "action ToolBarDependants:\naction AddBnt:\ntype _depFirstName Mia\ntype _depLastName Smith\naction DepOKBnt:\n" +
+                "action ChildCareExp: _childCareExpBnt\naction ExpAdd: _expAddBnt\ntype _expAddOrg Hill School\n" +
+                "type _expAddExp 3000\ntype _expAddBoard 4\naction ExpAddOK:\naction ExpClose:\naction OKPressed:\n" +
+                "action ToolBarDependants:\naction OKPressed:\npanel " + file + "\naction MenuFile: 4\n");
+
+            SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
+            driver.Open();
+            TaxEngineManager engine = new TaxEngineManager(driver, driver.ListUsers(null)[0]);
+            Assert.Equal(4.0, engine.GetValue("DependExp", "board", 1));
         }
     }
 }
