@@ -204,7 +204,7 @@ namespace ZenleRex.TaxEngine2024
         {
             try
             {
-                return dt.Rows[0][columnName];
+                return dt.Rows[0].IsNull(columnName) ? NullValue(dt, columnName) : dt.Rows[0][columnName];
             }
             catch (Exception)
             {
