@@ -2329,7 +2329,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnlname);
                 this.columndob = new DataColumn("dob", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columndob);
-                this.columnboard = new DataColumn("board", typeof(double), null, MappingType.Element);
+                this.columnboard = new DataColumn("board", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnboard);
                 this.columnexp_fedT = new DataColumn("exp_fedT", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnexp_fedT);
@@ -2370,9 +2370,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableDependExp.dobColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableDependExp.dobColumn] = value; }
             }
-            public double board {
-                get { try { return ((double)(this[this.tableDependExp.boardColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableDependExp.boardColumn) || (((double)(this[this.tableDependExp.boardColumn])) != value))) { this[this.tableDependExp.boardColumn] = value; } }
+            public int board {
+                get { try { return ((int)(this[this.tableDependExp.boardColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { if ((this.IsNull(this.tableDependExp.boardColumn) || (((int)(this[this.tableDependExp.boardColumn])) != value))) { this[this.tableDependExp.boardColumn] = value; } }
             }
             public double exp_fedT {
                 get { try { return ((double)(this[this.tableDependExp.exp_fedTColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
@@ -2450,7 +2450,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnfname);
                 this.columnexp_fedT = new DataColumn("exp_fedT", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnexp_fedT);
-                this.columnboard = new DataColumn("board", typeof(double), null, MappingType.Element);
+                this.columnboard = new DataColumn("board", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnboard);
                 this.columndob = new DataColumn("dob", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columndob);
@@ -2475,9 +2475,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((double)(this[this.tableDepExpDspl.exp_fedTColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
                 set { if ((this.IsNull(this.tableDepExpDspl.exp_fedTColumn) || (((double)(this[this.tableDepExpDspl.exp_fedTColumn])) != value))) { this[this.tableDepExpDspl.exp_fedTColumn] = value; } }
             }
-            public double board {
-                get { try { return ((double)(this[this.tableDepExpDspl.boardColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableDepExpDspl.boardColumn) || (((double)(this[this.tableDepExpDspl.boardColumn])) != value))) { this[this.tableDepExpDspl.boardColumn] = value; } }
+            public int board {
+                get { try { return ((int)(this[this.tableDepExpDspl.boardColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { if ((this.IsNull(this.tableDepExpDspl.boardColumn) || (((int)(this[this.tableDepExpDspl.boardColumn])) != value))) { this[this.tableDepExpDspl.boardColumn] = value; } }
             }
             public string dob {
                 get { try { return ((string)(this[this.tableDepExpDspl.dobColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }

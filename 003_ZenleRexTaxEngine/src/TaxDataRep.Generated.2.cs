@@ -8515,7 +8515,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnOld121);
                 this.columnL121S = new DataColumn("L121S", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnL121S);
-                this.columnL5529 = new DataColumn("L5529", typeof(double), null, MappingType.Element);
+                this.columnL5529 = new DataColumn("L5529", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnL5529);
                 this.columnL5029 = new DataColumn("L5029", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnL5029);
@@ -8893,9 +8893,9 @@ namespace ZenleRex.TaxEngine {
                 get { try { return ((string)(this[this.tableNETFILE.L121SColumn])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
                 set { this[this.tableNETFILE.L121SColumn] = value; }
             }
-            public double L5529 {
-                get { try { return ((double)(this[this.tableNETFILE.L5529Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-                set { if ((this.IsNull(this.tableNETFILE.L5529Column) || (((double)(this[this.tableNETFILE.L5529Column])) != value))) { this[this.tableNETFILE.L5529Column] = value; } }
+            public int L5529 {
+                get { try { return ((int)(this[this.tableNETFILE.L5529Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+                set { if ((this.IsNull(this.tableNETFILE.L5529Column) || (((int)(this[this.tableNETFILE.L5529Column])) != value))) { this[this.tableNETFILE.L5529Column] = value; } }
             }
             public double L5029 {
                 get { try { return ((double)(this[this.tableNETFILE.L5029Column])); } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }

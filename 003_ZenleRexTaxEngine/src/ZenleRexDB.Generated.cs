@@ -723,7 +723,8 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 ZenleRexDB.AddColumns(this, typeof(int), "SIN");
                 ZenleRexDB.AddColumns(this, typeof(int), "Seq");
-                ZenleRexDB.AddColumns(this, typeof(double), "exp", "exp_qcT", "board", "exp_fedT", "exp_fed", "exp_qc");
+                ZenleRexDB.AddColumns(this, typeof(double), "exp", "exp_qcT", "exp_fedT", "exp_fed", "exp_qc");
+                ZenleRexDB.AddColumns(this, typeof(int), "board");
                 ZenleRexDB.AddColumns(this, typeof(string), "fname", "prov", "lname", "dob");
             }
         }
@@ -3404,7 +3405,8 @@ namespace ZenleRex.TaxEngine {
                 ZenleRexDB.AddColumns(this, typeof(double), "L5345", "L5347", "L5507", "L5344", "L6089", "L9907", "L9917", "L5773", "L5031", "L308", "L310", "L5032");
                 ZenleRexDB.AddColumns(this, typeof(double), "L9922", "L9914", "L6326", "L8001", "L5351", "L5330", "L5034", "L5033", "L5033P", "L5034P", "L371", "L52080");
                 ZenleRexDB.AddColumns(this, typeof(double), "L9909", "L9910", "L9912", "L9911", "L5554", "L5478", "L5030", "L5540", "L5349", "L5350", "L9913");
-                ZenleRexDB.AddColumns(this, typeof(double), "L5230_1", "L5230_2", "L5230_3", "L5347_1", "L5347_2", "L9919", "L9909_1", "L9909_2", "Old121", "L5529", "L5029");
+                ZenleRexDB.AddColumns(this, typeof(double), "L5230_1", "L5230_2", "L5230_3", "L5347_1", "L5347_2", "L9919", "L9909_1", "L9909_2", "Old121", "L5029");
+                ZenleRexDB.AddColumns(this, typeof(int), "L5529");
                 ZenleRexDB.AddColumns(this, typeof(double), "L5028", "L5027", "Line312", "L5026", "L9972", "L9971", "L53650", "L50341", "L50331", "L373", "L399", "L5555");
                 ZenleRexDB.AddColumns(this, typeof(double), "L5532_1", "L5532", "L5122", "L5123", "L5479", "L260TOSI", "L5345_1", "L5345_2");
                 ZenleRexDB.AddColumns(this, typeof(double), "L488", "DTchg", "Device", "Not1stRet");

@@ -55,7 +55,7 @@ namespace ZenleRex.Tests
             SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
             driver.Open();
             TaxEngineManager engine = new TaxEngineManager(driver, driver.ListUsers(null)[0]);
-            Assert.Equal(4.0, engine.GetValue("DependExp", "board", 1));
+            Assert.Equal(4, engine.GetNumber("DependExp", "board", 1));
         }
     }
 }

@@ -829,7 +829,7 @@ namespace ElbeNor
 			if (claimEligibleDep.State == NSCellStateValue.On)
 			{
 					String	MarStatus = taxEngine.GetString("UserInfo", "MaritalStatus");
-					int	Has_No_F48 = (int)taxEngine.GetValue("NETFILE", "L5529"); // no schedule 48
+					int	Has_No_F48 = taxEngine.GetInt("NETFILE", "L5529"); // no schedule 48
 
 				
 					// A married or common-law filer ("1" or "2") may not claim an eligible

@@ -278,7 +278,7 @@ namespace ZenleRex
                         if (exp != 0)
                         {
                             string prov =  taxEngine.GetString(det, det.provColumn, seq);
-                            int    board=  (int)taxEngine.GetValue(det, det.boardColumn, seq);
+                            int    board=  taxEngine.GetNumber(det, det.boardColumn, seq);
                             ChildInfos[i].Expenses.Add(new ChildCareExp(seq, prov, board, exp, exp_qc, exp_fed));
                         }
                     }

@@ -180,7 +180,7 @@ namespace ZenleRex
                 }
 
                 string maritalStatus = taxEngine.GetString("UserInfo", "MaritalStatus");
-                int L5529 = (int)taxEngine.GetValue("NETFILE", "L5529");
+                int L5529 = taxEngine.GetInt("NETFILE", "L5529");
                 if (maritalStatus.Equals("1") || maritalStatus.Equals("2"))
                 {
                     if (L5529 != 1)
