@@ -564,6 +564,12 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP78";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "Line6", "Line9", "Line10", "Line12", "Line17", "Line19", "Line34", "Line38", "Line39", "Line41", "Line42", "L34_5_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "L34_5_2", "L34_5_3", "L34_6_1", "L34_6_2", "L34_6_3", "L34_7_1", "L34_7_2", "L34_7_3", "L34_10_1", "L34_10_2", "L34_10_3", "A51");
+                ZenleRexDB.AddColumns(this, typeof(double), "A52", "A53", "A54", "A51_1", "A52_1", "A53_1", "A54_1", "A51_2", "A52_2", "A53_2", "A54_2", "A61");
+                ZenleRexDB.AddColumns(this, typeof(double), "A62", "A63", "A64", "A71", "A72", "A73", "A74", "A81", "A82", "A83", "A84", "A9T");
+                ZenleRexDB.AddColumns(this, typeof(double), "A101", "A102", "A103", "A104");
+                ZenleRexDB.AddColumns(this, typeof(string), "Adrs1", "Q23", "A6_7Ov");
                 this.EndInit();
             }
             

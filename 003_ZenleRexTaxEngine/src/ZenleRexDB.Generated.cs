@@ -4930,6 +4930,8 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "QC_NETFILE";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(string), "L981E");
+                ZenleRexDB.AddColumns(this, typeof(double), "L390_2", "Line51T", "Line101_3", "SP_ForInc", "L390_3");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -12791,6 +12793,12 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP_B";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(string), "L33_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line1_6", "Line41N", "Line42N", "L36_1", "Line22", "Line2_9", "Line20", "Line48", "Line27", "Line41", "Line50", "Line2_8");
+                ZenleRexDB.AddColumns(this, typeof(double), "L36_3", "Line42", "Line60", "Line46", "Line15", "Line62", "Line10", "Line32", "Line64", "Line28", "Line1_8", "Line2_3");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line1_2", "Line37", "Line1_9", "Line2_7", "Line45", "Line31", "Line1_7", "Line2_6", "Line39", "Line12", "Line33", "Line36N");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line69", "Line66", "Line34", "Line40", "Line16", "Line21_1", "Line67", "Line30", "Line2_4", "Line1_1", "Line47", "Line23");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line46N", "Line44", "Line2_2", "Line18", "Line2_1", "Line2_5", "Line36", "Line62N", "Line1_5", "Line43", "L36_4");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -13041,6 +13049,13 @@ namespace ZenleRex.TaxEngine {
                 this.BeginInit();
                 this.InitClass();
                 ZenleRexDB.AddColumns(this, typeof(double), "Line102_1", "Line130_1", "Line130_3", "Line148", "Line205_1", "Line231_1", "Line231_4", "Line241_1", "Line287_1", "Line287_2", "Line287_4", "Line293_1", "Line397_1");
+                ZenleRexDB.AddColumns(this, typeof(string), "AuthNum", "SN", "StCpRR", "Line31", "Line52N", "Line3901", "L401A", "Line437_1");
+                ZenleRexDB.AddColumns(this, typeof(int), "L2111", "L2112", "Line106", "Line149", "Line153", "Line206", "Line224", "Line248_1", "Line277", "Line286", "Line289C", "Line442");
+                ZenleRexDB.AddColumns(this, typeof(int), "Line449N", "L4811", "L4812", "L4813");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line96", "Line96_1", "Line98_1", "Line101", "Line102", "Line105", "Line107", "Line169", "Line130", "Line168", "Line136", "Line165");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line205", "Line215", "Line225", "Line231", "Line241", "Line245", "Line246", "Line248", "Line248N", "Line287", "Line289T", "Line293");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line367", "Line377", "Line377_1", "Line388", "Line389", "Line393", "Line395", "Line396", "Line397", "Line398", "Line398_1", "Line399");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line401", "Line438", "Line452", "Line463", "Line465", "Line466", "Line468", "Line470", "Line474", "Line478", "Line475", "Line479");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -13441,6 +13456,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP_D_Y1";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "Line434");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -14030,6 +14046,10 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP_E";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(string), "E4092");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line22", "Line31", "Line21", "Line412", "Line12", "Line406", "Line29", "Line27", "Line413", "Line13", "Line17", "Line29_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line11", "Line16", "Line401", "Line14", "Line30", "Line18_1", "Line24", "Line23", "Line26", "Line60", "Line18", "Line15");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line25", "Line10", "Line26_1", "Line27_1", "Line28_1", "Line405", "Line32", "Line28");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -14159,6 +14179,16 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP_G";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "Line12Fv", "Line12Md", "Line12Na", "Line12Y", "Line12A", "Line12B", "Line12C", "Line12T", "Line12", "Line16_1", "Line21", "Line22");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line30", "Line34", "Line36", "Line38", "Line40", "Line44", "Line46", "Line50", "Line54", "Line60", "Line68", "Line77");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line80", "Line84", "Line88", "Line94", "Line94_1", "Line94_2", "Line94_3", "Line94_4", "Line94_5", "Line94_6", "Line94_7", "Line98");
+                ZenleRexDB.AddColumns(this, typeof(double), "GC01", "GC02", "GC03", "GC04", "L201_1_1", "L203", "L206", "L207_1", "L207_4", "L208", "Line100", "Line100_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line101", "Line102", "Line102_1", "Line103", "Line104", "Line104_1", "Line104_2", "Line104_3", "Line104_4", "Line105", "Line106", "Line106_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line106_2", "Line106_3", "Line106_4", "Line106_5", "Line106_6", "Line106_7", "Line106_8", "Line106_9", "Line107", "Line107_1", "Line107_2", "Line107_3");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line108", "Line137", "Line138", "Line220", "Line222", "Line223", "Line224", "Line228", "Line230", "Line234", "Line235_1", "Line235");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line236", "Line238", "Line240", "Line242", "Line244", "Line246", "Line248", "Line252", "Line256", "Line258", "Line260", "Line262");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line264", "Line266", "Line268", "Line270", "Line272", "Line276", "Line280", "Line282", "Line286", "Line288", "Line290", "Line292");
+                ZenleRexDB.AddColumns(this, typeof(string), "L105Disp");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -14498,6 +14528,20 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP_H";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(string), "L64F_1", "L64T_1", "L66F_1", "L66T_1", "L10_1a", "L10_1b", "L68F_1", "L12_1a", "L68T_1", "L12_1b", "L74", "L76");
+                ZenleRexDB.AddColumns(this, typeof(string), "L78", "L80", "L10_2a", "L10_2b", "L12_2a", "L12_2b", "L34_1", "L36_1", "L38_1", "L34_2", "L36_2", "L38_2");
+                ZenleRexDB.AddColumns(this, typeof(string), "L100_1a", "L100_1b", "L102_1a", "L102_1b", "L52Ov_2", "L100_2a", "L100_2b", "L102_2a", "L102_2b", "L124_1", "L126_1", "L128_1");
+                ZenleRexDB.AddColumns(this, typeof(string), "L124_2", "L126_2", "L128_2", "L410_1a", "L410_1b", "L412_1a", "L412_1b", "L410_2a", "L410_2b", "L412_2a", "L412_2b", "L434_1");
+                ZenleRexDB.AddColumns(this, typeof(string), "L436_1", "L438_1", "L434_2", "L436_2", "L438_2");
+                ZenleRexDB.AddColumns(this, typeof(int), "L64N_1", "L64_1", "L66N_1", "L66_1", "L68N_1", "L68_1", "L24N_1", "L24_1", "L26N_1", "L26_1", "L28N_1", "L28_1");
+                ZenleRexDB.AddColumns(this, typeof(int), "L24N_2", "L24_2", "L26N_2", "L26_2", "L28N_2", "L28_2", "L114N_1", "L114_1", "L116N_1", "L116_1", "L118N_1", "L118_1");
+                ZenleRexDB.AddColumns(this, typeof(int), "L114N_2", "L114_2", "L116N_2", "L116_2", "L118N_2", "L118_2", "L424N_1", "L424_1", "L426N_1", "L426_1", "L428N_1", "L428_1");
+                ZenleRexDB.AddColumns(this, typeof(int), "L424N_2", "L424_2", "L426N_2", "L426_2", "L428N_2", "L428_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line41_1", "Line41N_1", "Line43_1", "Line44_1", "Line46_1", "Line47_1", "Line48_1", "Line49_1", "Line51_1", "Line52_1", "Line54_1", "Line41_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line41N_2", "Line43_2", "Line44_2", "Line46_2", "Line47_2", "Line48_2", "Line49_2", "Line51_2", "Line52_2", "Line54_2", "Line265", "Line267");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line268", "Line131_1", "Line133_1", "Line134_1", "Line136_1", "Line137_1", "Line138_1", "Line139_1", "Line141_1", "Line142_1", "Line144_1", "Line131_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line133_2", "Line134_2", "Line136_2", "Line137_2", "Line138_2", "Line139_2", "Line141_2", "Line142_2", "Line144_2", "Line365", "Line451_1", "Line453_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line451_2", "Line453_2", "Line454");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -14795,6 +14839,11 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP_J";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(int), "L01");
+                ZenleRexDB.AddColumns(this, typeof(string), "L02", "L03", "L04", "J2A1", "J2B1", "J2C1");
+                ZenleRexDB.AddColumns(this, typeof(double), "J2A2", "J2B2", "J2C2", "Line10", "Line11", "Line12", "Line13", "Line14", "Line15", "Line16", "Line17", "Line18");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line19", "Line20", "Line21", "Line22_2", "Line22_3", "Line22_4", "Line22_5", "Line22_6", "Line22_7", "Line22", "Line24", "Line75");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line89_1");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -15080,6 +15129,8 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP_J_2";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "Line10", "Line11", "Line12", "Line13", "Line14", "Line15", "Line16", "Line17", "Line18", "Line19", "Line20", "Line21");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line22_2", "Line22_3", "Line22_4", "Line22_5", "Line22_6", "Line22_7", "Line22");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -15216,6 +15267,9 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP_K";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(int), "Line60", "Line61", "Line62", "Line74", "Line75", "Line76");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line77", "L771", "Line78", "L781", "Line79", "L791", "Line80", "L801", "Line81", "L811", "Line82", "L821");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line83", "L831", "Line88_1", "Line88_2", "Line95_1", "Line95_2");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -15501,6 +15555,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP_P";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(string), "AdpElg", "Line5");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -15541,6 +15596,11 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP_P1";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(string), "Line74_1_1", "Line75_1_2", "Line74_2_1", "Line75_2_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line84_2_2", "Line66_2_2", "Line87_1_2", "Line80_2_2", "Line76_2_2", "Line82_2_1", "Line64_2_1", "Line72_2_2", "Line64_2_2", "Line76_1_2", "Line68_2_1", "Line84_1_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line84_1_2", "Line70_1_1", "Line83_2_2", "Line66_1_2", "Line80_1_2", "Line72_1_1", "Line78_1_1", "Line87_2_2", "Line66_1_1", "Line66_2_1", "Line78_2_1", "Line64_1_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line70_1_2", "Line68_1_2", "Line80_1_1", "Line83_1_1", "Line83_2_1", "Line72_1_2", "Line80_2_1", "Line70_2_1", "Line83_1_2", "Line76_2_1", "Line72_2_1", "Line82_2_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line82_1_1", "Line68_1_1", "Line78_1_2", "Line70_2_2", "Line64_1_1", "Line68_2_2", "Line84_2_1", "Line82_1_2", "Line78_2_2");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -15612,6 +15672,10 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP_R";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(string), "L4391");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line14", "Line30", "Line24", "Line22", "Line34P", "Line20", "Line38", "Line12", "Line33", "Line26", "Line13N", "Line42");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line44", "Line14d", "Line18", "Line13", "Line36", "Line35", "Line10", "Line34", "Line40", "Line32", "Line11", "Line16");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line33N", "Line37");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -15733,6 +15797,10 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP_T";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(string), "T4061", "T4062");
+                ZenleRexDB.AddColumns(this, typeof(double), "T54", "Line45", "Line44_1", "Line39", "Line66", "Line40_6", "Line41", "Line40_7", "T66", "Line50", "Line51", "Line54");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line52", "Line47", "Line42", "Line60", "Line52_1", "T51", "Line56", "Line62", "T58", "Line53", "Line43", "Line58");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line37");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -16629,6 +16697,9 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP1086_23_12_ap";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "Amt_T");
+                ZenleRexDB.AddColumns(this, typeof(string), "TVQ_1", "TVQ_2", "TVQ_3", "TVQ_4", "TVQ_5", "TVQ_6", "TVQ_7", "TVQ_8");
+                ZenleRexDB.AddColumns(this, typeof(int), "V900");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -17896,6 +17967,13 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP776_42";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "L1", "L8", "L8_1", "L10", "L18", "L21", "L22", "L23", "L29", "L24", "L26", "L26_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "L26_4", "L36", "L27", "L30", "L32", "L34", "L40", "L42", "L43", "L47", "L47_1", "L47_10");
+                ZenleRexDB.AddColumns(this, typeof(double), "L47_2", "L48", "L48_1", "L48_2", "L51", "L52", "L56", "L58", "L59", "L60", "L61", "L63");
+                ZenleRexDB.AddColumns(this, typeof(double), "L86", "L87", "L88", "L97", "L101", "L102", "L104", "L109", "L117", "L119", "L127", "L146_3");
+                ZenleRexDB.AddColumns(this, typeof(double), "L146_4", "L157", "L157_2", "L157_3", "L157_4", "L157_7", "L157_11", "L159_5", "L159_6", "L171_3", "L171_4", "L171_5");
+                ZenleRexDB.AddColumns(this, typeof(double), "L171_8", "L171_9", "L171_10", "L171_11", "L171_12", "L171_13", "L171_14", "L171_15", "L171_16", "L184_1", "L184_3", "L209_3");
+                ZenleRexDB.AddColumns(this, typeof(double), "L250", "L251", "L252", "L254", "L255", "L257", "L258");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -18452,6 +18530,11 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TP80P3";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "L317_1", "L317_2", "L330", "L401_5", "L401_5_1", "L401_5_2", "L401_8", "L401_10", "L411_5", "L411_5_1", "L411_5_2", "L411_8");
+                ZenleRexDB.AddColumns(this, typeof(double), "L411_10", "L421_5", "L421_5_1", "L421_5_2", "L421_8", "L421_10", "L431_5", "L431_5_1", "L431_5_2", "L431_8", "L431_10", "L441_5");
+                ZenleRexDB.AddColumns(this, typeof(double), "L441_5_1", "L441_5_2", "L441_8", "L441_10", "L451_5", "L451_5_1", "L451_5_2", "L451_8", "L451_10", "L461_5", "L461_5_1", "L461_5_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "L461_8", "L461_10", "L471_5", "L471_5_1", "L471_5_2", "L471_8", "L471_10", "L481_5", "L481_5_1", "L481_5_2", "L481_8", "L481_10");
+                ZenleRexDB.AddColumns(this, typeof(double), "L457", "L460", "L470", "L472", "L474", "L476", "L490");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
