@@ -552,6 +552,9 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T776P1";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(string), "IndCode", "name");
+                ZenleRexDB.AddColumns(this, typeof(double), "L9946", "L9366", "L9365", "L9367", "L8140", "L8141", "L8299", "L9949_1", "L9949", "Lb", "L9369", "Lc");
+                ZenleRexDB.AddColumns(this, typeof(double), "Sub1", "Sub2", "Sub3", "Ld", "Ld_1", "L8299N", "L9946N", "P1Shr", "P2Shr", "P3Shr", "P4Shr");
                 this.EndInit();
             }
             

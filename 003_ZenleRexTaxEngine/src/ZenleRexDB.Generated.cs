@@ -9881,6 +9881,9 @@ namespace ZenleRex.TaxEngine {
                 this.BeginInit();
                 this.InitClass();
                 ZenleRexDB.AddColumns(this, typeof(double), "L8000", "L8000B", "L8000P", "L8230_2", "OInc");
+                ZenleRexDB.AddColumns(this, typeof(string), "name", "Part1", "Part2");
+                ZenleRexDB.AddColumns(this, typeof(double), "Lb3", "Lc1", "Lciv", "LD", "Ldiv", "LF1", "LF", "LH", "L8299", "L8299N", "L8299I", "L8299K");
+                ZenleRexDB.AddColumns(this, typeof(double), "L8450T", "L8518", "L8519", "L9270T", "L9936", "L9368", "L9369", "L9369N", "OInc1", "OIncP1", "RTot", "L8963");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -10312,6 +10315,16 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T2124P3";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "A31", "A32", "A33", "A34", "A35", "A36", "A37", "A38", "A39", "A310", "A41", "A42");
+                ZenleRexDB.AddColumns(this, typeof(double), "A43", "A44", "A45", "A46", "A47", "A48", "A49", "A410", "A51", "A52", "A53", "A54");
+                ZenleRexDB.AddColumns(this, typeof(double), "A55", "A56", "A57", "A58", "A59", "A510", "A61", "A62", "A63", "A64", "A65", "A66");
+                ZenleRexDB.AddColumns(this, typeof(double), "A67", "A68", "A69", "A610", "A71", "A72", "A73", "A74", "A75", "A76", "A77", "A78");
+                ZenleRexDB.AddColumns(this, typeof(double), "A79", "A710", "A71_1", "A72_1", "A73_1", "A74_1", "A75_1", "A76_1", "A77_1", "A78_1", "A79_1", "A710_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "A81", "A82", "A83", "A84", "A85", "A86", "A87", "A88", "A89", "A810", "A81_1", "A82_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "A83_1", "A84_1", "A85_1", "A86_1", "A87_1", "A88_1", "A89_1", "A810_1", "A101", "A102", "A103", "A104");
+                ZenleRexDB.AddColumns(this, typeof(double), "A105", "A106", "A107", "A108", "A109", "A1010", "B51", "B52", "B53", "B54", "B55", "B56");
+                ZenleRexDB.AddColumns(this, typeof(double), "C51", "C52", "C53", "C54", "D51", "D52", "D53", "E51", "E52", "E53", "L9925", "L9927");
+                ZenleRexDB.AddColumns(this, typeof(double), "L9926", "L9928");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -10501,6 +10514,12 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T2124P3_1";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "A11_DS", "A12_DS", "A13_DS", "A14_DS", "A15_DS", "A16_DS", "A17_DS", "A18_DS", "A19_DS", "A110_DS", "A31_D", "A32_D");
+                ZenleRexDB.AddColumns(this, typeof(double), "A33_D", "A34_D", "A35_D", "A36_D", "A37_D", "A38_D", "A39_D", "A310_D", "A41_D", "A42_D", "A43_D", "A44_D");
+                ZenleRexDB.AddColumns(this, typeof(double), "A45_D", "A46_D", "A47_D", "A48_D", "A49_D", "A410_D", "A51_D", "A52_D", "A53_D", "A54_D", "A55_D", "A56_D");
+                ZenleRexDB.AddColumns(this, typeof(double), "A57_D", "A58_D", "A59_D", "A510_D", "A91_D", "A92_D", "A93_D", "A94_D", "A95_D", "A96_D", "A97_D", "A98_D");
+                ZenleRexDB.AddColumns(this, typeof(double), "A99_D", "A910_D", "A101_D", "A102_D", "A103_D", "A104_D", "A105_D", "A106_D", "A107_D", "A108_D", "A109_D", "A1010_D");
+                ZenleRexDB.AddColumns(this, typeof(double), "A121_D", "A122_D", "A123_D", "A124_D", "A125_D", "A126_D", "A127_D", "A128_D", "A129_D", "A1210_D");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -10536,6 +10555,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T2124P4";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "La91", "La92", "La101", "La102");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -11448,6 +11468,8 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T776_1";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "nCTotl_A1", "nCTotl_A2", "nCTotl_A3", "nCTotl_A4", "nCTotl_A5", "nCTotl_A6", "nCTotl_A7", "nCTotl_A8", "nCTotl_A9", "nCTotl_B1", "nCTotl_B2", "nCTotl_B3");
+                ZenleRexDB.AddColumns(this, typeof(double), "nCTotl_B4", "nCTotl_B5", "nCTotl_B6", "nCTotl_B7", "nCTotl_B8", "nCTotl_B9");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -11721,6 +11743,13 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T776P2";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "B51", "B52", "B53", "C51", "C52", "C53", "D51", "D52", "D53", "E51", "E52", "E53");
+                ZenleRexDB.AddColumns(this, typeof(double), "L9925", "L9927", "L9926", "L9928", "A31", "A32", "A33", "A34", "A35", "A36", "A41", "A42");
+                ZenleRexDB.AddColumns(this, typeof(double), "A43", "A44", "A45", "A46", "A51", "A52", "A53", "A54", "A55", "A56", "A61", "A62");
+                ZenleRexDB.AddColumns(this, typeof(double), "A63", "A64", "A65", "A66", "A71", "A72", "A73", "A74", "A75", "A76", "A71_1", "A72_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "A73_1", "A74_1", "A75_1", "A76_1", "A81", "A82", "A83", "A84", "A85", "A86", "A81_1", "A82_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "A83_1", "A84_1", "A85_1", "A86_1", "A101", "A102", "A103", "A104", "A105", "A106", "A181", "A182");
+                ZenleRexDB.AddColumns(this, typeof(double), "A183", "A184", "A185", "A186");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -11778,6 +11807,8 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T776P2_1";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
+                ZenleRexDB.AddColumns(this, typeof(double), "A11_DS", "A12_DS", "A13_DS", "A14_DS", "A15_DS", "A16_DS");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
