@@ -15487,9 +15487,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine29_2 = base.Columns.Add("Line29_2", typeof(double));
                 this.columnLine15_2 = base.Columns.Add("Line15_2", typeof(double));
                 this.columnLine25_2 = base.Columns.Add("Line25_2", typeof(double));
-                this.columnL221 = base.Columns.Add("L221", typeof(double));
+                this.columnL221 = base.Columns.Add("L221", typeof(string));
                 this.columnL222 = base.Columns.Add("L222", typeof(double));
-                this.columnL251 = base.Columns.Add("L251", typeof(double));
+                this.columnL251 = base.Columns.Add("L251", typeof(string));
                 this.columnL252 = base.Columns.Add("L252", typeof(double));
                 ZenleRexDB.AddColumns(this, typeof(double), "Line12", "Line22", "Line12_1", "Line22_1", "Line13", "L1006", "Line23", "Line14", "Line24", "Line15", "Line15_1", "Line25");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line25_1", "Line16", "Line26", "Line16_1", "Line26_1", "Line27", "Line29_1", "Line29", "Line34", "L262", "L292", "L341");

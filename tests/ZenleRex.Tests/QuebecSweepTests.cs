@@ -37,5 +37,18 @@ namespace ZenleRex.Tests
             Assert.Contains("taxExplorerSummaryView shows (#7): \"4 925 11  \"", output);
             Assert.Contains("taxExplorerSummaryView shows (#9): \"5 662 61  \"", output);
         }
+
+        // Schedules L and M added through the forms window, line 22.2 with its PIN (letters and
+        // digits, box L221): the return saves.
+        [Fact]
+        public void ScheduleLPin_SavesTheReturn()
+        {
+            string file = Path.Combine(TestHome.Use(), "program", "Documents", "qc-" + Guid.NewGuid().ToString("N") + ".25t");
+            string output = WindowJobTests.Run(NewQuebecReturnWithT4 + "action ToolBarForms:\ntype formsProvSearchText Schedules L\n" +
+                "action FormsProvSearch: formsProvSearchText\nselect _provAvailArrayControler 0\naction ProvAdd:\naction OKBnt:\n" +
+                "type _provincialTabGroup#6 1000\ntype _provincialTabGroup#30 AB3456789012345\npanel " + file + "\naction MenuFile: 4\n");
+
+            Assert.Contains("alert: The return has been saved.", output);
+        }
     }
 }
