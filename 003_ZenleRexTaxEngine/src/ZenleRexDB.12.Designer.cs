@@ -537,6 +537,8 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T1175P2";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "A51", "A52", "A53", "A54", "B51", "B52", "C51", "C52", "D51", "D52", "L9925", "L9926");
+                ZenleRexDB.AddColumns(this, typeof(double), "L9928", "LineGtot");
                 this.EndInit();
             }
             

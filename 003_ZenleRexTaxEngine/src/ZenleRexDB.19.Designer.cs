@@ -547,6 +547,10 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T777";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "A10_1", "A10_2", "A10_3", "A10_4", "A5_1", "A5_2", "A5_3", "A5_4", "A6_1", "A6_2", "A6_3", "A6_4");
+                ZenleRexDB.AddColumns(this, typeof(double), "A7_1", "A7_1_1", "A7_1_2", "A7_1_3", "A7_1_4", "A7_2", "A7_3", "A7_4", "A8_1_1", "A8_1_2", "A8_1_3", "A8_1_4");
+                ZenleRexDB.AddColumns(this, typeof(double), "B7_4", "B8_1", "B8_2", "B8_3", "L1771", "L1777", "L37_D", "L37_E", "L48_A", "L48_B", "L48_C", "L8523");
+                ZenleRexDB.AddColumns(this, typeof(double), "L9281", "L9368", "L9945", "Line13", "Line14", "Line16", "Line2", "Line22", "Line23_1", "Line24", "Line25", "Line9");
                 this.EndInit();
             }
             

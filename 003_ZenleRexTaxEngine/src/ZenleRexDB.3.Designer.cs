@@ -510,6 +510,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "FS3_1";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "Line132_10", "Line131_10", "Line132_1", "Line132_2", "Line132_3", "Line132_4", "Line132_5", "Line132_6", "Line132_7");
                 this.EndInit();
             }
         }

@@ -795,6 +795,11 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T1135";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "L2_4_5", "L3_4_5", "L4_4_5", "L5_4_5", "L6_4_5", "L7_4_5", "L1_5_5", "L2_6_5", "L3_6_5", "L4_6_5", "L5_6_5", "L6_6_5");
+                ZenleRexDB.AddColumns(this, typeof(double), "L7_6_5", "L2_5_5", "L3_5_5", "L4_5_5", "L4_7_5", "L5_5_5", "L6_5_5", "L7_5_5", "L1_3_5", "L2_3_5", "L3_3_5", "L4_3_5");
+                ZenleRexDB.AddColumns(this, typeof(double), "L5_3_5", "L6_3_5", "L7_3_5");
+                ZenleRexDB.AddColumns(this, typeof(int), "L1Att", "L2Att", "L3Att", "L4Att", "L5Att", "L6Att", "L7Att");
+                ZenleRexDB.AddColumns(this, typeof(string), "IsFilled");
                 this.EndInit();
             }
             

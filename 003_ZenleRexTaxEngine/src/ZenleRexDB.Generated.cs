@@ -239,6 +239,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "Alimony";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "Line1");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -1717,6 +1718,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "FS5";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "L307Over");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -1984,6 +1986,14 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "GST370";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "GST3_1", "GST3_2", "GST3_3", "GST3_4", "GST3_5", "GST3_6", "GST3_7", "GST3_8", "GST3_9", "GST3_10", "GST3_11", "GST3_12");
+                ZenleRexDB.AddColumns(this, typeof(double), "GST3_13", "GST3_14", "GST3_15", "GST3_16", "GST3_17", "GST3_18", "GST3_19", "Line1", "GSTA", "Line2", "GSTB", "HSTE");
+                ZenleRexDB.AddColumns(this, typeof(double), "CCA_E", "HSTB", "CCA_B", "HSTC", "CCA_C", "HSTD", "CCA_D", "Line3", "Line4", "Line7_2", "Line7_1", "Line7_3");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line7", "Line8", "Line9", "Line10", "Line11", "Line12", "Line13", "A3", "B3", "C3", "D3", "E3");
+                ZenleRexDB.AddColumns(this, typeof(double), "F3", "G3", "L6486", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12", "Line14");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line15", "HST3_1", "HST3_2", "HST3_3", "HST3_4", "HST3_5", "HST3_6", "HST3_7", "HST3_8", "HST3_9", "HST3_10", "HST3_11");
+                ZenleRexDB.AddColumns(this, typeof(double), "HST3_12", "HST3_13", "HST3_14", "HST3_15", "HST3_16", "HST3_17", "HST3_18", "HST3_19", "HST3_20");
+                ZenleRexDB.AddColumns(this, typeof(string), "year");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -4661,6 +4671,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "ProfileResultY1";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -4694,6 +4705,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "ProfileTaxableIncY1";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(int), "Seq");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -4762,6 +4774,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "PS11";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(string), "Line20_1");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -6932,6 +6945,10 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T1032";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "Line19", "L_D", "Line5", "Line6", "Line8", "L6804", "Line13", "Line17", "Line18", "Line21", "Line22", "Line31");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line32", "Line33", "Line34", "P1SIN", "P2SIN", "Line3", "Line12", "Line15", "Line16", "Line24", "Line25", "Line26");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line23", "Line30", "L437_2_3", "L437_1_3");
+                ZenleRexDB.AddColumns(this, typeof(string), "P1Fname", "P2Fname");
                 ZenleRexDB.AddColumns(this, typeof(double), "L6805", "L6805M", "L6806_3", "L6806_4");
                 this.EndInit();
             }
@@ -7483,6 +7500,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T1163P2";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "L9950", "LB", "Gross");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -7807,6 +7825,9 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T1163P3";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "LineG", "C21", "L9936", "L9960", "TotalD", "TotalE", "Total", "Result", "LineF", "LineH", "LineJ", "LineC");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineE");
+                ZenleRexDB.AddColumns(this, typeof(int), "L9896");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -7929,6 +7950,10 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T1170";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "Line1", "Line2", "Line3", "Line4", "L6822", "L6823", "L6824", "L6825", "L68251", "L68252", "LA5_1", "LA5_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "LA5_3", "LA7_1", "LA7_2", "LA7_3", "LA8_1", "LA8_2", "LA8_3", "LB5_1", "LB5_2", "LB5_3", "LB5_4", "LB7_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "LB7_2", "LB7_3", "LB7_4", "LB8_1", "LB8_2", "LB8_3", "LB8_4", "LC5_1", "LC5_2", "LC5_3", "LC7_1", "LC7_2");
+                ZenleRexDB.AddColumns(this, typeof(double), "LC7_3", "LC8_1", "LC8_2", "LC8_3", "L68560");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -7995,7 +8020,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine2 = base.Columns.Add("Line2", typeof(double));
                 this.columnLine5 = base.Columns.Add("Line5", typeof(double));
                 this.columnLine11 = base.Columns.Add("Line11", typeof(double));
-                this.columnPartB = base.Columns.Add("PartB", typeof(double));
+                this.columnPartB = base.Columns.Add("PartB", typeof(string));
                 ZenleRexDB.AddColumns(this, typeof(double), "Line1_1", "Line1_2", "Line3", "Line4", "Line6", "Line7", "Line8", "Line10", "Line11_1", "Line11_2", "Line13");
                 ZenleRexDB.AddColumns(this, typeof(double), "Line14", "Line16");
                 ZenleRexDB.AddColumns(this, typeof(string), "Adress");
@@ -8142,6 +8167,11 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T1175P1";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "E9i", "Pii", "B_T", "P61", "P62", "B_St", "E31", "E41", "E51", "E71_1", "E81_1", "E61");
+                ZenleRexDB.AddColumns(this, typeof(double), "E71", "E81", "E101", "E32", "E42", "E52", "E72_1", "E82_1", "E62", "E72", "E82", "E102");
+                ZenleRexDB.AddColumns(this, typeof(double), "E33", "E43", "E53", "E73_1", "E83_1", "E63", "E73", "E83", "E103", "E34", "E44", "E54");
+                ZenleRexDB.AddColumns(this, typeof(double), "E74_1", "E84_1", "E64", "E74", "E84", "E104", "E35", "E45", "E55", "E75_1", "E85_1", "E65");
+                ZenleRexDB.AddColumns(this, typeof(double), "E75", "E85", "E105", "E36", "E46", "E56", "E76_1", "E86_1", "E66", "E76", "E86", "E106");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -9288,6 +9318,12 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T2042P3";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "B51", "B52", "C51", "C52", "D51", "D52", "L9926", "L9928", "E9i", "P61", "P62", "Pii");
+                ZenleRexDB.AddColumns(this, typeof(double), "E31", "E32", "E33", "E34", "E35", "E36", "E41", "E42", "E43", "E44", "E45", "E46");
+                ZenleRexDB.AddColumns(this, typeof(double), "E51", "E52", "E53", "E54", "E55", "E56", "E61", "E62", "E63", "E64", "E65", "E66");
+                ZenleRexDB.AddColumns(this, typeof(double), "E71", "E72", "E73", "E74", "E75", "E76", "E81", "E82", "E83", "E84", "E85", "E86");
+                ZenleRexDB.AddColumns(this, typeof(double), "E71_1", "E72_1", "E73_1", "E74_1", "E75_1", "E76_1", "E81_1", "E82_1", "E83_1", "E84_1", "E85_1", "E86_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "E101", "E102", "E103", "E104", "E105", "E106");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -11274,6 +11310,9 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "T657P3";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "F8", "F9", "G5", "G6", "G7", "G8", "G9", "G10", "G11", "G12", "G13", "G14");
+                ZenleRexDB.AddColumns(this, typeof(double), "Total", "L3", "L4", "L5", "L7", "L8", "L9", "L11", "L12", "L13", "L15", "L17");
+                ZenleRexDB.AddColumns(this, typeof(double), "L19", "La", "Lb", "Ld", "Lf", "Lh", "Li", "Lj");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -12288,6 +12327,9 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "TL2";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(string), "year");
+                ZenleRexDB.AddColumns(this, typeof(double), "L8523", "L9200", "L_i", "L_ii", "Line3_1", "Line3", "L8528", "Line6_1", "Line6", "Line7", "Line8", "Line9");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line12", "L_iii", "L_iv");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -18982,6 +19024,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "UserFedWorkSheet";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "Line410_1_2", "Line410_1_6");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -19028,6 +19071,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "UserIncome";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "Line150_YE");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -19345,6 +19389,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "UserSchedule2";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(string), "Clear");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -19523,6 +19568,14 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "UserSchedule3";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "Line153_2", "Line151_3", "Line153_3", "Line138_2", "Line138_3", "Line138_4", "Line107_2", "Line107_1", "Line153_1", "Line138", "Line158", "Line159");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line110", "Line110_1", "Line110_2", "Line107", "Line124", "Line106P", "Line106", "Line107P", "Line109P", "Line109", "Line110P", "Line123P");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line123", "Line124P", "Line136P", "Line136", "Line138P", "Line151P", "Line153P", "Line153", "Line154P", "Line154", "Line155P", "Line155");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line107_t", "Line110_t", "Line124_1", "Line124_2", "LineG", "Line138_1", "Line153_4", "Line155_1", "Line155_2", "Line158_1", "Line158_2", "Line159_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "LineB", "LineD", "Line176", "Line176N", "Line174", "LineH", "Line191", "Line178", "Line197", "Line192", "Line21", "Line23");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line199", "Line276", "Line276_1", "Line176_1", "Line22", "Line24", "LineB2", "Line25", "Line26", "Line27", "Line28", "Line27_1");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line28_1", "Line29", "Line30", "Line31", "Line32", "Line33", "Line34", "Line35", "Line35_1", "Line36", "Line36_1", "Line37");
+                ZenleRexDB.AddColumns(this, typeof(double), "Line38", "Line39", "Line39_1", "Line40", "Line41", "Line43", "Line46", "Line47", "Line48_1", "Line48");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -20198,6 +20251,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "UserT4PS";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(string), "Cname");
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -20419,6 +20473,7 @@ namespace ZenleRex.TaxEngine {
                 this.TableName = "UserTaxableIncome";
                 this.BeginInit();
                 this.InitClass();
+                ZenleRexDB.AddColumns(this, typeof(double), "Line206");
                 this.EndInit();
             }
             [DebuggerNonUserCode]

@@ -120,5 +120,26 @@ namespace ZenleRex.Tests
             Assert.Contains(TaxEngineNLS.ErrorMessage(MSGID.QCT778List), errors);
             Assert.DoesNotContain(errors, e => e.StartsWith("Internal error"));
         }
+
+        // Save copies an engine table into its stored table of the same name (P428 into ON428 ...)
+        // column by column, so a column that the stored copy lacks is dropped on saving (the
+        // T2042 CCA chart, GST370, T1135, Schedule 3 ...): every engine column has its stored one.
+        [Fact]
+        public void SavedReturn_StoredTablesHoldEveryEngineColumn()
+        {
+            TaxDataRep fed = new TaxDataRep();
+            TaxQCDataRep qc = new TaxQCDataRep();
+            string[] provinces = { "AB", "BC", "MB", "NB", "NL", "NS", "NT", "NU", "ON", "PE", "SK", "YT" };
+            foreach (System.Data.DataTable stored in new ZenleRexDB().Tables)
+            {
+                string name = stored.TableName;
+                System.Data.DataTable engine = fed.Tables[name] ?? qc.Tables[name] ??
+                    (provinces.Contains(name.Substring(0, 2)) ? fed.Tables[name.Replace(name.Substring(0, 2), "P")] : null);
+                if (engine == null)
+                    continue;
+                foreach (System.Data.DataColumn column in engine.Columns)
+                    Assert.True(stored.Columns.Contains(column.ColumnName), name + "." + column.ColumnName);
+            }
+        }
     }
 }
