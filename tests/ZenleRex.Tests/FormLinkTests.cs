@@ -152,5 +152,23 @@ namespace ZenleRex.Tests
             // A page that reads past the form's own page list is reported in a file.
             Assert.Empty(Reports());
         }
+
+        // On the T1032 of a married taxpayer (returns not linked) who receives the split pension
+        // (LSplit and LSp), the line 6804 button opens the tax-deducted dialog and its amount
+        // reaches line 6804 (it wrote the eligible-pension lines 6802_1 and 6802 instead).
+        [Fact]
+        public void T1032Line6804Link_OfTheReceivingSpouse_WritesLine6804()
+        {
+            string output = WindowJobTests.Run(WindowJobTests.WizardToMaritalStatus +
+                "alert 2\nselect _maritalStatusList 0\naction MaritalStatusSelection: _maritalStatusList\n" +
+                "type _firstNameTxt Bob\ntype _lastNameTxt Smith\naction NextClicked: _nextButton\n" +
+                "type _incomeTxt 10000\naction IncomeChanged: _incomeTxt\naction NextClicked: _nextButton\n" +
+                "action FinishClicked: _finishButton\naction ToolBarForms:\ntype formsFedSearchText T1032\n" +
+                "action FormsFedSearch: formsFedSearchText\nselect _fedAvailArrayControler 0\naction FedAdd:\naction OKBnt:\n" +
+                "type _federalFormsTabGroup#3 Yes\ntype _federalFormsTabGroup#4 Yes\n" +
+                "click _federalFormsTabGroup#2\ntype _topView#1 1500\naction OKBntClick:\nfields _federalFormsTabGroup\n");
+
+            Assert.Contains("_federalFormsTabGroup#14: CustomTextField at {1065, 498} \"1 500 00  \"", output);
+        }
     }
 }
