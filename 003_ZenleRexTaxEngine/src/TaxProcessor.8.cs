@@ -417,8 +417,9 @@ namespace ZenleRex.TaxEngine
             tmp = userNetIncome.Line236 - tmp;
             taxableIncome.Line257_1 = tmp;
             // Net income is saved before ProcessFederalTax, because federal tax can change
-            // Line236. If it does, Line260 is worked out again from the same deduction total
-            // (line257).
+            // Line236 (on a Quebec return, the provincial pass fills the self-employment
+            // earnings that Schedule 8 reads, so net income is worked out again after it). If it
+            // does, Line260 is worked out again from the same deduction total (line257).
             double OldL236 = userNetIncome.Line236;
             tmp = taxableIncome.Line257_1 + taxableIncome.L25999;
             if (userIncome.L12702 < 0)
@@ -434,6 +435,7 @@ namespace ZenleRex.TaxEngine
             }
             line260 = taxableIncome.Line260;
             ProcessFederalTax();
+            ProcessNetIncome(true);
             
             if (!DblEqual(OldL236, userNetIncome.Line236))
             {

@@ -95,6 +95,9 @@ namespace ZenleRex.Tests
             Assert.Equal(4033.0, engine.GetValue("UserNetIncome", "Line222"), 2);
             // Line 23600: 58,000 less 4,033 and the QPIP deduction on self-employment (222.72).
             Assert.Equal(53744.28, engine.GetValue("UserNetIncome", "Line236"), 2);
+            // Taxable income (line 26000) is that net income, and its federal tax 14.5% of it.
+            Assert.Equal(53744.28, engine.GetValue("UserTaxableIncome", "Line260"), 2);
+            Assert.Equal(7792.92, engine.GetValue("UserFederalTax", "Line8"), 2);
             // TP-1 line 248: the same 4,033 plus the QPIP deduction.
             Assert.Equal(4255.72, engine.GetValue("TP_D", "Line248"), 2);
         }
