@@ -16,22 +16,6 @@ namespace ZenleRex.Tests
             "select _resDec31List 10\naction ResidenceChanged: _resDec31List\nselect _provTerrList 10\n" +
             "action NextClicked: _nextButton\naction NextClicked: _nextButton\naction FinishClicked: _finishButton\n";
 
-        // The same return made in Québec (one more wizard page), with a T4 of 55,000 for work in
-        // Québec and its RL-1 (box A 55,000).
-        private const string NewQuebecReturnWithT4 =
-            "action ToolBarNew:\naction NextClicked: _nextButton\n" +
-            "type _firstName Ann\ntype _lastName Smith\ntype _sin1 046\ntype _sin2 454\ntype _sin3 286\n" +
-            "type _dobYear 1980\nselect _dobMonth 4\nselect _dobDay 14\n" +
-            "state radioForeignStatus1 on\naction RadioForeignStatus: radioForeignStatus1\naction NextClicked: _nextButton\n" +
-            "select _resDec31List 10\naction ResidenceChanged: _resDec31List\n" +
-            "type _streetNumb 10\ntype _streetName Main St\ntype _city Montreal\ntype _postalCode H2X1Y4\nselect _provTerrList 10\n" +
-            "action NextClicked: _nextButton\naction NextClicked: _nextButton\n" +
-            "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\naction okClicked:\n" +
-            "action NextClicked: _nextButton\naction FinishClicked: _finishButton\n" +
-            "action TslipButton: _t4SlipBnt 2\ntype _fedTslipView#2 55000\n" +
-            "click _fedTslipView#1\nselect _tslipT4ProvList 4\naction TslipT4ProvOKPressed:\n" +
-            "action ReleveButton: _t4SlipBnt 1\ntype _qcReleveView#2 55000\n";
-
         private static string Run(string events)
         {
             return WindowJobTests.Run(events + "alert 2\n");
@@ -54,7 +38,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void QuebecToOntario_SummaryShowsNoTP1()
         {
-            string output = Run(NewQuebecReturnWithT4 + "fields taxExplorerSummaryView\n" +
+            string output = Run(QuebecSweepTests.NewQuebecReturnWithT4 + "fields taxExplorerSummaryView\n" +
                 "action ToolBarWizard:\naction NextClicked: _nextButton\naction NextClicked: _nextButton\n" +
                 "select _resDec31List 8\naction ResidenceChanged: _resDec31List\nselect _provTerrList 8\n" +
                 "action NextClicked: _nextButton\naction FinishClicked: _finishButton\nfields taxExplorerSummaryView\n");

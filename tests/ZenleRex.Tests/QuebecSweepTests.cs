@@ -9,7 +9,7 @@ namespace ZenleRex.Tests
     {
         // A new return made in Québec (one more wizard page), with a T4 of 55,000 for work in
         // Québec and its RL-1 (box A 55,000).
-        private const string NewQuebecReturnWithT4 =
+        internal const string NewQuebecReturnWithT4 =
             "action ToolBarNew:\naction NextClicked: _nextButton\n" +
             "type _firstName Ann\ntype _lastName Smith\ntype _sin1 046\ntype _sin2 454\ntype _sin3 286\n" +
             "type _dobYear 1980\nselect _dobMonth 4\nselect _dobDay 14\n" +
