@@ -176,5 +176,19 @@ namespace ZenleRex.Tests
             Assert.Contains("_subtitleLbl: NSTextField \"Spouse Income\"", output);
             Assert.Contains("_incomeNilLbl: NSButton On", output);
         }
+
+        // Wizard on a new return, Widowed with the spouse's death on 2025-03-15: the page reloaded
+        // after the widow dialog still shows Widowed, and the wizard goes on.
+        [Fact]
+        public void Wizard_Widowed_GoesOn()
+        {
+            string output = Run(WizardToMaritalStatus +
+                "select _maritalStatusList 2\naction MaritalStatusSelection: _maritalStatusList\n" +
+                "state checkBoxWidow on\naction CheckWidowed: checkBoxWidow\ntype dateOfDeath 2025-03-15\naction okClicked:\n" +
+                "action HTMLViewerCloseBnt:\ndump\naction NextClicked: _nextButton\ndump\n");
+
+            Assert.Contains("_maritalStatusList: NSPopUpButton 2 \"Widowed\"", output);
+            Assert.Contains("_subtitleLbl: NSTextField \"Spouse Income\"", output);
+        }
     }
 }

@@ -262,8 +262,9 @@ namespace ElbeNor
 				WizardController.SetBoxEnable(_spouseInfoBox, true);
 				if (_isNewReturn && _createLinkedReturn.State == NSCellStateValue.Off)
 				{
-					// PageEnter reloads the page from the engine, so any unsaved edits on this
-					// page are replaced by the stored values.
+					// PageEnter reloads the page from the engine, so the status picked is stored
+					// first (on a new return PageLeave has not stored it yet).
+					taxEngine.SetData("UserInfo", "MaritalStatus", 0, Convert.ToString(_maritalStatusList.IndexOfSelectedItem + 1));
 					PageEnter();
 					ValidatePartnerLinkedPage();
 				}
