@@ -7525,6 +7525,53 @@ namespace ZenleRex.TaxEngine {
             public bool IsLine41ovNull() { return this.IsNull(this.tableT777.Line41ovColumn); }
         }
 
+        public partial class T777SDataTable : TypedTableBase<T777SRow> {
+            public T777SDataTable() {
+                this.TableName = "T777S";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            internal T777SDataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            [System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public T777SRow this[int index] { get { return ((T777SRow)(this.Rows[index])); } }
+            public void AddT777SRow(T777SRow row) { this.Rows.Add(row); }
+            public override DataTable Clone() {
+                T777SDataTable cln = ((T777SDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            protected override DataTable CreateInstance() { return new T777SDataTable(); }
+            internal void InitVars() {
+            }
+            private void InitClass() {
+                base.Columns.Add(new DataColumn("SIN", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Use", typeof(string), null, MappingType.Element));
+            }
+            public T777SRow NewT777SRow() { return ((T777SRow)(this.NewRow())); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T777SRow(builder); }
+            protected override Type GetRowType() { return typeof(T777SRow); }
+        }
+
+        public partial class T777SRow : DataRow {
+            private T777SDataTable tableT777S;
+            internal T777SRow(DataRowBuilder rb) : base(rb) { this.tableT777S = ((T777SDataTable)(this.Table)); }
+        }
+
         public partial class T778ListDataTable : TypedTableBase<T778ListRow> {
             private DataColumn columnchildQC;
             private DataColumn columnRel;

@@ -223,6 +223,7 @@ namespace ZenleRex.TaxEngine {
         private T776P3DataTable tableT776P3;
         private T776P3_1DataTable tableT776P3_1;
         private T777DataTable tableT777;
+        private T777SDataTable tableT777S;
         private T778ListDataTable tableT778List;
         private T90DataTable tableT90;
         private T929DataTable tableT929;
@@ -507,6 +508,7 @@ namespace ZenleRex.TaxEngine {
                 if ((ds.Tables["T776P3"] != null)) { base.Tables.Add(new T776P3DataTable(ds.Tables["T776P3"])); }
                 if ((ds.Tables["T776P3_1"] != null)) { base.Tables.Add(new T776P3_1DataTable(ds.Tables["T776P3_1"])); }
                 if ((ds.Tables["T777"] != null)) { base.Tables.Add(new T777DataTable(ds.Tables["T777"])); }
+                if ((ds.Tables["T777S"] != null)) { base.Tables.Add(new T777SDataTable(ds.Tables["T777S"])); }
                 if ((ds.Tables["T778List"] != null)) { base.Tables.Add(new T778ListDataTable(ds.Tables["T778List"])); }
                 if ((ds.Tables["T90"] != null)) { base.Tables.Add(new T90DataTable(ds.Tables["T90"])); }
                 if ((ds.Tables["T929"] != null)) { base.Tables.Add(new T929DataTable(ds.Tables["T929"])); }
@@ -1215,6 +1217,7 @@ namespace ZenleRex.TaxEngine {
         public T777DataTable T777 { get { return this.tableT777; } }
         [System.ComponentModel.Browsable(false)]
         [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T777SDataTable T777S { get { return this.tableT777S; } }
         public T778ListDataTable T778List { get { return this.tableT778List; } }
         [System.ComponentModel.Browsable(false)]
         [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -1820,6 +1823,8 @@ namespace ZenleRex.TaxEngine {
             if ((initTable == true)) { if ((this.tableT776P3_1 != null)) { this.tableT776P3_1.InitVars(); } }
             this.tableT777 = ((T777DataTable)(base.Tables["T777"]));
             if ((initTable == true)) { if ((this.tableT777 != null)) { this.tableT777.InitVars(); } }
+            this.tableT777S = ((T777SDataTable)(base.Tables["T777S"]));
+            if ((initTable == true)) { if ((this.tableT777S != null)) { this.tableT777S.InitVars(); } }
             this.tableT778List = ((T778ListDataTable)(base.Tables["T778List"]));
             if ((initTable == true)) { if ((this.tableT778List != null)) { this.tableT778List.InitVars(); } }
             this.tableT90 = ((T90DataTable)(base.Tables["T90"]));

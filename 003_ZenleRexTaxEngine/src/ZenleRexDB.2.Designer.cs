@@ -482,6 +482,8 @@ namespace ZenleRex.TaxEngine {
 			base.Tables.Add(this.tableT776P3_1);
 			this.tableT777 = new T777DataTable();
 			base.Tables.Add(this.tableT777);
+			this.tableT777S = new T777SDataTable();
+			base.Tables.Add(this.tableT777S);
 			this.tableT778List = new T778ListDataTable();
 			base.Tables.Add(this.tableT778List);
 			this.tableT90 = new T90DataTable();

@@ -1438,6 +1438,12 @@ namespace ZenleRex.TaxEngine {
                     this.tableT777.InitVars();
                 }
             }
+            this.tableT777S = ((T777SDataTable)(base.Tables["T777S"]));
+            if ((initTable == true)) {
+                if ((this.tableT777S != null)) {
+                    this.tableT777S.InitVars();
+                }
+            }
             this.tableT778List = ((T778ListDataTable)(base.Tables["T778List"]));
             if ((initTable == true)) {
                 if ((this.tableT778List != null)) {

@@ -723,6 +723,9 @@ namespace ZenleRex.TaxEngine {
                 if ((ds.Tables["T777"] != null)) {
                     base.Tables.Add(new T777DataTable(ds.Tables["T777"]));
                 }
+                if ((ds.Tables["T777S"] != null)) {
+                    base.Tables.Add(new T777SDataTable(ds.Tables["T777S"]));
+                }
                 if ((ds.Tables["T778List"] != null)) {
                     base.Tables.Add(new T778ListDataTable(ds.Tables["T778List"]));
                 }

@@ -765,6 +765,40 @@ namespace ZenleRex.TaxEngine {
             }
         }
         [Serializable]
+        public partial class T777SDataTable : DataTable {
+            [DebuggerNonUserCode]
+            public T777SDataTable() {
+                this.TableName = "T777S";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            [DebuggerNonUserCode]
+            internal T777SDataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) { this.CaseSensitive = table.CaseSensitive; }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) { this.Locale = table.Locale; }
+                if ((table.Namespace != table.DataSet.Namespace)) { this.Namespace = table.Namespace; }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            [DebuggerNonUserCode]
+            public override DataTable Clone() {
+                T777SDataTable cln = ((T777SDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            protected override DataTable CreateInstance() { return new T777SDataTable(); }
+            [DebuggerNonUserCode]
+            internal void InitVars() {
+            }
+            [DebuggerNonUserCode]
+            private void InitClass() {
+                ZenleRexDB.AddColumns(this, typeof(int), "SIN");
+                ZenleRexDB.AddColumns(this, typeof(string), "Use");
+            }
+        }
+        [Serializable]
         public partial class FCCA1972DataTable : DataTable {
             [DebuggerNonUserCode]
             public FCCA1972DataTable() {

@@ -487,6 +487,7 @@ namespace ZenleRex.TaxEngine {
 
         private T777DataTable tableT777;
 
+        private T777SDataTable tableT777S;
         private T778ListDataTable tableT778List;
 
         private T90DataTable tableT90;

@@ -71,6 +71,25 @@ namespace ZenleRex.Tests
             loaded.CloseDb();
         }
 
+        // The quick-start wizard's first page writes and reads the T777S box as PageLeave/PageEnter do.
+        [Fact]
+        public void WizardT777SBox_SurvivesSaveAsAndOpen()
+        {
+            TaxEngineManager engine = OntarioReturn();
+            engine.SetData("T777S", "Use", "Yes");
+            string file = Path.Combine(TestHome.Use(), Guid.NewGuid().ToString("N") + ".25t");
+            SQLiteDbDriver driver = new SQLiteDbDriver(file, engine.Password);
+            driver.CreateNewDb();
+            engine.SaveAsToDb(driver);
+            engine.CloseDb();
+
+            driver = new SQLiteDbDriver(file, null);
+            driver.Open();
+            TaxEngineManager loaded = new TaxEngineManager(driver, driver.ListUsers(null)[0]);
+            Assert.True(loaded.IsChecked("T777S", "Use"));
+            loaded.CloseDb();
+        }
+
         // The T2125's identification goes to the TP-80 through TP80map.xml, and the TP-80's
         // checks read it there.
         [Fact]
