@@ -90,6 +90,26 @@ namespace ZenleRex.Tests
             loaded.CloseDb();
         }
 
+        // The T1032 "Line 6835" button of a receiving spouse aged 65 or over (returns not linked):
+        // the amount typed reaches line 6806, which the processor reads and does not recompute here;
+        // half of it (1,500 x 50% = 750) is split to line 11600.
+        [Fact]
+        public void T1032Line6835Link_WritesLine6806()
+        {
+            string output = WindowJobTests.Run(WindowJobTests.WizardToMaritalStatus +
+                "alert 2\nselect _maritalStatusList 0\naction MaritalStatusSelection: _maritalStatusList\n" +
+                "type _firstNameTxt Bob\ntype _lastNameTxt Smith\ntype _yearTxt 1950\nselect _monthList 2\nselect _dayList 6\n" +
+                "action NextClicked: _nextButton\ntype _incomeTxt 10000\naction IncomeChanged: _incomeTxt\naction NextClicked: _nextButton\n" +
+                "action FinishClicked: _finishButton\naction ToolBarForms:\ntype formsFedSearchText T1032\n" +
+                "action FormsFedSearch: formsFedSearchText\nselect _fedAvailArrayControler 0\naction FedAdd:\naction OKBnt:\n" +
+                "type _federalFormsTabGroup#3 Yes\ntype _federalFormsTabGroup#4 Yes\n" +
+                "click _federalFormsTabGroup#3\ntype _topView#1 1500\naction OKBntClick:\nfields _federalFormsTabGroup\n" +
+                "click _federalFormsTabGroup#3\nfields _topView\naction CancelBntClick:\n");
+
+            Assert.Contains("_federalFormsTabGroup#1: CustomTextField at {1065, 108} \"750 00  \"", output);
+            Assert.Contains("_topView#1: NSTextField at {536, 70} \"1500.0\"", output);
+        }
+
         // The T2125's identification goes to the TP-80 through TP80map.xml, and the TP-80's
         // checks read it there.
         [Fact]
