@@ -297,11 +297,16 @@ namespace ElbeNor
 		/// </summary>
 		private static string NewsServer
 		{
-			get
-			{
-				string server = ApplicationStorage.GetProperty("NewsServer");
-				return server.Length > 0 ? server : "https://www.taxupdates.example/";
-			}
+			get { return NewsServerOr("https://www.taxupdates.example/"); }
+		}
+
+		/// <summary>
+		/// The "NewsServer" setting, or the given site while the setting is empty.
+		/// </summary>
+		internal static string NewsServerOr(string site)
+		{
+			string server = ApplicationStorage.GetProperty("NewsServer");
+			return server.Length > 0 ? server : site;
 		}
 
         private void LatestNews()

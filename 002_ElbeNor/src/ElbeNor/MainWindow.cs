@@ -764,9 +764,7 @@ namespace ElbeNor
                 {
                     string url;
                     // The "NewsServer" setting, or the announcement site while it is empty.
-                    string server = ApplicationStorage.GetProperty("NewsServer");
-                    if (server.Length == 0)
-                        server = "https://www.product-news.example/";
+                    string server = NewsServerOr("https://www.product-news.example/");
                     if(ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
                     {
                         // "2025".Substring(2) gives "25", so the path segment is "ver25".

@@ -790,10 +790,7 @@ private void TermAndConditionEnter()
 			try {
 				{
 					// The "NewsServer" setting, or the vendor's site while it is empty.
-					string requestUri = ApplicationStorage.GetProperty("NewsServer");
-					if (requestUri.Length == 0)
-						requestUri = "https://www.vendor.example/";
-					requestUri += "news/updates.html";
+					string requestUri = MainWindow.NewsServerOr("https://www.vendor.example/") + "news/updates.html";
 					WebRequest request = WebRequest.Create(requestUri);
 					WebResponse response = request.GetResponse();
 					Stream dataStream   = response.GetResponseStream ();
