@@ -108,24 +108,26 @@ namespace ZenleRex.Tests
             "action NextClicked: _nextButton",
         };
 
-        // The prompt raised by the return (principal residence) shows on the prompts page; its
-        // Yes/No buttons are a matrix of the nib that sends PrmtYes: / PrmtNo: with the prompt
-        // number as the cell's tag. Once answered Yes, Next goes on to the warnings.
+        // The prompt raised by the return (principal residence) shows on the prompts page as a
+        // confirmation of the return as it stands; its Yes/No buttons are a matrix of the nib that
+        // sends PrmtYes: / PrmtNo: with the prompt number as the cell's tag. A user who sold
+        // nothing answers Yes, and Next goes on to the warnings.
         [Fact]
         public void NetfileWizard_PromptAnsweredFromUserEvents_NextGoesOn()
         {
             NetfileTests.OntarioReturn(out TaxEngineManager engine);
             NetfileWizard wizard = new NetfileWizard(false);
 
-            string seen = Trace(Run(wizard, ToThePrompts.Concat(new[] {
+            string written = Run(wizard, ToThePrompts.Concat(new[] {
                 "dump",
-                "action PrmtNo: cell 1 on",
                 "action PrmtYes: cell 1 on",
                 "dump",
                 "action NextClicked: _nextButton",
                 "dump",
-                "action CancelClicked:" }).ToArray()));
+                "action CancelClicked:" }).ToArray());
+            string seen = Trace(written);
 
+            Assert.Contains("No disposition of your principal residence is reported for 2025 (Schedule 3, form T2091). Is this correct?", written);
             Assert.Equal(new[] {
                 "Please answer the following questions: Next disabled",
                 "Please answer the following questions: Next enabled",
