@@ -23,7 +23,7 @@ namespace ZenleRex.Tests
             "action NextClicked: _nextButton\n";
 
         // The same return finished, with a T4 of 55,000 (box 14).
-        private const string NewReturnWithT4 = WizardToMaritalStatus +
+        internal const string NewReturnWithT4 = WizardToMaritalStatus +
             "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\naction okClicked:\n" +
             "action NextClicked: _nextButton\naction FinishClicked: _finishButton\n" +
             "action TslipButton: _t4SlipBnt 2\ntype _fedTslipView#2 55000\n";
