@@ -81,11 +81,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void QuebecSelfEmployed_QPPContribution_IsDeducted()
         {
-            TestHome.Use();
-            TaxEngineManager engine = TaxApplication.NewReturn(true);
-            engine.SetData("UserInfo", "ResDec31", "Québec");
-            engine.SetData("UserInfo", "DateOfBirth", "19800101");
-            new QuebecTaxProcessor(engine, engine.ID, true);
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
 
             engine.SetData("T2124P1", "L8290", 0, 58000.0);
 

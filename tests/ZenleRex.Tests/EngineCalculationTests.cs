@@ -54,11 +54,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void QuebecReturn_RentalStatement_ReachesTotalIncomeAndTP1()
         {
-            TestHome.Use();
-            TaxEngineManager engine = TaxApplication.NewReturn(true);
-            engine.SetData("UserInfo", "ResDec31", "Québec");
-            engine.SetData("UserInfo", "DateOfBirth", "19800101");
-            new QuebecTaxProcessor(engine, engine.ID, true);
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
 
             engine.SetData("T776P1", "Gross1", 0, 24000.0);
             engine.SetData("T776P1", "L8521", 0, 9000.0);

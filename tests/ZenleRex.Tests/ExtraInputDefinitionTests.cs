@@ -105,11 +105,7 @@ namespace ZenleRex.Tests
                     TaxEngineManager engine;
                     if (quebec)
                     {
-                        TestHome.Use();
-                        engine = TaxApplication.NewReturn(true);
-                        engine.SetData("UserInfo", "ResDec31", "Québec");
-                        engine.SetData("UserInfo", "DateOfBirth", "19800101");
-                        new QuebecTaxProcessor(engine, engine.ID, true);
+                        engine = QuebecReturnTests.NewReturn();
                         engine.SetData("T4", "Line14", 0, 52000.0);
                     }
                     else
@@ -127,9 +123,10 @@ namespace ZenleRex.Tests
                         string table = fields[i]["TableName"].InnerText, column = fields[i]["ColumnName"].InnerText;
                         if (fields[i]["EntryType"].InnerText == "Y")
                         {
-                            typed.Add((table, column, 100 + 11 * typed.Count));
-                            engine.SetData(table, column, -1, typed[typed.Count - 1].value);
-                            sum += typed[typed.Count - 1].value;
+                            double value = 100 + 11 * typed.Count;
+                            typed.Add((table, column, value));
+                            engine.SetData(table, column, -1, value);
+                            sum += value;
                         }
                         else if (fields[i]["EntryType"].InnerText == "N")
                             sum += engine.GetValue(table, column);

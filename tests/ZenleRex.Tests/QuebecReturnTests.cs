@@ -7,14 +7,21 @@ namespace ZenleRex.Tests
     // TP-1 is worked out by the Quebec processor on each edit.
     public class QuebecReturnTests
     {
-        [Fact]
-        public void QuebecReturn_EmploymentIncome_GivesQuebecIncomeTax()
+        // A new return of a Quebec resident born in 1980, worked out by the Quebec processor.
+        internal static TaxEngineManager NewReturn()
         {
             TestHome.Use();
             TaxEngineManager engine = TaxApplication.NewReturn(true);
             engine.SetData("UserInfo", "ResDec31", "Québec");
             engine.SetData("UserInfo", "DateOfBirth", "19800101");
             new QuebecTaxProcessor(engine, engine.ID, true);
+            return engine;
+        }
+
+        [Fact]
+        public void QuebecReturn_EmploymentIncome_GivesQuebecIncomeTax()
+        {
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
 
             // A T4 for work in Quebec (box 10) and its RL-1: box A alone goes to TP-1 line 101.
             engine.SetData("T4", "Line10", 0, "QC");
