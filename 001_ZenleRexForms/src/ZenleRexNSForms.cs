@@ -68,9 +68,9 @@ namespace ZenleRex.Forms
             {
                 StringCollection forms = new StringCollection();
 
-                // NS428 always prints. PF479 is never added here, even though it appears in the
-                // form list.
+                // NS428 and NS479 always print.
                 forms.Add("PF428");
+                forms.Add("PF479");
                 if (PrintAll || GetValue("PS2", "Line12") != 0)
                     forms.Add("PS2");
 
