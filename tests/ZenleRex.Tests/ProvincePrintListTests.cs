@@ -25,5 +25,18 @@ namespace ZenleRex.Tests
             foreach (string name in list)
                 Assert.Contains(forms.AllForms, f => f.name == name);
         }
+
+        // Nova Scotia's credits form (NS479) goes to print with NS428 on every return.
+        [Fact]
+        public void NovaScotiaForms_PrintList_HoldsTheCreditsForm()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Nova Scotia");
+
+            ZenleRexNSForms forms = new ZenleRexNSForms(engine, null, 800, 1100);
+
+            Assert.Equal(new[] { "PF428", "PF479" }, forms.PrintForms.Cast<string>().ToArray());
+        }
     }
 }
