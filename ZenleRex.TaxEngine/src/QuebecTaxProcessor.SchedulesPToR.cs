@@ -9,7 +9,6 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                //11000433
                 if(IsChecked(TP_P, Column.ClaimNot))
                     return false;
                 string s = GetString("TP_P", "Line50_2");
@@ -20,7 +19,6 @@ namespace ZenleRex.TaxEngine
                 if (Zero(TP_P.Line18) && Zero(TP_P.Line38) && !IsChecked(TP_P, Column.ClaimIt))
                     return false;
 
-                //11000437
                 double incomeline = (TP_P.Line29 + TP_P.Line49);
                 // AdpElg takes the higher income ceilings (the ADP variants) when it is ticked.
                 bool isADP = (!TP_P.IsAdpElgNull()) && IsChecked(TP_P.AdpElg);
@@ -51,7 +49,7 @@ namespace ZenleRex.TaxEngine
                 // income bounds, or if any Line83 amount exists while ClaimIt is ticked.
                 return (Nzero(TP_P.Line90)
                     || Nzero(TP_D.Line460)
-                    //If one of the fields is filled up 11000686
+                    //If one of the fields is filled up
                     || (s.Trim().Length > 0 && s2.Trim().Length > 0) 
                     || (!TP_P.IsLine5Null() && IsChecked(TP_P.Line5))
                      || Nzero(TP_P.Line60)) || isInBounds || 
@@ -59,7 +57,7 @@ namespace ZenleRex.TaxEngine
                     || Nzero(TP_P1.Line83_1_2) 
                     || Nzero(TP_P1.Line83_2_1) 
                     || Nzero(TP_P1.Line83_2_2))
-                    && IsChecked(TP_P, Column.ClaimIt)); //12500519
+                    && IsChecked(TP_P, Column.ClaimIt));
             }
         }
 
@@ -107,7 +105,7 @@ namespace ZenleRex.TaxEngine
             }
         }
 
-        //17500188 clear all fields, pay one at a time
+        //clear all fields, pay one at a time
         private void ClearTP1()
         {
             // Starts at column 1, so column 0 keeps its value. Line86_1_2 is a double but is never
@@ -160,7 +158,6 @@ namespace ZenleRex.TaxEngine
             bool claullowed = ((UserAge()  >=18 || (UserAge() < 18 & isQcMarried))
                 && !claimedDisabiity && IsQCResidentOnDec31);
 
-            //11000433
             if ((TaxApplication.CurrentEngineManager.EntryColumnName.Equals(Column.ClaimNot)) 
                 && (IsChecked(tpRow, Column.ClaimNot)))
             { 
@@ -317,7 +314,6 @@ namespace ZenleRex.TaxEngine
             if (tpRow.Line60 > 0) tpRow.Line56N = tpRow.Line56;
             #endregion
 
-            //11000188
             bool isADPE = IsChecked(engMgr.DataCache.UserFedWorkSheet, "Line316") || IsChecked(tpRow, Column.AdpElg);
 
             // P74 and P75 are reset so that a rate from an earlier run does not remain when a
@@ -421,7 +417,7 @@ namespace ZenleRex.TaxEngine
                 {
                     if(_isQcLinked)
                     {
-                        //17500098 assign the over amounts since the linkage event doesn't do that anymore
+                        //assign the over amounts since the linkage event doesn't do that anymore
                         if(engMgr.EntryColumnName.Equals("Over86"))
                         {
                             // The override flag is copied to the spouse return only when Over86
@@ -460,7 +456,7 @@ namespace ZenleRex.TaxEngine
                 tpRow.P702 = isADPE ? TP_P1.Line70_1_2 : 0 ;
                 tpRow.P721 = TP_P1.Line72_1_1;
                 tpRow.P722 = isADPE ? TP_P1.Line72_1_2 : 0;
-                //11300448 lines must be always cleared if there is no input
+                //lines must be always cleared if there is no input
                 tpRow.P761 = TP_P1.Line76_1_1;
                 // The ADP-side copies are always rewritten, with 0 when ADP does not apply, so no
                 // stale amounts get filed.
@@ -578,7 +574,7 @@ namespace ZenleRex.TaxEngine
                 tpRow.P702 = isADPE ? TP_P1.Line70_2_2 : 0;
                 tpRow.P721 = TP_P1.Line72_2_1;
                 tpRow.P722 = isADPE ? TP_P1.Line72_2_2 : 0;
-                //11300448 lines must be always cleared if there is no input
+                //lines must be always cleared if there is no input
                 tpRow.P761 = TP_P1.Line76_2_1;
                 tpRow.P762 = isADPE ? TP_P1.Line76_2_2 : 0;
                 tpRow.P781 = TP_P1.Line78_2_1;
@@ -734,13 +730,11 @@ namespace ZenleRex.TaxEngine
                 TP_R.Line34P = TP_R.Line34;
                 bool require = Nzero(TP_R.Line26) 
                     || Nzero(TP_R.Line24) 
-                    //task[11000493], task [11000312]
                  || Nzero(TP_R.Line30) 
                     || Nzero(TP_R.Line31)
                     || Nzero(TP_R.Line44);
                 if (!require)
                 {
-                    //17500578
                     if (Nzero(TP_R.Line38))
                     {
                         engMgr.DisableNotification = true;
@@ -760,7 +754,6 @@ namespace ZenleRex.TaxEngine
             TaxQCDataRep.TP_LRow lineRow = _qcDataRep.TP_L.Rows[rowId] as TaxQCDataRep.TP_LRow;
 
             DataTable netTemp = dt.Copy();
-            //task[11000493]
             //1. clear all lines up to 3048
             //2. clear lines after 3048
             if ((Zero(lineRow.Line27) && Zero(lineRow.Line40))
@@ -800,7 +793,6 @@ namespace ZenleRex.TaxEngine
             TP_R.Line10 = lineRow.Line27;
             if (TP_R.Line10 < 0)
                 TP_R.Line10 = 0;
-            //Task [11000583]
             if (TP_R.Line10 > 0 && TP_R.Line10 < QPIP_MAX)
                 TP_R.L4391 = "Yes";
             else
@@ -870,7 +862,6 @@ namespace ZenleRex.TaxEngine
             else
                 TP_R.Line37 = 0;
 
-            //60813
             TP_R.Line38 = userTaxResult.Line450;
             TP_R.Line40 = userTaxResult.Line451;
 
@@ -879,7 +870,6 @@ namespace ZenleRex.TaxEngine
             if (TP_R.Line44 > 0)
                 TP_R.Line33N = TP_R.Line33;
 
-            //11000191
             TP_R.Line11 = lineRow.Line40;
             TP_R.Line12 = TP_R.Line10 + TP_R.Line11;
 

@@ -285,7 +285,7 @@ public partial class QuebecTaxProcessor : ProvincialTaxProcessor
         // During loading, L50 is left exactly as stored, with no recompute and no clamp.
         if (!engMgr.Loading)
         {
-            //Check if line 50 is null or startsWith Y #344
+            //Check if line 50 is null or startsWith Y
             if (TP776_42.IsL50ovNull() || !TP776_42.L50ov.StartsWith("Y"))
                 TP776_42.L50 = Limit;
             else if (TP776_42.L50 > Limit)
