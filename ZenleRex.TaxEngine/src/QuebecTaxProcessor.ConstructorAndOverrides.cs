@@ -642,7 +642,7 @@ namespace ZenleRex.TaxEngine
                     if (!IsChecked(engMgr.GetString(_qcDataRep.RL3, _qcDataRep.RL3.UnlnkColumn, rlId)))
                     {
                         // Calculate share
-                        double share = (double)row.Perc / 100.0;
+                        double share = row.Perc / 100.0;
                         if (share < 0)
                             share = 0;
                         else if (DblEqual(share, 0) || share > 1)

@@ -58,7 +58,7 @@ namespace ZenleRex.TaxEngine
                             // An unlinked RL-1 with zero box A is reported when the matching T4
                             // shows box 14 income and box 17 or 55 is nonzero. The message uses
                             // the one-based slip number, so Seq 0 is shown as "1".
-                            if (rL1Row != null && Zero((double)rL1Row.LineA) && Nzero(t4Row.Line14) && (Nzero(t4Row.Line17) || Nzero(t4Row.Line55)))
+                            if (rL1Row != null && Zero(rL1Row.LineA) && Nzero(t4Row.Line14) && (Nzero(t4Row.Line17) || Nzero(t4Row.Line55)))
                             {
                                 errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.T4RL1PROV, Convert.ToString(t4Row.Seq + 1), Convert.ToString(t4Row.RLId)));
                             }

@@ -716,7 +716,7 @@ namespace ZenleRex.TaxEngine
             }
             Row.L92 = TP_C_Rate(Row.L80);
             // Example: L85 of 5000 at a rate of 78 gives L94 of 3900.
-            Row.L94 = DolMultiply(Row.L85, (double)Row.L92 / 100.0);
+            Row.L94 = DolMultiply(Row.L85, Row.L92 / 100.0);
             // L96 is the part of L94 claimed by the other spouse, so it can never exceed L94.
             // Outside loading it is clipped here.
             if (Row.L96 > Row.L94 && !engMgr.Loading)
@@ -785,7 +785,7 @@ namespace ZenleRex.TaxEngine
             foreach (DataRow dr in engMgr.DataCache.DependExp.Rows)
             {
                 TaxDataRep.DependExpRow Row = dr as TaxDataRep.DependExpRow;
-                if (Row != null && !Row.IsfnameNull() && !Row.IsexpNull() && !DblEqual((double)Row.exp, 0))
+                if (Row != null && !Row.IsfnameNull() && !Row.IsexpNull() && !DblEqual(Row.exp, 0))
                 {
                     string name = Row.fname;
                     double val = Row.exp_qcT;

@@ -339,13 +339,13 @@ namespace ZenleRex.TaxEngine
                 {
                     TP_P1.Line74_1_1 = "11.6";
                     tpRow.P74 = 11.6;
-                    TP_P1.Line76_1_1 = DolMultiply(TP_P1.Line72_1_1, ((double)tpRow.P74)/100);
+                    TP_P1.Line76_1_1 = DolMultiply(TP_P1.Line72_1_1, tpRow.P74/100);
                 }
                 else
                 {
                     TP_P1.Line74_1_1 = "25";
                     tpRow.P74 = 25;
-                    TP_P1.Line76_1_1 = DolMultiply(TP_P1.Line72_1_1, ((double)tpRow.P74) / 100);
+                    TP_P1.Line76_1_1 = DolMultiply(TP_P1.Line72_1_1, tpRow.P74 / 100);
                 }
 
                 //78
@@ -378,13 +378,13 @@ namespace ZenleRex.TaxEngine
                     {
                         TP_P1.Line75_1_2 = "13.6";
                         tpRow.P75 = 13.6;
-                        TP_P1.Line76_1_2 = DolMultiply(TP_P1.Line72_1_2, ((double)tpRow.P75) / 100);
+                        TP_P1.Line76_1_2 = DolMultiply(TP_P1.Line72_1_2, tpRow.P75 / 100);
                     }
                     else
                     {
                         tpRow.P75 = 20;
                         TP_P1.Line75_1_2 = "20";
-                        TP_P1.Line76_1_2 = DolMultiply(TP_P1.Line72_1_2, ((double)tpRow.P75) / 100);
+                        TP_P1.Line76_1_2 = DolMultiply(TP_P1.Line72_1_2, tpRow.P75 / 100);
                     }
 
                     //78 - equals 54
@@ -493,13 +493,13 @@ namespace ZenleRex.TaxEngine
                 {
                     TP_P1.Line74_2_1 = "11.6";
                     tpRow.P74 = 11.6;
-                    TP_P1.Line76_2_1 = DolMultiply(TP_P1.Line72_2_1, ((double)tpRow.P74) / 100);
+                    TP_P1.Line76_2_1 = DolMultiply(TP_P1.Line72_2_1, tpRow.P74 / 100);
                 }
                 else
                 {
                     TP_P1.Line74_2_1 = "30";
                     tpRow.P74 = 30;
-                    TP_P1.Line76_2_1 = DolMultiply(TP_P1.Line72_2_1, ((double)tpRow.P74)/100);
+                    TP_P1.Line76_2_1 = DolMultiply(TP_P1.Line72_2_1, tpRow.P74/100);
                 }
 
                 //78
@@ -532,13 +532,13 @@ namespace ZenleRex.TaxEngine
                     {
                         TP_P1.Line75_2_2 = "13.6";
                         tpRow.P75 = 13.6;
-                        TP_P1.Line76_2_2 = DolMultiply(TP_P1.Line72_2_2, ((double)tpRow.P75) / 100);
+                        TP_P1.Line76_2_2 = DolMultiply(TP_P1.Line72_2_2, tpRow.P75 / 100);
                     }
                     else
                     {
                         TP_P1.Line75_2_2 = "25";
                         tpRow.P75 = 25;
-                        TP_P1.Line76_2_2 = DolMultiply(TP_P1.Line72_2_2, ((double)tpRow.P75) / 100);
+                        TP_P1.Line76_2_2 = DolMultiply(TP_P1.Line72_2_2, tpRow.P75 / 100);
                     }
 
                     //78 - equals 54
