@@ -883,9 +883,8 @@ namespace ZenleRex.TaxEngine
                 TaxQCDataRep.TP_SDRow Row = _qcDataRep.TP_SD.Rows[0] as TaxQCDataRep.TP_SDRow;
                 // This counts as a tenant when all three parts of Line32 or all three parts of
                 // Line44 are present.
-                bool ret = (!Row.IsLine32_1Null() && !Row.IsLine32_2Null() && !Row.IsLine32_3Null()) ||
+                return (!Row.IsLine32_1Null() && !Row.IsLine32_2Null() && !Row.IsLine32_3Null()) ||
                     (!Row.IsLine44_1Null() && !Row.IsLine44_2Null() && !Row.IsLine44_3Null());
-                return ret;
             }
         }
 

@@ -456,8 +456,7 @@ namespace ZenleRex.TaxEngine
 				TaxQCDataRep.TP_JRow TP_J = (TaxQCDataRep.TP_JRow)_qcDataRep.TP_J.Rows[0];
 				// The name reads as "not applicable", and it returns true exactly when ck7 starts
 				// with Y.
-				bool applicable = !TP_J.Isck7Null() && TP_J.ck7.StartsWith("Y");
-				return applicable;
+				return !TP_J.Isck7Null() && TP_J.ck7.StartsWith("Y");
 			}
 		}
 
