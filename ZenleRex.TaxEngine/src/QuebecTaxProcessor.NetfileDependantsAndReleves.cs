@@ -112,7 +112,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                int nconjoint = 0;
+                int nenf = 0;
                 foreach (DataRow row in engMgr.DataCache.DependExp.Rows)
                 {
                     TaxDataRep.DependExpRow depExRow = row as TaxDataRep.DependExpRow;
@@ -124,12 +124,12 @@ namespace ZenleRex.TaxEngine
                             string fname2 = depExRow.fname;
                             if (fname2.Trim().Length != 0)
                             {
-                                nconjoint++;
+                                nenf++;
                             }
                         }
                     }
                 }
-                return nconjoint;
+                return nenf;
             }
         }
 

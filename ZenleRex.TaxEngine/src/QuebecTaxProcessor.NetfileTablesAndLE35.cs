@@ -47,11 +47,11 @@ namespace ZenleRex.TaxEngine
                         }
                         foreach (DataRow fedrow in fedDT.Rows)
                         {
-                            string friendName = fedrow["Field"].ToString();
+                            string fedFieldName = fedrow["Field"].ToString();
                             // Federal rows with an empty "Col" are skipped, so a field listed
                             // without a column never produces output and never sets
                             // isFederalMatch.
-                            if (friendName.Equals(fieldTitle) && (fedrow["Col"].ToString().Length != 0))
+                            if (fedFieldName.Equals(fieldTitle) && (fedrow["Col"].ToString().Length != 0))
                             {
                                 // Once any federal row matches, the direct lookup below is skipped
                                 // for this mapping row, even if the federal value turned out zero
@@ -628,17 +628,17 @@ namespace ZenleRex.TaxEngine
             TaxQCDataRep.LE35_48Row LE35_48_Line = _qcDataRep.LE35_48.Rows[0] as TaxQCDataRep.LE35_48Row;
             TaxQCDataRep.LE35_107Row LE35_107_Line = _qcDataRep.LE35_107.Rows[0] as TaxQCDataRep.LE35_107Row;
             // RC381 is indexed by rowId, unlike the Quebec tables, which all use row 0.
-            TaxDataRep.RC381Row rz = engMgr.DataCache.RC381.Rows[rowId] as TaxDataRep.RC381Row;
+            TaxDataRep.RC381Row rc381Row = engMgr.DataCache.RC381.Rows[rowId] as TaxDataRep.RC381Row;
             TaxQCDataRep.TP_LRow TP_L = _qcDataRep.TP_L.Rows[0] as TaxQCDataRep.TP_LRow;
             TaxQCDataRep.TP_D_2Row TP_D_2 = _qcDataRep.TP_D_2.Rows[0] as TaxQCDataRep.TP_D_2Row;
             // Line110 is reset first so that no stale value survives if a later step throws.
             LE35_Line.Line110 = 0;
-            LE35_Line.Line1 = rz.LineC;
+            LE35_Line.Line1 = rc381Row.LineC;
 
-            LE35_Line.Line1_1 = rz.LineE;
-            LE35_Line.Line2 = rz.LineG;
+            LE35_Line.Line1_1 = rc381Row.LineE;
+            LE35_Line.Line2 = rc381Row.LineG;
 
-            LE35_Line.Line2_1 = rz.LineI;
+            LE35_Line.Line2_1 = rc381Row.LineI;
             LE35_Line.Line3 = TP_D.Line96_1;
             LE35_Line.Line4 = LE35_Line.Line3;
             LE35_Line.Line5 = TP_D.Line98_1;
@@ -651,13 +651,13 @@ namespace ZenleRex.TaxEngine
             else
                 LE35_Line.Line7 = 0;
 
-            LE35_Line.Line8 = rz.LineF;
+            LE35_Line.Line8 = rc381Row.LineF;
 
             LE35_Line.Line9 = DolMultiply_local(LE35_Line.Line8, LE35_Line.Line7);
             LE35_Line.Line10 = LE35_Line.Line7;
             LE35_Line.Line11 = LE35_Line.Line1;
 
-            LE35_Line.Line12 = rz.LineF;
+            LE35_Line.Line12 = rc381Row.LineF;
             LE35_Line.Line13 = LE35_Line.Line11 - LE35_Line.Line12;
 
             LE35_Line.Line14 = DolMultiply_local(LE35_Line.Line13, LE35_Line.Line10);
@@ -697,7 +697,7 @@ namespace ZenleRex.TaxEngine
             LE35_Line.Line32_1 = LE35_Line.Line31 + LE35_Line.Line32;
             LE35_Line.Line32_3 = Sub(LE35_Line.Line32_1, LE35_Line.Line32_2);
             LE35_Line.Line34 = LE35_Line.Line30 + LE35_Line.Line32_3 + LE35_Line.Line33;
-            LE35_Line.Line35 = rz.LineJ;
+            LE35_Line.Line35 = rc381Row.LineJ;
 
             // The lesser of a value and itself is the value, so Line36 always equals Line9.
             LE35_Line.Line36 = TaxFormProcessor.LESSER(LE35_Line.Line9, LE35_Line.Line9);

@@ -48,28 +48,28 @@ namespace ZenleRex.TaxEngine
 
             for (int r = 0; r < _QcdtRL1.Rows.Count; r++)
             {
-                int najsRLCount = engMgr.GetSeq(_QcdtRL1, r);
+                int rlSeq = engMgr.GetSeq(_QcdtRL1, r);
 
                 // LineRS1 is the sum of LO5, LO6, LO7 and LO10 on the same RL-1 sequence. For
                 // example, 100 + 0 + 50 + 0 = 150.
-                engMgr.SetData(_QcdtRL1_O, "LineRS1", najsRLCount, engMgr.GetValue(_QcdtRL1, "LO5", najsRLCount) + engMgr.GetValue(_QcdtRL1, "LO6", najsRLCount) + engMgr.GetValue(_QcdtRL1, "LO7", najsRLCount) + engMgr.GetValue(_QcdtRL1, "LO10", najsRLCount));
+                engMgr.SetData(_QcdtRL1_O, "LineRS1", rlSeq, engMgr.GetValue(_QcdtRL1, "LO5", rlSeq) + engMgr.GetValue(_QcdtRL1, "LO6", rlSeq) + engMgr.GetValue(_QcdtRL1, "LO7", rlSeq) + engMgr.GetValue(_QcdtRL1, "LO10", rlSeq));
             }
 
             for (int r = 0; r < _QcdtRL1_O.Rows.Count; r++)
             {
-                int najsRLCount = engMgr.GetSeq(_QcdtRL1_O, r);
+                int rlSeq = engMgr.GetSeq(_QcdtRL1_O, r);
 
                 double totalAmount = 0;
                 // Columns 0 and 1 are skipped as non-amount columns. Every later column is added
                 // into LineO.
                 for (int i = 2; i < _QcdtRL1_O.Columns.Count; i++)
                 {
-                    totalAmount += engMgr.GetValue(_QcdtRL1_O, _QcdtRL1_O.Columns[i].ColumnName, najsRLCount);
+                    totalAmount += engMgr.GetValue(_QcdtRL1_O, _QcdtRL1_O.Columns[i].ColumnName, rlSeq);
                 }
                 // LineO is written only when the total is non-zero. A zero total leaves the
                 // earlier LineO value in place.
                 if (Nzero(totalAmount))
-                    engMgr.SetData(_QcdtRL1, "LineO", najsRLCount, totalAmount);
+                    engMgr.SetData(_QcdtRL1, "LineO", rlSeq, totalAmount);
             }
         }
 
@@ -395,8 +395,8 @@ namespace ZenleRex.TaxEngine
                 {
                     int z = i;
 
-                    int najsRLCount = engMgr.GetSeq(engMgr.DataCache.UserT5007, i);
-                    if (najsRLCount != -1)
+                    int t5007Seq = engMgr.GetSeq(engMgr.DataCache.UserT5007, i);
+                    if (t5007Seq != -1)
                     {
                         // The z < Count test is always true inside this loop. A T5007 box 10
                         // amount is skipped only when the RL-5 at the same position is marked

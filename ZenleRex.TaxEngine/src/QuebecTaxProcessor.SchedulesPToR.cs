@@ -155,14 +155,14 @@ namespace ZenleRex.TaxEngine
                 && !HasDependantChildForSP);
             // Under 18 is allowed only when married. Uses the non-short-circuit '&', which gives
             // the same result here because both operands are bool.
-            bool claullowed = ((UserAge()  >=18 || (UserAge() < 18 & isQcMarried))
+            bool claimAllowed = ((UserAge()  >=18 || (UserAge() < 18 & isQcMarried))
                 && !claimedDisabiity && IsQCResidentOnDec31);
 
             if ((TaxApplication.CurrentEngineManager.EntryColumnName.Equals(Column.ClaimNot)) 
                 && (IsChecked(tpRow, Column.ClaimNot)))
             { 
                 tpRow.ClaimIt = "#";
-                claullowed = false;
+                claimAllowed = false;
             }
 
             bool hasGTAslot = !Zero(formRow.Line20_1 + formRow.Line20_2 
@@ -172,14 +172,14 @@ namespace ZenleRex.TaxEngine
             if (hasGTAslot)
             {
                 tpRow.ClaimIt = "#";
-                claullowed = false;
+                claimAllowed = false;
             }
             //88R to Click off the 88S and vice versa 
             else if (!engMgr.Loading && IsChecked(tpRow, Column.ClaimIt) &&
                 !TaxApplication.CurrentEngineManager.EntryColumnName.Equals(Column.ClaimNot))
             {
                 tpRow.ClaimNot = "#";
-                claullowed = true;
+                claimAllowed = true;
             } 
             else if (!tpRow.IsClaimNotNull()
                 && !tpRow.IsClaimItNull()
@@ -193,7 +193,7 @@ namespace ZenleRex.TaxEngine
                 engMgr.EnableInMemDbNotification = true;
                 tpRow.ClaimIt = "#";
                 engMgr.EnableInMemDbNotification = bEnable;
-                claullowed = false;
+                claimAllowed = false;
             }
 
             double credit31 = TP_D.Line105;
@@ -299,7 +299,7 @@ namespace ZenleRex.TaxEngine
 
             #region Family Supp Monthly Amount
             //57
-            tpRow.Line57 = claullowed ? GetLargerInt(_qcDataRep.RL5, "LineV") : 0;
+            tpRow.Line57 = claimAllowed ? GetLargerInt(_qcDataRep.RL5, "LineV") : 0;
 
             //use the lesser number of months
             if (tpRow.Line57 > tpRow.Line58)
@@ -441,7 +441,7 @@ namespace ZenleRex.TaxEngine
                 TP_P1.Line87_1_2 = Sub(TP_P1.Line85_1_2, TP_P1.Line86_1_2);
 
                 //89
-                if (claullowed)
+                if (claimAllowed)
                     tpRow.Line89 = TP_P1.Line87_1_2;
                 else
                     tpRow.Line89 = 0;
@@ -559,7 +559,7 @@ namespace ZenleRex.TaxEngine
                     TP_P1.Line87_2_2 = TP_P1.Line84_2_2;
 
                 //89
-                if (claullowed)
+                if (claimAllowed)
                     tpRow.Line89 = TP_P1.Line87_2_2;
                 else
                     tpRow.Line89 = 0;
@@ -592,7 +592,7 @@ namespace ZenleRex.TaxEngine
             }
 
             //88
-            if (claullowed)
+            if (claimAllowed)
                 tpRow.Line88 = tpRow.Line60;
             else
                 tpRow.Line88 = 0;

@@ -253,11 +253,11 @@ namespace ZenleRex.TaxEngine
                         line26 = TaxProcessor.CPPMaxAdditionalInc;
                     }
 
-                    double rql1Line16 = t4.Line16;
+                    double t4Line16 = t4.Line16;
                     // Non-QC slips, and QC slips with a Line16 amount, go entirely to Line96_1.
                     // That is line123 when it is non-zero, otherwise line26. QC slips without
                     // Line16 are split between Line96_1 and Line98_1.
-                    if (!t4IsQc || Nzero(rql1Line16))
+                    if (!t4IsQc || Nzero(t4Line16))
                     {
                         if (!Zero(line123))
                         {
