@@ -378,7 +378,7 @@ namespace ZenleRex.TaxEngine
                 // A Quebec parental-insurance amount on line 379 is required only when
                 // self-employment income exists and TP_L line 27 is at least 2000. It is rejected
                 // when no such income exists.
-                if (bWithheld9 && Zero(GetValue("FS10", "L379")) && GetValue("TP_L", "Line27") >= 2000)
+                if (bWithheld9 && Zero(GetValue("FS10", "L379")) && GetValue("TP_L", "Line27") >= QPIP_MAX)
                     messages.Add(TaxEngineNLS.ErrorMessage(MSGID.S10_LINE379));
                 if (!bWithheld9 && NzeroDol(GetValue("FS10", "L379")))
                     messages.Add(TaxEngineNLS.ErrorMessage(MSGID.S10_LINE379_2));
