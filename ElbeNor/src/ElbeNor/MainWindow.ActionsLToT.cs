@@ -64,31 +64,31 @@ public partial class MainWindow : NSWindow, ITaxReturnsMgr, IFormLinkDriver
     {
         if (sender is NSButton nsbutton)
         {
-            string folderPath = "";
+            string returnPath = "";
             switch (nsbutton.Tag)
             {
                 case 1:
-                    folderPath = _return1Path;
+                    returnPath = _return1Path;
                     break;
                 case 2:
-                    folderPath = _return2Path;
+                    returnPath = _return2Path;
                     break;
                 case 3:
-                    folderPath = _return3Path;
+                    returnPath = _return3Path;
                     break;
                 case 4:
-                    folderPath = _return4Path;
+                    returnPath = _return4Path;
                     break;
                 default:
                     break;
             }
             // An unknown button tag, or a slot with no recent return, leaves the path empty and
             // nothing is opened.
-            if (folderPath != "")
+            if (returnPath != "")
             {
                 // Strip the file name to get its folder, e.g. "/Users/a/Returns/r.tax" gives
                 // "/Users/a/Returns". "open -R" then reveals that folder in Finder.
-                string dirPath = folderPath.Substring(0, folderPath.LastIndexOf("/"));
+                string dirPath = returnPath.Substring(0, returnPath.LastIndexOf("/"));
                 ProcessStartInfo startInfo = new ProcessStartInfo("open");
                 startInfo.ArgumentList.Add("-R");
                 startInfo.ArgumentList.Add(dirPath);
@@ -688,14 +688,14 @@ public partial class MainWindow : NSWindow, ITaxReturnsMgr, IFormLinkDriver
     [Action("TslipsNavNumb:")]
     void TslipsNavNumb(NSObject sender)
     {
-        int slipTnum;
+        int slipNumber;
         // Non-numeric input, or a number below 1, falls back to the first slip. "0" shows slip
         // index 0, and so does "abc".
-        if (!int.TryParse(_tslipsNavNum.StringValue, out slipTnum) || slipTnum < 1)
+        if (!int.TryParse(_tslipsNavNum.StringValue, out slipNumber) || slipNumber < 1)
         {
-            slipTnum = 1;
+            slipNumber = 1;
         }
-        ShowTSlip(_currentTslip, slipTnum - 1);
+        ShowTSlip(_currentTslip, slipNumber - 1);
     }
 
     [Action("TslipsNavPrevious:")]

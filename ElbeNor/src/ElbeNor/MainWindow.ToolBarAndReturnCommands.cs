@@ -281,10 +281,10 @@ namespace ElbeNor
 			}
 		}	
 
-		public void OpenRecentReturn(String fielName)
+		public void OpenRecentReturn(String fileName)
 		{
 			// An unused slot holds an empty path, so opening it does nothing.
-			if(fielName.Length == 0)
+			if(fileName.Length == 0)
 				return;
 
 			try {
@@ -292,7 +292,7 @@ namespace ElbeNor
 				// UI updates stay suspended while the return loads; the finally block always
 				// restores them and the cursor.
 				TaxApplication.SuspendUI = true;
-				if(OpenReturn(fielName)) {
+				if(OpenReturn(fileName)) {
 					// The start window is hidden and the editor shown only when the open succeeds.
 					this.IsVisible = false;
 					_ZenleRexEditor.IsVisible = true;

@@ -352,8 +352,8 @@ public partial class MainWindow : NSWindow
         {
             return;
         }
-        ZenleRex.TaxEngine.TaxEngineManager spouceEgnMgr = ZenleRex.TaxEngine.TaxApplication.Engine(spouseSin);
-        if (spouceEgnMgr == null || spouceEgnMgr.ID == -1)
+        ZenleRex.TaxEngine.TaxEngineManager spouseEngineMgr = ZenleRex.TaxEngine.TaxApplication.Engine(spouseSin);
+        if (spouseEngineMgr == null || spouseEngineMgr.ID == -1)
         {
             ReportError(this, "Your spouse return is not open. Please open your spouse's return and try again." +
                "\nIf you did not create a return for your spouse, then create a new UNLINKED return for your spouse " +
@@ -363,7 +363,7 @@ public partial class MainWindow : NSWindow
             return;
         }
         // check if same province
-        if (!taxEngine.ProvSymbol.Equals(spouceEgnMgr.ProvSymbol))
+        if (!taxEngine.ProvSymbol.Equals(spouseEngineMgr.ProvSymbol))
         {
             ReportError(this, "The taxing province of your spouse is different from your taxing province",
              "Votre province de résidence et celle de votre conjoint ne sont pas les mêmes",
@@ -371,8 +371,8 @@ public partial class MainWindow : NSWindow
             return;
         }
         // check married status
-        int sinForSpouse = spouceEgnMgr.GetNumber("UserInfo", "SpouseSIN");
-        if (!spouceEgnMgr.IsMaried || sinForSpouse != taxEngine.SIN)
+        int sinForSpouse = spouseEngineMgr.GetNumber("UserInfo", "SpouseSIN");
+        if (!spouseEngineMgr.IsMaried || sinForSpouse != taxEngine.SIN)
         {
             // The spouse return must point back at this return's SIN and be married; linking only
             // one side would leave the two engines disagreeing about the link.
@@ -383,17 +383,17 @@ public partial class MainWindow : NSWindow
         // link returns within engine
         taxEngine.LinkReturns(spouseSin);
 
-        spouceEgnMgr.LinkReturns(taxEngine.SIN);
-        _taxExplorer.LinkReturn(spouceEgnMgr.ReturnName, spouseSin);
-        spouceEgnMgr.RefreshTable("UserIncome");
+        spouseEngineMgr.LinkReturns(taxEngine.SIN);
+        _taxExplorer.LinkReturn(spouseEngineMgr.ReturnName, spouseSin);
+        spouseEngineMgr.RefreshTable("UserIncome");
         taxEngine.RefreshTable("UserIncome");
         _fileName = "";
         // check if dependants already used
-        int count1 = spouceEgnMgr.RowCount("Dependant");
-        int count2 = taxEngine.RowCount("Dependant");
+        int spouseDependantCount = spouseEngineMgr.RowCount("Dependant");
+        int dependantCount = taxEngine.RowCount("Dependant");
         // Dependants cannot be merged automatically when either return already has some, so the
         // user is told how to re-initialize them.
-        if (count1 != 0 || count2 != 0)
+        if (spouseDependantCount != 0 || dependantCount != 0)
         {
             ShowMessage("", "Please ensure that the dependants info is initialized on both returns.\nClear the dependants list from one returns, select the second return, click on the Dependants button and click OK to re-initialize the first return's dependants list.");
         }
@@ -656,11 +656,11 @@ public partial class MainWindow : NSWindow
     /// Maps stored codes CN1 to CN3 to display names in the form language; any other code gives an
     /// empty string.
     /// </summary>
-    private string GetCountryForLang(string enumTYpe)
+    private string GetCountryForLang(string countryCode)
     {
         if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == ZenleRex.TaxEngine.TaxFormLanguage.FORM_LANGUAGE_EN)
         {
-            switch (enumTYpe)
+            switch (countryCode)
             {
                 case "CN1":
                     return "USA";
@@ -672,7 +672,7 @@ public partial class MainWindow : NSWindow
         }
         else
         {
-            switch (enumTYpe)
+            switch (countryCode)
             {
                 case "CN1":
                     return "EUA";
