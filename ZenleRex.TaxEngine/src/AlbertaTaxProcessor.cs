@@ -694,7 +694,7 @@ public class AlbertaTaxProcessor : ProvincialTaxProcessor
         P428.Line29 = DolMultiply(P428.Line27, 0.08);
 
         // Line 28
-        P428.Line28 = DolMultiply((double)GetValue((DataTable)engMgr.DataCache.UserSchedule9, engMgr.DataCache.UserSchedule9.Line16Column), 0.6);
+        P428.Line28 = DolMultiply(GetValue((DataTable)engMgr.DataCache.UserSchedule9, engMgr.DataCache.UserSchedule9.Line16Column), 0.6);
 
         // line 30
         P428.Line30 = DolMultiply(GetValue((DataTable)engMgr.DataCache.UserSchedule9, engMgr.DataCache.UserSchedule9.Line17Column), 0.21);

@@ -831,7 +831,7 @@ namespace ZenleRex.TaxEngine
             {
                 S3_Deceased_Factor = ProrateBankRuptFactor;
             }
-            float prorateFactor = (float)ProrateFactor;
+            float prorateFactor = ProrateFactor;
             Double returnVal = 0;
 
             P428Row.Line1 = userTaxableIncome.Line260;
@@ -1086,11 +1086,11 @@ namespace ZenleRex.TaxEngine
             // tier use 11.16%.
             P428Row.Line32 = DolMultiply(P428Row.Line30, .0505);
 
-            P428Row.Line33_1 = (Double)GetValue(Data.UserSchedule9, Data.UserSchedule9.Line16Column);
+            P428Row.Line33_1 = GetValue(Data.UserSchedule9, Data.UserSchedule9.Line16Column);
 
             P428Row.Line33 = DolMultiply(P428Row.Line33_1, .0505);
 
-            P428Row.Line34_1 = (Double)GetValue(Data.UserSchedule9, Data.UserSchedule9.Line17Column);
+            P428Row.Line34_1 = GetValue(Data.UserSchedule9, Data.UserSchedule9.Line17Column);
 
             P428Row.Line34 = DolMultiply(P428Row.Line34_1, .1116);
 
@@ -1145,7 +1145,7 @@ namespace ZenleRex.TaxEngine
 
             ProvincialForeignTax(P428Row.Line68);
 
-            P428Row.Line69 = (Double)GetValue(engMgr.DataCache.T2209, engMgr.DataCache.T2209.LP5Column);
+            P428Row.Line69 = GetValue(engMgr.DataCache.T2209, engMgr.DataCache.T2209.LP5Column);
 
             P428Row.Line58 = P428Row.Line47;
 
@@ -1520,7 +1520,7 @@ namespace ZenleRex.TaxEngine
             }
             ProcessTCA(P479Row);
 
-            Double Line2 = Sub((Double)userNetIncome.Line236, S3Line124Offset + (Double)P479Row.RC310);
+            Double Line2 = Sub(userNetIncome.Line236, S3Line124Offset + P479Row.RC310);
             // When this calculation was started by an OnBen edit on linked returns, the L6108 flag
             // is copied to the spouse so both returns agree.
             bool bankrupcyOrDeceased = engMgr.IsLinkedReturns && ProcessingTableName.Equals("OnBen");
@@ -1745,7 +1745,7 @@ namespace ZenleRex.TaxEngine
             int userAge = UserAge();
             Boolean fam = false;
             Boolean app = userAge >= 17 && !userInfo.IsGSTCreditNull() && userInfo.GSTCredit.Equals("GstYes");
-            Double Line6 = Sub((Double)userNetIncome.Line236, S3Line124Offset + (Double)P479.RC310);
+            Double Line6 = Sub(userNetIncome.Line236, S3Line124Offset + P479.RC310);
 
             // Without a GST credit application at 17 or older, or for a deceased filer, every ONTR
             // column except SIN, Line23 and pst is reset to zero before the rest runs.
@@ -1801,10 +1801,10 @@ namespace ZenleRex.TaxEngine
 
             if (allreturns)
             {
-                row.ONEFS = (double)spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.ONEFColumn);
-                row.ONENS = (double)spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.ONENColumn);
-                row.ONTVS = (double)spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.ONTVColumn);
-                row.OSHPTGS = (double)spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.OSHPTGColumn);
+                row.ONEFS = spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.ONEFColumn);
+                row.ONENS = spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.ONENColumn);
+                row.ONTVS = spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.ONTVColumn);
+                row.OSHPTGS = spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.OSHPTGColumn);
             }
             else
             {

@@ -1005,7 +1005,7 @@ namespace ZenleRex.TaxEngine {
             {
                 // The amount is rounded to cents and then truncated to whole dollars. For example,
                 // 1234.56 is written as "99461234".
-                nTolVal = System.Math.Round((Double)nTolVal, 2);
+                nTolVal = System.Math.Round(nTolVal, 2);
                 bc += "9946" + System.Convert.ToString((int)nTolVal);
             }
             else

@@ -673,7 +673,7 @@ namespace ZenleRex.TaxEngine
                 TP80_1.L627 = T2124P4.DayY1;
                 TP80_1.L628 = T2124P4.DayY2;
                 TP80_1.L626 = TP80_1.L625 > 0 ? TP80_1.L625 : 0;
-                TP80_1.L635 = (double)T2124P4.DayY1 / (double)T2124P4.DayY2;
+                TP80_1.L635 = T2124P4.DayY1 / T2124P4.DayY2;
                 TP80_1.L629 = DolMultiply(TP80_1.L626, TP80_1.L635);
 				
                 // Without the L630ov override, L630 follows the computed amount. With the

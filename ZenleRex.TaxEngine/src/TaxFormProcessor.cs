@@ -76,7 +76,7 @@ namespace ZenleRex.TaxEngine
             {
                 int cnt = SFDCount;
                 if (cnt == 0) return 0;
-                TaxFormProcessor tfp = engMgr.GetProcessor("T1163P1", 0) as TaxFormProcessor;
+                TaxFormProcessor tfp = engMgr.GetProcessor("T1163P1", 0);
                 if (tfp != null && tfp.HasSFDRecords) cnt--;
                 if (cnt == 1 || cnt == 2) return cnt;
                 return 0;
@@ -119,7 +119,7 @@ namespace ZenleRex.TaxEngine
 
             for (int i = 0; i < 24; i++)
             {
-                tfp = engMgr.GetProcessor("T2124P1", i) as TaxFormProcessor;
+                tfp = engMgr.GetProcessor("T2124P1", i);
                 if (tfp != null && tfp.HasSFDRecords)
                 {
                     SFDType[recordCount] = 2;
@@ -130,7 +130,7 @@ namespace ZenleRex.TaxEngine
 
             for (int i = 0; i < 6; i++)
             {
-                tfp = engMgr.GetProcessor("T2042P1", i) as TaxFormProcessor;
+                tfp = engMgr.GetProcessor("T2042P1", i);
                 if (tfp != null && tfp.HasSFDRecords)
                 {
                     SFDType[recordCount] = 3;
@@ -141,7 +141,7 @@ namespace ZenleRex.TaxEngine
 
             for (int i = 0; i < TaxFormT776Processor.T776COUNT; i++)
             {
-                tfp = engMgr.GetProcessor("T776P1", i) as TaxFormProcessor;
+                tfp = engMgr.GetProcessor("T776P1", i);
                 if (tfp != null && tfp.HasSFDRecords)
                 {
                     SFDType[recordCount] = 4;
@@ -152,7 +152,7 @@ namespace ZenleRex.TaxEngine
 
             for (int i = 0; i < 3; i++)
             {
-                tfp = engMgr.GetProcessor("T777", i) as TaxFormProcessor;
+                tfp = engMgr.GetProcessor("T777", i);
                 if (tfp != null && tfp.HasSFDRecords)
                 {
                     SFDType[recordCount] = 5;
@@ -283,14 +283,14 @@ namespace ZenleRex.TaxEngine
             {
                 // Rounding to cents and then casting to int drops the cents, so 1234.56 is written
                 // as "1234". The cast truncates toward zero, and negative amounts keep their sign.
-                double dol = Math.Round((double)TL2.L8523, 2);
+                double dol = Math.Round(TL2.L8523, 2);
                 string strVal = System.Convert.ToString((int)dol);
                 barCode += "8523" + strVal;
                 isFirst = false;
             }
             if (Nzero(TL2.L8528))
             {
-                double dol = Math.Round((double)TL2.L8528, 2);
+                double dol = Math.Round(TL2.L8528, 2);
                 string strVal = System.Convert.ToString((int)dol);
                 // A dash goes in only between pairs, never before the first one. The order of the
                 // codes here is 8523, 8528, 9200, which differs from the order used in the check
@@ -301,7 +301,7 @@ namespace ZenleRex.TaxEngine
             }
             if (Nzero(TL2.L9200))
             {
-                double dol = Math.Round((double)TL2.L9200, 2);
+                double dol = Math.Round(TL2.L9200, 2);
                 string strVal = System.Convert.ToString((int)dol);
                 if (!isFirst) barCode += "-";
                 barCode += "9200" + strVal;
@@ -361,7 +361,7 @@ namespace ZenleRex.TaxEngine
             bool isFirst = true;
             if (Nzero(T2091.L9954))
             {
-                double dol = Math.Round((double)T2091.L9954, 2);
+                double dol = Math.Round(T2091.L9954, 2);
                 string strVal = System.Convert.ToString((int)dol);
                 barCode += "9954" + strVal;
                 isFirst = false;

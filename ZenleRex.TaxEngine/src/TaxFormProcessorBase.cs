@@ -48,7 +48,7 @@ namespace ZenleRex.TaxEngine
         private T1135XML.CanadianHeldForeignPropertyRecordType CanadianHeldForeignPropertyRecord(TaxDataRep.T1135Row row, String idx)
         {
             T1135XML.CanadianHeldForeignPropertyRecordType record = new T1135XML.CanadianHeldForeignPropertyRecordType();
-            string temp = (string)GetString(row, "L7_1_" + idx);
+            string temp = GetString(row, "L7_1_" + idx);
             // An empty name or country leaves that element null, so it is left out of the record
             // instead of written as empty.
             if (temp.Length > 0)
@@ -56,7 +56,7 @@ namespace ZenleRex.TaxEngine
                 record.CanadianHeldForeignPropertySecurityDealerTrustCompanyName = new T1135XML.NameDescription();
                 record.CanadianHeldForeignPropertySecurityDealerTrustCompanyName.Value = temp;
             }
-            temp = (string)GetString(row, "L7_2_" + idx);
+            temp = GetString(row, "L7_2_" + idx);
             if (temp.Length > 0)
             {
                 record.CanadianHeldForeignPropertyCountryCode = temp;
@@ -108,13 +108,13 @@ namespace ZenleRex.TaxEngine
         private T1135XML.OtherForeignPropertyRecordType OtherForeignPropertyRecord(TaxDataRep.T1135Row row, String idx)
         {
             T1135XML.OtherForeignPropertyRecordType record = new T1135XML.OtherForeignPropertyRecordType();
-            string temp = (string)GetString(row, "L6_1_" + idx);
+            string temp = GetString(row, "L6_1_" + idx);
             if (temp.Length > 0)
             {
                 record.OtherForeignPropertyDescription = new T1135XML.NameDescription();
                 record.OtherForeignPropertyDescription.Value = temp;
             }
-            temp = (string)GetString(row, "L6_2_" + idx);
+            temp = GetString(row, "L6_2_" + idx);
             if (temp.Length > 0)
             {
                 record.OtherForeignPropertyCountryCode = temp;
@@ -154,13 +154,13 @@ namespace ZenleRex.TaxEngine
         private T1135XML.ForeignRealPropertyRecordType ForeignRealPropertyRecord(TaxDataRep.T1135Row row, String idx)
         {
             T1135XML.ForeignRealPropertyRecordType record = new T1135XML.ForeignRealPropertyRecordType();
-            string temp = (string)GetString(row, "L5_1_" + idx);
+            string temp = GetString(row, "L5_1_" + idx);
             if (temp.Length > 0)
             {
                 record.ForeignRealPropertyDescription = new T1135XML.NameDescription();
                 record.ForeignRealPropertyDescription.Value = temp;
             }
-            temp = (string)GetString(row, "L5_2_" + idx);
+            temp = GetString(row, "L5_2_" + idx);
             if (temp.Length > 0)
             {
                 record.ForeignRealPropertyCountryCode = temp;
@@ -205,13 +205,13 @@ namespace ZenleRex.TaxEngine
         private T1135XML.NonResidentTrustInterestRecordType NonResidentTrustInterestRecord(TaxDataRep.T1135Row row, String idx)
         {
             T1135XML.NonResidentTrustInterestRecordType record = new T1135XML.NonResidentTrustInterestRecordType();
-            string temp = (string)GetString(row, "L4_1_" + idx);
+            string temp = GetString(row, "L4_1_" + idx);
             if (temp.Length > 0)
             {
                 record.NonResidentTrustInterestName = new T1135XML.NameDescription();
                 record.NonResidentTrustInterestName.Value = temp;
             }
-            temp = (string)GetString(row, "L4_2_" + idx);
+            temp = GetString(row, "L4_2_" + idx);
             if (temp.Length > 0)
             {
                 record.NonResidentTrustInterestCountryCode = temp;
@@ -255,13 +255,13 @@ namespace ZenleRex.TaxEngine
         private T1135XML.NonResidentIndebtednessRecordType NonResidentIndebtednessRecord(TaxDataRep.T1135Row row, String idx)
         {
             T1135XML.NonResidentIndebtednessRecordType record = new T1135XML.NonResidentIndebtednessRecordType();
-            string temp = (string)GetString(row, "L3_1_" + idx);
+            string temp = GetString(row, "L3_1_" + idx);
             if (temp.Length > 0)
             {
                 record.NonResidentIndebtednessDescription = new T1135XML.NameDescription();
                 record.NonResidentIndebtednessDescription.Value = temp;
             }
-            temp = (string)GetString(row, "L3_2_" + idx);
+            temp = GetString(row, "L3_2_" + idx);
             if (temp.Length > 0)
             {
                 record.NonResidentIndebtednessCountryCode = temp;
@@ -301,13 +301,13 @@ namespace ZenleRex.TaxEngine
         private T1135XML.NonResidentCorporationShareRecordType NonResidentCorporationShare(TaxDataRep.T1135Row row, String idx)
         {
             T1135XML.NonResidentCorporationShareRecordType record = new T1135XML.NonResidentCorporationShareRecordType();
-            string temp = (string)GetString(row, "L2_1_" + idx);
+            string temp = GetString(row, "L2_1_" + idx);
             if (temp.Length > 0)
             {
                 record.NonResidentCorporationName = new T1135XML.NameDescription();
                 record.NonResidentCorporationName.Value = temp;
             }
-            temp = (string)GetString(row, "L2_2_" + idx);
+            temp = GetString(row, "L2_2_" + idx);
             if (temp.Length > 0)
             {
                 record.NonResidentCorporationCountryCode = temp;
@@ -351,13 +351,13 @@ namespace ZenleRex.TaxEngine
         private T1135XML.ForeignFundsRecordType ForeignFundsRecord(TaxDataRep.T1135Row row, String idx)
         {
             T1135XML.ForeignFundsRecordType record = new T1135XML.ForeignFundsRecordType();
-            string temp = (string)GetString(row, "L1_1_" + idx);
+            string temp = GetString(row, "L1_1_" + idx);
             if (temp.Length > 0)
             {
                 record.ForeignFundsBankEntityName = new T1135XML.NameDescription();
                 record.ForeignFundsBankEntityName.Value = temp;
             }
-            temp = (string)GetString(row, "L1_2_" + idx);
+            temp = GetString(row, "L1_2_" + idx);
             if (temp.Length > 0)
             {
                 record.ForeignFundsCountryCode = temp;
@@ -533,7 +533,7 @@ namespace ZenleRex.TaxEngine
             engMgr = currentEngineMgr;
             rowId = 0;
             // following 2 line put here to over ride when in unit test mode
-            if (TaxApplication.CurrentPlatform == Platform.Windows   || (Platform)TaxApplication.CurrentPlatform == Platform.Efile_WPF )
+            if (TaxApplication.CurrentPlatform == Platform.Windows   || TaxApplication.CurrentPlatform == Platform.Efile_WPF )
             {
                 ReleaseDate = ReleaseDate_EN;
                 BuildDate = BuildDate_EN;

@@ -351,7 +351,7 @@ namespace ZenleRex.TaxEngine {
 			if (Nzero(row4.La21)) {
 				// Business share is La11/La21, capped at 1, and stays 0 when La21 is zero. For
 				// example, 15,000 of 20,000 gives 0.75.
-				val = (double)row4.La11 / (double)row4.La21;
+				val = row4.La11 / row4.La21;
 				if (val > 1) val = 1;
 			}
 			row4.La121 = row4.La111 * val;
