@@ -459,8 +459,7 @@ namespace ZenleRex.TaxEngine
                 // When taxable income passes the first bracket top (Line3_3), the taxable amount
                 // is rebuilt from provincial tax at the 10.8% first rate: 9.25925925925926 is 1 /
                 // 0.108, e.g. tax 5,400 gives 50,000.
-                var val = DolMultiply(SP428.Line37, 9.25925925925926) + spUserTaxableIncome.Line260TOSI;
-                return val;
+                return DolMultiply(SP428.Line37, 9.25925925925926) + spUserTaxableIncome.Line260TOSI;
             }
             else
                 return sp260 + spUserTaxableIncome.Line260TOSI;
@@ -552,8 +551,7 @@ namespace ZenleRex.TaxEngine
                     // Same back-calculation as the spouse case: Line37 × (1 / 0.108) turns tax on
                     // income into an amount at the first-bracket rate, then TOSI income is added
                     // on top.
-                    var val = DolMultiply(P428.Line37, 9.25925925925926) + userTaxableIncome.Line260TOSI;
-                    return val;
+                    return DolMultiply(P428.Line37, 9.25925925925926) + userTaxableIncome.Line260TOSI;
                 }
                 else
                     return userTaxableIncome.Line260 + userTaxableIncome.Line260TOSI;

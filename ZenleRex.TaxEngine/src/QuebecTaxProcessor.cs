@@ -295,14 +295,12 @@ public partial class QuebecTaxProcessor : ProvincialTaxProcessor
 
     public override ArrayList GetNetfilePrompts()
     {
-        ArrayList prompts = base.GetNetfilePrompts();
-        return prompts;
+        return base.GetNetfilePrompts();
     }
 
     public ArrayList QCNetfilePrompts()
     {
-        ArrayList list = new ArrayList(5);
-        return list;
+        return new ArrayList(5);
     }
 
     #region RQ

@@ -514,8 +514,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                TaxEngineMessageCollection errorsOrWarnings = new TaxEngineMessageCollection();
-                return errorsOrWarnings;
+                return new TaxEngineMessageCollection();
             }
         }
 

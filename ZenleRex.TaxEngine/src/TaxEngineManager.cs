@@ -3281,8 +3281,7 @@ namespace ZenleRex.TaxEngine
                 {
                     return 0;
                 }
-                int num = Convert.ToInt32(this.GetData(this.currentDataCache, tableName, columnName, row));
-                return num;
+                return Convert.ToInt32(this.GetData(this.currentDataCache, tableName, columnName, row));
             }
             catch (Exception)
             {
@@ -3298,8 +3297,7 @@ namespace ZenleRex.TaxEngine
                 {
                     return 0;
                 }
-                int num = Convert.ToInt32(this.GetData(this.currentDataCache, tableName, columnName));
-                return num;
+                return Convert.ToInt32(this.GetData(this.currentDataCache, tableName, columnName));
             }
             catch (Exception)
             {

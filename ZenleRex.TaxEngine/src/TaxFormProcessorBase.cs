@@ -393,8 +393,7 @@ namespace ZenleRex.TaxEngine
 
         private int RowCount(TaxDataRep.T1135Row row, String tabeid, bool allValAreNil, int colCount)
         {
-            int nbrRow = 0;
-            return nbrRow;
+            return 0;
         }
         /// <summary>
         /// Counts the attachment rows that will be written out and marks each counted row with gen

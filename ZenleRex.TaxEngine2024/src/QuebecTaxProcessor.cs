@@ -382,8 +382,7 @@ namespace ZenleRex.TaxEngine2024
             get
             {
                 // This only returns NetfileErrors, so Quebec-only errors come from that property.
-                TaxEngineMessageCollection msgCol = NetfileErrors;
-                return msgCol;
+                return NetfileErrors;
             }
         }
 
