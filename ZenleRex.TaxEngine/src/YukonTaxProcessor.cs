@@ -80,7 +80,7 @@ namespace ZenleRex.TaxEngine
             return 0;
         }
 
-        // JUL/20/2015 2014 Budget Bill; Item 65799-When there is SI (spousal income)
+        // JUL/20/2015 2014 Budget Bill: when there is SI (spousal income)
         // including that we should calculate the province tax.
         protected override double Line236TOSI
         {

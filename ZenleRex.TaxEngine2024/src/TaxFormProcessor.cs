@@ -269,7 +269,6 @@ namespace ZenleRex.TaxEngine2024
                 }
             }
 
-            // Case 5472 - Workshop design and test case 2
             if (engMgr.IsLinkedReturns)
             {
                 // The spouse row is read at rowId while this return's FS6 row is read at index 0.
@@ -304,7 +303,6 @@ namespace ZenleRex.TaxEngine2024
                         (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH) ? "(du conjoint) " : "(of the spouse) "));
                 }
             }
-            // End Case 5472
 
             if (NzeroDol(FS6Row.L49) && ZeroDol(userNetFederalTax.Line415))
             {
@@ -353,7 +351,7 @@ namespace ZenleRex.TaxEngine2024
                         {
                             SinError = true;
                         }
-                        else if (IsMaried && userInfo.SIN > 0 && L305sin == userInfo.SIN) // Case 5441
+                        else if (IsMaried && userInfo.SIN > 0 && L305sin == userInfo.SIN)
                         {
                             SinError = true;
                         }
@@ -657,7 +655,6 @@ namespace ZenleRex.TaxEngine2024
             {
                 if (IsChecked(userFederalTax, "Line318_1"))
                 {
-                    //Case 4988
                     double L318f = GetMultiValue(engMgr.DataCache.UserFedWorkSheet, "Line318_13");
                     if (DblGreater(userFederalTax.Line318, L318f))
                     {
@@ -682,7 +679,7 @@ namespace ZenleRex.TaxEngine2024
                 UserFederalTaxErrors.Add(TaxEngineNLS.ErrorMessage(MSGID.LineS11Line4NotNeeded));
             }
 
-            double fedBaseAllowed = GetAdoptionExpenses(); // Case 5563
+            double fedBaseAllowed = GetAdoptionExpenses();
             double totalFederalAdopExp = userFederalTax.Line313 + FedBase;
             // Linked and unlinked returns use different messages for the same adoption limit.
             if (totalFederalAdopExp > fedBaseAllowed)
@@ -699,7 +696,7 @@ namespace ZenleRex.TaxEngine2024
             if ((Nzero(GetMultiValue("T4", "Line81")))
                 && Zero(GetMultiInt("T4", "Line29")))
             {
-                // Case 5872 add use code or [line 101 or 335] must be nonzero
+                // add use code or [line 101 or 335] must be nonzero
                 if (Zero(userIncome.Line101) && Nzero(userFederalTax.Line308))
                 {
                     UserFederalTaxErrors.Add(TaxEngineNLS.ErrorMessage(MSGID.AGENCY_INC_NO_CODE));
@@ -709,7 +706,7 @@ namespace ZenleRex.TaxEngine2024
 
         private void GetUserNetIncomeErrors(TaxEngineMessageCollection UserNetIncomeErrors)
         {
-            // Case 5754 Line 232< 0 is NOT allowed -  Negative value is not allowed.
+            // Line 232< 0 is NOT allowed -  Negative value is not allowed.
             if (userNetIncome.Line232_3 < 0 || userNetIncome.Line232_2_1 < 0 || userNetIncome.Line232_7 < 0 ||
                 userNetIncome.Line232_5 < 0 || userNetIncome.Line232_1 < 0 || userNetIncome.Line232_2 < 0 ||
                 userNetIncome.Line232_4 < 0 || userNetIncome.Line232_3 < 0 || userNetIncome.Line232_8 < 0 ||
@@ -718,7 +715,7 @@ namespace ZenleRex.TaxEngine2024
                 UserNetIncomeErrors.Add(TaxEngineNLS.ErrorMessage(MSGID.F232Error));
             }
 
-            // Case 6849 Line 5819
+            // Line 5819
             if (Nzero(userIncome.Line116) || Nzero(userNetIncome.Line210))
             {
                 // A spouse SIN of zero counts as missing, as does null.
