@@ -973,12 +973,12 @@ namespace ZenleRex.TaxEngine
             p479Row.Line35 = 400;
             // The 400 amount applies only when line 34 is nonzero; line 41 is 400 less 2% of
             // income above 64764.
-            double dtmpMb9 = (p479Row.Line34 == 0 ? 0 : p479Row.Line35);
+            double line35Amount = (p479Row.Line34 == 0 ? 0 : p479Row.Line35);
             p479Row.Line36 = (p479Row.Line34 == 0 ? 0 : p479Row.Line5);
             p479Row.Line37 = 64764;
             p479Row.Line38 = Sub(p479Row.Line36, p479Row.Line37);
             p479Row.Line40 = DolMultiply(p479Row.Line38, 0.02);
-            p479Row.Line41 = Sub(dtmpMb9, p479Row.Line40);
+            p479Row.Line41 = Sub(line35Amount, p479Row.Line40);
 
             // Rule 4
             if (IsThreeYearLate)

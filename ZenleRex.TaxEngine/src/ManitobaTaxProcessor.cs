@@ -199,14 +199,14 @@ namespace ZenleRex.TaxEngine
             {
                 var p479 = engMgr.DataCache.MB479A.Rows[rowId] as TaxDataRep.MB479ARow;
                 var p428 = engMgr.DataCache.MB428A.Rows[rowId] as TaxDataRep.MB428ARow;
-                var fwe = base.NetfileWarnings;
+                var warnings = base.NetfileWarnings;
 
                 if (Nzero(P428.Line19))
                 {
 
                     if (P479.Line11_1 == 0 || p428.L6072==0)
                     {
-                        fwe.Add(TaxEngineNLS.ErrorMessage(MSGID.MB479DisabledCredit));
+                        warnings.Add(TaxEngineNLS.ErrorMessage(MSGID.MB479DisabledCredit));
                     }
                 }
 
@@ -216,16 +216,16 @@ namespace ZenleRex.TaxEngine
 
                 if ((userAge >= 18 && userAge < 25) || (spAge >= 18 && spAge < 25))
                 {
-                    fwe.Add(TaxEngineNLS.ErrorMessage(MSGID.MB48FitnessCredit2));
+                    warnings.Add(TaxEngineNLS.ErrorMessage(MSGID.MB48FitnessCredit2));
                 }
 
                 if (Nzero(P428.L5841) && IsMaried && !engMgr.IsLinkedReturns)
                 {
-                    fwe.Add(TaxEngineNLS.ErrorMessage(MSGID.ArtsClaimed));
+                    warnings.Add(TaxEngineNLS.ErrorMessage(MSGID.ArtsClaimed));
                 }
                 if (Nzero(P428.L5839) && IsMaried && !engMgr.IsLinkedReturns)
                 {
-                    fwe.Add(TaxEngineNLS.ErrorMessage1(MSGID.FitnessClaimed,"MB428"));
+                    warnings.Add(TaxEngineNLS.ErrorMessage1(MSGID.FitnessClaimed,"MB428"));
                 }
 
                 bool isLowTax = IsChecked(P428, "LowTax");
@@ -238,23 +238,23 @@ namespace ZenleRex.TaxEngine
                 {
                     if (!isLowTax && !isSpouseLowTax && P479.inc < _P479_6106CalMaxInc)
                     {
-                        fwe.Add(TaxEngineNLS.ErrorMessage(MSGID.MBSchoolCreditLess65));
+                        warnings.Add(TaxEngineNLS.ErrorMessage(MSGID.MBSchoolCreditLess65));
                     }
                 }
                 if (userAge >= 55 || spAge >= 55)
                 {
                     if (!isLowTax && !isSpouseLowTax && P479.inc < _P479_6120CalMaxInc)
                     {
-                        fwe.Add(TaxEngineNLS.ErrorMessage(MSGID.MBSchoolCreditLess55));
+                        warnings.Add(TaxEngineNLS.ErrorMessage(MSGID.MBSchoolCreditLess55));
                     }
                 }
 
                 if (isLowTax && userAge >= 65 && Zero(p479.L6106) && P479.inc < _P479_6106CalMaxInc)
                 {
-                    fwe.Add(TaxEngineNLS.ErrorMessage(MSGID.MBF6106Zero));
+                    warnings.Add(TaxEngineNLS.ErrorMessage(MSGID.MBF6106Zero));
                 }
 
-                return fwe;
+                return warnings;
             }
         }
 

@@ -953,7 +953,7 @@ namespace ZenleRex.TaxEngine
                 // 14_1 on both returns. Unticking copies only the flag. P428 is then reprocessed.
                 if (engMgr.IsLinkedReturns && colName.Equals("check1"))
                 {
-                    bool mib = engMgr.EnableInMemDbNotification;
+                    bool oldNotification = engMgr.EnableInMemDbNotification;
                     engMgr.EnableInMemDbNotification = true;
                     if (IsChecked(P479, "check1"))
                     {
@@ -970,7 +970,7 @@ namespace ZenleRex.TaxEngine
                     {
                         spouseEngMgr.SetData(spouseEngMgr.DataCache.P479, Data.P479.check1Column, "N");
                     }
-                    engMgr.EnableInMemDbNotification = mib;
+                    engMgr.EnableInMemDbNotification = oldNotification;
                 }
                 return base.HandleProvincialTax("P428");
 

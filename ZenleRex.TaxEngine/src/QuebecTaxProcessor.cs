@@ -269,7 +269,7 @@ public partial class QuebecTaxProcessor : ProvincialTaxProcessor
     {
         if (!ValidPostalCode(pc)) return false;
 
-        string[] itd = { "D", "F", "I", "O", "Q", "U" };
+        string[] excludedLetters = { "D", "F", "I", "O", "Q", "U" };
         var p1 = pc.Substring(0, 1).ToUpper();
         var p2 = pc.Substring(2, 1).ToUpper();
         var p3 = pc.Substring(4, 1).ToUpper();
@@ -277,7 +277,7 @@ public partial class QuebecTaxProcessor : ProvincialTaxProcessor
         if (!p1.Equals("G") && !p1.Equals("H") && !p1.Equals("J"))
             return false;
 
-        foreach (var letter in itd)
+        foreach (var letter in excludedLetters)
             if (p2.Equals(letter) || p3.Equals(letter))
                 return false;
 

@@ -54,11 +54,11 @@ namespace ZenleRex.TaxEngine
         public static bool HasTP130_D(int idx)
         {
             bool hasData;
-            TaxQCDataRep qd = TaxApplication.CurrentEngineManager.ProvincialDb as TaxQCDataRep;
+            TaxQCDataRep qcDataRep = TaxApplication.CurrentEngineManager.ProvincialDb as TaxQCDataRep;
             TaxQCDataRep.TP128P3_1Row tp = null;
             // When no row matches, the loop ends holding the last row, and tp stays null only when
             // the table is empty.
-            foreach(DataRow row in qd.TP128P3_1.Rows)
+            foreach(DataRow row in qcDataRep.TP128P3_1.Rows)
             {
                 tp = row as TaxQCDataRep.TP128P3_1Row;
                 if(tp.Seq == idx)
@@ -1344,9 +1344,9 @@ namespace ZenleRex.TaxEngine
         public static bool HasTP1086_23_12(int idx)
         {
             bool hasData;
-            TaxQCDataRep qd = TaxApplication.CurrentEngineManager.ProvincialDb as TaxQCDataRep;
+            TaxQCDataRep qcDataRep = TaxApplication.CurrentEngineManager.ProvincialDb as TaxQCDataRep;
             TaxQCDataRep.TP1086_23_12Row tp = null;
-            foreach(DataRow row in qd.TP1086_23_12.Rows)
+            foreach(DataRow row in qcDataRep.TP1086_23_12.Rows)
             {
                 tp = row as TaxQCDataRep.TP1086_23_12Row;
                 if(tp.Seq == idx)
@@ -1367,9 +1367,9 @@ namespace ZenleRex.TaxEngine
         public static bool HasTP1086_23_12A(int idx)
         {
             bool hasData;
-            TaxQCDataRep qd = TaxApplication.CurrentEngineManager.ProvincialDb as TaxQCDataRep;
+            TaxQCDataRep qcDataRep = TaxApplication.CurrentEngineManager.ProvincialDb as TaxQCDataRep;
             TaxQCDataRep.TP1086_23_12ARow tp = null;
-            foreach(DataRow row in qd.TP1086_23_12A.Rows)
+            foreach(DataRow row in qcDataRep.TP1086_23_12A.Rows)
             {
                 tp = row as TaxQCDataRep.TP1086_23_12ARow;
                 if(tp.Seq == idx)
@@ -1391,20 +1391,20 @@ namespace ZenleRex.TaxEngine
         public static void ClearKeyingSummaryData()
         {
             TaxEngineManager engMgr = TaxApplication.CurrentEngineManager;
-            TaxQCDataRep qd = TaxApplication.CurrentEngineManager.ProvincialDb as TaxQCDataRep;
-            for(int row = 0; row < qd.KEY128.Rows.Count; row++)
+            TaxQCDataRep qcDataRep = TaxApplication.CurrentEngineManager.ProvincialDb as TaxQCDataRep;
+            for(int row = 0; row < qcDataRep.KEY128.Rows.Count; row++)
             {
-                TaxQCDataRep.KEY128Row kRow = qd.KEY128.Rows[row] as TaxQCDataRep.KEY128Row;
+                TaxQCDataRep.KEY128Row kRow = qcDataRep.KEY128.Rows[row] as TaxQCDataRep.KEY128Row;
                 kRow.Seq = 0;
                 kRow.L11 = 0;
-                foreach (DataColumn col in qd.KEY128.Columns)
+                foreach (DataColumn col in qcDataRep.KEY128.Columns)
                 {
                     if(col.DataType == typeof(double))
-                        engMgr.SetData(qd.KEY128,col.ColumnName,row,0.0);
+                        engMgr.SetData(qcDataRep.KEY128,col.ColumnName,row,0.0);
                     if(col.DataType == typeof(int))
-                        engMgr.SetData(qd.KEY128,col.ColumnName,row,0);
+                        engMgr.SetData(qcDataRep.KEY128,col.ColumnName,row,0);
                     else
-                        engMgr.SetData(qd.KEY128,col.ColumnName,row,"");
+                        engMgr.SetData(qcDataRep.KEY128,col.ColumnName,row,"");
                 }
             }
         }

@@ -283,8 +283,8 @@ namespace ZenleRex.TaxEngine
             {
                 // History entries have the form "name|path". An entry without "|" makes Substring
                 // throw.
-                string trm = it.Substring(0, it.IndexOf("|"));
-                if (trm.Equals(retName))
+                string entryName = it.Substring(0, it.IndexOf("|"));
+                if (entryName.Equals(retName))
                 {
                     hist.Remove(it);
                     break;
@@ -302,8 +302,8 @@ namespace ZenleRex.TaxEngine
 
             foreach (string it in hist)
             {
-                string trm = it.Substring(0, it.IndexOf("|"));
-                if (trm.Equals(retName))
+                string entryName = it.Substring(0, it.IndexOf("|"));
+                if (entryName.Equals(retName))
                 {
                     hist.Remove(it);
                     break;
@@ -390,9 +390,9 @@ namespace ZenleRex.TaxEngine
 
             foreach (string it in hist)
             {
-                string trm = it.Substring(0, it.IndexOf("|"));
+                string entryName = it.Substring(0, it.IndexOf("|"));
 
-                if (trm.Equals(retName))
+                if (entryName.Equals(retName))
                 {
                     return it.Substring(it.IndexOf("|") + 1);
                 }
@@ -866,10 +866,10 @@ namespace ZenleRex.TaxEngine
 
                 int spsin = this.GetNumber("UserInfo", "SpouseSIN");
 
-                TaxEngineManager mg = TaxApplication.Engine(spsin);
-                if (mg != null)
+                TaxEngineManager spouseMgr = TaxApplication.Engine(spsin);
+                if (spouseMgr != null)
                 {
-                    this._spid = mg.ID;
+                    this._spid = spouseMgr.ID;
                     return this._spid;
                 }
                 return -1;
@@ -911,9 +911,9 @@ namespace ZenleRex.TaxEngine
 
             foreach (string it in hist)
             {
-                string trm = it.Substring(0, it.IndexOf("|"));
+                string entryName = it.Substring(0, it.IndexOf("|"));
 
-                if (trm.Equals(retName))
+                if (entryName.Equals(retName))
                 {
                     hist.Remove(it);
                     break;
@@ -1044,9 +1044,9 @@ namespace ZenleRex.TaxEngine
 
             string upper = prov.ToUpper();
 
-            foreach (string smb in symbs)
+            foreach (string symbol in symbs)
             {
-                if (upper.Equals(smb))
+                if (upper.Equals(symbol))
                 {
                     return upper;
                 }
@@ -1225,11 +1225,11 @@ namespace ZenleRex.TaxEngine
             TaxEngine2024.UserId usr = null;
             var users = driver.ListUsers(null);
 
-            foreach (TaxEngine2024.UserId zusr in users)
+            foreach (TaxEngine2024.UserId listedUser in users)
             {
-                if (zusr.SIN == sin)
+                if (listedUser.SIN == sin)
                 {
-                    usr = zusr;
+                    usr = listedUser;
                     break;
                 }
             }
@@ -1275,11 +1275,11 @@ namespace ZenleRex.TaxEngine
                 TaxEngine2024.UserId spUser = null;
                 var users = driver.ListUsers(null);
 
-                foreach (TaxEngine2024.UserId zusr in users)
+                foreach (TaxEngine2024.UserId listedUser in users)
                 {
-                    if (zusr.SIN == spSin)
+                    if (listedUser.SIN == spSin)
                     {
-                        spUser = zusr;
+                        spUser = listedUser;
                         break;
                     }
                 }
@@ -2922,11 +2922,11 @@ namespace ZenleRex.TaxEngine
                     break;
                 }
 
-                int iq = Convert.ToInt32(row["Seq"]);
+                int seq = Convert.ToInt32(row["Seq"]);
 
-                if (iq > maxIdx)
+                if (seq > maxIdx)
                 {
-                    maxIdx = iq;
+                    maxIdx = seq;
                 }
             }
 

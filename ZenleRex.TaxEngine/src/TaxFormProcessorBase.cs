@@ -593,23 +593,23 @@ namespace ZenleRex.TaxEngine
             {
                 tmpSet.ReadXml(stream);
                 DataTable tmpDataTable = tmpSet.Tables["FieldsRelation"];
-                // Only Ontario returns get these extra field-to-support pairs. op[i] pairs with
-                // ssf[i], so the two arrays must stay the same length and in the same order.
+                // Only Ontario returns get these extra field-to-support pairs. fields[i] pairs with
+                // supportFields[i], so the two arrays must stay the same length and in the same order.
                 if (this.ProvSymbol.Equals("ON"))
                 {
-                    string[] op = { "47900", "61100", "61120", "61140", "61210","61230","61100","61120",
+                    string[] fields = { "47900", "61100", "61120", "61140", "61210","61230","61100","61120",
                                     "61210","61230"};
-                    string[] ssf = { "5229", "61020", "61020", "61020", "61020", "61020", "61040", "61040", 
+                    string[] supportFields = { "5229", "61020", "61020", "61020", "61020", "61020", "61040", "61040", 
                                     "61040", "61040"};
                     // The added rows get IDs counting up from 2000 (2000, 2001, ...), one for each
                     // pair.
-                    int watch = 2000;
-                    for (int i = 0; i < op.GetLength(0); i++)
+                    int nextId = 2000;
+                    for (int i = 0; i < fields.GetLength(0); i++)
                     {
                         DataRow drx = tmpDataTable.NewRow();
-                        drx["ID"] = watch++;
-                        drx["Field"] = op[i];
-                        drx["Support"] = ssf[i];
+                        drx["ID"] = nextId++;
+                        drx["Field"] = fields[i];
+                        drx["Support"] = supportFields[i];
                         tmpDataTable.Rows.Add(drx);
                     }
                 }

@@ -409,9 +409,9 @@ namespace ZenleRex.TaxEngine
 			for ( int i = 0 ; i < ClsNumbers.Length ; i++ )
 				foundCls[i] = false;
 
-			for ( int gg = 1 ; gg<7 ; gg++ )
+			for ( int col = 1 ; col<7 ; col++ )
 			{
-				double cls = LocalGetValue( "T2042P3", "E1" + gg.ToString() );
+				double cls = LocalGetValue( "T2042P3", "E1" + col.ToString() );
 							
 				if ( Nzero(cls) )
 				{
@@ -420,9 +420,9 @@ namespace ZenleRex.TaxEngine
 						if( !foundCls[i] && cls == ClsNumbers[i] )
 						{
 							foundCls[i] = true;
-							InitCCAAdditions( cls, gg );
-							InitCCADispositions( cls, gg );
-							LocalSetValue( "T2042P3", "E8"+gg.ToString(), percentForClass( cls ) );								
+							InitCCAAdditions( cls, col );
+							InitCCADispositions( cls, col );
+							LocalSetValue( "T2042P3", "E8"+col.ToString(), percentForClass( cls ) );								
 						}
 					}
 				}

@@ -734,7 +734,7 @@ namespace ZenleRex.TaxEngine {
 								engMgr.ReportError1(TaxEngineSeverity.ERROR, MSGID.CCA_CLASS_DUP, strCls);
 							}
 							// disable notifications to the in-mem DB so this doesn't recurse infinitely
-							bool trg = engMgr.EnableInMemDbNotification;
+							bool oldNotification = engMgr.EnableInMemDbNotification;
 							engMgr.EnableInMemDbNotification = true;
 							try {
 								// The later duplicate column loses its class in both tables, so
@@ -743,7 +743,7 @@ namespace ZenleRex.TaxEngine {
 								this.row3_1["A1" + i.ToString() + "_DS"] = 0;
 							}
 							finally {
-								engMgr.EnableInMemDbNotification = trg;
+								engMgr.EnableInMemDbNotification = oldNotification;
 							}
 							break;
 						}
@@ -771,7 +771,7 @@ namespace ZenleRex.TaxEngine {
 				this.row3_1["A5" + i.ToString() + "_D"] = d_col5;
 
 				double d_col9_1 = 0;		// disabled CCA
-				bool trg = engMgr.EnableInMemDbNotification;
+				bool oldNotification = engMgr.EnableInMemDbNotification;
 				engMgr.EnableInMemDbNotification = true;
 				try {
 					// Unless A9Ov_D is checked, A9n_D follows d_col5. It is then capped first at
@@ -790,7 +790,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				finally {
-					engMgr.EnableInMemDbNotification = trg;
+					engMgr.EnableInMemDbNotification = oldNotification;
 				}
 				this.row3_1.A9T_D += d_col9_1;
 
@@ -843,12 +843,12 @@ namespace ZenleRex.TaxEngine {
 					// value larger than the computed one is still cut back below.
 					if (!IsChecked(row3, "A9Over")) {
 						// disable notifications to the in-mem DB so this doesn't recurse infinitely
-						trg = engMgr.EnableInMemDbNotification;
+						oldNotification = engMgr.EnableInMemDbNotification;
 						engMgr.EnableInMemDbNotification = true;
 						if (!DblEqual(row3["A9" + i.ToString()], curDepCCA)) {
 							this.row3["A9" + i.ToString()] = curDepCCA;
 						}
-						engMgr.EnableInMemDbNotification = trg;
+						engMgr.EnableInMemDbNotification = oldNotification;
 					}
 
 					if (curDepCCA < toDbl(row3["A9" + i.ToString()])) {
@@ -875,12 +875,12 @@ namespace ZenleRex.TaxEngine {
 			// lowered when the sum falls below A95.
 			if (!IsChecked(row3, "A9TOver") && !DblEqual(row3.A9T, val)) {
 				// disable notifications to the in-mem DB so this doesn't recurse infinitely
-				bool trg = engMgr.EnableInMemDbNotification;
+				bool oldNotification = engMgr.EnableInMemDbNotification;
 				engMgr.EnableInMemDbNotification = true;
 				if (!DblEqual(row3.A9T, val)) {
 					row3.A9T = val;
 				}
-				engMgr.EnableInMemDbNotification = trg;
+				engMgr.EnableInMemDbNotification = oldNotification;
 			} else if (DblLess(val, row3.A95)) {
 				row3.A9T = val;
 
