@@ -451,7 +451,7 @@ namespace ZenleRex.TaxEngine
                     {
                         int year = Convert.ToInt32(deprow.dob.Substring(0, 4));
                         // Counts 500 per dependant with birth year within 18 years of 2025.
-                        if ((2025 - year) <= 18)
+                        if ((TaxEngineManager.TAX_YEAR - year) <= 18)
                         {
                             totalDepAmt += 500;
                         }
@@ -1047,7 +1047,7 @@ namespace ZenleRex.TaxEngine
 					if (!deprow.IsdobNull() &&  deprow.dob.Length == 8 && !deprow.IsfnameNull() && deprow.fname.Length > 0)
 					{
                         int year = Convert.ToInt32(deprow.dob.Substring(0,4));
-                        if (2025 - year <= 18)
+                        if (TaxEngineManager.TAX_YEAR - year <= 18)
 						{
 							// Dependants whose first or last name differ from the spouse's are
 							// counted; a row with both names equal to the spouse's is skipped.
@@ -1246,7 +1246,7 @@ namespace ZenleRex.TaxEngine
 
 				
 						// Age is 2025 less birth year; a child turning 19 this year loses the row.
-						if (2025 - year >= 19) //not under 19
+						if (TaxEngineManager.TAX_YEAR - year >= 19) //not under 19
 						{
 							if (rowns != null)
 							{

@@ -1314,7 +1314,7 @@ namespace ZenleRex.TaxEngine
                     if (!dframe.IsdobNull() && dframe.dob.Length == 8)
                     {
                         int birth = Convert.ToInt32(dframe.dob.Substring(0, 4));
-                        if (2025 - birth <= 18)
+                        if (TaxEngineManager.TAX_YEAR - birth <= 18)
                         {
                             if (dframe.IswithTPNull() || dframe.withTP.StartsWith("Y"))
                                 num++;
@@ -1482,7 +1482,7 @@ namespace ZenleRex.TaxEngine
                     {
                         string infirm = frame.IsinfirmNull() ? "0" : frame.infirm;
                         int birth = Convert.ToInt32(frame.dob.Substring(0, 4));
-                        if (2025 - birth <= 18 || !infirm.Equals("0"))
+                        if (TaxEngineManager.TAX_YEAR - birth <= 18 || !infirm.Equals("0"))
                         {
                             return true;
                         }
@@ -1580,7 +1580,7 @@ namespace ZenleRex.TaxEngine
                     int day = Convert.ToInt32(D_o_D.Substring(6, 2));
                     // Spouse income counts only when death fell on 31 December or in a year other
                     // than 2025.
-                    if ((month == 12 && day == 31) || !D_o_D.Substring(0, 4).Equals("" + 2025))
+                    if ((month == 12 && day == 31) || !D_o_D.Substring(0, 4).Equals("" + TaxEngineManager.TAX_YEAR))
                     {
                         P479Row.Line8 = SpouseNetIncome;
                     }
@@ -1596,7 +1596,7 @@ namespace ZenleRex.TaxEngine
                 {
                     int month = Convert.ToInt32(D_o_D.Substring(4, 2));
                     int day = Convert.ToInt32(D_o_D.Substring(6, 2));
-                    if ((month == 12 && day == 31) || !D_o_D.Substring(0, 4).Equals("" + 2025))
+                    if ((month == 12 && day == 31) || !D_o_D.Substring(0, 4).Equals("" + TaxEngineManager.TAX_YEAR))
                     {
                         P479Row.Line8 = SpouseNetIncome;
                     }
@@ -1833,7 +1833,7 @@ namespace ZenleRex.TaxEngine
                         int birth = Convert.ToInt32(dframe.dob.Substring(0, 4));
                         // Counts dependants born 2007 or later from the year in the dob; the month
                         // and day are ignored, so anyone turning 18 in 2025 still counts.
-                        if (2025 - birth <= 18)
+                        if (TaxEngineManager.TAX_YEAR - birth <= 18)
                         {
                             if (dframe.IswithTPNull() || dframe.withTP.StartsWith("Y"))
                                 dependCount++;

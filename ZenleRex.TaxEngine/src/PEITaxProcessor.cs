@@ -891,7 +891,7 @@ namespace ZenleRex.TaxEngine
                     // as an 8-character string starting with a 4-digit year. Each child is capped
                     // at FitnessLimit (1000).
                     int year = Convert.ToInt32(dRow.dob.Substring(0, 4));
-                    if (2025 - year <= 18)
+                    if (TaxEngineManager.TAX_YEAR - year <= 18)
                     {
                         DOB18 = true;
                     }
@@ -926,7 +926,7 @@ namespace ZenleRex.TaxEngine
                     if (!dRow.IsdobNull() && dRow.dob.Length == 8)
                     {
                         int year = Convert.ToInt32(dRow.dob.Substring(0, 4));
-                        if (2025 - year <= 18)
+                        if (TaxEngineManager.TAX_YEAR - year <= 18)
                         {
                             // A blank withTP counts as living with the filer. A dependant whose
                             // first name and last name both match the FS5 line 305 names is

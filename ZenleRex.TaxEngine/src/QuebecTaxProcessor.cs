@@ -92,10 +92,10 @@ public partial class QuebecTaxProcessor : ProvincialTaxProcessor
                 int birthYear = Convert.ToInt32(dob.Substring(0, 4));
                 // Age is counted against the fixed tax year 2025. A child born after 2025 gives a
                 // negative age and still counts.
-                int age = 2025 - birthYear;
+                int age = TaxEngineManager.TAX_YEAR - birthYear;
                 // Expenses count for children aged 6 or under unless they are marked infirm with
                 // "2" and born in 2025 or earlier.
-                if (birthYear > 2025 || dep.IsinfirmNull() || !dep.infirm.Equals("2"))
+                if (birthYear > TaxEngineManager.TAX_YEAR || dep.IsinfirmNull() || !dep.infirm.Equals("2"))
                     if (age <= 6)
                         total += exp;
             }

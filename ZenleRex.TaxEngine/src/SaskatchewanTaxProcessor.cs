@@ -621,7 +621,7 @@ namespace ZenleRex.TaxEngine
                         // characters of the yyyyMMdd dob, so 18 or younger includes anyone born in
                         // 2007 or later. The same year is used in processSKDependants and
                         // CanClaim1000PS12.
-                        if (2025 - year <= 18)
+                        if (TaxEngineManager.TAX_YEAR - year <= 18)
                         {
                             if ((depRow.IswithTPNull() || depRow.withTP.StartsWith("Y")) && (depRow.IsFitnNull() || depRow.Fitn > 0))
                             {                                
@@ -1197,7 +1197,7 @@ namespace ZenleRex.TaxEngine
                     if (!depRow.IsdobNull() && depRow.dob.Length == 8)
                     {
                         int year = System.Convert.ToInt32(depRow.dob.Substring(0, 4));
-                        if (2025 - year <= 18)
+                        if (TaxEngineManager.TAX_YEAR - year <= 18)
                         {
                             if ((depRow.IswithTPNull() || depRow.withTP.StartsWith("Y")))
                             {
@@ -1423,7 +1423,7 @@ namespace ZenleRex.TaxEngine
                         // The higher maximum is lost when any dependant is 18 or older, when the
                         // person is under 65, or when there is a spouse under 65. A dependant with
                         // no valid dob does not block it.
-                        if (2025 - year >= 18)
+                        if (TaxEngineManager.TAX_YEAR - year >= 18)
                         {
                             return false;
                         }

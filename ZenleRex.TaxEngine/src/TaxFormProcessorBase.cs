@@ -544,7 +544,7 @@ namespace ZenleRex.TaxEngine
             userInfo = engMgr.DataCache.UserInfo.Rows[rowId] as  TaxDataRep.UserInfoRow;
             // The tax year is written to UserInfo and to T183 line LR while the processor is being
             // built.
-            userInfo.TaxYear = 2025;
+            userInfo.TaxYear = TaxEngineManager.TAX_YEAR;
             engMgr.SetData("T183","LR","2025");
 
             foreignAddress = engMgr.DataCache.ForeignAddress.Rows[rowId] as TaxDataRep.ForeignAddressRow;

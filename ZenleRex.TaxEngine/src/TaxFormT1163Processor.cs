@@ -756,8 +756,8 @@ namespace ZenleRex.TaxEngine
                     DateTime periodFrom = new DateTime(iYearFrom, iMonthFrom, iDayFrom);
                     DateTime periodTo = new DateTime(iYearTo, iMonthTo, iDayTo);
 
-                    DateTime zeroYear = new DateTime(2025, 1, 1);
-                    DateTime realYear = new DateTime(2025, 12, 31);
+                    DateTime zeroYear = new DateTime(TaxEngineManager.TAX_YEAR, 1, 1);
+                    DateTime realYear = new DateTime(TaxEngineManager.TAX_YEAR, 12, 31);
                     
                     if (periodTo < realYear)
                     {

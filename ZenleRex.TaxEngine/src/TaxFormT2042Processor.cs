@@ -779,8 +779,8 @@ namespace ZenleRex.TaxEngine
 					
 					DateTime prevBfDate = new DateTime( prevBFYear, prevBFMonth, prevBFDay );
 					DateTime lastBfDate = new DateTime( lastBFYear, lastBFMonth, lastBFDay );
-					DateTime startTaxYear = new DateTime( 2025, 1, 1 );
-					DateTime endTaxYear = new DateTime( 2025, 12, 31 );
+					DateTime startTaxYear = new DateTime( TaxEngineManager.TAX_YEAR, 1, 1 );
+					DateTime endTaxYear = new DateTime( TaxEngineManager.TAX_YEAR, 12, 31 );
 
 					if ( lastBfDate < endTaxYear ) {
 						int days = 	TaxFormProcessor.NumberOfDaysInYear;

@@ -1008,8 +1008,8 @@ namespace ZenleRex.TaxEngine {
 					int ed = Convert.ToInt32(toDate.Substring(6, 2));
 					DateTime fromDtDt = new DateTime(fy, fm, fd);
 					DateTime toDtDt = new DateTime(ey, em, ed);
-					DateTime y2025 = new DateTime(2025, 1, 1);
-					DateTime yearEndDt = new DateTime(2025, 12, 31);
+					DateTime y2025 = new DateTime(TaxEngineManager.TAX_YEAR, 1, 1);
+					DateTime yearEndDt = new DateTime(TaxEngineManager.TAX_YEAR, 12, 31);
 					// Days are counted inclusively. For example, from 20250701 DayY1 is 184 (July
 					// 1 to December 31).
 					row4.DayY1 = (int) (yearEndDt - fromDtDt).TotalDays + 1;
@@ -1215,7 +1215,7 @@ namespace ZenleRex.TaxEngine {
 					String tdate = GetString(row1, "Tdate");
 					int tdateYear = System.Convert.ToInt32(tdate.Substring(0, 4));
 					// A period not ending in 2025 needs a T1139 election starting with "El".
-					if (tdateYear != 2025) {
+					if (tdateYear != TaxEngineManager.TAX_YEAR) {
 						if (T1139.IsElectNull() || !T1139.Elect.StartsWith("El")) 
 							errors.Add(TaxEngineNLS.ErrorMessage1(MSGID.EndFisNotDec31NoT1139, CCRAForm), 
 								helpLocation);

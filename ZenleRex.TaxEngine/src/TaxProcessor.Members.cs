@@ -189,7 +189,7 @@ namespace ZenleRex.TaxEngine
 
         protected int TaxYear
         {
-            get { return 2025; }
+            get { return TaxEngineManager.TAX_YEAR; }
         }
 
         #region Provincial hooks
