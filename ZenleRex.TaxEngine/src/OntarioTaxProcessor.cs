@@ -831,7 +831,7 @@ namespace ZenleRex.TaxEngine
             {
                 S3_Deceased_Factor = ProrateBankRuptFactor;
             }
-            float prorateFactor = (float)ProrateFactor;
+            float prorateFactor = ProrateFactor;
             Double returnVal = 0;
 
             P428Row.Line1 = userTaxableIncome.Line260;
@@ -1086,11 +1086,11 @@ namespace ZenleRex.TaxEngine
             // tier use 11.16%.
             P428Row.Line32 = DolMultiply(P428Row.Line30, .0505);
 
-            P428Row.Line33_1 = (Double)GetValue(Data.UserSchedule9, Data.UserSchedule9.Line16Column);
+            P428Row.Line33_1 = GetValue(Data.UserSchedule9, Data.UserSchedule9.Line16Column);
 
             P428Row.Line33 = DolMultiply(P428Row.Line33_1, .0505);
 
-            P428Row.Line34_1 = (Double)GetValue(Data.UserSchedule9, Data.UserSchedule9.Line17Column);
+            P428Row.Line34_1 = GetValue(Data.UserSchedule9, Data.UserSchedule9.Line17Column);
 
             P428Row.Line34 = DolMultiply(P428Row.Line34_1, .1116);
 
@@ -1145,7 +1145,7 @@ namespace ZenleRex.TaxEngine
 
             ProvincialForeignTax(P428Row.Line68);
 
-            P428Row.Line69 = (Double)GetValue(engMgr.DataCache.T2209, engMgr.DataCache.T2209.LP5Column);
+            P428Row.Line69 = GetValue(engMgr.DataCache.T2209, engMgr.DataCache.T2209.LP5Column);
 
             P428Row.Line58 = P428Row.Line47;
 
@@ -1314,7 +1314,7 @@ namespace ZenleRex.TaxEngine
                     if (!dframe.IsdobNull() && dframe.dob.Length == 8)
                     {
                         int birth = Convert.ToInt32(dframe.dob.Substring(0, 4));
-                        if (2025 - birth <= 18)
+                        if (TaxEngineManager.TAX_YEAR - birth <= 18)
                         {
                             if (dframe.IswithTPNull() || dframe.withTP.StartsWith("Y"))
                                 num++;
@@ -1482,7 +1482,7 @@ namespace ZenleRex.TaxEngine
                     {
                         string infirm = frame.IsinfirmNull() ? "0" : frame.infirm;
                         int birth = Convert.ToInt32(frame.dob.Substring(0, 4));
-                        if (2025 - birth <= 18 || !infirm.Equals("0"))
+                        if (TaxEngineManager.TAX_YEAR - birth <= 18 || !infirm.Equals("0"))
                         {
                             return true;
                         }
@@ -1520,7 +1520,7 @@ namespace ZenleRex.TaxEngine
             }
             ProcessTCA(P479Row);
 
-            Double Line2 = Sub((Double)userNetIncome.Line236, S3Line124Offset + (Double)P479Row.RC310);
+            Double Line2 = Sub(userNetIncome.Line236, S3Line124Offset + P479Row.RC310);
             // When this calculation was started by an OnBen edit on linked returns, the L6108 flag
             // is copied to the spouse so both returns agree.
             bool bankrupcyOrDeceased = engMgr.IsLinkedReturns && ProcessingTableName.Equals("OnBen");
@@ -1580,7 +1580,7 @@ namespace ZenleRex.TaxEngine
                     int day = Convert.ToInt32(D_o_D.Substring(6, 2));
                     // Spouse income counts only when death fell on 31 December or in a year other
                     // than 2025.
-                    if ((month == 12 && day == 31) || !D_o_D.Substring(0, 4).Equals("" + 2025))
+                    if ((month == 12 && day == 31) || !D_o_D.Substring(0, 4).Equals("" + TaxEngineManager.TAX_YEAR))
                     {
                         P479Row.Line8 = SpouseNetIncome;
                     }
@@ -1596,7 +1596,7 @@ namespace ZenleRex.TaxEngine
                 {
                     int month = Convert.ToInt32(D_o_D.Substring(4, 2));
                     int day = Convert.ToInt32(D_o_D.Substring(6, 2));
-                    if ((month == 12 && day == 31) || !D_o_D.Substring(0, 4).Equals("" + 2025))
+                    if ((month == 12 && day == 31) || !D_o_D.Substring(0, 4).Equals("" + TaxEngineManager.TAX_YEAR))
                     {
                         P479Row.Line8 = SpouseNetIncome;
                     }
@@ -1745,7 +1745,7 @@ namespace ZenleRex.TaxEngine
             int userAge = UserAge();
             Boolean fam = false;
             Boolean app = userAge >= 17 && !userInfo.IsGSTCreditNull() && userInfo.GSTCredit.Equals("GstYes");
-            Double Line6 = Sub((Double)userNetIncome.Line236, S3Line124Offset + (Double)P479.RC310);
+            Double Line6 = Sub(userNetIncome.Line236, S3Line124Offset + P479.RC310);
 
             // Without a GST credit application at 17 or older, or for a deceased filer, every ONTR
             // column except SIN, Line23 and pst is reset to zero before the rest runs.
@@ -1801,10 +1801,10 @@ namespace ZenleRex.TaxEngine
 
             if (allreturns)
             {
-                row.ONEFS = (double)spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.ONEFColumn);
-                row.ONENS = (double)spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.ONENColumn);
-                row.ONTVS = (double)spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.ONTVColumn);
-                row.OSHPTGS = (double)spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.OSHPTGColumn);
+                row.ONEFS = spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.ONEFColumn);
+                row.ONENS = spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.ONENColumn);
+                row.ONTVS = spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.ONTVColumn);
+                row.OSHPTGS = spouseEngMgr.DataCache.Summery.GetValue(Data.Summery.OSHPTGColumn);
             }
             else
             {
@@ -1833,7 +1833,7 @@ namespace ZenleRex.TaxEngine
                         int birth = Convert.ToInt32(dframe.dob.Substring(0, 4));
                         // Counts dependants born 2007 or later from the year in the dob; the month
                         // and day are ignored, so anyone turning 18 in 2025 still counts.
-                        if (2025 - birth <= 18)
+                        if (TaxEngineManager.TAX_YEAR - birth <= 18)
                         {
                             if (dframe.IswithTPNull() || dframe.withTP.StartsWith("Y"))
                                 dependCount++;

@@ -92,10 +92,10 @@ public partial class QuebecTaxProcessor : ProvincialTaxProcessor
                 int birthYear = Convert.ToInt32(dob.Substring(0, 4));
                 // Age is counted against the fixed tax year 2025. A child born after 2025 gives a
                 // negative age and still counts.
-                int age = 2025 - birthYear;
+                int age = TaxEngineManager.TAX_YEAR - birthYear;
                 // Expenses count for children aged 6 or under unless they are marked infirm with
                 // "2" and born in 2025 or earlier.
-                if (birthYear > 2025 || dep.IsinfirmNull() || !dep.infirm.Equals("2"))
+                if (birthYear > TaxEngineManager.TAX_YEAR || dep.IsinfirmNull() || !dep.infirm.Equals("2"))
                     if (age <= 6)
                         total += exp;
             }
@@ -269,7 +269,7 @@ public partial class QuebecTaxProcessor : ProvincialTaxProcessor
     {
         if (!ValidPostalCode(pc)) return false;
 
-        string[] itd = { "D", "F", "I", "O", "Q", "U" };
+        string[] excludedLetters = { "D", "F", "I", "O", "Q", "U" };
         var p1 = pc.Substring(0, 1).ToUpper();
         var p2 = pc.Substring(2, 1).ToUpper();
         var p3 = pc.Substring(4, 1).ToUpper();
@@ -277,7 +277,7 @@ public partial class QuebecTaxProcessor : ProvincialTaxProcessor
         if (!p1.Equals("G") && !p1.Equals("H") && !p1.Equals("J"))
             return false;
 
-        foreach (var letter in itd)
+        foreach (var letter in excludedLetters)
             if (p2.Equals(letter) || p3.Equals(letter))
                 return false;
 
@@ -295,14 +295,12 @@ public partial class QuebecTaxProcessor : ProvincialTaxProcessor
 
     public override ArrayList GetNetfilePrompts()
     {
-        ArrayList prompts = base.GetNetfilePrompts();
-        return prompts;
+        return base.GetNetfilePrompts();
     }
 
     public ArrayList QCNetfilePrompts()
     {
-        ArrayList list = new ArrayList(5);
-        return list;
+        return new ArrayList(5);
     }
 
     #region RQ

@@ -48,7 +48,7 @@ namespace ZenleRex.TaxEngine
         private T1135XML.CanadianHeldForeignPropertyRecordType CanadianHeldForeignPropertyRecord(TaxDataRep.T1135Row row, String idx)
         {
             T1135XML.CanadianHeldForeignPropertyRecordType record = new T1135XML.CanadianHeldForeignPropertyRecordType();
-            string temp = (string)GetString(row, "L7_1_" + idx);
+            string temp = GetString(row, "L7_1_" + idx);
             // An empty name or country leaves that element null, so it is left out of the record
             // instead of written as empty.
             if (temp.Length > 0)
@@ -56,7 +56,7 @@ namespace ZenleRex.TaxEngine
                 record.CanadianHeldForeignPropertySecurityDealerTrustCompanyName = new T1135XML.NameDescription();
                 record.CanadianHeldForeignPropertySecurityDealerTrustCompanyName.Value = temp;
             }
-            temp = (string)GetString(row, "L7_2_" + idx);
+            temp = GetString(row, "L7_2_" + idx);
             if (temp.Length > 0)
             {
                 record.CanadianHeldForeignPropertyCountryCode = temp;
@@ -108,13 +108,13 @@ namespace ZenleRex.TaxEngine
         private T1135XML.OtherForeignPropertyRecordType OtherForeignPropertyRecord(TaxDataRep.T1135Row row, String idx)
         {
             T1135XML.OtherForeignPropertyRecordType record = new T1135XML.OtherForeignPropertyRecordType();
-            string temp = (string)GetString(row, "L6_1_" + idx);
+            string temp = GetString(row, "L6_1_" + idx);
             if (temp.Length > 0)
             {
                 record.OtherForeignPropertyDescription = new T1135XML.NameDescription();
                 record.OtherForeignPropertyDescription.Value = temp;
             }
-            temp = (string)GetString(row, "L6_2_" + idx);
+            temp = GetString(row, "L6_2_" + idx);
             if (temp.Length > 0)
             {
                 record.OtherForeignPropertyCountryCode = temp;
@@ -154,13 +154,13 @@ namespace ZenleRex.TaxEngine
         private T1135XML.ForeignRealPropertyRecordType ForeignRealPropertyRecord(TaxDataRep.T1135Row row, String idx)
         {
             T1135XML.ForeignRealPropertyRecordType record = new T1135XML.ForeignRealPropertyRecordType();
-            string temp = (string)GetString(row, "L5_1_" + idx);
+            string temp = GetString(row, "L5_1_" + idx);
             if (temp.Length > 0)
             {
                 record.ForeignRealPropertyDescription = new T1135XML.NameDescription();
                 record.ForeignRealPropertyDescription.Value = temp;
             }
-            temp = (string)GetString(row, "L5_2_" + idx);
+            temp = GetString(row, "L5_2_" + idx);
             if (temp.Length > 0)
             {
                 record.ForeignRealPropertyCountryCode = temp;
@@ -205,13 +205,13 @@ namespace ZenleRex.TaxEngine
         private T1135XML.NonResidentTrustInterestRecordType NonResidentTrustInterestRecord(TaxDataRep.T1135Row row, String idx)
         {
             T1135XML.NonResidentTrustInterestRecordType record = new T1135XML.NonResidentTrustInterestRecordType();
-            string temp = (string)GetString(row, "L4_1_" + idx);
+            string temp = GetString(row, "L4_1_" + idx);
             if (temp.Length > 0)
             {
                 record.NonResidentTrustInterestName = new T1135XML.NameDescription();
                 record.NonResidentTrustInterestName.Value = temp;
             }
-            temp = (string)GetString(row, "L4_2_" + idx);
+            temp = GetString(row, "L4_2_" + idx);
             if (temp.Length > 0)
             {
                 record.NonResidentTrustInterestCountryCode = temp;
@@ -255,13 +255,13 @@ namespace ZenleRex.TaxEngine
         private T1135XML.NonResidentIndebtednessRecordType NonResidentIndebtednessRecord(TaxDataRep.T1135Row row, String idx)
         {
             T1135XML.NonResidentIndebtednessRecordType record = new T1135XML.NonResidentIndebtednessRecordType();
-            string temp = (string)GetString(row, "L3_1_" + idx);
+            string temp = GetString(row, "L3_1_" + idx);
             if (temp.Length > 0)
             {
                 record.NonResidentIndebtednessDescription = new T1135XML.NameDescription();
                 record.NonResidentIndebtednessDescription.Value = temp;
             }
-            temp = (string)GetString(row, "L3_2_" + idx);
+            temp = GetString(row, "L3_2_" + idx);
             if (temp.Length > 0)
             {
                 record.NonResidentIndebtednessCountryCode = temp;
@@ -301,13 +301,13 @@ namespace ZenleRex.TaxEngine
         private T1135XML.NonResidentCorporationShareRecordType NonResidentCorporationShare(TaxDataRep.T1135Row row, String idx)
         {
             T1135XML.NonResidentCorporationShareRecordType record = new T1135XML.NonResidentCorporationShareRecordType();
-            string temp = (string)GetString(row, "L2_1_" + idx);
+            string temp = GetString(row, "L2_1_" + idx);
             if (temp.Length > 0)
             {
                 record.NonResidentCorporationName = new T1135XML.NameDescription();
                 record.NonResidentCorporationName.Value = temp;
             }
-            temp = (string)GetString(row, "L2_2_" + idx);
+            temp = GetString(row, "L2_2_" + idx);
             if (temp.Length > 0)
             {
                 record.NonResidentCorporationCountryCode = temp;
@@ -351,13 +351,13 @@ namespace ZenleRex.TaxEngine
         private T1135XML.ForeignFundsRecordType ForeignFundsRecord(TaxDataRep.T1135Row row, String idx)
         {
             T1135XML.ForeignFundsRecordType record = new T1135XML.ForeignFundsRecordType();
-            string temp = (string)GetString(row, "L1_1_" + idx);
+            string temp = GetString(row, "L1_1_" + idx);
             if (temp.Length > 0)
             {
                 record.ForeignFundsBankEntityName = new T1135XML.NameDescription();
                 record.ForeignFundsBankEntityName.Value = temp;
             }
-            temp = (string)GetString(row, "L1_2_" + idx);
+            temp = GetString(row, "L1_2_" + idx);
             if (temp.Length > 0)
             {
                 record.ForeignFundsCountryCode = temp;
@@ -393,8 +393,7 @@ namespace ZenleRex.TaxEngine
 
         private int RowCount(TaxDataRep.T1135Row row, String tabeid, bool allValAreNil, int colCount)
         {
-            int nbrRow = 0;
-            return nbrRow;
+            return 0;
         }
         /// <summary>
         /// Counts the attachment rows that will be written out and marks each counted row with gen
@@ -533,7 +532,7 @@ namespace ZenleRex.TaxEngine
             engMgr = currentEngineMgr;
             rowId = 0;
             // following 2 line put here to over ride when in unit test mode
-            if (TaxApplication.CurrentPlatform == Platform.Windows   || (Platform)TaxApplication.CurrentPlatform == Platform.Efile_WPF )
+            if (TaxApplication.CurrentPlatform == Platform.Windows   || TaxApplication.CurrentPlatform == Platform.Efile_WPF )
             {
                 ReleaseDate = ReleaseDate_EN;
                 BuildDate = BuildDate_EN;
@@ -545,7 +544,7 @@ namespace ZenleRex.TaxEngine
             userInfo = engMgr.DataCache.UserInfo.Rows[rowId] as  TaxDataRep.UserInfoRow;
             // The tax year is written to UserInfo and to T183 line LR while the processor is being
             // built.
-            userInfo.TaxYear = 2025;
+            userInfo.TaxYear = TaxEngineManager.TAX_YEAR;
             engMgr.SetData("T183","LR","2025");
 
             foreignAddress = engMgr.DataCache.ForeignAddress.Rows[rowId] as TaxDataRep.ForeignAddressRow;
@@ -594,23 +593,23 @@ namespace ZenleRex.TaxEngine
             {
                 tmpSet.ReadXml(stream);
                 DataTable tmpDataTable = tmpSet.Tables["FieldsRelation"];
-                // Only Ontario returns get these extra field-to-support pairs. op[i] pairs with
-                // ssf[i], so the two arrays must stay the same length and in the same order.
+                // Only Ontario returns get these extra field-to-support pairs. fields[i] pairs with
+                // supportFields[i], so the two arrays must stay the same length and in the same order.
                 if (this.ProvSymbol.Equals("ON"))
                 {
-                    string[] op = { "47900", "61100", "61120", "61140", "61210","61230","61100","61120",
+                    string[] fields = { "47900", "61100", "61120", "61140", "61210","61230","61100","61120",
                                     "61210","61230"};
-                    string[] ssf = { "5229", "61020", "61020", "61020", "61020", "61020", "61040", "61040", 
+                    string[] supportFields = { "5229", "61020", "61020", "61020", "61020", "61020", "61040", "61040", 
                                     "61040", "61040"};
                     // The added rows get IDs counting up from 2000 (2000, 2001, ...), one for each
                     // pair.
-                    int watch = 2000;
-                    for (int i = 0; i < op.GetLength(0); i++)
+                    int nextId = 2000;
+                    for (int i = 0; i < fields.GetLength(0); i++)
                     {
                         DataRow drx = tmpDataTable.NewRow();
-                        drx["ID"] = watch++;
-                        drx["Field"] = op[i];
-                        drx["Support"] = ssf[i];
+                        drx["ID"] = nextId++;
+                        drx["Field"] = fields[i];
+                        drx["Support"] = supportFields[i];
                         tmpDataTable.Rows.Add(drx);
                     }
                 }

@@ -351,7 +351,7 @@ namespace ZenleRex.TaxEngine {
 			if (Nzero(row4.La21)) {
 				// Business share is La11/La21, capped at 1, and stays 0 when La21 is zero. For
 				// example, 15,000 of 20,000 gives 0.75.
-				val = (double)row4.La11 / (double)row4.La21;
+				val = row4.La11 / row4.La21;
 				if (val > 1) val = 1;
 			}
 			row4.La121 = row4.La111 * val;
@@ -734,7 +734,7 @@ namespace ZenleRex.TaxEngine {
 								engMgr.ReportError1(TaxEngineSeverity.ERROR, MSGID.CCA_CLASS_DUP, strCls);
 							}
 							// disable notifications to the in-mem DB so this doesn't recurse infinitely
-							bool trg = engMgr.EnableInMemDbNotification;
+							bool oldNotification = engMgr.EnableInMemDbNotification;
 							engMgr.EnableInMemDbNotification = true;
 							try {
 								// The later duplicate column loses its class in both tables, so
@@ -743,7 +743,7 @@ namespace ZenleRex.TaxEngine {
 								this.row3_1["A1" + i.ToString() + "_DS"] = 0;
 							}
 							finally {
-								engMgr.EnableInMemDbNotification = trg;
+								engMgr.EnableInMemDbNotification = oldNotification;
 							}
 							break;
 						}
@@ -771,7 +771,7 @@ namespace ZenleRex.TaxEngine {
 				this.row3_1["A5" + i.ToString() + "_D"] = d_col5;
 
 				double d_col9_1 = 0;		// disabled CCA
-				bool trg = engMgr.EnableInMemDbNotification;
+				bool oldNotification = engMgr.EnableInMemDbNotification;
 				engMgr.EnableInMemDbNotification = true;
 				try {
 					// Unless A9Ov_D is checked, A9n_D follows d_col5. It is then capped first at
@@ -790,7 +790,7 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				finally {
-					engMgr.EnableInMemDbNotification = trg;
+					engMgr.EnableInMemDbNotification = oldNotification;
 				}
 				this.row3_1.A9T_D += d_col9_1;
 
@@ -843,12 +843,12 @@ namespace ZenleRex.TaxEngine {
 					// value larger than the computed one is still cut back below.
 					if (!IsChecked(row3, "A9Over")) {
 						// disable notifications to the in-mem DB so this doesn't recurse infinitely
-						trg = engMgr.EnableInMemDbNotification;
+						oldNotification = engMgr.EnableInMemDbNotification;
 						engMgr.EnableInMemDbNotification = true;
 						if (!DblEqual(row3["A9" + i.ToString()], curDepCCA)) {
 							this.row3["A9" + i.ToString()] = curDepCCA;
 						}
-						engMgr.EnableInMemDbNotification = trg;
+						engMgr.EnableInMemDbNotification = oldNotification;
 					}
 
 					if (curDepCCA < toDbl(row3["A9" + i.ToString()])) {
@@ -875,12 +875,12 @@ namespace ZenleRex.TaxEngine {
 			// lowered when the sum falls below A95.
 			if (!IsChecked(row3, "A9TOver") && !DblEqual(row3.A9T, val)) {
 				// disable notifications to the in-mem DB so this doesn't recurse infinitely
-				bool trg = engMgr.EnableInMemDbNotification;
+				bool oldNotification = engMgr.EnableInMemDbNotification;
 				engMgr.EnableInMemDbNotification = true;
 				if (!DblEqual(row3.A9T, val)) {
 					row3.A9T = val;
 				}
-				engMgr.EnableInMemDbNotification = trg;
+				engMgr.EnableInMemDbNotification = oldNotification;
 			} else if (DblLess(val, row3.A95)) {
 				row3.A9T = val;
 
@@ -1008,8 +1008,8 @@ namespace ZenleRex.TaxEngine {
 					int ed = Convert.ToInt32(toDate.Substring(6, 2));
 					DateTime fromDtDt = new DateTime(fy, fm, fd);
 					DateTime toDtDt = new DateTime(ey, em, ed);
-					DateTime y2025 = new DateTime(2025, 1, 1);
-					DateTime yearEndDt = new DateTime(2025, 12, 31);
+					DateTime y2025 = new DateTime(TaxEngineManager.TAX_YEAR, 1, 1);
+					DateTime yearEndDt = new DateTime(TaxEngineManager.TAX_YEAR, 12, 31);
 					// Days are counted inclusively. For example, from 20250701 DayY1 is 184 (July
 					// 1 to December 31).
 					row4.DayY1 = (int) (yearEndDt - fromDtDt).TotalDays + 1;
@@ -1215,7 +1215,7 @@ namespace ZenleRex.TaxEngine {
 					String tdate = GetString(row1, "Tdate");
 					int tdateYear = System.Convert.ToInt32(tdate.Substring(0, 4));
 					// A period not ending in 2025 needs a T1139 election starting with "El".
-					if (tdateYear != 2025) {
+					if (tdateYear != TaxEngineManager.TAX_YEAR) {
 						if (T1139.IsElectNull() || !T1139.Elect.StartsWith("El")) 
 							errors.Add(TaxEngineNLS.ErrorMessage1(MSGID.EndFisNotDec31NoT1139, CCRAForm), 
 								helpLocation);
