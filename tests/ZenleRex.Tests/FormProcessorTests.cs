@@ -5,7 +5,7 @@ using ZenleRex.TaxEngine;
 namespace ZenleRex.Tests
 {
     // Each test enters one value through the engine, as a form does, and reads back the figure
-    // that the processor of issue 9 computes from it (2025 rules).
+    // that the form's or province's tax processor computes from it (2025 rules).
     public class FormProcessorTests
     {
         // A new return with 80,000 of other income (T4A box 28) and no deductions, so that
