@@ -213,7 +213,7 @@ using System.Data;
                 // the same order.
                 int[] rows = new int[rowCol.Count];
                 for (int i = 0; i < rowCol.Count; i++)
-                    rows[i] = (int)rowCol[i];
+                    rows[i] = rowCol[i];
 
                 return rows;
             }

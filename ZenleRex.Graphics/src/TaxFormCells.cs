@@ -451,7 +451,7 @@ namespace ZenleRex.Graphics
 
             checkBox.Font = NSFontManager.SharedFontManager.FontWithFamily("Symbol", NSFontTraitMask.Bold, 2, (float)(height * ctx.yScale));
 
-            CGPoint drwPos = new CGPoint((origin.X - 2) * ctx.xScale, ((float)drwCtx.WorldHeight - (origin.Y) - height + 3) * ctx.yScale);
+            CGPoint drwPos = new CGPoint((origin.X - 2) * ctx.xScale, (drwCtx.WorldHeight - (origin.Y) - height + 3) * ctx.yScale);
             CGSize drwSize = new CGSize(width * ctx.xScale, height * ctx.yScale);
             checkBox.SetFrameOrigin(drwPos);
             checkBox.SetFrameSize(drwSize);
@@ -481,7 +481,7 @@ namespace ZenleRex.Graphics
             if (drwCtx.context == null)
                 return;
 
-            CGPoint drwPos = new CGPoint((origin.X - 2) * drwCtx.xScale, ((float)drwCtx.WorldHeight - (origin.Y) - height + 3) * drwCtx.yScale);
+            CGPoint drwPos = new CGPoint((origin.X - 2) * drwCtx.xScale, (drwCtx.WorldHeight - (origin.Y) - height + 3) * drwCtx.yScale);
             CGSize drwSize = new CGSize(width * drwCtx.xScale, height * drwCtx.yScale);
 
             drwCtx.context.BeginPath();

@@ -15,8 +15,8 @@ namespace ZenleRex.Graphics {
 	/// </summary>
 	public class TaxFormPage:NSView {
         public enum RefreshTypes {
-				BackgroundOnly = (int)1,
-				RefreshAllForms = (int)2
+				BackgroundOnly = 1,
+				RefreshAllForms = 2
 				}
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace ZenleRex.Graphics {
 			_pageIndex = pageIndex;
 			_pageID = -1;
 			this.SetFrameSize (new CoreGraphics.CGSize ((float)deviceWidth, (float)deviceHeight));
-			this.SetFrameOrigin (new CoreGraphics.CGPoint (0, (float)((int)devHeight + 20) * pageIndex));
+			this.SetFrameOrigin (new CoreGraphics.CGPoint (0, (float)(devHeight + 20) * pageIndex));
 			xScale = (float)deviceWidth / displayList.WorldWidth;
 			yScale = (float)deviceHeight / displayList.WorldHeight;
 			this.scalable = scalable;

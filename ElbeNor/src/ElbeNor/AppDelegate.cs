@@ -141,7 +141,7 @@ namespace ElbeNor
                 NSMenuItem x = new NSMenuItem(title);
                 x.Enabled = true;
                 x.Tag = id;
-                x.Activated += (sender, e) => mainWindowController.Window.OpenRecentReturn((int)id);
+                x.Activated += (sender, e) => mainWindowController.Window.OpenRecentReturn(id);
                 _openRecentMenu.AddItem(x);
             }
         }

@@ -93,7 +93,7 @@ namespace ElbeNor
                 // codes, the last match wins.
                 if (code.Equals(_classNumber.StringValue))
                 {
-                    Selected_index = (int)_listArrayControler.ArrangedObjects().Length - 1;
+                    Selected_index = _listArrayControler.ArrangedObjects().Length - 1;
                 }
             }
         }

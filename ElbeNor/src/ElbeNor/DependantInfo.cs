@@ -2248,9 +2248,9 @@ namespace ElbeNor
 
 					var keys = new List<NSString>()
 					{
-						new NSString((String)objects[0]),
-						new NSString((String)objects[1]),
-						new NSString((String)objects[2]),
+						new NSString(objects[0]),
+						new NSString(objects[1]),
+						new NSString(objects[2]),
 					};
 					var abovekeys = new List<NSString>() {
 						new NSString("Exp"),

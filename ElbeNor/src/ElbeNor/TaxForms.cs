@@ -138,7 +138,7 @@ namespace ElbeNor
 		private void InitFedForms()
 		{
             //clear the array
-            for (int i = (int)_fedAvailArrayControler.ArrangedObjects().Length-1; i >= 0; i--)
+            for (int i = _fedAvailArrayControler.ArrangedObjects().Length-1; i >= 0; i--)
 			{
 				_fedAvailArrayControler.RemoveAt(i);
 			}
@@ -165,7 +165,7 @@ namespace ElbeNor
 		private void InitProvForms()
 		{
 			//clear the array
-			for (int i = (int)_provAvailArrayControler.ArrangedObjects().Length-1; i >= 0; i--)
+			for (int i = _provAvailArrayControler.ArrangedObjects().Length-1; i >= 0; i--)
 			{
 				_provAvailArrayControler.RemoveAt(i);
 			}

@@ -584,7 +584,7 @@ namespace ElbeNor
 			checkBox.Activated += (object sender, EventArgs e) =>
 			{
 				PreviewItem((int)checkBox.Tag);
-				checkBox.AttributedTitle = AttributedTitle((NSButton)checkBox, NSColor.Blue);
+				checkBox.AttributedTitle = AttributedTitle(checkBox, NSColor.Blue);
 			};
 			_bgListView.AddSubview(checkBox);
 			_nextPos -= 20;

@@ -147,7 +147,7 @@ namespace ElbeNor
 				this._titleList.SelectItem (-1);
 
 			// get the sin
-			sin = (int) taxEngine.GetInt ("UserInfo", "SIN");
+			sin = taxEngine.GetInt ("UserInfo", "SIN");
 
 			string dob = taxEngine.GetString ("UserInfo", "DateOfBirth");
 			// A stored SIN of 555555555 or 0 is treated as "not entered" and leaves the three
@@ -195,7 +195,7 @@ namespace ElbeNor
 			radioForeignStatus4.Title = radioForeignStatus4.Title.Replace("YYYY", "2025");
 			radioForeignStatus5.Title = radioForeignStatus5.Title.Replace("YYYY", "2025");
 
-			string ind = (string)taxEngine.GetString (taxEngine.DataCache.ForeignAddress, taxEngine.DataCache.ForeignAddress.IndicatorColumn);
+			string ind = taxEngine.GetString (taxEngine.DataCache.ForeignAddress, taxEngine.DataCache.ForeignAddress.IndicatorColumn);
 			switch (ind) {
 			case "1":
 				radioForeignStatus1.State = NSCellStateValue.On;
@@ -248,7 +248,7 @@ namespace ElbeNor
 				return;
 			}
 			// check to see if this the same sin as the current taxpayer or the spouse
-			int i = (int)taxEngine.GetInt ("UserInfo", "SIN");
+			int i = taxEngine.GetInt ("UserInfo", "SIN");
 			// A new SIN that already belongs to another return is only refused for a married
 			// filer; the filer's own stored SIN never conflicts.
 			if (i != m && taxEngine.SinExists (m) && taxEngine.IsMaried) {
@@ -257,7 +257,7 @@ namespace ElbeNor
 				if (taxEngine.IsLinkedReturns)
 					sin = taxEngine.SpouseEngineMgr.SIN;
 				else
-					sin = (int)taxEngine.GetInt ("UserInfo", "SpouseSIN");
+					sin = taxEngine.GetInt ("UserInfo", "SpouseSIN");
 				// When the new SIN is the linked spouse's, the user may choose to swap the two
 				// SINs instead of getting an error; PageLeave performs the swap.
 				if (sin == m && taxEngine.IsLinkedReturns) {

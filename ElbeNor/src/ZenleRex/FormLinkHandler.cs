@@ -203,13 +203,13 @@ namespace ZenleRex
             // "T2121(3)". A negative row falls in the first block, so row -1 gives
             // "T2125[BUS](0)".
             if (t2125cmp.Row < 6)
-                return "T2125[BUS](" + ((int)(t2125cmp.Row + 1)).ToString() + ")";
+                return "T2125[BUS](" + (t2125cmp.Row + 1).ToString() + ")";
             else if (t2125cmp.Row < 12)
-                return "T2125[PROF](" + ((int)(t2125cmp.Row - 5)).ToString() + ")";
+                return "T2125[PROF](" + (t2125cmp.Row - 5).ToString() + ")";
             else if (t2125cmp.Row < 18)
-                return "T2125[COMM](" + ((int)(t2125cmp.Row - 11)).ToString() + ")";
+                return "T2125[COMM](" + (t2125cmp.Row - 11).ToString() + ")";
             else if (t2125cmp.Row < 24)
-                return "T2121(" + ((int)(t2125cmp.Row - 17)).ToString() + ")";
+                return "T2121(" + (t2125cmp.Row - 17).ToString() + ")";
 
             // Rows 24 and above get an empty name, which callers still pass to ConfirmCopy or
             // ConfirmClear.
