@@ -140,8 +140,7 @@ namespace ZenleRex.Forms
         {
             // Alberta has no forms for the non-condensed print, so an empty collection is
             // returned.
-            StringCollection forms = new StringCollection();
-            return forms;
+            return new StringCollection();
         }
     }
 }

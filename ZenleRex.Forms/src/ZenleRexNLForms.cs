@@ -169,8 +169,7 @@ namespace ZenleRex.Forms
         {
             // Newfoundland and Labrador has no forms for the non-condensed print, so an empty
             // collection is returned.
-            StringCollection forms = new StringCollection();
-            return forms;
+            return new StringCollection();
         }
 
 

@@ -72,9 +72,7 @@ namespace ZenleRex.Forms
         }
         public override StringCollection GetNonCondensedPrintForms(TaxProcessor processor)
         {
-            StringCollection forms = new StringCollection();
-
-            return forms;
+            return new StringCollection();
         }
         public override void ReplaceFedForms(ZenleRexForms forms)
         {

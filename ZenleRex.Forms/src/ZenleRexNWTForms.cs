@@ -83,9 +83,7 @@ namespace ZenleRex.Forms
         }
         public override StringCollection GetNonCondensedPrintForms(TaxProcessor processor)
         {
-            StringCollection forms = new StringCollection();
-
-            return forms;
+            return new StringCollection();
         }
         public override string T1P2
         {

@@ -138,8 +138,7 @@ namespace ZenleRex.Forms
         }
         public override StringCollection GetNonCondensedPrintForms(TaxProcessor processor)
         {
-            StringCollection c = new StringCollection();
-            return c;
+            return new StringCollection();
         }
 
         /// <summary>

@@ -62,8 +62,7 @@ namespace ZenleRex.Forms
         /// </summary>
         public override StringCollection GetNonCondensedPrintForms(TaxProcessor processor)
         {
-            StringCollection forms = new StringCollection();
-            return forms;
+            return new StringCollection();
         }
     }
 }

@@ -162,14 +162,12 @@ namespace ZenleRex
 
         public TabPageInterface CreatePage(string name, TaxFormPage[] tps)
         {
-            FormTabPage tp = new FormTabPage(name, tps);
-            return tp;
+            return new FormTabPage(name, tps);
         }
 
         public TabPageInterface CreatePage(string name, TaxFormPage tfp)
         {
-            FormTabPage tp = new FormTabPage(name, tfp);
-            return tp;
+            return new FormTabPage(name, tfp);
         }
 
         public TabPageInterface Add(TabPageInterface value)

@@ -19,15 +19,13 @@ namespace ZenleRex.TDD
   string role, Type ofObjectToReturn)
 		{
 
-            Object o = base.GetEntity(absoluteUri, role, ofObjectToReturn);
-            return o;
+            return base.GetEntity(absoluteUri, role, ofObjectToReturn);
 		}
 
 		public override Uri ResolveUri(Uri baseUri, string relativeUri)
 		{
 
-            Uri uri = base.ResolveUri(baseUri, relativeUri);
-            return uri;
+            return base.ResolveUri(baseUri, relativeUri);
 		}
 	}
 }
