@@ -35,7 +35,7 @@ namespace ZenleRex.Graphics
         protected STPoint sepP1;
         protected STPoint sepP2;
 
-        protected int midle;
+        protected int decimalPoint;
 
         protected float xScale;
         protected float yScale;
@@ -114,7 +114,7 @@ namespace ZenleRex.Graphics
 			else
                 outFile.Write("FormType", "");
             outFile.Write("Origin", origin);
-            outFile.Write("DecimalPoint", midle);
+            outFile.Write("DecimalPoint", decimalPoint);
             outFile.Write("Width", size.Width);
             outFile.Write("Height", size.Height);
             base.Write(outFile);
@@ -127,7 +127,7 @@ namespace ZenleRex.Graphics
             isQC = ftype.Equals("Q");
             isT1135 = ftype.Equals("D");
             origin = inFile.ReadPointF("Origin");
-            midle = inFile.ReadInt("DecimalPoint");
+            decimalPoint = inFile.ReadInt("DecimalPoint");
              int w = inFile.ReadInt("Width");
             int h = inFile.ReadInt("Height");
             // Width and height stay in locals until after base.Read. The size fixes below must
@@ -136,11 +136,11 @@ namespace ZenleRex.Graphics
             size = new STSize(w, h);
             // A field whose decimal point is at 110 always gets a 145 by 23 box, whatever width
             // and height the file stored.
-            if (midle == 110)
+            if (decimalPoint == 110)
                 size = new STSize (145, 23);
             // A field with decimal point 85 and width 110 is shifted 10 units right; for example,
             // origin X 200 becomes 210.
-            if (midle == 85 && size.Width == 110)
+            if (decimalPoint == 85 && size.Width == 110)
                 origin = new STPointF(origin.X + 10f, origin.Y);
             // InitComp receives the origin after these adjustments, so the subclass builds at the
             // final position.

@@ -511,7 +511,7 @@ namespace ZenleRex.Graphics
             TaxFormInputLine t = new TaxFormInputLine();
             t.origin = new STPointF(this.origin.X, origin.Y);
             t.size = new STSize(size.Width, size.Height);
-            t.midle = midle;
+            t.decimalPoint = decimalPoint;
             t.TableName = this.TableName;
             t.ColumnName = this.ColumnName;
             t.ComponentFieldType = this.ComponentFieldType;

@@ -52,13 +52,13 @@ namespace ZenleRex.Graphics {
         /// If loading or Initialize throws, the error is reported and the page keeps its defaults.
         /// A null displayList makes DrawRect return early.
         /// </summary>
-        public TaxFormPage (TaxEngineManager taxEngine, int row, int devidth, int devHeight, float pageIndex, string fileName, bool scalable) {
+        public TaxFormPage (TaxEngineManager taxEngine, int row, int devWidth, int devHeight, float pageIndex, string fileName, bool scalable) {
 						this.taxEngine = taxEngine;
                         try {
 							TaxComponentWinCollection tfc = new TaxComponentWinCollection ();
 							tfc.Initialize (this, fileName, taxEngine, row);
 							displayList = tfc;
-							Initialize (row, devidth, devHeight, pageIndex, scalable);
+							Initialize (row, devWidth, devHeight, pageIndex, scalable);
 							}
 						catch (Exception) {
 							taxEngine.ReportError1 (TaxEngineSeverity.STERROR, MSGID.TAX_B2_APP_FORM_ERROR, fileName);
@@ -69,13 +69,13 @@ namespace ZenleRex.Graphics {
 		/// <summary>
 		/// The T-slip constructor has no catch, so load failures reach the caller.
 		/// </summary>
-		public TaxFormPage (TaxEngineManager taxEngine, int row, int  devidth, int devHeight, int pageIndex, TaxComponentWinCollection pmtvCol, bool scalable) {
+		public TaxFormPage (TaxEngineManager taxEngine, int row, int  devWidth, int devHeight, int pageIndex, TaxComponentWinCollection pmtvCol, bool scalable) {
 			this.taxEngine = taxEngine;
 			_forTslips = true;
 		
 			displayList = pmtvCol;
 			displayList.Initialize (this, taxEngine, row);
-			Initialize (row, devidth, devHeight, pageIndex, scalable);
+			Initialize (row, devWidth, devHeight, pageIndex, scalable);
 			}
 
 		/// <summary>
@@ -261,13 +261,13 @@ namespace ZenleRex.Graphics {
 		/// Landscape swaps width and height. The origin set here uses the unswapped height; the
 		/// scroll canvas resets origins when it lays pages out.
 		/// </summary>
-		public void Initialize (int row, int devidth, int devHeight, float pageIndex, bool scalable) {
+		public void Initialize (int row, int devWidth, int devHeight, float pageIndex, bool scalable) {
 			if (displayList.IsLandscape) {
 				deviceWidth = devHeight;
-				deviceHeight = devidth;
+				deviceHeight = devWidth;
 				}
 			else {
-					deviceWidth = devidth;
+					deviceWidth = devWidth;
 					deviceHeight = devHeight;
 					}
                     	

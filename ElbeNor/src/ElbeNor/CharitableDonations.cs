@@ -76,8 +76,8 @@ namespace ElbeNor
 			textCarryForward.StringValue = string.Format ("{0:#.##}", sum);
 			double claim = engMgr.GetValue ("UserSchedule9", "Claim");
 			textTOClaim.StringValue = string.Format ("{0:#.##}", claim);
-			double futu = engMgr.GetValue ("UserSchedule9", "ToNextY");
-			textToCarryForward.StringValue = string.Format ("{0:#.##}", futu);
+			double toNextYear = engMgr.GetValue ("UserSchedule9", "ToNextY");
+			textToCarryForward.StringValue = string.Format ("{0:#.##}", toNextYear);
 
 
 			// Rebuilds the "Other" total from the stored S9Items rows by Seq, skipping amounts
@@ -119,41 +119,41 @@ namespace ElbeNor
 		/// </summary>
 		void Calculate()
 		{
-			double npdVal = 0;
+			double enteredAmount = 0;
 			double totalAvl = 0;
 			double tmpVal = 0;
 			//calcuate total avavilable
-			if (double.TryParse (textFromSpouse.StringValue, out npdVal)) {
-				totalAvl += npdVal;
+			if (double.TryParse (textFromSpouse.StringValue, out enteredAmount)) {
+				totalAvl += enteredAmount;
 			}
-			if(double.TryParse (textOther.StringValue, out npdVal)){
-				totalAvl += npdVal;
+			if(double.TryParse (textOther.StringValue, out enteredAmount)){
+				totalAvl += enteredAmount;
 			}
-			if (double.TryParse (textCarryForward.StringValue, out npdVal)) {
-				totalAvl += npdVal;
+			if (double.TryParse (textCarryForward.StringValue, out enteredAmount)) {
+				totalAvl += enteredAmount;
 			}
 			totalAvl += engMgr.GetValue ("UserSchedule9", "Line1_1");
 			textTotalAvailable.StringValue = string.Format ("{0:#.##}", totalAvl);
 
 			//calculate autoamtic claim
-			if (double.TryParse (textToSpouse.StringValue, out npdVal)) {
+			if (double.TryParse (textToSpouse.StringValue, out enteredAmount)) {
 				// When a share meets or exceeds what is left, it is clamped to the remainder and
 				// written back to its field, so the fields never add up to more than is available.
-				if (npdVal < totalAvl) {
-					totalAvl -= npdVal;
+				if (enteredAmount < totalAvl) {
+					totalAvl -= enteredAmount;
 				} else {
-					npdVal = totalAvl;
+					enteredAmount = totalAvl;
 					totalAvl = 0;
-					textToSpouse.StringValue = string.Format ("{0:#.##}", npdVal);
+					textToSpouse.StringValue = string.Format ("{0:#.##}", enteredAmount);
 				}
 			}
-			if (double.TryParse (textToCarryForward.StringValue, out npdVal)) {
-				if (npdVal < totalAvl) {
-					totalAvl -= npdVal;
+			if (double.TryParse (textToCarryForward.StringValue, out enteredAmount)) {
+				if (enteredAmount < totalAvl) {
+					totalAvl -= enteredAmount;
 				} else {
-					npdVal = totalAvl;
+					enteredAmount = totalAvl;
 					totalAvl = 0;
-					textToCarryForward.StringValue = string.Format ("{0:#.##}", npdVal);
+					textToCarryForward.StringValue = string.Format ("{0:#.##}", enteredAmount);
 				}
 			}
 			// The claim is only displayed; okClicked does not store it.
@@ -168,26 +168,26 @@ namespace ElbeNor
 			try {
 				engMgr.StartTransaction ();
 
-				double npdVal = 0;
+				double enteredAmount = 0;
 
 				// Commits the other-donation rows before the Schedule 9 values are written in the
 				// same transaction.
 				detail.Commit();
 
-				if (double.TryParse (textCarryForward.StringValue, out npdVal)) {
-					engMgr.SetData ("UserSchedule9", "FromLastY", npdVal);
+				if (double.TryParse (textCarryForward.StringValue, out enteredAmount)) {
+					engMgr.SetData ("UserSchedule9", "FromLastY", enteredAmount);
 				} else {
 					engMgr.SetData ("UserSchedule9", "FromLastY", 0d);
 				}
 
 				// An amount given to the spouse is also written as the spouse return's FromSp,
 				// keeping both linked returns consistent; unparseable text stores 0.
-				if (double.TryParse (textToSpouse.StringValue, out npdVal)) {
+				if (double.TryParse (textToSpouse.StringValue, out enteredAmount)) {
 					if (engMgr.IsLinkedReturns) {
-						engMgr.SetData (engMgr.SpouseReturnId, "UserSchedule9", "FromSp", npdVal);
+						engMgr.SetData (engMgr.SpouseReturnId, "UserSchedule9", "FromSp", enteredAmount);
 
 					}
-					engMgr.SetData ("UserSchedule9", "ToSp", npdVal);
+					engMgr.SetData ("UserSchedule9", "ToSp", enteredAmount);
 				} else {
 					if (engMgr.IsLinkedReturns) {
 						engMgr.SetData (engMgr.SpouseReturnId, "UserSchedule9", "FromSp", 0d);
@@ -196,8 +196,8 @@ namespace ElbeNor
 					engMgr.SetData ("UserSchedule9", "ToSp", 0d);
 				}
 
-				if (double.TryParse (textToCarryForward.StringValue, out npdVal)) {
-					engMgr.SetData ("UserSchedule9", "ToNextY", npdVal);
+				if (double.TryParse (textToCarryForward.StringValue, out enteredAmount)) {
+					engMgr.SetData ("UserSchedule9", "ToNextY", enteredAmount);
 				} else {
 					engMgr.SetData ("UserSchedule9", "ToNextY", 0d);
 				}

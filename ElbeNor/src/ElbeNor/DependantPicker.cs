@@ -70,22 +70,22 @@ namespace ElbeNor
 		void Init_L(){
 			((NSMutableArray)_dependArrayControler.Content).RemoveAllObjects ();
 			DataTable table = taxEngine.FindTable ("Dependant");
-			bool isFilst =true;
+			bool isFirst =true;
 			foreach (DataRow row in table.Rows){
 				TaxDataRep.DependantRow dep = row as TaxDataRep.DependantRow;
 				// Rows with an empty first or last name are skipped by AddNewDep but can still
 				// supply DependantName when they come first.
 				if (dep != null && !dep.IschildNull() && dep.child.Length > 0 ) {
 					AddNewDep (dep.fname, dep.lname);
-					if (isFilst) {
+					if (isFirst) {
 						DependantName = dep.fname + " " + dep.lname;
 					}
-					isFilst = false;
+					isFirst = false;
 				}
 
 			}
 
-			if (!isFilst) {
+			if (!isFirst) {
 				T778Index = 0;
 				_dependArrayControler.SelectionIndex = (nuint)T778Index;
 			}

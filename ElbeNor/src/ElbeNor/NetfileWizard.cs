@@ -1547,12 +1547,12 @@ private void TermAndConditionEnter()
 				// The first and last names come from the page fields, which
 				// WebserviceTransmitEnter fills from UserInfo. The user may have edited them when
 				// filing for the first time.
-				bool tret = handler.TransmitReturn (this._NetfileXmlStream, _transOptionsPayCheck.State == NSCellStateValue.On, _craWebServFirstTimeCheck.State == NSCellStateValue.On,
+				bool transmitted = handler.TransmitReturn (this._NetfileXmlStream, _transOptionsPayCheck.State == NSCellStateValue.On, _craWebServFirstTimeCheck.State == NSCellStateValue.On,
 					_craWebserviceFname.StringValue, _craWebserviceSname.StringValue, _craWebserviceLname.StringValue);
 				// Only a failed result that also carries an exception text counts as a failure. A
 				// false result with an empty exception text is treated as success and shows the
 				// confirmation.
-				if ((!tret) && (handler.TransmissionException.Length > 0)) {
+				if ((!transmitted) && (handler.TransmissionException.Length > 0)) {
 					this._craWebServConfIdText.StringValue = TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH ? "Transmission failure" : "Échec de l'envoi";
 					temp = handler.TransmissionException;
 					this._nextButton.Hidden = true;

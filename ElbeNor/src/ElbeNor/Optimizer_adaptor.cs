@@ -266,9 +266,9 @@ public partial class Optimizer: NSWindowController {
         if(--OptimizationCount > 0)
             return;
 
-        double tota1    = Total1;
-        double tota2    = Total2;
-        double total    = tota1 + tota2;
+        double total1    = Total1;
+        double total2    = Total2;
+        double total    = total1 + total2;
         // Only one of _refundBefore and _owingBefore is non-zero, so this is after minus before.
         // Example: after 1200, before -300 gives a gain of 1500.
         double net      = total - _refundBefore - _owingBefore;
@@ -280,8 +280,8 @@ public partial class Optimizer: NSWindowController {
             labTotalA.StringValue = "Refund(After)";
         textTotalA.StringValue  = Format(total);
         textNetGain.StringValue = Format(net);
-        textDiff1.StringValue   = Format(tota1-_refundBefore1-_owingBefore1);
-        textDiff2.StringValue   = Format(tota2-_refundBefore2-_owingBefore2);
+        textDiff1.StringValue   = Format(total1-_refundBefore1-_owingBefore1);
+        textDiff2.StringValue   = Format(total2-_refundBefore2-_owingBefore2);
         // Reset runs only after the "after" figures are read, so each manager goes back to its
         // before state until the user accepts.
         if(_checkMedical.State == NSCellStateValue.On) {

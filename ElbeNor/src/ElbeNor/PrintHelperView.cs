@@ -57,14 +57,14 @@ namespace ElbeNor
 				string filingTmDt = taxEngine.GetString("FedRetStatus", "ModDtTm");
 				// More than one filing sequence means an amended return was transmitted. This
 				// check wins over the modified date checked below.
-				bool pol = (taxEngine.GetInt("SequenceNumb", "Fillings") > 1);
+				bool isAmendedTransmission = (taxEngine.GetInt("SequenceNumb", "Fillings") > 1);
 				// A modified date longer than five characters marks the return as changed after
 				// filing but not yet re-sent.
-				if (!pol && filingTmDt.Length > 5)
+				if (!isAmendedTransmission && filingTmDt.Length > 5)
 				{
 					statusCode = "Amended";
 				}
-				if (pol)
+				if (isAmendedTransmission)
 				{
 					statusCode = "AmendedTrsm";
 				}
@@ -138,13 +138,13 @@ namespace ElbeNor
             string statusCode = "DupOnly";
             // A ConfAmend value of 1 marks an amended transmission. It wins over the change time
             // checked below.
-            bool pol = (TaxApplication.CurrentEngineManager.GetInt("T1135", "ConfAmend") == 1);
+            bool isAmendedTransmission = (TaxApplication.CurrentEngineManager.GetInt("T1135", "ConfAmend") == 1);
             string chngTmDt = TaxApplication.CurrentEngineManager.GetString("T1135", "ChngTime");
-            if (!pol && chngTmDt.Length > 5)
+            if (!isAmendedTransmission && chngTmDt.Length > 5)
             {
                 statusCode = "Amended";
             }
-            if (pol)
+            if (isAmendedTransmission)
             {
                 statusCode = "AmendedTrsm";
             }
@@ -532,20 +532,20 @@ namespace ElbeNor
                 // The first five pages may need barcode touch-up, and only when a barcode can be
                 // printed.
                 _needsTouchUp = tmpPrintNextIdx < 5 & can2DBarPrint;	
-				string pfn = tmpPrintList[tmpPrintNextIdx];
-				if (pfn.StartsWith("$CND_"))
+				string printFormName = tmpPrintList[tmpPrintNextIdx];
+				if (printFormName.StartsWith("$CND_"))
 				{
 					isCNDForm = true;
 					TaxFormComponent.IsT1KFS = true;
 				    // The number after "$CND_" indexes into _condensedForms. For example, "$CND_3"
 				    // uses item 3.
-				    int CndIndex = System.Convert.ToInt32(pfn.Substring(5));
+				    int CndIndex = System.Convert.ToInt32(printFormName.Substring(5));
 					_currentForm =  new TaxFormPage(taxEngine, tmpRows[tmpPrintNextIdx], (int)HardWidth, (int)HardHeight, 0, _condensedForms[CndIndex] as TaxComponentWinCollection, true);
 				}
 				else
 				{
 					TaxFormComponent.IsT1KFS = false;					
-					_currentForm = new TaxFormPage(taxEngine, tmpRows[tmpPrintNextIdx], (int)HardWidth, (int)HardHeight, 0, ApplicationStorage.InstallDir + "Support/Forms/" + pfn.Replace("\\", "/"), true);
+					_currentForm = new TaxFormPage(taxEngine, tmpRows[tmpPrintNextIdx], (int)HardWidth, (int)HardHeight, 0, ApplicationStorage.InstallDir + "Support/Forms/" + printFormName.Replace("\\", "/"), true);
 				}				
 				_currentForm.PrePrint();
 				return (isCNDForm);
@@ -637,16 +637,16 @@ namespace ElbeNor
 					if (conf.Length > 4)
 					{
 
-						string nftc = "";
+						string transmissionStatus = "";
 						if (TaxApplication.taxFormLanguage == TaxFormLanguage.Francais)
 						{
-							nftc = nftc + String.Format("Statut de transmission: Confirmation:{0} et date:{1}", conf, filingDT);
+							transmissionStatus = transmissionStatus + String.Format("Statut de transmission: Confirmation:{0} et date:{1}", conf, filingDT);
 						}
 						else
 						{
-							nftc = nftc + String.Format("Netfile transmission: Confirmation#:{0} and date:{1}", conf, filingDT);
+							transmissionStatus = transmissionStatus + String.Format("Netfile transmission: Confirmation#:{0} and date:{1}", conf, filingDT);
 						}
-						this.DrawString(nftc, 9.0f, new CoreGraphics.CGPoint(25, HardBottom - 15.0f));
+						this.DrawString(transmissionStatus, 9.0f, new CoreGraphics.CGPoint(25, HardBottom - 15.0f));
 					}
                 }
             }
@@ -741,7 +741,7 @@ namespace ElbeNor
 				 _needsTouchUp = true;
 				 if (formFileName.IndexOf("-r-p1.tfd") != -1 && TaxApplication.ProductVersion != ProductVersionType.Studio && taxEngine.GetValue("RC71", "L6507") != 0 && TaxApplication.EfileSettings.DiscounterNumber.Length == 8)
 				{
-					string dne = taxEngine.GetString("VPD", "DiscBarCode");
+					string discBarCode = taxEngine.GetString("VPD", "DiscBarCode");
 
 					string desString;
 					desString = (TaxApplication.taxFormLanguage == TaxFormLanguage.Francais ? "Escompteur: " : "Discounter: ") + TaxApplication.EfileSettings.DiscounterNumber;
@@ -816,10 +816,10 @@ namespace ElbeNor
             }
             if (ForRecords)
             {
-                ZenleRexDynamicFormMgr tmpma = new ZenleRexDynamicFormMgr(taxEngine);
-                tmpma.GenerateAdditionalPrintInfo(false);
-                TSlipDefinitions.AddTslipPrintInfo_QC(tmpma, taxEngine);
-                _condensedForms = tmpma.FormList;
+                ZenleRexDynamicFormMgr recordsFormMgr = new ZenleRexDynamicFormMgr(taxEngine);
+                recordsFormMgr.GenerateAdditionalPrintInfo(false);
+                TSlipDefinitions.AddTslipPrintInfo_QC(recordsFormMgr, taxEngine);
+                _condensedForms = recordsFormMgr.FormList;
                 int cnfIdx = 0;
                 foreach (object tmpobj in _condensedForms)
                 {
@@ -846,7 +846,7 @@ namespace ElbeNor
             }
 
             StringCollection col = new StringCollection();
-            ZenleRexForm[] oall = federalForms.AllForms;
+            ZenleRexForm[] allFedForms = federalForms.AllForms;
             // Records copies, and prints without a barcode, use the full non-condensed forms.
             if (ForRecords || !Print2DBar || NetfileExclYes)
                 col = federalForms.GetNonCondensedPrintForms(taxProcessor);
@@ -863,15 +863,15 @@ namespace ElbeNor
                 // start at 2.
                 tmpRows[0] = tmpRows[1] = -1;
                 i = 2;
-                ZenleRexDynamicFormMgr micma = new ZenleRexDynamicFormMgr(taxEngine);
+                ZenleRexDynamicFormMgr condensedFormMgr = new ZenleRexDynamicFormMgr(taxEngine);
                 taxEngine.DisableNotification = true;
                 taxProcessor.ProcessNetfileOnlyLines();
                 
                 try
                 {
-                    federalForms.BuildCondensedPrintForms(taxProcessor, micma);
+                    federalForms.BuildCondensedPrintForms(taxProcessor, condensedFormMgr);
 
-                    provincialForms.BuildCondensedPrintForms(taxProcessor, micma);
+                    provincialForms.BuildCondensedPrintForms(taxProcessor, condensedFormMgr);
                 }
                 catch (Exception)
                 { }
@@ -882,7 +882,7 @@ namespace ElbeNor
                     taxProcessor.PostProcessNetfile();
                     taxEngine.DisableNotification = false;
                 }
-                _condensedForms = micma.FormList;
+                _condensedForms = condensedFormMgr.FormList;
                 int tmpIndx = 0;
                 foreach (object tmpObj in  _condensedForms)
                 {
@@ -906,7 +906,7 @@ namespace ElbeNor
             foreach (string colName in col)
             {
                 if (colName.StartsWith("FS") || colName.Equals("t1gen"))
-                    foreach (ZenleRexForm form in oall)
+                    foreach (ZenleRexForm form in allFedForms)
                     {
                         if (form != null && form.name.Equals(colName))
                         {
@@ -954,7 +954,7 @@ namespace ElbeNor
             foreach (string colName in col)
             {
                 if (!colName.StartsWith("FS") && !colName.Equals("t1gen"))
-                    foreach (ZenleRexForm form in oall)
+                    foreach (ZenleRexForm form in allFedForms)
                     {
                         if (form != null && form.name.Equals(colName))
                         {
@@ -974,10 +974,10 @@ namespace ElbeNor
 
             if (ForRecords)
             {
-                ZenleRexDynamicFormMgr tmpma = new ZenleRexDynamicFormMgr(taxEngine);
-                tmpma.GenerateAdditionalPrintInfo(false);
-                TSlipDefinitions.AddTslipPrintInfo(tmpma, taxEngine);
-                _condensedForms = tmpma.FormList;
+                ZenleRexDynamicFormMgr recordsFormMgr = new ZenleRexDynamicFormMgr(taxEngine);
+                recordsFormMgr.GenerateAdditionalPrintInfo(false);
+                TSlipDefinitions.AddTslipPrintInfo(recordsFormMgr, taxEngine);
+                _condensedForms = recordsFormMgr.FormList;
                 int cnfIdx = 0;
                 foreach (object tmpobj in _condensedForms)
                 {

@@ -395,22 +395,22 @@ namespace ElbeNor
 
         public void LinkReturn(string name, int sin)
         {
-            TaxPayer otival = TPforSIN(sin);
+            TaxPayer otherReturn = TPforSIN(sin);
 
-            if (otival == null)
+            if (otherReturn == null)
                 return;
             TaxPayer currentOne1 = SelectedRow;
             if (currentOne1 == null)
                 return;
-            int otisin = otival.SIN;
+            int otherSin = otherReturn.SIN;
             int currentOne1Sin = currentOne1.SIN;
 
             // Reorder and link two returns
-            TaxPayers[0].Children.Remove(otival);
+            TaxPayers[0].Children.Remove(otherReturn);
             TaxPayers[0].Children.Remove(currentOne1);
             
             TaxPayer tpRoot = new TaxPayer(name, "", 0, null);
-            tpRoot.Children.Add(otival);
+            tpRoot.Children.Add(otherReturn);
             tpRoot.Children.Add(currentOne1);
             TaxPayers[0].Children.Add(tpRoot);
             ReloadAndExpand();

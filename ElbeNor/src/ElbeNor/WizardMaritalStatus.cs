@@ -12,8 +12,8 @@ namespace ElbeNor
 	[Register("WizardMaritalStatus")]
 	public class WizardMaritalStatus : NSViewController, WizardPageInterface
 	{
-		private static string[] martialStatus_en = { "Married", "Living common-law", "Widowed", "Divorced", "Separated", "Single" };
-		private static string[] martialStatus_fr = { "Marié(e)", "Conjoint de fait", "Veuf (veuve)", "Divorcé(e)","Séparé(e)","Célibataire" };
+		private static string[] maritalStatus_en = { "Married", "Living common-law", "Widowed", "Divorced", "Separated", "Single" };
+		private static string[] maritalStatus_fr = { "Marié(e)", "Conjoint de fait", "Veuf (veuve)", "Divorcé(e)","Séparé(e)","Célibataire" };
 		private bool _isNewReturn;
 		private bool _processingSpouseReturn;
         private NSWindow _parentWindow;
@@ -48,12 +48,12 @@ namespace ElbeNor
 			_dayList.RemoveAllItems();
 			if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
 			{
-				_maritalStatusList.AddItems(martialStatus_en);
+				_maritalStatusList.AddItems(maritalStatus_en);
 				_monthList.AddItems(WizardController.months);
 			}
 			else
 			{
-				_maritalStatusList.AddItems(martialStatus_fr);
+				_maritalStatusList.AddItems(maritalStatus_fr);
 				_monthList.AddItems(WizardController.mois);
 			}
 			for (int day = 1; day <= 31; day++)

@@ -300,9 +300,9 @@ namespace ZenleRex
 
             if (taxEngine.IsLinkedReturns)
             {
-                TaxEngineManager stxEngine = taxEngine.SpouseEngineMgr;
-                spdt = stxEngine.DataCache.Dependant;     
-                spdet= stxEngine.DataCache.DependExp;
+                TaxEngineManager spouseEngine = taxEngine.SpouseEngineMgr;
+                spdt = spouseEngine.DataCache.Dependant;     
+                spdet= spouseEngine.DataCache.DependExp;
             }
             taxEngine.StartTransaction();
 
