@@ -120,64 +120,64 @@ namespace ElbeNor
 			// each is mapped explicitly. Any index with no case does nothing.
 			switch(indx)
 			{
-				case 0:
+				case TSlipType.T4:
 					ShowTslipForm("T4");
 					break;
-				case 1:
+				case TSlipType.RC62:
 					ShowTslipForm("RC62");
 					break;
-				case 2:
+				case TSlipType.T4A:
 					ShowTslipForm("T4A");
 					break;
-				case 3:
+				case TSlipType.T4E:
 					ShowTslipForm("T4E");
 					break;
-				case 4:
+				case TSlipType.T4RSP:
 					ShowTslipForm("T4RSP");
 					break;
-				case 5:
+				case TSlipType.T4RIF:
 					ShowTslipForm("T4RIF");
 					break;
-				case 6:
+				case TSlipType.T4PS:
 					ShowTslipForm("T4PS");
 					break;
-				case 7:
+				case TSlipType.T4AOAS:
 					ShowTslipForm("T4AOAS");
 					break;
-				case 8:
+				case TSlipType.T4AP:
 					ShowTslipForm("T4AP");
 					break;
-				case 9:
+				case TSlipType.T4ARCA:
 					ShowTslipForm("T4ARCA");
 					break;
-				case 10:
+				case TSlipType.T5:
 					ShowTslipForm("T5");
 					break;
-				case 11:
+				case TSlipType.T5006:
 					ShowTslipForm("T5006");
 					break;
-				case 12:
+				case TSlipType.T5007:
 					ShowTslipForm("T5007");
 					break;
-				case 13:
+				case TSlipType.T5008:
 					ShowTslipForm("T5008");
 					break;
-				case 14:
+				case TSlipType.T3:
 					ShowTslipForm("T3");
 					break;
-				case 15:
+				case TSlipType.T5013:
 					ShowTslipForm("T5013");
 					break;
-				case 16:
+				case TSlipType.T10:
 					ShowTslipForm("T10");
 					break;
-				case 18:
+				case TSlipType.T2202:
 					ShowTslipForm("T2202");
 					break;
-				case 17:
+				case TSlipType.RC210:
 					ShowTslipForm("RC210");
 					break;
-				case 19:
+				case TSlipType.T4FHSA:
 					ShowTslipForm("T4FHSA");
 					break;
 			}
