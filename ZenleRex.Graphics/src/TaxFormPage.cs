@@ -15,8 +15,8 @@ namespace ZenleRex.Graphics {
 	/// </summary>
 	public class TaxFormPage:NSView {
         public enum RefreshTypes {
-				BackgroundOnly = (int)1,
-				RefreshAllForms = (int)2
+				BackgroundOnly = 1,
+				RefreshAllForms = 2
 				}
 
         /// <summary>
@@ -52,13 +52,13 @@ namespace ZenleRex.Graphics {
         /// If loading or Initialize throws, the error is reported and the page keeps its defaults.
         /// A null displayList makes DrawRect return early.
         /// </summary>
-        public TaxFormPage (TaxEngineManager taxEngine, int row, int devidth, int devHeight, float pageIndex, string fileName, bool scalable) {
+        public TaxFormPage (TaxEngineManager taxEngine, int row, int devWidth, int devHeight, float pageIndex, string fileName, bool scalable) {
 						this.taxEngine = taxEngine;
                         try {
 							TaxComponentWinCollection tfc = new TaxComponentWinCollection ();
 							tfc.Initialize (this, fileName, taxEngine, row);
 							displayList = tfc;
-							Initialize (row, devidth, devHeight, pageIndex, scalable);
+							Initialize (row, devWidth, devHeight, pageIndex, scalable);
 							}
 						catch (Exception) {
 							taxEngine.ReportError1 (TaxEngineSeverity.STERROR, MSGID.TAX_B2_APP_FORM_ERROR, fileName);
@@ -69,13 +69,13 @@ namespace ZenleRex.Graphics {
 		/// <summary>
 		/// The T-slip constructor has no catch, so load failures reach the caller.
 		/// </summary>
-		public TaxFormPage (TaxEngineManager taxEngine, int row, int  devidth, int devHeight, int pageIndex, TaxComponentWinCollection pmtvCol, bool scalable) {
+		public TaxFormPage (TaxEngineManager taxEngine, int row, int  devWidth, int devHeight, int pageIndex, TaxComponentWinCollection pmtvCol, bool scalable) {
 			this.taxEngine = taxEngine;
 			_forTslips = true;
 		
 			displayList = pmtvCol;
 			displayList.Initialize (this, taxEngine, row);
-			Initialize (row, devidth, devHeight, pageIndex, scalable);
+			Initialize (row, devWidth, devHeight, pageIndex, scalable);
 			}
 
 		/// <summary>
@@ -261,20 +261,20 @@ namespace ZenleRex.Graphics {
 		/// Landscape swaps width and height. The origin set here uses the unswapped height; the
 		/// scroll canvas resets origins when it lays pages out.
 		/// </summary>
-		public void Initialize (int row, int devidth, int devHeight, float pageIndex, bool scalable) {
+		public void Initialize (int row, int devWidth, int devHeight, float pageIndex, bool scalable) {
 			if (displayList.IsLandscape) {
 				deviceWidth = devHeight;
-				deviceHeight = devidth;
+				deviceHeight = devWidth;
 				}
 			else {
-					deviceWidth = devidth;
+					deviceWidth = devWidth;
 					deviceHeight = devHeight;
 					}
                     	
 			_pageIndex = pageIndex;
 			_pageID = -1;
 			this.SetFrameSize (new CoreGraphics.CGSize ((float)deviceWidth, (float)deviceHeight));
-			this.SetFrameOrigin (new CoreGraphics.CGPoint (0, (float)((int)devHeight + 20) * pageIndex));
+			this.SetFrameOrigin (new CoreGraphics.CGPoint (0, (float)(devHeight + 20) * pageIndex));
 			xScale = (float)deviceWidth / displayList.WorldWidth;
 			yScale = (float)deviceHeight / displayList.WorldHeight;
 			this.scalable = scalable;
