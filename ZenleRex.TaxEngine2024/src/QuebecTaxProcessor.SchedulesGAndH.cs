@@ -215,7 +215,7 @@ namespace ZenleRex.TaxEngine2024
             // Line 107
             TP_G.Line107 = 50;
             // Line 108
-            TP_G.Line108 = DolMultiply(TP_G.Line103, (double)0.5);
+            TP_G.Line108 = DolMultiply(TP_G.Line103, 0.5);
 
             // A zero, negative or near-zero half is sent to TP_D as 0.
             if (TP_G.Line108 > 0.001)
@@ -235,7 +235,7 @@ namespace ZenleRex.TaxEngine2024
             {
                 // Only slips whose L11 rate equals 33.33 add their L12 and L13 amounts. An empty
                 // slip table gives 0.
-                if (DblEqual(RL1.LineL11, (double)33.33))
+                if (DblEqual(RL1.LineL11, 33.33))
                 {
                     d += RL1.LineL12 + RL1.LineL13;
                 }

@@ -95,19 +95,19 @@ namespace ZenleRex.TaxEngine2024
 				return;
 
 			#region Line 1
-			f36.LA1 = (double)f5.Line199; 
+			f36.LA1 = f5.Line199; 
 			#endregion
 
 			#region Line 2
-			f36.LA2 = (double)f53.Line107; 
+			f36.LA2 = f53.Line107; 
 			#endregion
 
 			#region Line 3
-			f36.LA3 = (double)f53.Line110; 
+			f36.LA3 = f53.Line110; 
 			#endregion
 
 			#region Line 4
-			f36.LA4 = (double)f53.Line124; 
+			f36.LA4 = f53.Line124; 
 			#endregion
 
 			#region Line 5
@@ -120,15 +120,15 @@ namespace ZenleRex.TaxEngine2024
 			#endregion
 
 			#region Line 6
-			f36.LA6 = (double)f5.Line107; 
+			f36.LA6 = f5.Line107; 
 			#endregion
 
 			#region Line 7
-			f36.LA7 = (double)f5.Line110; 
+			f36.LA7 = f5.Line110; 
 			#endregion
 
 			#region Line 8
-			f36.LA8 = (double)f5.Line124; 
+			f36.LA8 = f5.Line124; 
 			#endregion
 
 			#region Line 9
@@ -592,7 +592,7 @@ namespace ZenleRex.TaxEngine2024
 			f17.Line27 = f17.Line25 + f17.Line26;
 			f17.L67060 = f17.Line27; // duplicate to T936
 			// Line27 goes to FS3.L19199, which ProcessT936 checks before it reads Line15.
-			SetValue(Data.FS3, Data.FS3.L19199Column, (double) f17.Line27);
+			SetValue(Data.FS3, Data.FS3.L19199Column, f17.Line27);
 			#endregion
 
 			#region Line 29
@@ -817,8 +817,8 @@ namespace ZenleRex.TaxEngine2024
             // for not to have 0 as value
 			if (f70.Line1 > 0.001 || f70.L6822 > 0.001)
 			{
-				SetValue(Data.FS3_1_2, Data.FS3_1_2.Line132_10Column, (double) f70.Line1);
-				SetValue(Data.FS3_1_2, Data.FS3_1_2.Line131_10Column, (double) f70.L6822);
+				SetValue(Data.FS3_1_2, Data.FS3_1_2.Line132_10Column, f70.Line1);
+				SetValue(Data.FS3_1_2, Data.FS3_1_2.Line131_10Column, f70.L6822);
 			}
 			else
 			{
@@ -830,8 +830,8 @@ namespace ZenleRex.TaxEngine2024
 			#region T1170 to Schedule3 Part 6 A
 			if (f70.Line2 > 0.001 || f70.L6824 > 0.001)
 			{
-				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line153_3Column, (double) f70.Line2);
-				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line151_3Column, (double) f70.L6824);
+				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line153_3Column, f70.Line2);
+				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line151_3Column, f70.L6824);
 			}
 			else
 			{
@@ -843,8 +843,8 @@ namespace ZenleRex.TaxEngine2024
 			#region T1170 to Schedule3 Part 3 A
             if (f70.Line3 > 0.001 || f70.L68251 > 0.001)
 			{
-				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line138_4Column, (double) f70.Line3);
-				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line136_4Column, (double) f70.L68251);
+				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line138_4Column, f70.Line3);
+				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line136_4Column, f70.L68251);
 			}
 			else {
 				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line138_4Column, 0.0);
@@ -855,7 +855,7 @@ namespace ZenleRex.TaxEngine2024
 			#region T1170 to Schedule3 Line 21
 			// Line 21 gets the sum of the Line 7 parts from all three sections.
 			f70.Line4 = f70.L6823 + f70.L6825 + f70.L68252;
-            SetValue(Data.UserSchedule3, Data.UserSchedule3.Line21Column, (double) f70.Line4);
+            SetValue(Data.UserSchedule3, Data.UserSchedule3.Line21Column, f70.Line4);
 			#endregion
 
             // T1170_1 must post to FS3 before Schedule 3 and T_691 are recomputed, because they
@@ -1049,8 +1049,8 @@ namespace ZenleRex.TaxEngine2024
             // for not to have 0 as values
 			if (f70_1_1.Line1 > 0.001 || f70_1_1.L68214 > 0.001)
 			{
-				SetValue(Data.FS3_1, Data.FS3_1.Line132_10Column, (double) f70_1_1.Line1);
-				SetValue(Data.FS3_1, Data.FS3_1.Line131_10Column, (double) f70_1_1.L68214);
+				SetValue(Data.FS3_1, Data.FS3_1.Line132_10Column, f70_1_1.Line1);
+				SetValue(Data.FS3_1, Data.FS3_1.Line131_10Column, f70_1_1.L68214);
 			}
 			else
 			{
@@ -1062,8 +1062,8 @@ namespace ZenleRex.TaxEngine2024
 			#region T1170_1 to FS3 Part 6 A
 			if (f70_1_1.Line2 > 0.001 || f70_1_1.L68216 > 0.001)
 			{
-				SetValue(Data.FS3, Data.FS3.Line153_3Column, (double) f70_1_1.Line2);
-				SetValue(Data.FS3, Data.FS3.Line151_3Column, (double) f70_1_1.L68216);
+				SetValue(Data.FS3, Data.FS3.Line153_3Column, f70_1_1.Line2);
+				SetValue(Data.FS3, Data.FS3.Line151_3Column, f70_1_1.L68216);
 			}
 			else
 			{
@@ -1075,8 +1075,8 @@ namespace ZenleRex.TaxEngine2024
 			#region T1170_1 to FS3 Part 3 A
 			if (f70_1_1.Line3 > 0.001 || f70_1_1.L68218 > 0.001)
 			{
-				SetValue(Data.FS3, Data.FS3.Line138_4Column, (double) f70_1_1.Line3);
-				SetValue(Data.FS3, Data.FS3.Line136_4Column, (double) f70_1_1.L68218);
+				SetValue(Data.FS3, Data.FS3.Line138_4Column, f70_1_1.Line3);
+				SetValue(Data.FS3, Data.FS3.Line136_4Column, f70_1_1.L68218);
 			}
 			else
 			{
@@ -1087,7 +1087,7 @@ namespace ZenleRex.TaxEngine2024
 
 			#region T1170_1 to FS3 Line 21
 			f70_1_1.Line4 = f70_1_1.L68215 + f70_1_1.L68217 + f70_1_1.L68219;
-            SetValue(Data.FS3, Data.FS3.Line21Column, (double) f70_1_1.Line4);
+            SetValue(Data.FS3, Data.FS3.Line21Column, f70_1_1.Line4);
 			#endregion
 		}
 
