@@ -518,10 +518,10 @@ namespace ZenleRex.TaxEngine2024
 			// share at the same rates used for Line48.
 			if (TP_U.Line31 > 0.001)
 			{
-				double _line36_ = DolMultiply(TP_U.Line31, (CPP_QPP_FirstContPer + CPPQCContriPer) * 2);
-				TP_U.Line102 = Sub(TP_U.Line102, _line36_);
-				_line36_ = DolMultiply(_line36_, QPPActualContriPer / 2);
-				TP_U.Line101 = Sub(TP_U.Line101, _line36_);
+				double line31Contribution = DolMultiply(TP_U.Line31, (CPP_QPP_FirstContPer + CPPQCContriPer) * 2);
+				TP_U.Line102 = Sub(TP_U.Line102, line31Contribution);
+				line31Contribution = DolMultiply(line31Contribution, QPPActualContriPer / 2);
+				TP_U.Line101 = Sub(TP_U.Line101, line31Contribution);
 			}
 			TP_U.Line103 = DolMultiply(TP_U.Line102, CPPQCMultiplier / 100);
 			TP_U.Line104 = TP_U.Line34;

@@ -72,15 +72,15 @@ namespace ZenleRex.TaxEngine2024
             TP78_0.A61 = 0.5 * (TP78_0.A31 - TP78_0.A31_1 - TP78_0.A41);
             if (TP78_0.A61 < 0) TP78_0.A61 = 0;
             TP78_0.A71 = Sub(TP78_0.A51 + TP78_0.A51_2, TP78_0.A61);
-            double AmtA71 = 0.3 * TP78_0.A71;
+            double columnCap = 0.3 * TP78_0.A71;
             // Unless the user has ticked the override, the amount is set to the full 30% cap; with
             // the override the entered value is kept but still clipped to the cap below, so an
             // override can only lower it.
             if (!isOver0)
-               TP78_0.A91 = AmtA71;
+               TP78_0.A91 = columnCap;
 
-            if (TP78_0.A91 > AmtA71)
-               TP78_0.A91 = AmtA71;
+            if (TP78_0.A91 > columnCap)
+               TP78_0.A91 = columnCap;
 
             TP78_0.A101 = Sub(TP78_0.A51, TP78_0.A91);
 
@@ -93,12 +93,12 @@ namespace ZenleRex.TaxEngine2024
             TP78_0.A62 = 0.5 * (TP78_0.A32 - TP78_0.A32_1 - TP78_0.A42);
             if (TP78_0.A62 < 0) TP78_0.A62 = 0;
             TP78_0.A72 = Sub(TP78_0.A52 + TP78_0.A52_2, TP78_0.A62);
-            AmtA71 = 0.3 * TP78_0.A72;
+            columnCap = 0.3 * TP78_0.A72;
             if (!isOver0)
-               TP78_0.A92 = AmtA71;
+               TP78_0.A92 = columnCap;
 
-            if (TP78_0.A92 > AmtA71)
-               TP78_0.A92 = AmtA71;
+            if (TP78_0.A92 > columnCap)
+               TP78_0.A92 = columnCap;
 
             TP78_0.A102 = Sub(TP78_0.A52, TP78_0.A92);
 
@@ -111,12 +111,12 @@ namespace ZenleRex.TaxEngine2024
             TP78_0.A63 = 0.5 * (TP78_0.A33 - TP78_0.A33_1 - TP78_0.A43);
             if (TP78_0.A63 < 0) TP78_0.A63 = 0;
             TP78_0.A73 = Sub(TP78_0.A53 + TP78_0.A53_2, TP78_0.A63);
-            AmtA71 = 0.3 * TP78_0.A73;
+            columnCap = 0.3 * TP78_0.A73;
             if (!isOver0)
-               TP78_0.A93 = AmtA71;
+               TP78_0.A93 = columnCap;
 
-            if (TP78_0.A93 > AmtA71)
-               TP78_0.A93 = AmtA71;
+            if (TP78_0.A93 > columnCap)
+               TP78_0.A93 = columnCap;
 
             TP78_0.A103 = Sub(TP78_0.A53, TP78_0.A93);
 
@@ -133,12 +133,12 @@ namespace ZenleRex.TaxEngine2024
             TP78_0.A64 = 0.5 * (TP78_0.A34 - TP78_0.A34_1 - TP78_0.A44);
             if (TP78_0.A64 < 0) TP78_0.A64 = 0;
             TP78_0.A74 = Sub(TP78_0.A54 + TP78_0.A54_2, TP78_0.A64);
-            AmtA71 = 0.3 * TP78_0.A74;
+            columnCap = 0.3 * TP78_0.A74;
             if (!isOver0)
-               TP78_0.A94 = AmtA71;
+               TP78_0.A94 = columnCap;
 
-            if (TP78_0.A94 > AmtA71)
-               TP78_0.A94 = AmtA71;
+            if (TP78_0.A94 > columnCap)
+               TP78_0.A94 = columnCap;
 
             TP78_0.A104 = Sub(TP78_0.A54, TP78_0.A94);
 
@@ -248,12 +248,12 @@ namespace ZenleRex.TaxEngine2024
          {
             // Notifications are forced on for the assignment to Line29 and the previous setting is
             // restored afterwards, so the change propagates without leaving the flag altered.
-            bool isNotse = engMgr.EnableInMemDbNotification;
+            bool oldNotification = engMgr.EnableInMemDbNotification;
             engMgr.EnableInMemDbNotification = true;
             TP965_32_0.Line29 = TP965_32_0.Line27;
             if (TP965_32_0.Line29 > TP965_32_0.Line28)
                TP965_32_0.Line29 = TP965_32_0.Line28;
-            engMgr.EnableInMemDbNotification = isNotse;
+            engMgr.EnableInMemDbNotification = oldNotification;
          }
          // Line287_2 must be written after Line29 is final, since it copies the capped value.
          TP_D.Line287_2 = TP965_32_0.Line29;

@@ -12,70 +12,70 @@ namespace ZenleRex.TaxEngine2024
 		/// </summary>
 		void ProcessT929()
 		{
-            if (!(engMgr.DataCache.T929.Rows[rowId] is TaxDataRep.T929Row f5))
+            if (!(engMgr.DataCache.T929.Rows[rowId] is TaxDataRep.T929Row t929))
 				return;
 
             // Line1 adds the four amt fields and Line2 the four amtR fields. Line3 is refreshed
             // only in the else branch, so the zero test below reads last run's Line3.
-            f5.Line1 = f5.amt1 + f5.amt2 + f5.amt3 + f5.amt4;
-            f5.Line2 = f5.amtR1 + f5.amtR2 + f5.amtR3 + f5.amtR4;
+            t929.Line1 = t929.amt1 + t929.amt2 + t929.amt3 + t929.amt4;
+            t929.Line2 = t929.amtR1 + t929.amtR2 + t929.amtR3 + t929.amtR4;
 			// With no amounts and no earlier Line3 the deduction is zeroed and Line215 is cleared,
 			// so a stale deduction is not posted.
-			if (Zero(f5.Line1) && Zero(f5.Line3))
+			if (Zero(t929.Line1) && Zero(t929.Line3))
 			{
 				userNetIncome.Line215 = 0;
-                f5.Line11 = f5.Line10 = f5.Line9 = f5.Line7 = f5.Line6 = f5.Line4 = f5.Line3 = 0;
+                t929.Line11 = t929.Line10 = t929.Line9 = t929.Line7 = t929.Line6 = t929.Line4 = t929.Line3 = 0;
 			}
 			else {
-                f5.Line3 = Sub(f5.Line1, f5.Line2);
+                t929.Line3 = Sub(t929.Line1, t929.Line2);
 
 				#region Line 4
-				f5.Line4 = EarnedIncome;
+				t929.Line4 = EarnedIncome;
 				#endregion
 
 				#region Line 5
-				f5.Line5 = userNetIncome.Line236; 
+				t929.Line5 = userNetIncome.Line236; 
 				#endregion
 
 				#region Line 6
 				// same as line 4
-                f5.Line6 = f5.Line4;
+                t929.Line6 = t929.Line4;
 				#endregion
 
 				#region Line 7
-                f5.Line7 = Sub(f5.Line5, f5.Line6); 
+                t929.Line7 = Sub(t929.Line5, t929.Line6); 
 				#endregion
 
 				#region Line 8
                 // 375 per unit of Line8_1, e.g. 4 gives 1,500.
-                f5.Line8 = f5.Line8_1 * 375;
+                t929.Line8 = t929.Line8_1 * 375;
 				#endregion
 
 				#region Line 9
                 // Line9 is the lesser of Line7 and Line8, capped at 15,000.
-                f5.Line9 = f5.Line7 < f5.Line8 ? f5.Line7 : f5.Line8;
-                if (f5.Line9 > 15000)
+                t929.Line9 = t929.Line7 < t929.Line8 ? t929.Line7 : t929.Line8;
+                if (t929.Line9 > 15000)
                 {
-                    f5.Line9 = 15000; 
+                    t929.Line9 = 15000; 
 				}
 				#endregion
 
 				#region Line 10
-                f5.Line10 = f5.Line4 + f5.Line9; 
+                t929.Line10 = t929.Line4 + t929.Line9; 
 				#endregion
 
 				#region Line 11
-                f5.Line11 = f5.Line3;
+                t929.Line11 = t929.Line3;
                 // The deduction posted to Line215 is the net of Line1 less Line2, but never more
                 // than Line4 + Line9.
-                if (f5.Line11 > f5.Line10)
+                if (t929.Line11 > t929.Line10)
                 {
-                    f5.Line11 = f5.Line10;
+                    t929.Line11 = t929.Line10;
 				}
 				#endregion
 
 				#region Put data to Form 3
-                userNetIncome.Line215 = f5.Line11; 
+                userNetIncome.Line215 = t929.Line11; 
 				#endregion
 
 			}
@@ -285,8 +285,8 @@ namespace ZenleRex.TaxEngine2024
 			#endregion
 
 			// T657P1 runs after every T936 line is set, since it may read them.
-			TaxFormProcessor p3 = engMgr.GetProcessor("T657P1");
-			if (p3 != null) p3.ProcessForm();
+			TaxFormProcessor p657 = engMgr.GetProcessor("T657P1");
+			if (p657 != null) p657.ProcessForm();
 		}
 
         /// <summary>
