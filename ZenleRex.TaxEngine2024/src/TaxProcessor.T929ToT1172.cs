@@ -1229,7 +1229,7 @@ namespace ZenleRex.TaxEngine2024
                             // eight-character dob against 2024, so a dependant born anywhere in
                             // 2006 gets 18. A dob that is not eight characters or does not parse
                             // leaves age at 0, and the parse error is swallowed.
-                            age = 2024 - Convert.ToInt32(de.dob.Substring(0, 4)); // year only, may be get patial year for < 18
+                            age = TaxEngineManager.TAX_YEAR - Convert.ToInt32(de.dob.Substring(0, 4)); // year only, may be get patial year for < 18
                         }
                         catch (Exception)
                         {
