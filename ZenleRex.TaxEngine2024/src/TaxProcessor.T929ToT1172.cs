@@ -12,70 +12,70 @@ namespace ZenleRex.TaxEngine2024
 		/// </summary>
 		void ProcessT929()
 		{
-            if (!(engMgr.DataCache.T929.Rows[rowId] is TaxDataRep.T929Row f5))
+            if (!(engMgr.DataCache.T929.Rows[rowId] is TaxDataRep.T929Row t929))
 				return;
 
             // Line1 adds the four amt fields and Line2 the four amtR fields. Line3 is refreshed
             // only in the else branch, so the zero test below reads last run's Line3.
-            f5.Line1 = f5.amt1 + f5.amt2 + f5.amt3 + f5.amt4;
-            f5.Line2 = f5.amtR1 + f5.amtR2 + f5.amtR3 + f5.amtR4;
+            t929.Line1 = t929.amt1 + t929.amt2 + t929.amt3 + t929.amt4;
+            t929.Line2 = t929.amtR1 + t929.amtR2 + t929.amtR3 + t929.amtR4;
 			// With no amounts and no earlier Line3 the deduction is zeroed and Line215 is cleared,
 			// so a stale deduction is not posted.
-			if (Zero(f5.Line1) && Zero(f5.Line3))
+			if (Zero(t929.Line1) && Zero(t929.Line3))
 			{
 				userNetIncome.Line215 = 0;
-                f5.Line11 = f5.Line10 = f5.Line9 = f5.Line7 = f5.Line6 = f5.Line4 = f5.Line3 = 0;
+                t929.Line11 = t929.Line10 = t929.Line9 = t929.Line7 = t929.Line6 = t929.Line4 = t929.Line3 = 0;
 			}
 			else {
-                f5.Line3 = Sub(f5.Line1, f5.Line2);
+                t929.Line3 = Sub(t929.Line1, t929.Line2);
 
 				#region Line 4
-				f5.Line4 = EarnedIncome;
+				t929.Line4 = EarnedIncome;
 				#endregion
 
 				#region Line 5
-				f5.Line5 = userNetIncome.Line236; 
+				t929.Line5 = userNetIncome.Line236; 
 				#endregion
 
 				#region Line 6
 				// same as line 4
-                f5.Line6 = f5.Line4;
+                t929.Line6 = t929.Line4;
 				#endregion
 
 				#region Line 7
-                f5.Line7 = Sub(f5.Line5, f5.Line6); 
+                t929.Line7 = Sub(t929.Line5, t929.Line6); 
 				#endregion
 
 				#region Line 8
                 // 375 per unit of Line8_1, e.g. 4 gives 1,500.
-                f5.Line8 = f5.Line8_1 * 375;
+                t929.Line8 = t929.Line8_1 * 375;
 				#endregion
 
 				#region Line 9
                 // Line9 is the lesser of Line7 and Line8, capped at 15,000.
-                f5.Line9 = f5.Line7 < f5.Line8 ? f5.Line7 : f5.Line8;
-                if (f5.Line9 > 15000)
+                t929.Line9 = t929.Line7 < t929.Line8 ? t929.Line7 : t929.Line8;
+                if (t929.Line9 > 15000)
                 {
-                    f5.Line9 = 15000; 
+                    t929.Line9 = 15000; 
 				}
 				#endregion
 
 				#region Line 10
-                f5.Line10 = f5.Line4 + f5.Line9; 
+                t929.Line10 = t929.Line4 + t929.Line9; 
 				#endregion
 
 				#region Line 11
-                f5.Line11 = f5.Line3;
+                t929.Line11 = t929.Line3;
                 // The deduction posted to Line215 is the net of Line1 less Line2, but never more
                 // than Line4 + Line9.
-                if (f5.Line11 > f5.Line10)
+                if (t929.Line11 > t929.Line10)
                 {
-                    f5.Line11 = f5.Line10;
+                    t929.Line11 = t929.Line10;
 				}
 				#endregion
 
 				#region Put data to Form 3
-                userNetIncome.Line215 = f5.Line11; 
+                userNetIncome.Line215 = t929.Line11; 
 				#endregion
 
 			}
@@ -95,19 +95,19 @@ namespace ZenleRex.TaxEngine2024
 				return;
 
 			#region Line 1
-			f36.LA1 = (double)f5.Line199; 
+			f36.LA1 = f5.Line199; 
 			#endregion
 
 			#region Line 2
-			f36.LA2 = (double)f53.Line107; 
+			f36.LA2 = f53.Line107; 
 			#endregion
 
 			#region Line 3
-			f36.LA3 = (double)f53.Line110; 
+			f36.LA3 = f53.Line110; 
 			#endregion
 
 			#region Line 4
-			f36.LA4 = (double)f53.Line124; 
+			f36.LA4 = f53.Line124; 
 			#endregion
 
 			#region Line 5
@@ -120,15 +120,15 @@ namespace ZenleRex.TaxEngine2024
 			#endregion
 
 			#region Line 6
-			f36.LA6 = (double)f5.Line107; 
+			f36.LA6 = f5.Line107; 
 			#endregion
 
 			#region Line 7
-			f36.LA7 = (double)f5.Line110; 
+			f36.LA7 = f5.Line110; 
 			#endregion
 
 			#region Line 8
-			f36.LA8 = (double)f5.Line124; 
+			f36.LA8 = f5.Line124; 
 			#endregion
 
 			#region Line 9
@@ -285,8 +285,8 @@ namespace ZenleRex.TaxEngine2024
 			#endregion
 
 			// T657P1 runs after every T936 line is set, since it may read them.
-			TaxFormProcessor p3 = engMgr.GetProcessor("T657P1");
-			if (p3 != null) p3.ProcessForm();
+			TaxFormProcessor p657 = engMgr.GetProcessor("T657P1");
+			if (p657 != null) p657.ProcessForm();
 		}
 
         /// <summary>
@@ -592,7 +592,7 @@ namespace ZenleRex.TaxEngine2024
 			f17.Line27 = f17.Line25 + f17.Line26;
 			f17.L67060 = f17.Line27; // duplicate to T936
 			// Line27 goes to FS3.L19199, which ProcessT936 checks before it reads Line15.
-			SetValue(Data.FS3, Data.FS3.L19199Column, (double) f17.Line27);
+			SetValue(Data.FS3, Data.FS3.L19199Column, f17.Line27);
 			#endregion
 
 			#region Line 29
@@ -817,8 +817,8 @@ namespace ZenleRex.TaxEngine2024
             // for not to have 0 as value
 			if (f70.Line1 > 0.001 || f70.L6822 > 0.001)
 			{
-				SetValue(Data.FS3_1_2, Data.FS3_1_2.Line132_10Column, (double) f70.Line1);
-				SetValue(Data.FS3_1_2, Data.FS3_1_2.Line131_10Column, (double) f70.L6822);
+				SetValue(Data.FS3_1_2, Data.FS3_1_2.Line132_10Column, f70.Line1);
+				SetValue(Data.FS3_1_2, Data.FS3_1_2.Line131_10Column, f70.L6822);
 			}
 			else
 			{
@@ -830,8 +830,8 @@ namespace ZenleRex.TaxEngine2024
 			#region T1170 to Schedule3 Part 6 A
 			if (f70.Line2 > 0.001 || f70.L6824 > 0.001)
 			{
-				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line153_3Column, (double) f70.Line2);
-				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line151_3Column, (double) f70.L6824);
+				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line153_3Column, f70.Line2);
+				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line151_3Column, f70.L6824);
 			}
 			else
 			{
@@ -843,8 +843,8 @@ namespace ZenleRex.TaxEngine2024
 			#region T1170 to Schedule3 Part 3 A
             if (f70.Line3 > 0.001 || f70.L68251 > 0.001)
 			{
-				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line138_4Column, (double) f70.Line3);
-				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line136_4Column, (double) f70.L68251);
+				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line138_4Column, f70.Line3);
+				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line136_4Column, f70.L68251);
 			}
 			else {
 				SetValue(Data.UserSchedule3, Data.UserSchedule3.Line138_4Column, 0.0);
@@ -855,7 +855,7 @@ namespace ZenleRex.TaxEngine2024
 			#region T1170 to Schedule3 Line 21
 			// Line 21 gets the sum of the Line 7 parts from all three sections.
 			f70.Line4 = f70.L6823 + f70.L6825 + f70.L68252;
-            SetValue(Data.UserSchedule3, Data.UserSchedule3.Line21Column, (double) f70.Line4);
+            SetValue(Data.UserSchedule3, Data.UserSchedule3.Line21Column, f70.Line4);
 			#endregion
 
             // T1170_1 must post to FS3 before Schedule 3 and T_691 are recomputed, because they
@@ -1049,8 +1049,8 @@ namespace ZenleRex.TaxEngine2024
             // for not to have 0 as values
 			if (f70_1_1.Line1 > 0.001 || f70_1_1.L68214 > 0.001)
 			{
-				SetValue(Data.FS3_1, Data.FS3_1.Line132_10Column, (double) f70_1_1.Line1);
-				SetValue(Data.FS3_1, Data.FS3_1.Line131_10Column, (double) f70_1_1.L68214);
+				SetValue(Data.FS3_1, Data.FS3_1.Line132_10Column, f70_1_1.Line1);
+				SetValue(Data.FS3_1, Data.FS3_1.Line131_10Column, f70_1_1.L68214);
 			}
 			else
 			{
@@ -1062,8 +1062,8 @@ namespace ZenleRex.TaxEngine2024
 			#region T1170_1 to FS3 Part 6 A
 			if (f70_1_1.Line2 > 0.001 || f70_1_1.L68216 > 0.001)
 			{
-				SetValue(Data.FS3, Data.FS3.Line153_3Column, (double) f70_1_1.Line2);
-				SetValue(Data.FS3, Data.FS3.Line151_3Column, (double) f70_1_1.L68216);
+				SetValue(Data.FS3, Data.FS3.Line153_3Column, f70_1_1.Line2);
+				SetValue(Data.FS3, Data.FS3.Line151_3Column, f70_1_1.L68216);
 			}
 			else
 			{
@@ -1075,8 +1075,8 @@ namespace ZenleRex.TaxEngine2024
 			#region T1170_1 to FS3 Part 3 A
 			if (f70_1_1.Line3 > 0.001 || f70_1_1.L68218 > 0.001)
 			{
-				SetValue(Data.FS3, Data.FS3.Line138_4Column, (double) f70_1_1.Line3);
-				SetValue(Data.FS3, Data.FS3.Line136_4Column, (double) f70_1_1.L68218);
+				SetValue(Data.FS3, Data.FS3.Line138_4Column, f70_1_1.Line3);
+				SetValue(Data.FS3, Data.FS3.Line136_4Column, f70_1_1.L68218);
 			}
 			else
 			{
@@ -1087,7 +1087,7 @@ namespace ZenleRex.TaxEngine2024
 
 			#region T1170_1 to FS3 Line 21
 			f70_1_1.Line4 = f70_1_1.L68215 + f70_1_1.L68217 + f70_1_1.L68219;
-            SetValue(Data.FS3, Data.FS3.Line21Column, (double) f70_1_1.Line4);
+            SetValue(Data.FS3, Data.FS3.Line21Column, f70_1_1.Line4);
 			#endregion
 		}
 
@@ -1229,7 +1229,7 @@ namespace ZenleRex.TaxEngine2024
                             // eight-character dob against 2024, so a dependant born anywhere in
                             // 2006 gets 18. A dob that is not eight characters or does not parse
                             // leaves age at 0, and the parse error is swallowed.
-                            age = 2024 - Convert.ToInt32(de.dob.Substring(0, 4)); // year only, may be get patial year for < 18
+                            age = TaxEngineManager.TAX_YEAR - Convert.ToInt32(de.dob.Substring(0, 4)); // year only, may be get patial year for < 18
                         }
                         catch (Exception)
                         {
