@@ -584,7 +584,6 @@ namespace ZenleRex.TaxEngine
 
             Netfile.L5522 = F5522;
 
-            //HPF-700
             Netfile.L5344 = 0;
 
             if (Nzero(GetValue((UserT1Line115DataTable)engMgr.DataCache.UserT1Line115, engMgr.DataCache.UserT1Line115.Line05Column)))
@@ -658,7 +657,6 @@ namespace ZenleRex.TaxEngine
 
             Netfile.L6089 = Line6089;
 
-            //HPF-1296
             Netfile.L9907 = 0;
 
             string o22 = engMgr.FindTable("UserT4RIF").Rows[0]["Line22_1"].ToString();
@@ -877,7 +875,7 @@ namespace ZenleRex.TaxEngine
                 }
             }
 
-            //HPF-1528 C# It is currently "1". To change it to set it to "0.01" If there is no option chosen & Return contains any of the following conditions     
+            // It is currently "1". To change it to set it to "0.01" If there is no option chosen & Return contains any of the following conditions     
             if (Zero(Netfile.L5549) && !DblEqual(Netfile.L5549, 1))
             {
                 if (Zero(Netfile.L5548) && Nzero(userIncome.Line101) ||
@@ -935,7 +933,6 @@ namespace ZenleRex.TaxEngine
                 }
             }
 
-            //HPF-700
             if (Nzero(Netfile.L5548) && Zero(Netfile.L5033))
             {
                 Netfile.L5033 = 0.01;

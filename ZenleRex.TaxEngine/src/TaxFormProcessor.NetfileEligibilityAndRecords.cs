@@ -228,7 +228,7 @@ namespace ZenleRex.TaxEngine
                     return true;
                 else
                 {
-                    // for dependant child in OT-9538, exclude those taxfilers who have no children or have dependant child records with the taxfilers themself
+                    // for dependant child, exclude those taxfilers who have no children or have dependant child records with the taxfilers themself
                     int cntChild = 0;
                     string fName = GetString("FS5", "L305FN"), lName = GetString("FS5", "L305LN");
                     foreach (DataRow childRow in engMgr.DataCache.Dependant.Rows)

@@ -259,8 +259,7 @@ namespace ZenleRex.TaxEngine
             // The capacity of 6 is only an initial size. Any number of prompts can be added.
             ArrayList alPrompts = new ArrayList(6);
 
-            // Smart File task 6144 share with Smart Return TR
-            // Don't bypass the prompt which is one of the cases mentioned in the task. This can happen when the return is a resident of non-reciprocal province for the full year OR they lived in a reciprocal province for the full year.
+            // Don't bypass the prompt. This can happen when the return is a resident of non-reciprocal province for the full year OR they lived in a reciprocal province for the full year.
             var Schedule3 = GetString("UserSchedule3", "Line179");
             var Schedule2 = GetString("T2091", "Reqd");
             // The prompt appears when Line179 is empty and Reqd is anything other than "No",

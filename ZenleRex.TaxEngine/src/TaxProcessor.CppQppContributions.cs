@@ -363,14 +363,14 @@ namespace ZenleRex.TaxEngine
         {
             int number = 0;
             prorate = false;
-            bool isDeceased = IsDeceased; //Task 5610
+            bool isDeceased = IsDeceased;
             int dodmonth = 0;
             boxB = 12;
             int age = UserAge();
             isPreviousElection = false;
             bool testElection = false;
-            int oldmaxage = 70; //task 5610 
-            int maxage = 72; // task 5610 
+            int oldmaxage = 70;
+            int maxage = 72;
             // For a Quebec return the age band that keeps months 65 and 70 extends to 72;
             // otherwise it ends at 70.
             int age_qc = _IsQuebecReturn ? maxage : oldmaxage;
@@ -637,7 +637,7 @@ namespace ZenleRex.TaxEngine
                     {
                         // At the old maximum age with a zero month count and a partial year, the
                         // box 21 subtraction is skipped.
-                        if (age != oldmaxage || studentMonth != 0 || number == 12) //Task 5589
+                        if (age != oldmaxage || studentMonth != 0 || number == 12)
                         {
                             boxB = number = boxB1 - prorateEndingMonth;
                             if (number < 0)
@@ -674,7 +674,7 @@ namespace ZenleRex.TaxEngine
         {
             int number = 0;
             prorate = false;
-            bool isDeceased = IsDeceased; //Task 5610
+            bool isDeceased = IsDeceased;
             int dodmonth = 0;
             boxB = 12;
             int age = UserAge();
@@ -700,7 +700,7 @@ namespace ZenleRex.TaxEngine
             try
             {
                 TaxDataRep.FS8Row fs8Row = engMgr.DataCache.FS8.Rows[rowId] as TaxDataRep.FS8Row;
-                if (age < 65 || age > maxage || _IsQuebecReturn)   //Task 5610
+                if (age < 65 || age > maxage || _IsQuebecReturn)
                 {
                     fs8Row.L372 = 0;
                     fs8Row.L374 = 0;
@@ -906,7 +906,7 @@ namespace ZenleRex.TaxEngine
                     double ptamountT4 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line16Column);
                     if (Nzero(ptamount) && (Nzero(ptamountT4) || !forCpp))
                     {
-                        if (age != 70 || studentMonth != 0 || number == 12) //Task 5589
+                        if (age != 70 || studentMonth != 0 || number == 12)
                         {
                             boxB = number = boxB1 - prorateEndingMonth;
                             if (number < 0)
