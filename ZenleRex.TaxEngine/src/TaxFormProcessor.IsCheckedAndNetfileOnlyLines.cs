@@ -272,7 +272,7 @@ namespace ZenleRex.TaxEngine
             get
             {
                 return userNetIncome.Line232_5 + userNetIncome.Line232_9 + 
-                    GetMultiValue((UserT4EDataTable)engMgr.DataCache.UserT4E, engMgr.DataCache.UserT4E.Line30Column);
+                    GetMultiValue(engMgr.DataCache.UserT4E, engMgr.DataCache.UserT4E.Line30Column);
             }
         }
 
@@ -370,19 +370,19 @@ namespace ZenleRex.TaxEngine
             {
                 double L5345 = 0.0;
              
-                if(Nzero( GetMultiValue((UserT4RIFDataTable)engMgr.DataCache.UserT4RIF, engMgr.DataCache.UserT4RIF.Line28Column)))
+                if(Nzero( GetMultiValue(engMgr.DataCache.UserT4RIF, engMgr.DataCache.UserT4RIF.Line28Column)))
                 {
-                    L5345 += GetValue((UserT1Line130DataTable)engMgr.DataCache.UserT1Line130, 
+                    L5345 += GetValue(engMgr.DataCache.UserT1Line130, 
                         engMgr.DataCache.UserT1Line130.Line03Column);
                 }
 
-                if(Nzero(GetMultiValue((UserT4ADataTable)engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line22Column)))
+                if(Nzero(GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line22Column)))
                 {
-                    L5345 += GetValue((UserT1Line130DataTable)engMgr.DataCache.UserT1Line130,
+                    L5345 += GetValue(engMgr.DataCache.UserT1Line130,
                         engMgr.DataCache.UserT1Line130.Line01Column);
                 }
-                double line107 = GetMultiValue((UserT4ADataTable)engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line107Column);
-                line107 = Sub(line107, GetValue((UserT1Line104DataTable)engMgr.DataCache.UserT1Line104, engMgr.DataCache.UserT1Line104.WLPPExpColumn));
+                double line107 = GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line107Column);
+                line107 = Sub(line107, GetValue(engMgr.DataCache.UserT1Line104, engMgr.DataCache.UserT1Line104.WLPPExpColumn));
                 L5345 += line107;
 
                 Netfile.L5345 = L5345;
@@ -586,9 +586,9 @@ namespace ZenleRex.TaxEngine
 
             Netfile.L5344 = 0;
 
-            if (Nzero(GetValue((UserT1Line115DataTable)engMgr.DataCache.UserT1Line115, engMgr.DataCache.UserT1Line115.Line05Column)))
+            if (Nzero(GetValue(engMgr.DataCache.UserT1Line115, engMgr.DataCache.UserT1Line115.Line05Column)))
             {
-                Netfile.L5344 += GetValue((UserT1Line115DataTable)engMgr.DataCache.UserT1Line115, 
+                Netfile.L5344 += GetValue(engMgr.DataCache.UserT1Line115, 
                     engMgr.DataCache.UserT1Line115.Line05Column) * 0.15;
             }
 

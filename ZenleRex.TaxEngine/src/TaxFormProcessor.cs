@@ -283,14 +283,14 @@ namespace ZenleRex.TaxEngine
             {
                 // Rounding to cents and then casting to int drops the cents, so 1234.56 is written
                 // as "1234". The cast truncates toward zero, and negative amounts keep their sign.
-                double dol = Math.Round((double)TL2.L8523, 2);
+                double dol = Math.Round(TL2.L8523, 2);
                 string strVal = System.Convert.ToString((int)dol);
                 barCode += "8523" + strVal;
                 isFirst = false;
             }
             if (Nzero(TL2.L8528))
             {
-                double dol = Math.Round((double)TL2.L8528, 2);
+                double dol = Math.Round(TL2.L8528, 2);
                 string strVal = System.Convert.ToString((int)dol);
                 // A dash goes in only between pairs, never before the first one. The order of the
                 // codes here is 8523, 8528, 9200, which differs from the order used in the check
@@ -301,7 +301,7 @@ namespace ZenleRex.TaxEngine
             }
             if (Nzero(TL2.L9200))
             {
-                double dol = Math.Round((double)TL2.L9200, 2);
+                double dol = Math.Round(TL2.L9200, 2);
                 string strVal = System.Convert.ToString((int)dol);
                 if (!isFirst) barCode += "-";
                 barCode += "9200" + strVal;
@@ -361,7 +361,7 @@ namespace ZenleRex.TaxEngine
             bool isFirst = true;
             if (Nzero(T2091.L9954))
             {
-                double dol = Math.Round((double)T2091.L9954, 2);
+                double dol = Math.Round(T2091.L9954, 2);
                 string strVal = System.Convert.ToString((int)dol);
                 barCode += "9954" + strVal;
                 isFirst = false;
