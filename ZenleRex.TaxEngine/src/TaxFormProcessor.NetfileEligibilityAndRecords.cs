@@ -398,9 +398,7 @@ namespace ZenleRex.TaxEngine
             using (DataSet netfile_ds = new DataSet())
             {
                 netfile_ds.ReadXml(strm);
-                DataTable fednetTB = netfile_ds.Tables["FedT1NetFile"];
-
-                return fednetTB;
+                return netfile_ds.Tables["FedT1NetFile"];
             }
         }
 
@@ -417,9 +415,7 @@ namespace ZenleRex.TaxEngine
             using (DataSet netfile_ds = new DataSet())
             {
                 netfile_ds.ReadXml(strm);
-                DataTable provnetTB = netfile_ds.Tables["Netfile"];
-
-                return provnetTB;
+                return netfile_ds.Tables["Netfile"];
             }
         }
 

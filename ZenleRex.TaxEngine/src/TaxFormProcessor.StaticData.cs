@@ -15,8 +15,7 @@ namespace ZenleRex.TaxEngine
        protected string UTF8ByteArrayToString(byte[] characters)
         {        
             System.Text.Encoding encoding = System.Text.Encoding.UTF8;
-            string constructedString = encoding.GetString(characters);
-            return (constructedString);
+            return encoding.GetString(characters);
         }
         /// <summary>
         /// Encodes as UTF-8 with no byte order mark, so the result round-trips through
@@ -25,8 +24,7 @@ namespace ZenleRex.TaxEngine
         protected byte[] StringToUTF8ByteArray(string pXmlString)
         {
             System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
-            byte[] byteArray = encoding.GetBytes(pXmlString);
-            return byteArray;
+            return encoding.GetBytes(pXmlString);
         }
         protected static int ErrorsCount = 0;
         /// <summary>
