@@ -213,7 +213,7 @@ namespace ZenleRex.TaxEngine
                 r.L7 = quit;
             // Insurable earnings under 2000 give no EI premium; above that they are capped at
             // T2204EIMax first.
-            if (r.L7 < 2000)
+            if (r.L7 < T2204EIMin)
                 r.L7 = 0;
 
             r.L8 = DolMultiply(r.L7, T2204EIQcPerc);
