@@ -484,33 +484,33 @@ namespace ZenleRex.TaxEngine
                 try
                 {
                     DataTable tt4 = engMgr.FindTable("T4");
-                    DataTable tt5 = engMgr.FindTable("RL1");
+                    DataTable rl1Table = engMgr.FindTable("RL1");
 
-                    int tq_ = tt4.Rows.Count;
+                    int t4Count = tt4.Rows.Count;
 
-                    for (i = 0; i < tq_; i++)
+                    for (i = 0; i < t4Count; i++)
                     {
                         TaxDataRep.T4Row r4 = tt4.Rows[i] as TaxDataRep.T4Row;
                         #region Find the RL1
-                        TaxDataRep.RL1Row rr_ = null;
+                        TaxDataRep.RL1Row matchingRl1 = null;
                         for (int j = 0; j < engMgr.DataCache.RL1.Rows.Count; j++)
                         {
-                            TaxDataRep.RL1Row r1_ = engMgr.DataCache.RL1.Rows[j] as TaxDataRep.RL1Row;
+                            TaxDataRep.RL1Row rl1Row = engMgr.DataCache.RL1.Rows[j] as TaxDataRep.RL1Row;
                             // TsId is 1-based while the T4 Seq is 0-based, hence the − 1. The
                             // first matching RL1 is used.
-                            if ((r1_.TsId - 1) == r4.Seq && r1_.TsName.Equals("T4"))
+                            if ((rl1Row.TsId - 1) == r4.Seq && rl1Row.TsName.Equals("T4"))
                             {
-                                rr_ = r1_;
+                                matchingRl1 = rl1Row;
                                 break;
                             }
                         }
                         #endregion
 
                         // Only T4s whose box 10 province is QC are compared with their RL1.
-                        if (rr_ != null && !r4.IsLine10Null() &&
+                        if (matchingRl1 != null && !r4.IsLine10Null() &&
                             ProvicialSymbol(r4.Line10.ToString()).Equals("QC"))
                         {
-                            String rl1_ = rr_.IsLineG_1Null() ? "" : rr_.LineG_1;
+                            String rl1_ = matchingRl1.IsLineG_1Null() ? "" : matchingRl1.LineG_1;
                             String t4_ = r4.IsLine28_1Null() ? "" : r4.Line28_1;
                             // A mismatch is reported only when one side starts with "Y". Other
                             // differing values pass.
@@ -519,16 +519,16 @@ namespace ZenleRex.TaxEngine
                                 {
                                     netfileErrors.Add(
                                         TaxEngineNLS.ErrorMessage1(MSGID.T4RL1_LineG_1,
-                                            System.Convert.ToString(rr_.Seq + 1)));
+                                            System.Convert.ToString(matchingRl1.Seq + 1)));
                                 }
-                            rl1_ = rr_.IsLineI_1Null() ? "" : rr_.LineI_1;
+                            rl1_ = matchingRl1.IsLineI_1Null() ? "" : matchingRl1.LineI_1;
                             t4_ = r4.IsLine28_3Null() ? "" : r4.Line28_3;
                             if (!rl1_.Equals(t4_))
                                 if (rl1_.StartsWith("Y") || t4_.StartsWith("Y"))
                                 {
                                     netfileErrors.Add(
                                         TaxEngineNLS.ErrorMessage1(MSGID.T4RL1_LineI_1,
-                                            System.Convert.ToString(rr_.Seq + 1)));
+                                            System.Convert.ToString(matchingRl1.Seq + 1)));
                                 }
                         }
                     }

@@ -260,8 +260,8 @@ namespace ZenleRex.TaxEngine
             ArrayList alPrompts = new ArrayList(6);
 
             // Don't bypass the prompt. This can happen when the return is a resident of non-reciprocal province for the full year OR they lived in a reciprocal province for the full year.
-            var Schedule3 = GetString("UserSchedule3", "Line179");
-            var Schedule2 = GetString("T2091", "Reqd");
+            var schedule3Line179 = GetString("UserSchedule3", "Line179");
+            var t2091Reqd = GetString("T2091", "Reqd");
             // The prompt appears when Line179 is empty and Reqd is anything other than "No",
             // including empty.
             if (GetString("UserSchedule3", "Line179").Length == 0 && !GetString("T2091", "Reqd").Equals("No"))

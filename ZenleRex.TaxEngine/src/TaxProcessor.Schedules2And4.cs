@@ -36,8 +36,8 @@ namespace ZenleRex.TaxEngine
             // amount. L6836 is added so l236 matches the income the repayment is tested on. This
             // reads T1206 row 0, so that row must exist.
             if (DblGreater(UserNetIncomeL236OrTOSI, userNetIncome.Line236)) {//if TOSI is non-zero user L236 is 0 but L234 includes 1206
-                var t6t = engMgr.DataCache.T1206.Rows[0] as TaxDataRep.T1206Row;
-                l236 += t6t.L6836;
+                var t1206Row = engMgr.DataCache.T1206.Rows[0] as TaxDataRep.T1206Row;
+                l236 += t1206Row.L6836;
             }
             var t4eE = GetMultiValue(Data.UserT4E, Data.UserT4E.Line15Column);
 

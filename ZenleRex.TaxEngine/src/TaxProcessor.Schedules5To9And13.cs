@@ -26,23 +26,22 @@ namespace ZenleRex.TaxEngine
             //------------------------------------------------
             //  Line 305 Dependents relief 
             //-----------------------------------------------
-            string nd = GetString(row, "mstatus");
+            string mstatusMmdd = GetString(row, "mstatus");
             // mstatus holds a four-character MMDD value here. Any other length, or a month or day
-            // that is zero, unparseable or out of range, is reported and the field is cleared. The
-            // flag named valid is true when the value is rejected.
-            if (!(string.Empty.Equals(nd)))
+            // that is zero, unparseable or out of range, is reported and the field is cleared.
+            if (!(string.Empty.Equals(mstatusMmdd)))
             {
-                bool valid = false;
-                if (nd.Length != 4) valid = true;
+                bool invalid = false;
+                if (mstatusMmdd.Length != 4) invalid = true;
                 else
                 {
                     int mm = 0;
-                    if (!int.TryParse(nd.Substring(0, 2), out mm)) mm = 0;
+                    if (!int.TryParse(mstatusMmdd.Substring(0, 2), out mm)) mm = 0;
                     int dd = 0;
-                    if (!int.TryParse(nd.Substring(2, 2), out dd)) dd = 0;
-                    if (mm > 12 || dd > 31 || mm == 0 || dd == 0) valid = true;
+                    if (!int.TryParse(mstatusMmdd.Substring(2, 2), out dd)) dd = 0;
+                    if (mm > 12 || dd > 31 || mm == 0 || dd == 0) invalid = true;
                 }
-                if (valid)
+                if (invalid)
                 {
                     engMgr.ReportError(TaxEngineSeverity.ERROR, MSGID.DateNotValid);
                     row.mstatus = "";

@@ -1065,7 +1065,7 @@ namespace ZenleRex.TaxEngine
         /// <summary>
         /// Calls RecordIfModified().
         /// </summary>
-        private void r()
+        private void CallRecordIfModified()
         {
             this.RecordIfModified();
         }

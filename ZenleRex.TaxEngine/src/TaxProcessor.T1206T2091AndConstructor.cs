@@ -896,13 +896,13 @@ namespace ZenleRex.TaxEngine
             ClaimSpouseAmount = true;
             bool isBankrupt = engMgr.IsBankrupt;
             double factor = 1;
-            double p2 = 1;
+            double bankruptFactor = 1;
 
-            // Only one proration applies. A bankrupt return scales the final Line303 by p2, and
+            // Only one proration applies. A bankrupt return scales the final Line303 by bankruptFactor, and
             // otherwise ProrateFactor scales L303L3 for new immigrants.
             if (isBankrupt)
             {
-                p2 = ProrateBankRuptFactor;
+                bankruptFactor = ProrateBankRuptFactor;
             }
             else
             {
@@ -935,7 +935,7 @@ namespace ZenleRex.TaxEngine
                     userFederalTax.Line303_4 = 0;
 
                 userFederalTax.Line303 = Sub(DAT.L303L3, userFederalTax.Line303_4);
-                userFederalTax.Line303 = DolMultiply(userFederalTax.Line303, p2);
+                userFederalTax.Line303 = DolMultiply(userFederalTax.Line303, bankruptFactor);
 
                 // On linked returns, when this income is not the higher one and the spouse has not
                 // overridden Line303, this side claims nothing.

@@ -640,10 +640,10 @@ namespace ZenleRex.TaxEngine
             // The extra amount is the smallest of line 7, line 9, line 10 and line 4 less line 12.
             value = row.Ei7 > row.Ei9 ? row.Ei9 : row.Ei7;
             value = row.Ei10 > value ? value : row.Ei10;
-            double zzz = Sub(row.Ei4, row.Ei12);
-            if (value > zzz)
+            double ei4LessEi12 = Sub(row.Ei4, row.Ei12);
+            if (value > ei4LessEi12)
             {
-                value = zzz;
+                value = ei4LessEi12;
             }
             double eiXTra = value;
             // A refund needs more than one dollar, no bankruptcy and a return filed within three

@@ -25,10 +25,10 @@ namespace ZenleRex.TaxEngine
             // ID is cleared and reported. P428 is refreshed whether or not an ID is present.
             if (ProvSymbol.Equals(ProvTerr.YT))
             {
-                String ab = GetString(userInfo, "FirstNationId");
-                if (ab.Length != 0)
+                String firstNationId = GetString(userInfo, "FirstNationId");
+                if (firstNationId.Length != 0)
                 {
-                    switch (ab)
+                    switch (firstNationId)
                     {
                         case "11001":
                         case "11011":
