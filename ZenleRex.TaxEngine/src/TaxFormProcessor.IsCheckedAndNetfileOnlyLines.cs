@@ -272,7 +272,7 @@ namespace ZenleRex.TaxEngine
             get
             {
                 return userNetIncome.Line232_5 + userNetIncome.Line232_9 + 
-                    GetMultiValue((UserT4EDataTable)engMgr.DataCache.UserT4E, engMgr.DataCache.UserT4E.Line30Column);
+                    GetMultiValue(engMgr.DataCache.UserT4E, engMgr.DataCache.UserT4E.Line30Column);
             }
         }
 
@@ -370,19 +370,19 @@ namespace ZenleRex.TaxEngine
             {
                 double L5345 = 0.0;
              
-                if(Nzero( GetMultiValue((UserT4RIFDataTable)engMgr.DataCache.UserT4RIF, engMgr.DataCache.UserT4RIF.Line28Column)))
+                if(Nzero( GetMultiValue(engMgr.DataCache.UserT4RIF, engMgr.DataCache.UserT4RIF.Line28Column)))
                 {
-                    L5345 += GetValue((UserT1Line130DataTable)engMgr.DataCache.UserT1Line130, 
+                    L5345 += GetValue(engMgr.DataCache.UserT1Line130, 
                         engMgr.DataCache.UserT1Line130.Line03Column);
                 }
 
-                if(Nzero(GetMultiValue((UserT4ADataTable)engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line22Column)))
+                if(Nzero(GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line22Column)))
                 {
-                    L5345 += GetValue((UserT1Line130DataTable)engMgr.DataCache.UserT1Line130,
+                    L5345 += GetValue(engMgr.DataCache.UserT1Line130,
                         engMgr.DataCache.UserT1Line130.Line01Column);
                 }
-                double line107 = GetMultiValue((UserT4ADataTable)engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line107Column);
-                line107 = Sub(line107, GetValue((UserT1Line104DataTable)engMgr.DataCache.UserT1Line104, engMgr.DataCache.UserT1Line104.WLPPExpColumn));
+                double line107 = GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line107Column);
+                line107 = Sub(line107, GetValue(engMgr.DataCache.UserT1Line104, engMgr.DataCache.UserT1Line104.WLPPExpColumn));
                 L5345 += line107;
 
                 Netfile.L5345 = L5345;
@@ -584,12 +584,11 @@ namespace ZenleRex.TaxEngine
 
             Netfile.L5522 = F5522;
 
-            //HPF-700
             Netfile.L5344 = 0;
 
-            if (Nzero(GetValue((UserT1Line115DataTable)engMgr.DataCache.UserT1Line115, engMgr.DataCache.UserT1Line115.Line05Column)))
+            if (Nzero(GetValue(engMgr.DataCache.UserT1Line115, engMgr.DataCache.UserT1Line115.Line05Column)))
             {
-                Netfile.L5344 += GetValue((UserT1Line115DataTable)engMgr.DataCache.UserT1Line115, 
+                Netfile.L5344 += GetValue(engMgr.DataCache.UserT1Line115, 
                     engMgr.DataCache.UserT1Line115.Line05Column) * 0.15;
             }
 
@@ -658,7 +657,6 @@ namespace ZenleRex.TaxEngine
 
             Netfile.L6089 = Line6089;
 
-            //HPF-1296
             Netfile.L9907 = 0;
 
             string o22 = engMgr.FindTable("UserT4RIF").Rows[0]["Line22_1"].ToString();
@@ -877,7 +875,7 @@ namespace ZenleRex.TaxEngine
                 }
             }
 
-            //HPF-1528 C# It is currently "1". To change it to set it to "0.01" If there is no option chosen & Return contains any of the following conditions     
+            // It is currently "1". To change it to set it to "0.01" If there is no option chosen & Return contains any of the following conditions     
             if (Zero(Netfile.L5549) && !DblEqual(Netfile.L5549, 1))
             {
                 if (Zero(Netfile.L5548) && Nzero(userIncome.Line101) ||
@@ -935,7 +933,6 @@ namespace ZenleRex.TaxEngine
                 }
             }
 
-            //HPF-700
             if (Nzero(Netfile.L5548) && Zero(Netfile.L5033))
             {
                 Netfile.L5033 = 0.01;

@@ -228,7 +228,7 @@ namespace ZenleRex.TaxEngine
                     return true;
                 else
                 {
-                    // for dependant child in OT-9538, exclude those taxfilers who have no children or have dependant child records with the taxfilers themself
+                    // for dependant child, exclude those taxfilers who have no children or have dependant child records with the taxfilers themself
                     int cntChild = 0;
                     string fName = GetString("FS5", "L305FN"), lName = GetString("FS5", "L305LN");
                     foreach (DataRow childRow in engMgr.DataCache.Dependant.Rows)
@@ -398,9 +398,7 @@ namespace ZenleRex.TaxEngine
             using (DataSet netfile_ds = new DataSet())
             {
                 netfile_ds.ReadXml(strm);
-                DataTable fednetTB = netfile_ds.Tables["FedT1NetFile"];
-
-                return fednetTB;
+                return netfile_ds.Tables["FedT1NetFile"];
             }
         }
 
@@ -417,9 +415,7 @@ namespace ZenleRex.TaxEngine
             using (DataSet netfile_ds = new DataSet())
             {
                 netfile_ds.ReadXml(strm);
-                DataTable provnetTB = netfile_ds.Tables["Netfile"];
-
-                return provnetTB;
+                return netfile_ds.Tables["Netfile"];
             }
         }
 
