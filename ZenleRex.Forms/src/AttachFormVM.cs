@@ -31,8 +31,8 @@ namespace ZenleRex.Forms
         /// </summary>
         public override int[] AddPrintForms(StringCollection col)
         {
-            // Counts FS12Att rows even in the overloads that load the PS12Att or FS12WAtt files.
-            int numberChilds = TaxApplication.CurrentEngineManager.RowCount("FS12Att");
+            // Counts the rows of the table this overload loads (PS12Att, FS12WAtt or FS12Att).
+            int numberChilds = TaxApplication.CurrentEngineManager.RowCount(name);
             int perPage = 47; // rows per page
             // Ceiling division, so 95 rows at 47 per page take 3 pages. Zero rows add no pages and
             // return an empty array.
