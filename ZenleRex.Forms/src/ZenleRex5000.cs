@@ -813,6 +813,12 @@ namespace ZenleRex.Forms
         /// </summary>
         public void Dispose()
         {
+            ZenleRex.TaxEngine.TaxApplication.ProcessEndProcessing -=
+                new ZenleRex.TaxEngine.TaxApplication.ProcessEndProcessingEventHandler(taxEngine_ProcessEndProcessing);
+            ZenleRex.TaxEngine.TaxApplication.ProcessStartLoading -=
+                new ZenleRex.TaxEngine.TaxApplication.ProcessStartLoadingEventHandler(taxEngine_ProcessStartLoading);
+            ZenleRex.TaxEngine.TaxApplication.ProcessEndLoading -=
+                new ZenleRex.TaxEngine.TaxApplication.ProcessEndLoadingEventHandler(taxEngine_ProcessEndLoading);
             foreach (ZenleRexForm frm in AllForms)
             {
                 if (frm != null)
