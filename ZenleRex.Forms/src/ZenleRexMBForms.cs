@@ -113,9 +113,15 @@ namespace ZenleRex.Forms
                    GetValue("PS11"   , "Line21") != 0D || GetValue("PS11"   , "Line20") != 0D) forms.Add("PS11");
 
 
-                // With PrintAll set, the list stops after the schedules, so the credit forms below
-                // are left out of the print list.
-                if (PrintAll) return forms;
+                // With PrintAll set, the credit forms are added here and the list ends.
+                if (PrintAll)
+                {
+                    forms.Add("MBT1241");
+                    forms.Add("MBT1256");
+                    forms.Add("MBT1256_1");
+                    forms.Add("MBT1256_2");
+                    return forms;
+                }
 
                 // The Manitoba credit forms print only when these lines have values.
                 if (GetValue("MBT1241" , "Line8") != 0D) forms.Add("MBT1241");

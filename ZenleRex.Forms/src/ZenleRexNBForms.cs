@@ -80,8 +80,13 @@ namespace ZenleRex.Forms
                     if (Nzero(taxEngine.GetValue("PS12"    , "LineT"))) forms.Add("PS12Att");
                 }
                
-                // With PrintAll set, the list returns here, so Schedule 11 and T1258 are left out.
-                if (PrintAll) return forms;
+                // With PrintAll set, Schedule 11 and T1258 are added here and the list ends.
+                if (PrintAll)
+                {
+                    forms.Add("PS11");
+                    forms.Add("NB1258");
+                    return forms;
+                }
                 if (GetValue("PS11"   , "Line1") != 0D || Nzero(GetValue("PS11"   , "Line13")) || GetValue("PS11"   , "Line5") != 0D) forms.Add("PS11");
 
                 if (GetValue("NBT1258" , "Line6") != 0D || GetValue("NBT1258" , "Line12") != 0D || GetValue("NBT1258" , "Line13") != 0D) forms.Add("NB1258");
