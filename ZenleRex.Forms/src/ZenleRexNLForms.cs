@@ -22,6 +22,7 @@ namespace ZenleRex.Forms
             ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_EN = "5001-RC E (" + year + ")";
             ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_FR = "5001-RC F (" + year + ")";
             ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_PROV = ProvinceCode.NL.ToString();
+            frmIdx = ZenleRexProvForms.UIStartIndex;
         }
         #endregion
 
@@ -42,8 +43,8 @@ namespace ZenleRex.Forms
         #endregion
 
         /// <summary>
-        /// Static counter that is advanced when each instance's form array is built, so a second
-        /// instance would number its forms from where the last one stopped.
+        /// Static counter that is advanced when each instance's form array is built, and reset
+        /// in the constructor so the next instance numbers its forms from the start index.
         /// </summary>
         static int frmIdx = ZenleRexProvForms.UIStartIndex;
 
@@ -148,9 +149,15 @@ namespace ZenleRex.Forms
                     GetValue("PS11"   , "Line2") != 0D || GetValue("PS11"   , "Line3") != 0D || GetValue("PS11"   , "Line4") != 0D ||
                     GetValue("PS11"   , "Line21") != 0D || GetValue("PS11"   , "Line20") != 0D) forms.Add("PS11");
               
-               // With PrintAll set, the list returns here, so the T1272, T1297 and T1129 forms are
-               // not added.
-               if (PrintAll) return forms;
+               // With PrintAll set, the T1272, T1297 and T1129 forms are added here and the list
+               // ends.
+               if (PrintAll)
+               {
+                   forms.Add("NLT1272");
+                   forms.Add("NLT1297");
+                   forms.Add("NLT1129");
+                   return forms;
+               }
                if (GetValue("NLT1272" , "Line6") != 0D || GetValue("NLT1272" , "Line14") != 0D ||
                    GetValue("NLT1272", "Line1") != 0D || GetValue("NLT1272","Line10") != 0|| GetValue("NLT1272","Line11") != 0||GetValue("NLT1272","Line12") != 0)forms.Add("NLT1272");              
                if (GetValue("NLT1297"  , "L6174") != 0D || GetValue("NLT1297"  , "Line2") != 0D || GetValue("NLT1297"  , "L6183") != 0D || GetValue("NLT1297"  , "L6184") != 0D) forms.Add("NLT1297");
