@@ -23,6 +23,7 @@ namespace ElbeNor
         NSBox _topView { get; set; }
         #endregion
         EditAmountList _editList;
+        EditAmountList[] _editLists;
         int _row;
         string[,] infoList;
         NSTextField[] textFields;
@@ -45,7 +46,7 @@ namespace ElbeNor
         public static string AmountToString(double amount)
         {
             if (amount != 0)
-                return string.Format("{0:#.00}", amount);
+                return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:#.00}", amount);
             else
                 return "";
         }
@@ -59,7 +60,7 @@ namespace ElbeNor
             if (str == null)
                 return 0.0;
             string val = str.ToString().Replace(",", "").Replace(" ", "").Trim();
-            if (!Double.TryParse(val, out dValue))
+            if (!Double.TryParse(val, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out dValue))
                 return 0.0;
             return dValue;
         }
@@ -121,6 +122,7 @@ namespace ElbeNor
             // taller for the buttons.
             int height = this.infoList.GetLength(0) * 35 + 100;
             textFields = new NSTextField[this.infoList.GetLength(0)];
+            _editLists = new EditAmountList[this.infoList.GetLength(0)];
 
             Window.SetFrame(new CGRect(0, 0, 700, height + 55), false);
             NSTextField title = new NSTextField(new CGRect(0, height - 70, 700, 20));
@@ -251,12 +253,13 @@ namespace ElbeNor
                             if (sender is not NSButton button)
                                 return;
                             int selectIndex = Convert.ToInt32((long)button.Tag);
-                            // One EditAmountList is created on first use and reused for later
-                            // clicks, keeping the key of the first detail row opened.
-                            if (_editList == null)
+                            // One EditAmountList per detail row is created on first use and reused
+                            // for later clicks on that row.
+                            if (_editLists[selectIndex] == null)
                             {
-                                _editList = new EditAmountList(infoList[selectIndex, 2], false);
+                                _editLists[selectIndex] = new EditAmountList(infoList[selectIndex, 2], false);
                             }
+                            _editList = _editLists[selectIndex];
                             if (_editList.ShowModal(Window))
                             {
                                 textFields[selectIndex].StringValue = AmountToString(_editList.Total);
@@ -322,7 +325,7 @@ namespace ElbeNor
                     textFields[max1].StringValue = totalValue.ToString();
                     if (textFields[max1].StringValue.IndexOf(".") == -1)
                         textFields[max1].StringValue += ".0";
-                    else
+                    else if (textFields[max1].StringValue.IndexOf(".") + 3 < textFields[max1].StringValue.Length)
                     {
                         textFields[max1].StringValue = textFields[max1].StringValue.Substring(0, textFields[max1].StringValue.IndexOf(".") + 3);
                     }
@@ -421,10 +424,14 @@ namespace ElbeNor
                         taxEngine.SetData(this.infoList[max1, 2], this.infoList[max1, 3], _row, v);
                 }
                 // Detail-list edits are committed only on OK.
-                if (_editList != null)
+                for (int j = 0; j < _editLists.Length; j++)
                 {
-                    _editList.Commit();
-                    _editList.Dispose();
+                    if (_editLists[j] != null)
+                    {
+                        _editLists[j].Commit();
+                        _editLists[j].Dispose();
+                    }
+                    _editLists[j] = null;
                 }
                 _editList = null;
                 foreach (string tab in sc)
