@@ -86,13 +86,14 @@ namespace ElbeNor
 
         public override void OpenFiles(NSApplication sender, string[] filenames)
         {
-            // Only the first path is kept and any others are dropped. The path is only stored
-            // here, so it is opened only if this runs before DidFinishLaunching reads _fileToOpen.
+            // Only the first path is kept and any others are dropped. The path is handed to
+            // OpenFile, which opens it now or stores it until DidFinishLaunching reads _fileToOpen.
             if (filenames.Length > 0)
             {
                 //One file can be opened. 
-                _fileToOpen = filenames[0];
+                OpenFile(sender, filenames[0]);
             }
+            sender.ReplyToOpenOrPrint(NSApplicationDelegateReply.Success);
         }
 
         /// <summary>

@@ -19,6 +19,7 @@ using ObjCRuntime;
 namespace AppKit
 {
     public enum NSApplicationTerminateReply : ulong { Cancel = 0, Now = 1, Later = 2 }
+    public enum NSApplicationDelegateReply : ulong { Success = 0, Cancel = 1, Failure = 2 }
 
     public class NSApplicationDelegate : NSObject
     {
@@ -492,5 +493,8 @@ namespace AppKit
                 }
             }
         }
+
+        // The reply to an OpenFiles call; the stand-in has no one waiting for it.
+        public virtual void ReplyToOpenOrPrint(NSApplicationDelegateReply reply) { }
     }
 }
