@@ -95,9 +95,9 @@ namespace ElbeNor
 		partial void okClicked (Foundation.NSObject sender)
 		{
 			string val1 = "";
-			// The date is saved only with a 4-character year and a selection in both popups;
-			// otherwise an empty string is stored, clearing the date.
-			if (elecYear.StringValue.Length == 4 && elecMonth.IndexOfSelectedItem != -1 && elecDay.IndexOfSelectedItem != -1) {
+			// The date is saved only with a 4-character year, a month and a day other than the
+			// blank first entry; otherwise an empty string is stored, clearing the date.
+			if (elecYear.StringValue.Length == 4 && elecMonth.IndexOfSelectedItem != -1 && elecDay.IndexOfSelectedItem > 0) {
 				// Month and day are zero-padded to two digits so the string stays 8 characters;
 				// April (index 3), day 9 gives "0409".
 				string val2 = ((elecMonth.IndexOfSelectedItem < 9) ? "0" : "")+ Convert.ToString (elecMonth.IndexOfSelectedItem + 1);
@@ -108,7 +108,7 @@ namespace ElbeNor
 
 
 			val1 = "";
-			if (revocYear.StringValue.Length == 4 && revocMonth.IndexOfSelectedItem != -1 && revocDay.IndexOfSelectedItem != -1) {
+			if (revocYear.StringValue.Length == 4 && revocMonth.IndexOfSelectedItem != -1 && revocDay.IndexOfSelectedItem > 0) {
 				string val2 = ((revocMonth.IndexOfSelectedItem < 9) ? "0" : "")+ Convert.ToString (revocMonth.IndexOfSelectedItem + 1);
 				string val3 = ((revocDay.IndexOfSelectedItem < 10) ? "0" : "")+ Convert.ToString (revocDay.IndexOfSelectedItem);
 				val1 = revocYear.StringValue + val2 + val3;
