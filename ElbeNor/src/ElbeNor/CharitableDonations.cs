@@ -202,7 +202,13 @@ namespace ElbeNor
 					engMgr.SetData ("UserSchedule9", "ToNextY", 0d);
 				}
 
-			} catch (Exception) {
+			} catch (Exception ex) {
+				var alert = new NSAlert {
+					MessageText = "The donations could not be saved.",
+					InformativeText = ex.Message
+				};
+				alert.RunModal ();
+				return;
 			} finally {
 				// CommitTransaction runs even when a write throws, so any values written before
 				// the exception are kept.
