@@ -251,6 +251,7 @@ namespace ElbeNor
 			taxEngine.SetData("NETFILE","MrtChDt","");
 			taxEngine.SetData("NETFILE","L5522_b","No");
 			taxEngine.SetData("NETFILE","L5522_4","No");
+			taxEngine.SetData("NETFILE","L5522_5","No");
 			taxEngine.SetData("NETFILE","L5522_1","No");
 			taxEngine.SetData("NETFILE","L5522_2","No");
 			taxEngine.SetData("NETFILE", "L5522_3", "No");
@@ -279,6 +280,7 @@ namespace ElbeNor
 				{
 					taxEngine.SetData("NETFILE", "L5522_3", "No");
 					taxEngine.SetData("UserInfo", "SpouseDOD", 0, "");
+					taxEngine.SetData("UserT778", "WdwClm", "No");
 				}
 				
 				taxEngine.SetData("NETFILE","L5522_1",checkBoxWidow.State == NSCellStateValue.On 
