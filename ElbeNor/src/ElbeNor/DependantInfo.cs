@@ -279,6 +279,7 @@ namespace ElbeNor
 
 		#region Constructors
 		private int _modifyIndex = -1;
+		private List<int> _expRowMap = new List<int> ();
 
 		// Called when created from unmanaged code
 		public DependantInfo (IntPtr handle) : base (handle)
@@ -1115,9 +1116,9 @@ namespace ElbeNor
 						dict ["Org"] = new NSString (_expAddOrg.StringValue);
 						dict ["Board"] = new NSString (_expAddBoard.StringValue);
 
-					_childInfo.Expenses [_modifyIndex].Org = _expAddOrg.StringValue;
-					_childInfo.Expenses [_modifyIndex].Exp = exp;
-					_childInfo.Expenses [_modifyIndex].Board = board;
+					_childInfo.Expenses [_expRowMap [_modifyIndex]].Org = _expAddOrg.StringValue;
+					_childInfo.Expenses [_expRowMap [_modifyIndex]].Exp = exp;
+					_childInfo.Expenses [_expRowMap [_modifyIndex]].Board = board;
 
 						_expRemoveBnt.Enabled = true;
 						_expModifyBnt.Enabled = true;
@@ -1159,6 +1160,7 @@ namespace ElbeNor
 					// is then advanced.
 					_childInfo.Expenses.Add (new ZenleRex.ChildCareExp(ZenleRex.ChildCareExp.nextExpSeq++, 
 						_expAddOrg.StringValue, board, exp, 0, 0));
+					_expRowMap.Add (_childInfo.Expenses.Count - 1);
 
 					_expRemoveBnt.Enabled = true;
 					_expModifyBnt.Enabled = true;
@@ -1226,7 +1228,8 @@ namespace ElbeNor
 				return;
 
 			// to make sure the engine records are cleared as well....
-			_childInfo.Expenses [(int)_expArrayControler.SelectionIndex].ClearContent ();
+			_childInfo.Expenses [_expRowMap [(int)_expArrayControler.SelectionIndex]].ClearContent ();
+			_expRowMap.RemoveAt ((int)_expArrayControler.SelectionIndex);
 
 			_expArrayControler.RemoveAt ((int)_expArrayControler.SelectionIndex);
 
@@ -1353,6 +1356,8 @@ namespace ElbeNor
 				ValueChanged (_medOth);
 			};
 			}
+
+			ValueChanged (null);
 
 			NSApplication.SharedApplication.BeginSheet (_medicalExpWindow, _topWindow);
 			NSApplication.SharedApplication.RunModalForWindow (_topWindow);
@@ -2229,6 +2234,7 @@ namespace ElbeNor
 		private void UpdateExpenseList()
 		{
 			((NSMutableArray)_expArrayControler.Content).RemoveAllObjects ();
+			_expRowMap.Clear ();
 
 			String[]	objects = { "", "", "" };
 			int	i, count;
@@ -2261,6 +2267,7 @@ namespace ElbeNor
 					NSMutableDictionary	dictionary = NSMutableDictionary.FromObjectsAndKeys (keys.ToArray (), abovekeys.ToArray ());
 
 					_expArrayControler.AddObject (dictionary);
+					_expRowMap.Add (i);
 
 						_expRemoveBnt.Enabled = true;
 						_expModifyBnt.Enabled = true;
