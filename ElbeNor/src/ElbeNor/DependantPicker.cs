@@ -97,6 +97,8 @@ namespace ElbeNor
 			// Reads the arranged objects, so the index follows the controller's current sort
 			// order.
 			T778Index = (int)_dependArrayControler.SelectionIndex;
+			if (T778Index < 0)
+				return;
 			NSDictionary dic= _dependArrayControler.ArrangedObjects () [(int)_dependArrayControler.SelectionIndex] as NSDictionary;
 			DependantName = (NSString)dic ["Name"].ToString ();
 
