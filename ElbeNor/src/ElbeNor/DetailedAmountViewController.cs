@@ -138,6 +138,7 @@ namespace ElbeNor
                     _arrayControler.Insert(edited, index);
                 }
             }
+            ReCalc();
         }
 
         [Action("RemoveEntry:")]
