@@ -132,7 +132,7 @@ namespace ElbeNor
         /// <summary>
         /// When the "last tax year greater than current year" error is present, asks the user to
         /// confirm the year and, on Yes, drops that error. Errors match on their first 30
-        /// characters, which needs each error and the template to be at least 30 characters long.
+        /// characters; errors shorter than that never match, and the template must be at least 30 characters long.
         /// </summary>
         StringCollection PromtForLastYearGreaterThanCurrent(StringCollection allerrors)
         {
@@ -142,7 +142,7 @@ namespace ElbeNor
             string badYearMsg = TaxEngineNLS.ErrorMessage1(MSGID.msgLastTaxYearGreaterThanCurrentYear, "");
             Boolean found = false;
             foreach (string error in allerrors)
-                if (error.Substring(0, 30).Equals(badYearMsg.Substring(0, 30)))
+                if (error.Length >= 30 && error.Substring(0, 30).Equals(badYearMsg.Substring(0, 30)))
                 {
                     found = true;
                     break;
@@ -160,7 +160,7 @@ namespace ElbeNor
             //new collection skip
             StringCollection newerrors = new StringCollection();
             foreach (string error in allerrors)
-                if (!error.Substring(0, 30).Equals(badYearMsg.Substring(0, 30)))
+                if (error.Length < 30 || !error.Substring(0, 30).Equals(badYearMsg.Substring(0, 30)))
                     newerrors.Add(error);
 
             return newerrors;
@@ -192,8 +192,8 @@ namespace ElbeNor
             msg += "</ul>";
             msg += HTMLmessageTail;
 
-            var d = NSData.FromString(msg);
-            // The HTML is parsed into styled text; its header declares ISO-8859-1.
+            var d = NSData.FromString(msg.Replace("ISO-8859-1", "UTF-8"));
+            // The HTML is parsed into styled text; its declared charset is renamed to UTF-8 to match the bytes.
             var tmp = new NSAttributedString(d, new NSUrl("/"), out var dict);
             // Inserted at the insertion point, so text from earlier checks or sends stays in the
             // view.
