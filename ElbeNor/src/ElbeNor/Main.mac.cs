@@ -35,8 +35,12 @@ namespace ElbeNor
                 _fileName = dlg.Url.Path;
                 dlg.CanHide = true;
             }
-            // _fileName keeps its earlier value if the panel is cancelled, so a non-empty name
-            // from before can still reach the open below.
+            else
+            {
+                return;
+            }
+            // A cancelled panel returns above, so only a name picked in the panel reaches the
+            // open below.
             if (_fileName.Length > 0)
             {
                 try
