@@ -621,12 +621,14 @@ namespace ElbeNor
 		private void ResaveFromMemory()
 		{
 			string backupFile = _fileName + ".bak";
+			bool deleted = false;
 			try
 			{
 				// The database is closed before the copy and delete so the file is not held open.
 				taxEngine.CloseDb();
 				File.Copy(_fileName, backupFile,true);
 				File.Delete(_fileName);
+				deleted = true;
 
 				SQLiteDbDriver dbDriver = new SQLiteDbDriver(_fileName,taxEngine.Password);
 				dbDriver.CreateNewDb();
@@ -648,8 +650,9 @@ namespace ElbeNor
 			catch (Exception) 
             {
 				// Recovery required
-				if(!File.Exists(_fileName) && File.Exists(backupFile))
+				if(deleted && File.Exists(backupFile))
 					File.Copy(backupFile,_fileName,true);
+				throw;
 			}
 			finally {
 				// Remove the file copy
@@ -693,7 +696,10 @@ namespace ElbeNor
 					ShowReturnMessages(errors,false);
 					return;
 				}
-			}catch(Exception) {
+			}catch(Exception err) {
+				ReportError(this,"Unable to validate the return.\nError details: " + err.Message,
+				            "Impossible de valider la declaration.\nErreur: " + err.Message,TaxEngineSeverity.Critical);
+				return;
 			}
 			finally {
 				if(bProcessed)
@@ -701,8 +707,7 @@ namespace ElbeNor
 				if(taxEngine.DisableNotification)
 					taxEngine.DisableNotification = false;
 			}
-			// Also reached after an exception, in which case whatever errors were collected before
-			// the failure are shown.
+			// Not reached after an exception, which is reported instead.
 			ShowReturnMessages(errors,false);
 		}
 
