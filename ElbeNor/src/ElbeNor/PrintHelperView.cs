@@ -37,10 +37,12 @@ namespace ElbeNor
         public PrintHelperView(NativeHandle handle) : base(handle) {
             SetFrameSize(new CGSize(HardWidth, HardHeight));
             SingleForm = false;
-            // The handler is static, so one subscription is added for each view constructed, and
-            // each subscription reads this view's flags and current form when a watermark is
-            // raised.
-            TaxComponentCollection.PrintWaterMark += new TaxComponentCollection.PrintWaterMarkEventHandler(delegate(TaxFormMacDrawContext drwCtxt) {
+            // The event is static, so one subscription is added for each view constructed; each
+            // draws only for the page its own current form is printing, and is removed when the
+            // view is disposed.
+            _waterMarkHandler = new TaxComponentCollection.PrintWaterMarkEventHandler(delegate(TaxFormMacDrawContext drwCtxt) {
+				if (_currentForm == null || drwCtxt != _currentDrwCtxt)
+					return;
 				// A confirmation number means the return was already filed, so any reprint carries
 				// a watermark. An empty confirmation means no watermark, unless T1135 is printing.
 				_printWaterMark = taxEngine.GetString("UserInfo", "Confirmation").Length != 0;
@@ -100,6 +102,19 @@ namespace ElbeNor
 				}
 				drwCtxt.context.RestoreState();
 			});
+            TaxComponentCollection.PrintWaterMark += _waterMarkHandler;
+        }
+
+        private TaxComponentCollection.PrintWaterMarkEventHandler _waterMarkHandler;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (_waterMarkHandler != null)
+            {
+                TaxComponentCollection.PrintWaterMark -= _waterMarkHandler;
+                _waterMarkHandler = null;
+            }
+            base.Dispose(disposing);
         }
 
         public static bool IsForCRAEnabled {
@@ -554,6 +569,7 @@ namespace ElbeNor
 				string msg = ex.Message + "\n\n";
 				msg = msg + ex.StackTrace;
 				DateTime tdy = DateTime.Now;
+				_currentForm = null;
 				string fName = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments) + System.IO.Path.DirectorySeparatorChar.ToString() + "ZenleRexPrint1Report" + tdy.Day.ToString() + tdy.Hour.ToString() + tdy.Minute.ToString() + tdy.Second.ToString() + ".txt";
 				StreamWriter sw = System.IO.File.CreateText(fName);
 				sw.Write(msg);
@@ -1270,7 +1286,8 @@ namespace ElbeNor
 
             try
             {
-                _currentForm.Reload();
+                if (_currentForm != null)
+                    _currentForm.Reload();
             }
             catch (Exception)
             {
@@ -1285,7 +1302,8 @@ namespace ElbeNor
                 }
             }
 
-            AddSubview(_currentForm);
+            if (_currentForm != null)
+                AddSubview(_currentForm);
             return new CGRect(0, 0, 576f, 792f); 
         }
         #endregion
