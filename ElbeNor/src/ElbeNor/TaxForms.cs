@@ -150,7 +150,7 @@ namespace ElbeNor
 				{
 					if (useT1163 || !fedForms.AllForms[i].ShortDesc.Equals("T1163"))
                     { 
-						if (!fedForms.AllForms[i].loaded)
+						if (fedForms.AllForms[i].loaded == fedForms.AllForms[i].changed)
 						{
 							if (String.IsNullOrEmpty(strFilter) || fedForms.AllForms[i].name.ToUpper().Contains(strFilter) || fedForms.AllForms[i].Desc.ToUpper().Contains(strFilter) || fedForms.AllForms[i].ShortDesc.ToUpper().Contains(strFilter))
                             {
@@ -173,7 +173,7 @@ namespace ElbeNor
 			string strFilter = formsProvSearchText.StringValue.Trim().ToUpper();
 			for (int i=0; i<maxFormsCount; i++)
 			{
-				if (prvForms[i].optional && !prvForms[i].loaded) {
+				if (prvForms[i].optional && prvForms[i].loaded == prvForms[i].changed) {
 					if (String.IsNullOrEmpty(strFilter) || prvForms[i].name.ToUpper().Contains(strFilter) || prvForms[i].Desc.ToUpper().Contains(strFilter) || prvForms[i].ShortDesc.ToUpper().Contains(strFilter)) {
 						AddItem(_provAvailArrayControler, prvForms[i].ShortDesc, prvForms[i].Desc);
 					}
