@@ -225,25 +225,25 @@ namespace ElbeNor
 		#region Date conversion
 		public static DateTime NsDateToDateTime(NSDate date)
 		{
-			// The 2001-01-01 reference instant is moved by the current local offset, so the result
-			// is local time built from NSDate's seconds since the reference date.
-			return TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(2001, 1, 1, 0, 0, 0)).AddSeconds(date.SecondsSinceReferenceDate);
+			// The 2001-01-01 UTC reference instant is advanced by NSDate's seconds, and the result
+			// is converted to local time using the offset in effect at that date.
+			return new DateTime(2001, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(date.SecondsSinceReferenceDate).ToLocalTime();
 		}
 		
 		public static NSDate DateTimeToNSDate(DateTime date)
 		{
-			DateTime dt = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(2001, 1, 1, 0, 0, 0));
+			DateTime dt = new DateTime(2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 			// This mirrors NsDateToDateTime, so a round trip through both returns the same value.
-			TimeSpan ts = date - dt;
+			TimeSpan ts = date.ToUniversalTime() - dt;
 			return NSDate.FromTimeIntervalSinceReferenceDate(ts.TotalSeconds);
 		}
 		
 		public static NSDate DateTimeToNSDate(int year, int month, int day)
 		{
-			DateTime dt = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(2001, 1, 1, 0, 0, 0));
-			// The day starts at midnight, and it is measured from the same local-adjusted
-			// reference date.
-			TimeSpan ts = (new DateTime(year, month, day)) - dt;
+			DateTime dt = new DateTime(2001, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+			// The day starts at local midnight, and it is converted to UTC and measured from the
+			// same reference date.
+			TimeSpan ts = (new DateTime(year, month, day)).ToUniversalTime() - dt;
 			return NSDate.FromTimeIntervalSinceReferenceDate(ts.TotalSeconds);
 		}
 		#endregion
