@@ -94,11 +94,12 @@ namespace ElbeNor
 			}
 
 			// Unlike the other two answers, the organ answer is matched on its first letter only,
-			// so any stored value starting with "Y" or "N" selects a button. Neither button is
-			// switched off here, so an empty or other value leaves both cells as they already
-			// were.
+			// so any stored value starting with "Y" or "N" selects a button. Both buttons are
+			// switched off first, so an empty or other value leaves both cells off.
 			string _str1;
 			_str1 = taxEngine.GetString ("NETFILE", "Organ");
+			_OrganTissueYes.State = NSCellStateValue.Off;
+			_OrganTissueNo.State = NSCellStateValue.Off;
 			if (_str1.StartsWith ("Y")) {
 				_OrganTissueYes.State = NSCellStateValue.On;
 			}
