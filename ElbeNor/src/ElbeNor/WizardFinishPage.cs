@@ -217,7 +217,7 @@ namespace ElbeNor
 			NSDictionary dict;
 			NSAttributedString attritext = new NSAttributedString(htmldata, new NSUrl("/"), out dict);
 			
-			_disclaimerTextView.InsertText(attritext);
+			_disclaimerTextView.TextStorage.SetString(attritext);
 			_disclaimerTextView.ScrollPoint(new CGPoint(0, 0));
 			
 			_NOA_Continue = false;
@@ -236,7 +236,7 @@ namespace ElbeNor
 			NSDictionary dict;
 			NSAttributedString attritext = new NSAttributedString(htmldata, new NSUrl("/"), out dict);
 			
-			_disclaimerTextView.InsertText(attritext);
+			_disclaimerTextView.TextStorage.SetString(attritext);
 			_disclaimerTextView.ScrollPoint(new CGPoint(0, 0));
 			
 			_NOA_Continue = false;
@@ -363,6 +363,8 @@ namespace ElbeNor
 								}
 								catch (Exception)
 								{
+									if (!_progressState.StartsWith("ERROR"))
+										_progressState = "ERROR";
 								}
 							});
 						Process.Wait();
@@ -479,6 +481,7 @@ namespace ElbeNor
 								}
 								catch (Exception)
 								{
+									_progressState = "ERROR";
 								}
 							});
 						Process.Wait();
@@ -827,8 +830,8 @@ namespace ElbeNor
 						continue;
 					}
 
-					deletedKeys.Add(key);
 					tddMerge.MergeItem(_taxListItems[key]);
+					deletedKeys.Add(key);
 
 					if (!hasT5008)
 						hasT5008 = (_taxListItems[key].type == TaxRowType.T5008) || (_taxListItems[key].type == TaxRowType.T3) ||
@@ -1136,7 +1139,7 @@ namespace ElbeNor
 			NSDictionary dict;
 			NSAttributedString attritext = new NSAttributedString(htmldata, new NSUrl("/"), out dict);
 			
-			_disclaimerTextView.InsertText(attritext);
+			_disclaimerTextView.TextStorage.SetString(attritext);
 			_disclaimerTextView.ScrollPoint(new CGPoint(0, 0));
 			NSApplication.SharedApplication.BeginSheet(_disclaimerPanel, _parentWindow);
 			NSApplication.SharedApplication.RunModalForWindow(_disclaimerPanel);
