@@ -450,7 +450,7 @@ namespace ElbeNor
 				NSData d = NSData.FromString (s);
 				NSDictionary att;
 				NSAttributedString ss = new NSAttributedString (d, new NSUrl("/"), out att);
-				this.HTMLViewArea.InsertText (ss);
+				this.HTMLViewArea.TextStorage.SetString (ss);
 				this.HTMLViewArea.ScrollPoint (new CoreGraphics.CGPoint (0, 0));
 				// The help panel is shown as a sheet and then run modally; HTMLViewerClose must
 				// stop the modal loop before ending the sheet.
