@@ -823,7 +823,7 @@ namespace ElbeNor
 				if (spSin.Length != 9)
 				{
 					SendError(TaxEngineSeverity.Warning, MSGID.TSM_NoInvalidSIN);
-					_sin1Txt.LockFocus();
+					_sin1Txt.Window?.MakeFirstResponder(_sin1Txt);
 				}
 				else if (_createLinkedReturn.State == NSCellStateValue.On)
 				{

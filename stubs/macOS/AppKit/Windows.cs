@@ -68,6 +68,7 @@ namespace AppKit
             Delegate?.WillClose(n);
             OrderOut(this);
         }
+        public virtual bool MakeFirstResponder(NSResponder aResponder) => aResponder == null || aResponder.BecomeFirstResponder();
     }
 
     public class NSPanel : NSWindow
@@ -150,6 +151,7 @@ namespace AppKit
         }
         public virtual nint RunSheetModal(NSWindow window) => RunModal();
         public virtual void BeginSheet(NSWindow window, Action<nint> onEnded) { var r = RunModal(); onEnded?.Invoke(r); }
+        public virtual string InformativeText { get; set; } = "";
     }
 
     // Returns the path the user events queued (OK) or nothing (Cancel).
