@@ -95,12 +95,16 @@ namespace ElbeNor {
 				// through unchanged.
 				_L5292.StringValue = string.Format("{0:#.##}", taxEngine.GetData ("UserIncome", "L5292").ToString ());
 				_L5293.StringValue = string.Format("{0:#.##}", taxEngine.GetData ("UserIncome", "L5293").ToString ());
+				_L5292NilCheck.State = taxEngine.GetData ("UserIncome", "L5292Nil").ToString () == "Yes" ? NSCellStateValue.On : NSCellStateValue.Off;
+				_L5293NilCheck.State = taxEngine.GetData ("UserIncome", "L5293Nil").ToString () == "Yes" ? NSCellStateValue.On : NSCellStateValue.Off;
 
 				if (WizardController.IsMarried) {
 					_spouseIncBox.Hidden = false;
 
 					_L5267.StringValue = string.Format("{0:#.##}", taxEngine.GetData ("UserIncome", "L5267").ToString ());
 					_L5263.StringValue = string.Format("{0:#.##}", taxEngine.GetData ("UserIncome", "L5263").ToString ());
+					_L5267NilCheck.State = taxEngine.GetData ("UserIncome", "L5267Nil").ToString () == "Yes" ? NSCellStateValue.On : NSCellStateValue.Off;
+					_L5263NilCheck.State = taxEngine.GetData ("UserIncome", "L5263Nil").ToString () == "Yes" ? NSCellStateValue.On : NSCellStateValue.Off;
 				}
 			} else {
 				_entryDateCheck.State = NSCellStateValue.Off;
@@ -118,6 +122,20 @@ namespace ElbeNor {
 				_deceasedDate.DateValue = Utilities.DateTimeToNSDate (year, month, day);
 			} else {
 				_deceasedCheck.State = NSCellStateValue.Off;
+			}
+
+			// DateOfBankrupt is stored as YYYYMMDD, as written by PageLeave.
+			s = taxEngine.GetData ("UserInfo", "DateOfBankrupt").ToString ();
+			if (s.Length == 8) {
+				int month = Convert.ToInt32 (s.Substring(4, 2));
+				int day = Convert.ToInt32 (s.Substring(6, 2));
+				int year = Convert.ToInt32 (s.Substring(0, 4));
+				_prebankruptCheck.State = NSCellStateValue.On;
+				_bankrupcyDate.DateValue = Utilities.DateTimeToNSDate (year, month, day);
+				_postBankrupcyIncTxt.StringValue = string.Format("{0:#.##}", taxEngine.GetData ("UserInfo", "PostBankruptInc").ToString ());
+			} else {
+				_prebankruptCheck.State = NSCellStateValue.Off;
+				_bankrupcyDate.Enabled = false;
 			}
 
 			// Recomputes Next/Finish from the restored entry-date and income state.
