@@ -85,8 +85,7 @@ namespace ElbeNor
 				_incomeTxt.StringValue = "";
 				
 				val = taxEngine.GetData ("UserInfo","SpouseNoInc").ToString();
-				if (val.Length > 0 && !val.Equals ("No"))
-					_incomeNilLbl.State = NSCellStateValue.On;
+				_incomeNilLbl.State = (val.Length > 0 && !val.Equals ("No")) ? NSCellStateValue.On : NSCellStateValue.Off;
 			}
 			else
 				_incomeNilLbl.State = NSCellStateValue.Off;
@@ -146,8 +145,8 @@ namespace ElbeNor
 		}
 
 		/// <summary>
-		/// Writes every control back to the engine. An amount that fails to parse leaves its stored
-		/// value unchanged, while an empty field stores zero.
+		/// Writes every control back to the engine. An amount that can't be read, like an empty
+		/// field, stores zero.
 		/// </summary>
 		public void PageLeave (){
 
