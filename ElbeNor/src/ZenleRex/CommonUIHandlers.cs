@@ -162,6 +162,8 @@ namespace ZenleRex
         public static string GetHistoryHTMLString()
         {
             bool isEn = TaxApplication.taxFormLanguage == TaxFormLanguage.English;
+            System.Data.IDbCommand dbcmd = null;
+            System.Data.IDataReader reader = null;
 
             try
             {
@@ -171,13 +173,13 @@ namespace ZenleRex
                 System.Data.IDbConnection DBConnection = TaxApplication.CurrentEngineManager.DBDriver.Connection;
                 string sqlQuery = "select FileDtTm, Form, MSG from FileHistory where SIN = @sin";
 
-                System.Data.IDbCommand dbcmd = DBConnection.CreateCommand();
+                dbcmd = DBConnection.CreateCommand();
                 dbcmd.CommandText = sqlQuery;
                 System.Data.IDbDataParameter sinParam = dbcmd.CreateParameter();
                 sinParam.ParameterName = "@sin";
                 sinParam.Value = Convert.ToString(TaxApplication.CurrentEngineManager.SIN);
                 dbcmd.Parameters.Add(sinParam);
-                System.Data.IDataReader reader = dbcmd.ExecuteReader();
+                reader = dbcmd.ExecuteReader();
 
                 result += "<table border=\"1\" cellpadding=\"5\" cellspacing=\"5\">";
                 result += "<colgroup><col span=\"1\" style=\"width: 15%;\"><col span=\"1\" style=\"width: 10%;\"><col span=\"1\" style=\"width: 75%;\"></colgroup>";
@@ -211,6 +213,13 @@ namespace ZenleRex
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                if (reader != null)
+                    reader.Dispose();
+                if (dbcmd != null)
+                    dbcmd.Dispose();
             }
 
             return HTMLmessageHeader + (isEn ? "The filing history is empty" : "L'histoire de dépôt est vide") + HTMLmessageTail;
