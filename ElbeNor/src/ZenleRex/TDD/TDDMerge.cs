@@ -274,6 +274,10 @@ namespace ZenleRex.TDD
 
                 case TaxRowType.RC62:
                     return SameTSlipAlreadyMerged((DataRow)taxItem.data, TSlipDefinitions.RC62Def);
+                case TaxRowType.T4FHSA:
+                    return SameTSlipAlreadyMerged((DataRow)taxItem.data, TSlipDefinitions.T4FHSADef);
+                case TaxRowType.RC210:
+                    return SameTSlipAlreadyMerged((DataRow)taxItem.data, TSlipDefinitions.RC210Def);
                 case TaxRowType.RRSP:
                     {
                         return SameRRSPAlreadyMerged((DataRow)taxItem.data);
@@ -314,12 +318,12 @@ namespace ZenleRex.TDD
         }
 
         /// <summary>
-        /// Returns true only when every row of the table has this exact description and amount. An
-        /// empty table also gives true, and any lookup failure gives false.
+        /// Returns true when any row of the table has this exact description and amount. An
+        /// empty table gives false, and any lookup failure gives false.
         /// </summary>
         private bool ItemAlreadyMerged(string tableName, string description, double amount)
         {
-            bool sameDtataAlreadyExist = true;
+            bool sameDtataAlreadyExist = false;
             try
             {
                 DataTable dtCRA = _engMgr.FindTable(tableName);
@@ -330,9 +334,9 @@ namespace ZenleRex.TDD
                     string desc = _engMgr.GetString(tableName, "Desc", seq);
                     // Both description and amount must match exactly, so a change in language or
                     // wording of the description counts as different data.
-                    if (!(description == desc && amount == amt))
+                    if (description == desc && amount == amt)
                     {
-                        sameDtataAlreadyExist = false;
+                        sameDtataAlreadyExist = true;
                         break;
                     }
                 }
@@ -407,7 +411,7 @@ namespace ZenleRex.TDD
         /// </summary>
         private bool SameTSlipAlreadyMerged(DataRow craRow, string[,] TslipDef)
         {
-            bool sameDtataAlreadyExist = true;
+            bool sameDtataAlreadyExist = false;
             try
             {
                 string Data = "";
