@@ -849,7 +849,7 @@ namespace ZenleRex.TDD
                 if (row["L20_" + (i + 1).ToString()] != null) ToDate = row["L20_" + (i + 1).ToString()].ToString();
                 if (row["L21_" + (i + 1).ToString()] != null) MonthPartime = row["L21_" + (i + 1).ToString()].ToString();
                 if (row["L22_" + (i + 1).ToString()] != null) MonthFulltime = row["L22_" + (i + 1).ToString()].ToString();
-                if (row["L23_" + (i + 1).ToString()] != null) Tuition = AmountToString((double)row["L23_" + (i + 1).ToString()]);
+                if (!row.IsNull("L23_" + (i + 1).ToString())) Tuition = AmountToString((double)row["L23_" + (i + 1).ToString()]);
                 // A session line is written only when some field has content. Tuition of "&nbsp"
                 // (the zero placeholder) and month counts of "0" count as empty, so an all-zero
                 // session is skipped.
