@@ -303,7 +303,7 @@ namespace ZenleRex
 
         public static string AmountToString(double amount)
         {
-            if (amount != 0.0) return string.Format("{0:0.00}", amount);
+            if (amount != 0.0) return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.00}", amount);
             return "";
         }
 
@@ -311,7 +311,7 @@ namespace ZenleRex
         {
             double ret_amout = 0;
             string val = (str == null) ? "" : str.ToString().Replace(",", "").Replace(" ", "").Trim();
-            if (str == null || !double.TryParse(val, out ret_amout))
+            if (str == null || !double.TryParse(val, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out ret_amout))
                 return 0;
             return ret_amout;
         }
