@@ -147,9 +147,10 @@ public class AlbertaTaxProcessor : ProvincialTaxProcessor
         {
             if (userTaxableIncome.Line260 > userFederalTax.Line3_2)
             {
-                // Above the threshold this uses ten times the provincial tax on taxable income
-                // rather than the income itself. Split income (TOSI) is added in both branches.
-                return DolMultiply(P428.Line3, 10) + userTaxableIncome.Line260TOSI;
+                // Above the threshold this uses the provincial tax on taxable income times 12.5
+                // (1 / 0.08, the first bracket rate) rather than the income itself. Split income
+                // (TOSI) is added in both branches.
+                return DolMultiply(P428.Line3, 12.5) + userTaxableIncome.Line260TOSI;
             }
             else
             {
@@ -264,9 +265,9 @@ public class AlbertaTaxProcessor : ProvincialTaxProcessor
         TaxableInc = spUserTaxableIncome.Line260;
         if (TaxableInc > P428.Line3_3)
         {
-            // The spouse's figure uses the first bracket threshold (60000) and a factor of 8, not
-            // the factor of 10 used for this return in S11TaxOnTaxableIncome.
-            return DolMultiply(SP428.Line3, 8) + spUserTaxableIncome.Line260TOSI;
+            // The spouse's figure uses the first bracket threshold (60000) and the same factor of
+            // 12.5 (1 / 0.08) used for this return in S11TaxOnTaxableIncome.
+            return DolMultiply(SP428.Line3, 12.5) + spUserTaxableIncome.Line260TOSI;
         }
 
         return TaxableInc + spUserTaxableIncome.Line260TOSI;
