@@ -141,7 +141,7 @@ namespace ZenleRex.TaxEngine
             }
             catch (Exception)
 			{
-                return;
+                throw;
             }
 			finally
 			{
