@@ -601,8 +601,9 @@ namespace ZenleRex.TaxEngine
 			// again.
 			set
 			{
+				int prevSin = _sin;
 				_sin = value;
-				if (_saveSin != _sin)
+				if (prevSin != _sin)
 				{
 					foreach(DataTable table in _zenleRexDB.Tables)
 					{
@@ -732,6 +733,7 @@ namespace ZenleRex.TaxEngine
 			}
 
 			bool tabCreated = false;
+			List<DataRow> failedRows = new List<DataRow>();
 
 			// Ignore Inventory as it is handled in Save()
 			foreach (DataTable table in _zenleRexDB.Tables)
@@ -757,6 +759,10 @@ namespace ZenleRex.TaxEngine
 						}
 						catch (Exception)
 						{
+							if (row.RowState != DataRowState.Deleted)
+							{
+								failedRows.Add(row);
+							}
 						}
 					}
 				}
@@ -776,14 +782,22 @@ namespace ZenleRex.TaxEngine
 				}
 				catch (Exception)
 				{
+					if (row.RowState != DataRowState.Deleted)
+					{
+						failedRows.Add(row);
+					}
 				}
 			}
 			if (commit)
 			{
 				_zenleRexDB.AcceptChanges();
+				foreach (DataRow failedRow in failedRows)
+				{
+					failedRow.SetAdded();
+				}
 			}
 			_saveSin = _sin;
-			return true;
+			return failedRows.Count == 0;
 		}
 
 		/// <summary>
@@ -1008,8 +1022,8 @@ namespace ZenleRex.TaxEngine
             {
                 outName = (string)tableMappings[table.TableName];
             }
-            // Deleted rows are handled first, from a copy made by GetChanges, because deleted rows
-            // in the live table cannot have their values read by column.
+            // Deleted rows are handled first, from a copy made by GetChanges whose rows are restored
+            // before writing, because deleted rows cannot have their values read by column.
             DataTable deletedOnly = table.GetChanges(DataRowState.Deleted);
             if (deletedOnly != null)
             {
@@ -1021,18 +1035,23 @@ namespace ZenleRex.TaxEngine
                         switch (state)
                         {
                             case DataRowState.Deleted:
+                                row.RejectChanges();
                                 tabCreated = SaveRow(row, tabCreated, outName, useNonExistTab, DataBaseAccess.UpdateType.DELETE);
                                 break;
                         }
                         row.AcceptChanges();
                     }
                 }
+                foreach (DataRow row in table.Select(null, null, DataViewRowState.Deleted))
+                {
+                    row.AcceptChanges();
+                }
             }
             foreach (DataRow row in table.Rows)
             {
                 // Only rows for the current SIN are written. Each row is accepted after it is
                 // written, so a second Save does not write it again.
-                if (row.RowState != DataRowState.Unchanged && (int)row["SIN"] == SIN)   // ignore the deleted state here
+                if (row.RowState != DataRowState.Unchanged && row.RowState != DataRowState.Deleted && (int)row["SIN"] == SIN)   // ignore the deleted state here
                 {
                     if ((int)row["SIN"] == SIN)
                     {
