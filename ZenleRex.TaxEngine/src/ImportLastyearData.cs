@@ -324,10 +324,10 @@ public class ImportLastyearData
             if ( fs8 == null || fs8.Rows.Count == 0 )
                 return;
             DataRow fsRow =  fs8.Rows[0];
-            if ( fs8.Columns["L372"] != null  )
+            if ( fs8.Columns["L372"] != null && !fsRow.IsNull("L372")  )
             {
-                // The cast needs L372 to be a non-null boxed int. Otherwise it throws, and the
-                // rest of Schedule 8, including CPT30dt1, is skipped.
+                // A null L372 is skipped, so the rest of Schedule 8, including CPT30dt1, is still
+                // copied.
                 if ((int)fsRow["L372"] > 0 )
                 {
                     SetData("FS8", "Pr_el",  "Y");
@@ -382,7 +382,7 @@ public class ImportLastyearData
                 // Line22_1 is filled from Line10, not Line22. It is written only when the old
                 // table has a Line22 column, and falls back to 0 when Line10 is absent.
                 lineValue = 0;
-                if (dataRow["Line10"] != null)
+                if (datT657P1.Columns["Line10"] != null && !dataRow.IsNull("Line10"))
                     lineValue += Convert.ToDouble(dataRow["Line10"]);
                 SetData("T657P1", "Line22_1", lineValue);
             }
@@ -395,11 +395,11 @@ public class ImportLastyearData
             if (userNetIncomeTable != null && userNetIncomeTable.Rows.Count > 0)
             {
                 DataRow userNetIncomeRow = userNetIncomeTable.Rows[0];
-                if (userNetIncomeTable.Columns["Line217"] != null)
+                if (userNetIncomeTable.Columns["Line217"] != null && !userNetIncomeRow.IsNull("Line217"))
                     val25 = Convert.ToDouble(userNetIncomeRow["Line217"]);
             }
 
-            if (datT657P1.Columns["Line25"] != null)
+            if (datT657P1.Columns["Line25"] != null && !dataRow.IsNull("Line25"))
                 val25 += Convert.ToDouble(dataRow["Line25"]);
             // The new Line25 is last year's UserNetIncome Line217 plus T657P1 Line25. For example,
             // 1000 plus 250 gives 1250.
@@ -412,14 +412,14 @@ public class ImportLastyearData
             if (userTaxtableIncomeTable != null && userTaxtableIncomeTable.Rows.Count > 0)
             {
                 DataRow userTaxableDataRow = userTaxtableIncomeTable.Rows[0];
-                if (userTaxtableIncomeTable.Columns["Line254"] != null)
+                if (userTaxtableIncomeTable.Columns["Line254"] != null && !userTaxableDataRow.IsNull("Line254"))
                     line254 = Convert.ToDouble(userTaxableDataRow["Line254"]);
                 
-                if (userTaxtableIncomeTable.Columns["Line253"] != null)
+                if (userTaxtableIncomeTable.Columns["Line253"] != null && !userTaxableDataRow.IsNull("Line253"))
                     taxableLine253 = Convert.ToDouble(userTaxableDataRow["Line253"]);
                 
             }
-            if (datT657P1.Columns["Line29"] != null)
+            if (datT657P1.Columns["Line29"] != null && !dataRow.IsNull("Line29"))
                 lineValue = Convert.ToDouble(dataRow["Line29"]);
             // Last year's Line254 is added to T657P1 Line29 here and also to T657P3 Lj below, so
             // the same amount feeds both lines.
@@ -438,7 +438,7 @@ public class ImportLastyearData
                         SetData("T657P3", col, dataRow[col]);
                 }
 
-                if (datT657P3.Columns["A18"] != null)
+                if (datT657P3.Columns["A18"] != null && !dataRow.IsNull("A18"))
                     taxableLine253 += Convert.ToDouble(dataRow["A18"]);
             }
             // A18 is written even when T657P3 is missing, in which case it holds only last year's
@@ -452,7 +452,7 @@ public class ImportLastyearData
             if (T936Table != null && T936Table.Rows.Count > 0)
             {
                 DataRow T936DataRow = T936Table.Rows[0];
-                if (T936Table.Columns["Line17"] != null)
+                if (T936Table.Columns["Line17"] != null && !T936DataRow.IsNull("Line17"))
                     lastyearT936Line3 = Convert.ToDouble(T936DataRow["Line17"]);
             }
             
@@ -485,7 +485,7 @@ public class ImportLastyearData
                     }
                 }
 
-                if (datT657P3.Columns["F18"] != null)
+                if (datT657P3.Columns["F18"] != null && !dataRow.IsNull("F18"))
                     lastyearT936Line3 += Convert.ToDouble(dataRow["F18"]);
             }
             // F18 is last year's T936 Line17 plus the old F18. For example, 300 plus 200 gives
@@ -511,7 +511,7 @@ public class ImportLastyearData
                     SetData("T657P3", "Li", dataRow["Li"]);
                 if (datT657P3.Columns["Li"] != null)
                     SetData("T657P3", "Li", dataRow["Li"]);
-                if (datT657P3.Columns["Lj"] != null)
+                if (datT657P3.Columns["Lj"] != null && !dataRow.IsNull("Lj"))
                     lineValue = Convert.ToDouble(dataRow["Lj"]);
             }
             lineValue += line254;
@@ -553,14 +553,14 @@ public class ImportLastyearData
             if ( userTaxableIncomeTable != null && userTaxableIncomeTable.Rows.Count != 0 )
             {
                 DataRow dataRow1 =  userTaxableIncomeTable.Rows[0];
-                if ( userTaxableIncomeTable.Columns["Line254"] != null  )
+                if ( userTaxableIncomeTable.Columns["Line254"] != null && !dataRow1.IsNull("Line254")  )
                     line254 =  Convert.ToDouble(dataRow1["Line254"]);
             }
             DataTable UserSchedule3Table =  oldEngine.FindTable("UserSchedule3");
             if ( UserSchedule3Table != null && UserSchedule3Table.Rows.Count != 0 )
             {
                 DataRow dataRow1 =  UserSchedule3Table.Rows[0];
-                if ( UserSchedule3Table.Columns["Line178"] != null  )
+                if ( UserSchedule3Table.Columns["Line178"] != null && !dataRow1.IsNull("Line178")  )
                     val12 =  Convert.ToDouble(dataRow1["Line178"]);
             }
             
@@ -582,7 +582,7 @@ public class ImportLastyearData
                     SetData("BusLoss", "L5_1",  dataRow["L5_1"]);
                 if ( datT936.Columns["L5_2"] != null  )
                     SetData("BusLoss", "L5_2",  dataRow["L5_2"]);
-                if ( datT936.Columns["L6_1"] != null  )
+                if ( datT936.Columns["L6_1"] != null && !dataRow.IsNull("L6_1")  )
                     val10 =  Convert.ToDouble(dataRow["L6_1"]);
                 if ( datT936.Columns["L8"] != null  )
                     SetData("BusLoss", "L8",  dataRow["L8"]);
@@ -592,7 +592,7 @@ public class ImportLastyearData
                     SetData("BusLoss", "L10",  dataRow["L10"]);
                 if ( datT936.Columns["L11"] != null  )
                     SetData("BusLoss", "L11",  dataRow["L11"]);
-                if ( datT936.Columns["L12"] != null  )
+                if ( datT936.Columns["L12"] != null && !dataRow.IsNull("L12")  )
                     val17 =  Convert.ToDouble(dataRow["L12"]);
             }
             // L6_1 adds last year's Line254, and L12 adds Schedule 3 Line178. Both are written
