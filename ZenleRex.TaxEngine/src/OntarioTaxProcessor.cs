@@ -1700,7 +1700,7 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// Ontario Child Benefit: 133.91 per child up to family income 24542, then 1509 minus 4% of
+        /// Ontario Child Benefit: 1509 per child up to family income 24542, then 1509 minus 4% of
         /// the excess per child; OCBM is the family total including the spouse, per month.
         /// </summary>
         protected override void DoProvCCB(double famInc, int count6, int count17, int countDisabled)
@@ -1711,7 +1711,7 @@ namespace ZenleRex.TaxEngine
             int total = count6 + count17;
             if (famInc <= (24542.0))
             {
-                tOCB = total * (133.91);
+                tOCB = total * (1509.0);
             }
             else
             {
