@@ -3,6 +3,7 @@ using System.Text;
 using System.IO;
 using System.Xml;
 using System.Xml.XPath;
+using System.Globalization;
 
 namespace ZenleRex.TaxEngine
 {
@@ -80,13 +81,13 @@ namespace ZenleRex.TaxEngine
         public override void WriteValue(decimal value)
         {
             // "#.00" always writes two decimals but drops a leading zero: 0.5 becomes ".50" and 0
-            // becomes ".00". The current culture's decimal separator is used.
-            base.WriteValue(String.Format("{0:#.00}", value));
+            // becomes ".00". The invariant culture's decimal separator is used.
+            base.WriteValue(String.Format(CultureInfo.InvariantCulture, "{0:#.00}", value));
         }
 
         public override void WriteValue(double value)
         {
-            base.WriteValue(String.Format("{0:#.00}", value));
+            base.WriteValue(String.Format(CultureInfo.InvariantCulture, "{0:#.00}", value));
         }
 
         public override void WriteValue(string value)
@@ -106,8 +107,9 @@ namespace ZenleRex.TaxEngine
 
         public override void WriteValue(DateTime value)
         {
-            // Writes the date only, with the time of day discarded, e.g. "2024-03-07".
-            base.WriteValue(value.ToString("yyyy-MM-dd"));
+            // Writes the date only, with the time of day discarded, e.g. "2024-03-07", in the
+            // invariant culture's (Gregorian) calendar.
+            base.WriteValue(value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
         }
     }
 
