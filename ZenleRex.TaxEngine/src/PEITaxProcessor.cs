@@ -367,10 +367,10 @@ namespace ZenleRex.TaxEngine
 
             if (TaxableIncome > Line3_3)
             {
-                // 10.204081632653062 is 1 / 0.098. Dividing provincial tax by it gives an income
-                // amount. For example, 3500 of tax gives about 35714 of income. Below the first
+                // Multiplying provincial tax by 1 / 0.095 gives an income
+                // amount. For example, 3500 of tax gives about 36842 of income. Below the first
                 // threshold the taxable income is used as is.
-                return DolMultiply(SP428.Line38, 10.204081632653062) + spUserTaxableIncome.Line260TOSI;
+                return DolMultiply(SP428.Line38, 1 / 0.095) + spUserTaxableIncome.Line260TOSI;
             }
             else
             {
@@ -413,7 +413,7 @@ namespace ZenleRex.TaxEngine
                 if (userTaxableIncome.Line260 > P428.Line3_3)
                 {
                     // The same scaling as SpS2Line6, applied to this return's own tax on line 38.
-                    return DolMultiply(P428.Line38, 10.204081632653062) + userTaxableIncome.Line260TOSI;
+                    return DolMultiply(P428.Line38, 1 / 0.095) + userTaxableIncome.Line260TOSI;
                 }
                 else
                 {
