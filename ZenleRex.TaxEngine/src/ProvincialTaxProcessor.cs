@@ -1219,6 +1219,11 @@ namespace ZenleRex.TaxEngine
                         }
                     }
                 }
+
+                if (isbanked)
+                {
+                    provWorkSheet.Line5840_6 = DolMultiply(provWorkSheet.Line5840_6, proBank);
+                }
             }
             catch (Exception /*ignore exception*/)
             {
