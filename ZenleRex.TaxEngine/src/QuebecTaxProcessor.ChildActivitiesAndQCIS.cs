@@ -363,6 +363,7 @@ namespace ZenleRex.TaxEngine
 
             // The disability amount and the line 12 amount exclude each other; when line 12 is Yes
             // it wins because it is applied second.
+            QCIS.Line2_1 = QCIS.Line2_2 = QCIS.Line3_1 = QCIS.Line3_2 = 0;
             if (hasChildDisablity)
             {
                 QCIS.Line2_1 = QCIS.IsLine2_1OVNull() || !IsChecked(QCIS.Line2_1OV) ? QCIS.Line1_1 : 0;
