@@ -574,13 +574,13 @@ namespace ZenleRex.TaxEngine
 
         /// <summary>
         /// _rates holds ascending thresholds in column 0 and percentages in column 1. Income below
-        /// the first threshold returns 78, and income at or above the last returns 67. Otherwise a
+        /// the first threshold, or equal to it, returns 78, and income at or above the last returns 67. Otherwise a
         /// bracket matches when income is above the previous threshold and at or below its own.
         /// </summary>
         private static int TP_C_Rate(double inc)
         {
             int length = _rates.GetLength(0);
-            if (inc < _rates[0, 0])
+            if (inc <= _rates[0, 0])
             {
                 return 78;
             }
@@ -617,8 +617,8 @@ namespace ZenleRex.TaxEngine
 			DepForSIC1 = 0;
             try
             {
-                // Any exception, for example Convert.ToInt32 on a non-numeric year, is caught and
-                // ends the loop. Counts gathered so far are kept.
+                // A dependant whose Dob is too short or has a non-numeric year is skipped. Any
+                // other exception is caught and ends the loop. Counts gathered so far are kept.
                 foreach (DataRow dr in this.engMgr.DataCache.Dependant.Rows)
                 {
                     TaxDataRep.DependantRow Row2 = dr as TaxDataRep.DependantRow;
@@ -630,7 +630,10 @@ namespace ZenleRex.TaxEngine
                         int num2 = 0;
                         if (text.Length > 0)
                         {
-                            num2 = Convert.ToInt32(text.Substring(0, 4));
+                            if (text.Length < 4 || !int.TryParse(text.Substring(0, 4), out num2))
+                            {
+                                continue;
+                            }
                             // DepForSIC1 counts every named dependant under 18 with a Dob, whether
                             // or not childcare expenses were entered.
                             num = 2025 - num2;
