@@ -538,7 +538,7 @@ namespace ZenleRex.TaxEngine
 				ck2 = TP_J.ck5;
 			// cond tells whether a box was answered at all (Y or N), while checked tells whether
 			// it is Y. How many boxes were answered and how many say Y together pick one of the
-			// five Line88 maximums. dLine88Max is computed but not read later in this method.
+			// five Line88 maximums. dLine88Max caps Line88 further down in this method.
 			cond1 = (ck1.StartsWith("Y") || ck1.StartsWith("N"));
 			cond2 = (ck2.StartsWith("Y") || ck2.StartsWith("N"));
 			checked1 = ck1.StartsWith("Y");
@@ -630,6 +630,8 @@ namespace ZenleRex.TaxEngine
 
 			TP_J.Line87 = TP_J.Line75;
 			TP_J.Line88 = DolMultiply(TP_J.Line87, VAL_SJLine88Per);
+			if (TP_J.Line88 > dLine88Max)
+				TP_J.Line88 = dLine88Max;
             // Income at or below VAL_SJLine89 gives no reduction, and all of the worksheet lines
             // are cleared.
             if (TP_J.Line82 <= VAL_SJLine89)
