@@ -528,7 +528,7 @@ namespace ZenleRex.TaxEngine
                     TP_P1.Line72_2_2 = Sub(TP_P1.Line68_2_2, TP_P1.Line70_2_2);
 
                     //74-75
-                    if (tpRow.IsLine50_1Null() || tpRow.Line50_1 == "")
+                    if (tpRow.IsLine50_2Null() || tpRow.Line50_2 == "")
                     {
                         TP_P1.Line75_2_2 = "13.6";
                         tpRow.P75 = 13.6;
