@@ -395,13 +395,14 @@ namespace ZenleRex.TaxEngine
 				// give the month; a two-character entry is taken as the month itself. For example
 				// "202507" gives "07".
 				string line = (U.Line1_1.Length >= 0x6) ? U.Line1_1.Substring (4, 2) : U.Line1_1;
-				if (line.Length == 2 && double.TryParse (line, out CppQppYear1))
+				double mon = 0;
+				if (line.Length == 2 && double.TryParse (line, out mon))
 				{
-					if (CppQppYear1 > 0.001 && CppQppYear1 < 12.001)
+					if (mon > 0.001 && mon < 12.001)
 					{
 						// A start month of 7 leaves 12 - 7 = 5 months, not 6, because the starting
 						// month itself is excluded from the count.
-						CppQppYear1 -= 1;
+						CppQppYear1 = mon - 1;
 						if (U.Line1_1.Length != 6)
 							U.Line1_1 = "2025" + line;
 					}
@@ -431,11 +432,12 @@ namespace ZenleRex.TaxEngine
 			if (!U.IsLine5Null () && U.Line5.Length >= 2 && StudentReport && !U.IsElctNull () && IsChecked (U.Elct))
 			{
 				string line = (U.Line5.Length >= 0x6) ? U.Line5.Substring (4, 2) : U.Line5;
-				if (line.Length == 2 && double.TryParse (line, out CppQppYear2))
+				double mon = 0;
+				if (line.Length == 2 && double.TryParse (line, out mon))
 				{
-					if (CppQppYear2 > 0.001 && CppQppYear2 < 12.001)
+					if (mon > 0.001 && mon < 12.001)
 					{
-						CppQppYear2 -= 1;
+						CppQppYear2 = mon - 1;
 						if (U.Line5.Length != 6)
 							U.Line5 = "2025" + line;
 					}
