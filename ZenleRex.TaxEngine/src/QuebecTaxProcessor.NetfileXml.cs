@@ -1063,8 +1063,8 @@ namespace ZenleRex.TaxEngine
 		                if (Nzero(rowS.Line20_1))
 		                {
 		                    var temp = new TP1DDeclarationFormulaire_TP1DTP1D_Transfert_enfant_majeur_post();
-		                    temp.S17 = !rowS.IsLname1Null() ? rowS.Lname1 : "";
-		                    temp.S18 = !rowS.IsFname1Null() ? rowS.Fname1 : "";
+		                    temp.S17 = !rowS.IsLname1Null() ? MakeQCValidName(rowS.Lname1) : "";
+		                    temp.S18 = !rowS.IsFname1Null() ? MakeQCValidName(rowS.Fname1) : "";
 		                    if (!rowS.IsRel1Null()) temp.S19 = GetXmlRel(rowS.Rel1);
 		                    temp = AddNode(temp, "S20", rowS.Line20_1) as
 		                        TP1DDeclarationFormulaire_TP1DTP1D_Transfert_enfant_majeur_post;
