@@ -31,10 +31,10 @@ namespace ZenleRex.TaxEngine
 			// This is the fast path. When the form is not opted into and every entry line is zero,
 			// only the TP_GR worksheet is computed and the form's totals are zeroed. Any new input
 			// line on the form must be added to this test, or its value will be ignored here.
-			if (!IsChecked(row, "UseIt") && Zero(S9.Line2) && Zero(S9.Line334) &&
+			if (!IsChecked(row, "UseIt") && Zero(S9.Line2) && Zero(S9.Line333) && Zero(S9.Line334) &&
 
 				Zero(row.Line80) && Zero(row.Line3) && Zero(row.Line5a) && Zero(row.Line6) && Zero(row.Line8) &&
-				Zero(row.Line10) && Zero(row.Line12) && Zero(row.Line17) && Zero(row.Line21) &&
+				Zero(row.Line10) && Zero(row.Line12) && Zero(row.Line17) && Zero(row.Line21) && Zero(row.Line23) &&
 				Zero(row.Line22) && Zero(row.Line25) && Zero(row.Line27) && Zero(row.Line29) &&
 				Zero(row.Line41) && Zero(row.Line43) && Zero(row.Line51))
 			{
@@ -457,8 +457,8 @@ namespace ZenleRex.TaxEngine
 
 				// Line78 takes the larger of the two columns.
 				row.Line78_1 = row.L78 = row.Line77_1_1;
-				if (row.Line78_1 < row.Line77_1_2)
-					row.Line78_1 = row.L78 = row.Line77_1_2;
+				if (row.Line78_1 < row.L77_1_2)
+					row.Line78_1 = row.L78 = row.L77_1_2;
 
 				row.Line79 = row.Line78_1;
 			}
@@ -481,8 +481,8 @@ namespace ZenleRex.TaxEngine
 				}
 
 				row.Line78_2 = row.L78 = row.Line77_2_1;
-				if (row.Line78_2 < row.Line77_2_2)
-					row.Line78_2 = row.L78 = row.Line77_2_2;
+				if (row.Line78_2 < row.L77_1_2)
+					row.Line78_2 = row.L78 = row.L77_1_2;
 
 				row.Line79 = row.Line78_2;
 			}
