@@ -687,6 +687,7 @@ namespace ZenleRex.TaxEngine {
                     if (!r.IsL30Null() && r.L30.Length != 0) {
                         if (r.L30.Length < 18) {
                             r.L30_1 = r.L30;
+                            r.L30_2 = "";
                         } else {
                             r.L30_1 = r.L30.Substring(0, 18);
                             int spaceIndex = r.L30_1.LastIndexOf(" ");
@@ -708,6 +709,7 @@ namespace ZenleRex.TaxEngine {
                     if (!r.IsL41Null() && r.L41.Length != 0) {
                         if (r.L41.Length < 18) {
                             r.L41_1 = r.L41;
+                            r.L41_2 = "";
                         } else {
                             r.L41_1 = r.L41.Substring(0, 18);
                             int spaceIndex = r.L41_1.LastIndexOf(" ");
