@@ -134,7 +134,7 @@ namespace ZenleRex.TaxEngine
                        
                         // Amounts are written with two decimals, for example 1234.5 becomes
                         // "1234.50".
-                        formP.AE360 = string.Format("{0:0.00}",  tmpTP1029_AE1.L36);
+                        formP.AE360 = string.Format(CultureInfo.InvariantCulture, "{0:0.00}",  tmpTP1029_AE1.L36);
                         // XmlSerializer writes an optional value element only when its Specified
                         // flag is true, so each flag is set together with its value.
                         formP.AE360Specified = true;
