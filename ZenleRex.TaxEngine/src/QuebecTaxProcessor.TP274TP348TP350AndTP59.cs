@@ -214,6 +214,7 @@ namespace ZenleRex.TaxEngine
             {
                 T1M.Line20 = 0;
                 T1M.Line18 = 0;
+                TP_348.Line24 = 0;
                 return 0.0;
             }
 
@@ -278,7 +279,7 @@ namespace ZenleRex.TaxEngine
                 // This is a percentage: full weight for Line1_1 days and half weight for Line6_1
                 // days, capped at 100. For example, 365 days in Line1_1 gives 100, and 182 days in
                 // Line6_1 alone gives about 25.
-                TP_350.L2362 = DolMultiply(TP_350.Line1_1 / 365, 100) + DolMultiply(TP_350.Line6_1 / 365, 50);
+                TP_350.L2362 = DolMultiply(TP_350.Line1_1 / 365.0, 100) + DolMultiply(TP_350.Line6_1 / 365.0, 50);
                 if (TP_350.L2362 > 100)
                     TP_350.L2362 = 100;
                 // Each day counts for 11. For example, 200 days gives 2200. The second group,
