@@ -34,7 +34,7 @@ public partial class QuebecTaxProcessor : ProvincialTaxProcessor
         tp772Row.Line36 = Sub(tp772Row.Line20, tp772Row.Line35);
         tp772Row.Line40 = t2209Row.L21_1 + t2209Row.L21_2 + t2209Row.L21_3;
         tp772Row.Line43 = TP_D.Line292;
-        tp772Row.Line49 = tp772Row.Line41 + tp772Row.Line41 + tp772Row.Line42 + tp772Row.Line43 + tp772Row.Line44 + tp772Row.Line45;
+        tp772Row.Line49 = tp772Row.Line41 + tp772Row.Line42 + tp772Row.Line43 + tp772Row.Line44 + tp772Row.Line45;
         tp772Row.Line50 = Sub(tp772Row.Line40, tp772Row.Line49);
 
         // Line17 is the divisor, so a zero Line17 gives 0 instead of dividing.
