@@ -390,17 +390,13 @@ namespace ZenleRex.TaxEngine
                     {
                         nn++;
                     }
-                    if (Nzero(ac.Line52))
-                    {
-                        nn++;
-                    }
                     if (Nzero(ac.Line54))
                     {
                         nn++;
                     }
 
-                    // Line52 is counted above but has no element added below, so when it is
-                    // non-zero the last slot stays null.
+                    // Each line counted above gets one element added below, so every slot is
+                    // filled. Line52 has no element in Revenu Quebec's format and is not counted.
                     enfant.Montant_autre_personne_charge = new object[nn];
                     nn = 0;
                     if (Nzero(ac.Line40))
