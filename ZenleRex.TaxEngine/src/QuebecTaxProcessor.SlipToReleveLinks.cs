@@ -75,10 +75,9 @@ namespace ZenleRex.TaxEngine
                         // respectively.
                         engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineC1Column, index, (xRow.Line50 * weight / dividDeterm));
                         engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineC2Column, index, (xRow.Line32 * weight / dividOrdin));
-                        // J is built from the unprorated Line50 and Line32, so weight does not
-                        // apply to it, unlike I, C1 and C2.
-                        engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineJColumn, index, ((xRow.Line50 / dividDeterm * L166CreditPerc)
-                                                                                            + (xRow.Line32 / dividOrdin * L167CreditPerc)));
+                        // J is built from the prorated Line50 and Line32, like I, C1 and C2.
+                        engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineJColumn, index, ((xRow.Line50 * weight / dividDeterm * L166CreditPerc)
+                                                                                            + (xRow.Line32 * weight / dividOrdin * L167CreditPerc)));
                         // Box A is Line21 minus Line37, so it can be negative.
                         engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineAColumn, index, ((xRow.Line21 - xRow.Line37) * weight));
                         engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineHColumn, index, ((xRow.Line30 + xRow.Line30_1) * weight));
