@@ -22,12 +22,12 @@ namespace ZenleRex.TaxEngine
 
             int rlCount = dtRL1.Rows.Count;
             int t4Count = dtT4.Rows.Count;
-            // Walks T4 rows only up to the smaller of the two row counts. RLId is one-based, so a
-            // T4 with no linked RL-1 gives -1 and stops the loop for every later row too.
-            for (int i = 0; i < rlCount && i < t4Count; i++)
+            // Walks every T4 row. RLId is one-based, so a T4 with no linked RL-1 gives -1 and
+            // only that row is skipped.
+            for (int i = 0; i < t4Count; i++)
             {
                 int seq = engMgr.GetNumber(dtT4, "RLId", i) - 1;
-                if (seq == -1) break;
+                if (seq < 0 || seq >= rlCount) continue;
 
                 TaxDataRep.RL1Row RL1 = dtRL1.Rows[seq] as TaxDataRep.RL1Row;
                 TaxDataRep.T4Row T4 = dtT4.Rows[i] as TaxDataRep.T4Row;
@@ -391,14 +391,14 @@ namespace ZenleRex.TaxEngine
 
                 DataTable dtRL5 = _qcDataRep.RL5;
 
-                for (int i = 0; i < dtRL5.Rows.Count; i++)
+                for (int i = 0; i < engMgr.DataCache.UserT5007.Rows.Count; i++)
                 {
                     int z = i;
 
                     int t5007Seq = engMgr.GetSeq(engMgr.DataCache.UserT5007, i);
                     if (t5007Seq != -1)
                     {
-                        // The z < Count test is always true inside this loop. A T5007 box 10
+                        // A T5007 with no RL-5 at the same position always counts. Its box 10
                         // amount is skipped only when the RL-5 at the same position is marked
                         // unlinked.
                         if (z >= dtRL5.Rows.Count || !IsChecked(dtRL5, _qcDataRep.RL5.UnlnkColumn, z))
