@@ -137,12 +137,18 @@ public partial class QuebecTaxProcessor : ProvincialTaxProcessor
                                 Nzero(TP_R.Line31) || Nzero(TP_R.Line44);
             if (!clearLine450) userTaxResult.Line450 = 0;
 
-            var xml = GenXMLNetFileForMRQ(progress, forPrint, forRefile);
-            // The temporary overrides are restored after generation. If generation throws, they
-            // are not restored here. Only the finally block runs.
-            Netfile.L9903 = l9903bkp;
-            userNetIncome.Line214 = l214bkp;
-            userTaxResult.Line450 = bkpLine450;
+            XmlDocument xml;
+            try
+            {
+                xml = GenXMLNetFileForMRQ(progress, forPrint, forRefile);
+            }
+            finally
+            {
+                // The temporary overrides are restored after generation, even when it throws.
+                Netfile.L9903 = l9903bkp;
+                userNetIncome.Line214 = l214bkp;
+                userTaxResult.Line450 = bkpLine450;
+            }
 
             return xml;
         }
@@ -394,11 +400,11 @@ public partial class QuebecTaxProcessor : ProvincialTaxProcessor
             {
                 int dcn_int1 = 111111;
                 int num = 0;
+                ApplicationStorage.SetProperty("QC_DCN", Convert.ToString(dcn_int1));
                 // A missing counter starts at 111111 and is offset by the computer id times one
                 // million. With id "21" this returns 21111111.
                 if (int.TryParse(ComputerId + "000000", out num))
                     dcn_int1 += num;
-                ApplicationStorage.SetProperty("QC_DCN", Convert.ToString(dcn_int1));
                 return dcn_int1;
             }
             else
