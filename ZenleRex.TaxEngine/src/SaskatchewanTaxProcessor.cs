@@ -1143,7 +1143,7 @@ namespace ZenleRex.TaxEngine
                 // Excess reduction runs in a fixed order: L63603 is recomputed first, then L63602,
                 // and only when both are exhausted is L63601 set to Line10. Skipped during loading
                 // so stored values are kept as read.
-                double excess = pskt1279.L63601 - (pskt1279.L63602 + pskt1279.L63603);
+                double excess = pskt1279.Line10 - (pskt1279.L63601 + pskt1279.L63602);
                 if (excess >= 0.0)
                 {
                     pskt1279.L63603 = excess;
@@ -1151,7 +1151,7 @@ namespace ZenleRex.TaxEngine
                 else
                 {
                     pskt1279.L63603 = 0.0;
-                    excess = pskt1279.L63601 - pskt1279.L63602;
+                    excess = pskt1279.Line10 - pskt1279.L63601;
                     if (excess >= 0.0)
                     {
                         pskt1279.L63602 = excess;
@@ -1271,10 +1271,9 @@ namespace ZenleRex.TaxEngine
                 double amt = spUserTaxableIncome.Line260;
                 if (amt > P428.Line3_3)
                 {
-                    // Same back-calculation as S11TaxOnTaxableIncome, but split income is added
-                    // here and again on the next line, so above the threshold Line260TOSI counts
-                    // twice in Line6.
-                    amt = DolMultiply(SP428.Line39, (1.0 / 0.105)) + spUserTaxableIncome.Line260TOSI;
+                    // Same back-calculation as S11TaxOnTaxableIncome; split income is added once,
+                    // on the next line.
+                    amt = DolMultiply(SP428.Line39, (1.0 / 0.105));
                 }
                 row.Line6 = amt + spUserTaxableIncome.Line260TOSI;
                 row.Line7 = SP428.Line9;
