@@ -251,10 +251,12 @@ namespace ZenleRex.TaxEngine {
             if ((!row.IsNull("Line20") && Nzero(row.Line20))
                  || (!row.IsNull("Line20_1") && Nzero(row.Line20_1))
                  || (!row.IsNull("Line124")&& Nzero(row.Line124))
+                 || (!row.IsNull("Line41") && Nzero(row.Line41))
                  || (!row.IsNull("Line168") && Nzero(row.Line168)))
                 nRec++;
 
             if ((!row.IsNull("Line21") && Nzero(row.Line21)) 
+                || (!row.IsNull("Line43") && Nzero(row.Line43))
                 || (!row.IsNull("Line170") && Nzero(row.Line170)))
                 nRec++;
 
@@ -405,6 +407,8 @@ namespace ZenleRex.TaxEngine {
                 d += row.Line20;
             if (!row.IsLine124Null())
                 d += row.Line124;
+            if (!row.IsLine20_1Null())
+                d += row.Line20_1;
             if (!row.IsLine41Null())
                 d += row.Line41;
             if (this.Nzero(d) || (!row.IsLine168Null()  && this.Nzero(row.Line168)))
@@ -1324,6 +1328,11 @@ namespace ZenleRex.TaxEngine {
                     tSum20 += row.Line237;
                     haveRecord = true;
                     row.Line237Used = row.Line237;
+                    this.ProcessT2043();
+                }
+                else if (!row.IsNull("Line237Used") && Nzero(row.Line237Used))
+                {
+                    row.Line237Used = 0;
                     this.ProcessT2043();
                 }
 
