@@ -516,7 +516,7 @@ namespace ZenleRex.TaxEngine
                                         + this.tp1086_23_12row.Amt_7 + this.tp1086_23_12row.Amt_8;
             }
             //Chap 23.12 T2125 V-200-B
-            if (this.TP1086_23_12Arow != null)
+            if (this.TP1086_23_12Arow != null && this.tp1086_23_12row != null)
             {
               this.tp1086_23_12row.Amt_T += this.TP1086_23_12Arow.Amt_3 + this.TP1086_23_12Arow.Amt_4
                                           + this.TP1086_23_12Arow.Amt_5 + this.TP1086_23_12Arow.Amt_6 + this.TP1086_23_12Arow.Amt_7;
@@ -1354,7 +1354,7 @@ namespace ZenleRex.TaxEngine
 					DataColumn col = qcDataRep.KEY80.Columns[j];
 					if (col.DataType == typeof(double))
 						mgr.SetData(qcDataRep.KEY80, col.ColumnName, i, 0.0);
-					if (col.DataType == typeof(int))
+					else if (col.DataType == typeof(int))
 						mgr.SetData(qcDataRep.KEY80, col.ColumnName, i, 0);
 					else
 						mgr.SetData(qcDataRep.KEY80, col.ColumnName, i, "");
@@ -1457,7 +1457,7 @@ namespace ZenleRex.TaxEngine
 						{
 							if (col.DataType == typeof(double))
 								engMgr.SetData(this._qcDataRep.KEY80, col.ColumnName, idx, 0.0);
-							if (col.DataType == typeof(int))
+							else if (col.DataType == typeof(int))
 								engMgr.SetData(this._qcDataRep.KEY80, col.ColumnName, idx, 0);
 							else
 								engMgr.SetData(this._qcDataRep.KEY80, col.ColumnName, idx, "");
