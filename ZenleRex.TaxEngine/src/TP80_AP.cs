@@ -333,12 +333,10 @@ namespace ZenleRex.TaxEngine
                 this._initialized = true;
             }
 
-            // Totals are rebuilt in dependency order: income (L130), then home expenses, then
-            // L201, vehicle (L220) and CCA (L240), before L248 sums them.
+            // Totals are rebuilt in dependency order: income (L130), then L201, vehicle (L220)
+            // and CCA (L240), before L248 sums them. Home expenses follow line 256.
             this.row1.L111 = this.row1.L110_1 + this.row1.L110_2 + this.row1.L110_3;
             this.row1.L130 = this.row1.L111 + this.row1.L111_5 + this.row1.L126 + this.row1.L128;
-
-            HomeExpenses();
             
             this.row2.L201 = this.row2.L200_1 + this.row2.L200_2 + this.row2.L200_3 + this.row2.L200_4 + this.row2.L200_5 + this.row2.L200_6 + this.row2.L200_7 + this.row2.L200_8 + this.row2.L200_9;
 
@@ -349,6 +347,7 @@ namespace ZenleRex.TaxEngine
             this.row2.L248_1 = this.row1.L130 - this.row2.L248;
             this.row2.L250 = this.row2.L248_1 + this.row2.L248_2 + this.row2.L248_3 + this.row2.L248_4;
             this.row2.L256 = this.row2.L250;
+            HomeExpenses();
             this.row2.L250_12 = this.row2.L250_9 + this.row2.L250_10 + this.row2.L250_11;
             this.row2.L254 = this.row2.L250_13 + this.row2.L253 + this.row2.L253_1 + this.row2.L255;
             this.row2.L255_1 = this.row2.L254 - this.row2.L255;
@@ -429,7 +428,7 @@ namespace ZenleRex.TaxEngine
             this.row2.L306 = this.row2.L304 + this.row2.L305;
             this.row2.L316 = this.row2.L306;
             this.row2.L317_1 = this.row2.L314 + this.row2.L315 + this.row2.L316 + this.row2.L317;
-            this.row2.L318 = DolMultiply(this.row2.L317_1, this.row2.L301);
+            this.row2.L318 = DolMultiply(this.row2.L317_1, this.row2.L301 / 100.0);
             this.row2.L330 = this.row2.L318 + this.row2.L319;
             this.row2.L220 = this.row2.L330;
         }
@@ -572,7 +571,9 @@ namespace ZenleRex.TaxEngine
 
                 for (int i = 1; i < 10; i++)
                 {
-                    if (!expensesCodes.Contains(row2.L200C_1))
+                    // Only the code columns that the table holds (now L200C_1 alone) are checked.
+                    string codeCol = "L200C_" + i.ToString();
+                    if (row2.Table.Columns.Contains(codeCol) && !expensesCodes.Contains(row2[codeCol] as string))
                     {
                         messages.Add(TaxEngineNLS.ErrorMessage2(MSGID.QcTp80APExpCode, row.ToString(), i.ToString()));
                     }
