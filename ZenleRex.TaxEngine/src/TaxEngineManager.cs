@@ -956,6 +956,7 @@ namespace ZenleRex.TaxEngine
         public int NewRow(string tableName)
         {
             DataTable tb = this.FindTable(tableName);
+            bool storeDisp = this.disableNotification;
             this.disableNotification = true;
             DataRow row = tb.NewRow();
             int index = tb.Rows.Count;
@@ -977,7 +978,7 @@ namespace ZenleRex.TaxEngine
             row["Seq"] = index;
 
             tb.Rows.Add(row);
-            this.disableNotification = false;
+            this.disableNotification = storeDisp;
 
             return index;
         }
@@ -1352,6 +1353,25 @@ namespace ZenleRex.TaxEngine
                             spMgr.Close();
                             spMgr = null;
                         }
+                        else
+                        {
+                            // The spouse died last year, so this person is imported unlinked.
+                            spMgr.IsLinkedReturns = false;
+                            spMgr.Close();
+                            spMgr = null;
+                            mgr.IsLinkedReturns = false;
+
+                            mgr.RefreshTable("UserInfo");
+                            mgr.RefreshTable("UserIncome");
+
+                            if (mgr.ProvSymbol.Equals("QC"))
+                            {
+                                this.SetProvincialDb(new TaxQCDataRep(), user.SIN, true);
+                            }
+
+                            ImportLastyearData transferData = new ImportLastyearData(this);
+                            transferData.Transfer(mgr);
+                        }
                     }
                 }
                 else
@@ -1446,7 +1466,7 @@ namespace ZenleRex.TaxEngine
                 }
             }
 
-            this.SanityCheck(dbDriver);
+            this.SanityCheck(this.currentDataCache.RDBMSDataBase.DbDriver);
         }
 
         public void SaveCopy(DbDriverInterface dbDriver)
@@ -1457,11 +1477,16 @@ namespace ZenleRex.TaxEngine
                 tmpDBAccess.SIN = this._SIN;
                 tmpDBAccess.InitFromMemory(this);
                 tmpDBAccess.DbDriver = dbDriver;
-                tmpDBAccess.Save();
+                bool ok = tmpDBAccess.Save();
+                if (!ok)
+                {
+                    throw new Exception("Save failed");
+                }
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
