@@ -756,9 +756,9 @@ namespace ZenleRex.TaxEngine
                 num = num.Replace(")", "");
                 num = num.Replace("-", "");
                 num = num.Replace(" ", "");
-                // The cleaned number must parse as a 32-bit int or the method returns "". The
+                // The cleaned number must parse as a 64-bit int or the method returns "". The
                 // unparsed, cleaned string is what is returned.
-                int num2 = Convert.ToInt32(num);
+                long num2 = Convert.ToInt64(num);
                 return num;
             }
             catch (Exception exp)
@@ -1273,9 +1273,9 @@ namespace ZenleRex.TaxEngine
                 {
                     try
                     {
-                        // When the value is not a boxed int, the row's value is added to the
-                        // running maximum instead of being compared with it.
-                        result += Convert.ToInt32(dt.Rows[i][columnName]);
+                        // When the value is not a boxed int, the row's value is converted and
+                        // compared with the running maximum.
+                        result = Math.Max(result, Convert.ToInt32(dt.Rows[i][columnName]));
                     }
                     catch (Exception exp2)
                     {
