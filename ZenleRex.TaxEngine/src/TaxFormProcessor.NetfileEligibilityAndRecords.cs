@@ -852,7 +852,7 @@ namespace ZenleRex.TaxEngine
 
         protected static string ToDolCents(double dblVal)
         {
-            string val = Convert.ToString(dblVal);
+            string val = Convert.ToString(dblVal, System.Globalization.CultureInfo.InvariantCulture);
             if (val.IndexOf(".") == -1)
             {
                 val += "00";
