@@ -897,13 +897,13 @@ namespace ZenleRex.TaxEngine
 
 		/// <summary>
 		/// Sets the text of the direct child element under the root when it exists, and adds it
-		/// otherwise. The search uses the name without the prefix, so a name that starts with a
-		/// digit is added again each time it is called.
+		/// otherwise. The search uses the same prefixed name that is used when the element is
+		/// added.
 		/// </summary>
 		protected void AddNode(XmlDocument xdoc, string name, string value)
 		{
 			XmlElement root = xdoc.DocumentElement;
-			XmlNode node = root.SelectSingleNode("/" + root.Name + "/" + name);
+			XmlNode node = root.SelectSingleNode("/" + root.Name + "/" + ElemName(name));
 
 			if (node != null)
 			{
