@@ -606,9 +606,9 @@ namespace ZenleRex.TaxEngine
                                 }
                             }
                         }
-                        // Convert.ToInt32 throws on a null Line29. The catch then skips the rest
-                        // of this row's checks, including box 17 and box 45.
-                        int line29 = System.Convert.ToInt32(t4.Rows[i]["Line29"]);
+                        // A null Line29 is read as 0, so this row's box 17 and box 45 checks
+                        // still run.
+                        int line29 = t4.Rows[i].IsNull("Line29") ? 0 : System.Convert.ToInt32(t4.Rows[i]["Line29"]);
 
                         if (line29 == 11)
                         {
