@@ -329,7 +329,7 @@ namespace ZenleRex.TaxEngine
                         {	// dependant claims same sin number as the main person(or taxpayer)
                             sinError = true;
                         }
-                        else if (IsMaried && userInfo.SIN > 0 && dependSin == userInfo.SIN)
+                        else if (IsMaried && userInfo.SpouseSIN > 0 && dependSin == userInfo.SpouseSIN)
                         {	// dependant claims same sin number as the main person spouse
                             sinError = true;
                         }
