@@ -737,11 +737,11 @@ namespace ZenleRex.TaxEngine
                 int sfdCount = this.SFDBarCodeCount;
                 string strSFDCount = "00";
                 // SFDBarCodeCount already returns 0 for anything that is not 1 or 2, so this
-                // condition always holds. The raw SFDCount is then written, and a bankrupt return
-                // writes "00".
+                // condition always holds. That supplementary barcode count is then written, and a
+                // bankrupt return writes "00".
                 if (sfdCount <= 2 && !engMgr.IsBankrupt)
                 {
-                    sfdCount = this.SFDCount;
+                    sfdCount = this.SFDBarCodeCount;
                     strSFDCount = System.Convert.ToString(sfdCount);
                     strSFDCount = strSFDCount.PadLeft(2, '0');
                 }
