@@ -24,10 +24,11 @@ namespace ZenleRex.TaxEngine
             double outlayExpenses = 0;
             double result = 0;
 
-            // With no T5008 rows, only the proceeds and result are cleared; AC_8 and OE_8 keep
-            // their earlier values.
+            // With no T5008 rows, the proceeds, cost base, outlays and result are all cleared.
             if (engMgr.DataCache.T5008 == null || engMgr.DataCache.T5008.Rows == null || engMgr.DataCache.T5008.Rows.Count == 0)
             {
+                FS3_1.AC_8 = adjustedCostBase;
+                FS3_1.OE_8 = outlayExpenses;
                 FS3_1.Line131_8 = securityProceeds;
                 FS3_1.Line132_8 = result;
                 return;
@@ -191,8 +192,8 @@ namespace ZenleRex.TaxEngine
             for (int i = 1; i <= 8; i++)
             {
                 // Only slots 1 to 8 are recomputed as proceeds less cost base less outlays; slots
-                // 9 and 10 keep the totals already written from AttachS3 and AttachS3_2, so those
-                // two feed the grand totals as stored.
+                // 9 and 10 keep the totals already written from AttachS3 and from T1170
+                // (ProcessT1170), so those two feed the grand totals as stored.
                 fS3_1["Line132_" + i] = Convert.ToDouble(fS3_1["Line131_" + i])
                     - Convert.ToDouble(fS3_1["AC_" + i]) - Convert.ToDouble(fS3_1["OE_" + i]);
             }
