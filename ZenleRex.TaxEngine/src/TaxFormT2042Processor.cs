@@ -73,14 +73,15 @@ namespace ZenleRex.TaxEngine
 				if ( row5.Seq == row_id )
 					break;
 				}
-				// T1139F is searched by the same row_id as the T2042 pages. HandleFiscalYearChange
-				// uses this row without a null check.
+				// T1139F is searched by the same row_id as the T2042 pages. Unlike the page rows,
+				// T1139 is left null when no row matches, and HandleFiscalYearChange then skips the election.
 				foreach ( DataRow drow in engMgr.DataCache.T1139F.Rows )
 				{
 				T1139 = drow as TaxDataRep.T1139FRow;
 				
 				if ( T1139.Seq == row_id )
 					break;
+				T1139 = null;
 				}
 		
 			// -----------------------------------------
@@ -765,7 +766,7 @@ namespace ZenleRex.TaxEngine
 			// Short-period adjustment runs only for an "El1" election with two dates in yyyyMMdd
 			// form. The tax year is fixed at 2025. A bad date throws and is swallowed, so LineE
 			// and LineG are still computed from whatever T1139 already holds.
-			if ( startDate.Length == 8 && endDate.Length == 8 && !T1139.IsElectNull() && T1139.Elect.Equals("El1") )
+			if ( startDate.Length == 8 && endDate.Length == 8 && T1139 != null && !T1139.IsElectNull() && T1139.Elect.Equals("El1") )
 			{
 				// Line 2
 				try
@@ -1155,10 +1156,10 @@ if ( !row1.IsWbSt5Null() && row1.WbSt5.Length > 5 ) nWebs++;
 					drow = row3;
 				else 
 					drow = row4;
-				double val = ToDbl( drow[FarmNetTable[i,1]] );
+				double val = ToDbl_local( drow[FarmNetTable[i,1]] );
 				// The count pass must keep the same zero test as the fill pass below, or the lines
-				// array will be too short or too long. The fill pass rounds the value first, so an
-				// amount such as 0.6 is counted here (truncated to 0) but rounds to 1 below.
+				// array will be too short or too long. Both passes read the cell through ToDbl_local,
+				// which rounds the value first, so an amount such as 0.6 counts as 1 in both.
 				// ToDbl_local reads the cell by direct cast.
 				if ( (int)val != 0 )	// rounding error fixed
 					nLines++; 
