@@ -438,11 +438,9 @@ namespace ZenleRex.TaxEngine {
 			row1.LF2 = 0;
 			row1.LF = row1.L8000P = 0;
 
-			// Second-group business slots get no slip income and no CCA amount on line 9936. The
-			// method returns before the gross-income lines are recomputed.
+			// Second-group business slots get no slip income.
 			if (row >= BUSINESS_TWO) {
-				row1.L9936 = 0;
-				return;
+				row1.OInc1 = 0;
 			}
 			// Only the first slot of a group pulls slip income. For commission that is T4A line
 			// 20; for business it is T4A line 48 plus the T3 and line 105 amounts.
