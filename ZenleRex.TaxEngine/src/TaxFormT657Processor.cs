@@ -211,7 +211,7 @@ namespace ZenleRex.TaxEngine
                 rowP2.Line70 = rowP2.Line69 * 0.5;
                 rowP2.Line71 = LESSER(rowP2.Line68, rowP2.Line70);
                 rowP2.Line72 = rowP2.Line67;
-                rowP2.Line72 = rowP2.Line70 + rowP2.Line71;
+                rowP2.Line72 = rowP2.Line71 + rowP2.Line67;
                 rowP2.Line72A = LESSER(rowP2.Line69, rowP2.Line72);
                 planNo = rowP2.Line72A;
                 rowP2.Line72K = LESSER(LESSER(rowP1.Line18_1, rowP1.Line31), rowP2.Line72A);
@@ -223,7 +223,7 @@ namespace ZenleRex.TaxEngine
             if (!rowP1.IsQ5Null() && rowP1.Q5.StartsWith("Y"))
             {
                 rowP2.Line74 = planNo;
-                rowP2.Line74C = Sub(rowP2.Line73, rowP2.Line74);
+                rowP2.Line74C = Sub(rowP2.Line82, rowP2.Line74);
                 rowP2.Line74D = rowP3.L19;
                 rowP2.Line75 = Sub(rowP2.Line74C, rowP2.Line74D);
 
@@ -271,7 +271,7 @@ namespace ZenleRex.TaxEngine
                 rowP2_1.Line94 = rowP2_1.Line94_1 * 0.5;
                 rowP2_1.Line95 = rowP2_1.Line93;
                 if (rowP2_1.Line95 > rowP2_1.Line94) rowP2_1.Line95 = rowP2_1.Line94;
-                rowP2_1.Line96 = rowP2_1.Line90;
+                rowP2_1.Line96 = rowP2_1.Line92;
                 rowP2_1.Line97 = rowP2_1.Line95 + rowP2_1.Line96;
                 rowP2_1.Line98 = rowP2_1.Line97;
                 if (rowP2_1.Line98 > rowP2_1.Line94) rowP2_1.Line98 = rowP2_1.Line94;
@@ -308,9 +308,7 @@ namespace ZenleRex.TaxEngine
             rowP2_1.Line108 = 500000.0;
             if (!rowP1.IsQ9Null() && rowP1.Q9.StartsWith("Y"))
             {
-                // Here the prior amount comes straight from Line107 and not from planNo. With Q8
-                // answered "no", Line107 was zeroed, so this block starts from 0.
-                rowP2_1.Line109 = rowP2_1.Line107;
+                rowP2_1.Line109 = planNo;
                 rowP2_1.Line109C = Sub(rowP2_1.Line108, rowP2_1.Line109);
                 rowP2_1.Line109D = row2017.Line19;
                 rowP2_1.Line110 = Sub(rowP2_1.Line109C, rowP2_1.Line109D);
@@ -340,7 +338,7 @@ namespace ZenleRex.TaxEngine
                 if (rowP2_1.Line121_1 < 0) rowP2_1.Line121_1 = 0;
                 rowP2.Line113_1 = rowP2_1.Line121_1 * 0.5;
                 rowP2_1.Line121_2 = LESSER(rowP2_1.Line118, rowP2.Line113_1);
-                rowP2_1.Line122 = rowP2_1.Line118;
+                rowP2_1.Line122 = rowP2_1.Line117;
                 rowP2_1.Line123 = rowP2_1.Line121_2 + rowP2_1.Line122;
                 rowP2_1.Line124 = LESSER(LESSER(rowP1.Line18_1, rowP1.Line31), rowP2_1.Line123);
                 planNo = rowP2_1.Line123;
@@ -353,8 +351,7 @@ namespace ZenleRex.TaxEngine
             rowP2_1.Line125 = 500000.0;
             if (!rowP1.IsQ11Null() && rowP1.Q11.StartsWith("Y"))
             {
-                // Starts from Line123 in the same way, which is 0 when Q10 was answered "no".
-                rowP2_1.Line126 = rowP2_1.Line123;
+                rowP2_1.Line126 = planNo;
                 rowP2_1.Line126C = Sub(rowP2_1.Line125, rowP2_1.Line126);
                 rowP2_1.Line126D = row2017.Line19;
                 rowP2_1.Line127 = Sub(rowP2_1.Line126C, rowP2_1.Line126D);
@@ -385,7 +382,7 @@ namespace ZenleRex.TaxEngine
                 rowP2_1.Line136 = rowP2_1.Line136_1 * 0.5;
                 rowP2.Line132_1 = rowP2.Line132 * 0.5;
                 rowP2_1.Line136_2 = rowP2_1.Line136 + rowP2.Line132_1;
-                rowP2_1.Line137 = LESSER(rowP2_1.Line135, rowP2.Line132_1);
+                rowP2_1.Line137 = LESSER(rowP2_1.Line135, rowP2_1.Line136_2);
                 rowP2_1.Line138 = rowP2_1.Line134;
                 rowP2_1.Line139 = rowP2_1.Line137 + rowP2_1.Line138;
                 planNo = rowP2_1.Line139;
@@ -403,8 +400,7 @@ namespace ZenleRex.TaxEngine
             rowP2_1.Line140 = 500000.0;
             if (!rowP1.IsQ13Null() && rowP1.Q13.StartsWith("Y"))
             {
-                // Starts from Line139, which is 0 when Q12 was answered "no".
-                rowP2_1.Line141 = rowP2_1.Line139;
+                rowP2_1.Line141 = planNo;
                 rowP2_1.Line141C = Sub(rowP2_1.Line140, rowP2_1.Line141);
                 rowP2_1.Line141D = row2017.Line19;
                 rowP2_1.Line142 = Sub(rowP2_1.Line141C, rowP2_1.Line141D);
@@ -448,8 +444,7 @@ namespace ZenleRex.TaxEngine
             rowP2_1.Line155 = 500000.0;
             if (!rowP1.IsQ15Null() && rowP1.Q15.StartsWith("Y"))
             {
-                // Starts from Line154, which is 0 when Q14 was answered "no".
-                rowP2_1.Line156 = rowP2_1.Line154;
+                rowP2_1.Line156 = planNo;
                 rowP2_1.Line156C = Sub(rowP2_1.Line155, rowP2_1.Line156);
                 rowP2_1.Line156D = row2017.Line19;
                 rowP2_1.Line157 = Sub(rowP2_1.Line156C, rowP2_1.Line156D);
@@ -495,8 +490,7 @@ namespace ZenleRex.TaxEngine
             rowP2_1.Line175 = 500000.0;
             if (!rowP1.IsQ17Null() && rowP1.Q17.StartsWith("Y"))
             {
-                // Starts from Line174, which is 0 when Q16 was answered "no".
-                rowP2_1.Line176 = rowP2_1.Line174;
+                rowP2_1.Line176 = planNo;
                 rowP2_1.Line176C = Sub(rowP2_1.Line175, rowP2_1.Line176);
                 rowP2_1.Line176D = row2017.Line19;
                 rowP2_1.Line177 = Sub(rowP2_1.Line176C, rowP2_1.Line176D);
@@ -514,7 +508,7 @@ namespace ZenleRex.TaxEngine
 
                 rowP2_1.Line184M = LESSER(LESSER(rowP1.Line18_1, rowP1.Line31), rowP2_1.Line184);
             }
-            else rowP2_1.Line184 = rowP2_1.Line183 = rowP2_1.Line182 = rowP2_1.Line181 = rowP2_1.Line180 =
+            else rowP2_1.Line184M = rowP2_1.Line184 = rowP2_1.Line183 = rowP2_1.Line182 = rowP2_1.Line181 = rowP2_1.Line180 =
                 rowP2_1.Line178 = rowP2_1.Line177 = rowP2_1.Line176D = rowP2_1.Line176C = rowP2_1.Line176 = 0;
 
             rowP2.Line73 = 508418.0;
@@ -530,7 +524,7 @@ namespace ZenleRex.TaxEngine
 
                 rowP2.Line80 = rowP2.Line76 + rowP2.Line79;
                 rowP2.Line81 = LESSER(rowP2.Line75, rowP2.Line80);
-                rowP2.Line81L = rowP2.Line75;
+                rowP2.Line81L = rowP2.Line74;
                 rowP2.Line81M = rowP2.Line81 + rowP2.Line81L;
                 planNo = rowP2.Line81M;
 
@@ -544,9 +538,8 @@ namespace ZenleRex.TaxEngine
             rowP2.Line82 = 500000.0;
             if (!rowP1.IsQ19Null() && rowP1.Q19.StartsWith("Y"))
             {
-                // Starts from Line81M, which is 0 when Q18 was answered "no". This is a plain
-                // subtraction rather than Sub.
-                rowP2.Line83 = rowP2.Line81M;
+                // This is a plain subtraction rather than Sub.
+                rowP2.Line83 = planNo;
                 rowP2.Line83C = rowP2.Line82 - rowP2.Line83;
                 rowP2.Line83D = rowP3.L19;
                 rowP2.Line84 = Sub(rowP2.Line83C, rowP2.Line83D);
@@ -560,7 +553,7 @@ namespace ZenleRex.TaxEngine
                 // are answered "yes" only this result is kept.
                 rowP2.Line81N = LESSER(LESSER(rowP1.Line18_1, rowP1.Line31), rowP2.Line90L);
             }
-            else rowP2.Line81N = rowP2.Line90L = rowP2.Line90 = rowP2.Line89J = rowP2.Line89 = rowP2.Line84 = rowP2.Line83D = rowP2.Line83C =
+            else rowP2.Line90L = rowP2.Line90 = rowP2.Line89J = rowP2.Line89 = rowP2.Line84 = rowP2.Line83D = rowP2.Line83C =
                 rowP2.Line83 = 0;
 
             // The final block always runs, with no yes/no gate. It works out the current-year
