@@ -625,7 +625,7 @@ namespace ZenleRex.TaxEngine
 
                     {
                         // T776-1 amounts can't be larger than Line 9365
-                        if (totl > this.row1.L9365)
+                        if (toDbl(row_1, "totl_A" + i.ToString()) > this.row1.L9365)
                         {
                             row_1["totl_A" + i.ToString()] = 0.0;
                         }
@@ -678,7 +678,7 @@ namespace ZenleRex.TaxEngine
 
                     {
                         // T776-1 amounts can't be larger than the total CCA
-                        if (totlB > row2.A9T)
+                        if (toDbl(row_1, "totl_B" + i.ToString()) > row2.A9T)
                         {
                             row_1["totl_B" + i.ToString()] = 0.0;
                         }
