@@ -47,7 +47,7 @@ namespace ZenleRex.TaxEngine
             if (DblEqual(t4eTaxcode, 30) && Nzero(t4eE) && l236 - userIncome.Line117 - userIncome.Line125 + userNetIncome.Line213 + userNetIncome.Line232_9 > line235Max)
             {
                 workRow.Line235_1_1 = Sub(t4eE, GetMultiValue(Data.UserT4E, Data.UserT4E.Line30Column));
-                workRow.Line235_1_2 = Sub(l236, line235Max);
+                workRow.Line235_1_2 = Sub(l236 + userNetIncome.Line213 + userNetIncome.Line232_9, line235Max);
                 workRow.Line235_1_2 = Sub(workRow.Line235_1_2, userIncome.Line117);
                 workRow.Line235_1_2 = Sub(workRow.Line235_1_2, userIncome.Line125);
                 // 235_1_3 starts as the benefits and is then capped at the excess income.
@@ -454,6 +454,7 @@ namespace ZenleRex.TaxEngine
             engMgr.SetData("FS5", fs5line + "IF" + idx, 0, engMgr.GetData(engMgr.DataCache.Dependant, "infdesc", t778Row));
 
             var str = engMgr.GetData(engMgr.DataCache.Dependant, "addr", t778Row).ToString();
+            engMgr.SetData(Data.FS5, fs5line + "AD2" + idx, 0, "");
             if (str.Length > 25)
             {
                 // Addresses longer than 25 characters are split at the first space from position
@@ -499,7 +500,7 @@ namespace ZenleRex.TaxEngine
                     engMgr.SetData(Data.FS5List, Data.FS5List.L307AD1Column, fsidx, str.Substring(0, 25));
             }
             else
-                engMgr.SetData(Data.FS5List, Data.FS5List.L307AD2Column, fsidx, str);
+                engMgr.SetData(Data.FS5List, Data.FS5List.L307AD1Column, fsidx, str);
         }
 
         protected virtual bool CanClainEligibleDependant
