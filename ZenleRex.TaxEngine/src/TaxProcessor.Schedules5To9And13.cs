@@ -282,12 +282,13 @@ namespace ZenleRex.TaxEngine
                                     fs5ListRow.L307RL = dpRow.IsrelatNull() ? "0" : dpRow.relat;
                                     fs5ListRow.L307year = (dob.Length > 4) ? dob.Substring(0, 4) : "";
                                     string addrs = dpRow.IsaddrNull() ? "0" : dpRow.addr;
+                                    fs5ListRow.L307AD2 = "";
                                     if (addrs.Length > 25)
                                     {
                                         // Long addresses are split at the first space found from
                                         // character 20 onward; the space begins the second line.
                                         // With no such space the whole address goes in line 1 and
-                                        // line 2 is left unchanged.
+                                        // line 2 stays empty.
                                         int space = addrs.IndexOf(" ", 20, addrs.Length - 20);
                                         if (space < 0) fs5ListRow.L307AD1 = addrs;
                                         else
