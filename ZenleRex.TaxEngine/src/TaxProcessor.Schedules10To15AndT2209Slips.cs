@@ -434,13 +434,13 @@ namespace ZenleRex.TaxEngine
                 }
             }
 
-            // An entry date other than 0101 always disallows the claim, overriding the age test
-            // above.
+            // An entry date other than 0101 always disallows the claim; a 0101 date keeps the
+            // result of the age test above.
             if (!userInfo.IsEntryDateNull() && userInfo.EntryDate.Length >= 4)
             {
                 int m1 = Convert.ToInt32(userInfo.EntryDate.Substring(0, 2));
                 int d1 = Convert.ToInt32(userInfo.EntryDate.Substring(2, 2));
-                chPossible = (m1 == 1 && d1 == 1);
+                chPossible = chPossible && (m1 == 1 && d1 == 1);
             }
 
             foreach (TaxDataRep.FS12AttRow a in engMgr.DataCache.FS12Att.Rows)
