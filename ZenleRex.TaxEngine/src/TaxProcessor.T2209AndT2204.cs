@@ -270,6 +270,7 @@ namespace ZenleRex.TaxEngine
                 row.Line5_1 = row.Line5_2;
             }
             row.Line5 = 0.0;
+            row.L5_1 = row.L5_2 = row.L5_3 = 0.0;
             if (row.Line5_2 > 0.0)
             {
                 row.L5_1 = row.L51_1 / row.Line5_2 * row.Line5_3;
