@@ -107,9 +107,9 @@ namespace ZenleRex.TaxEngine
                 }
             }
 
-            // Line235 is already in user_income, so LineD21_1 counts it twice; for example 40000
-            // (236) + 0 + 2000 (235) gives 42000, then D21_1 = 44000.
-            UserT778.LineD21_1 = user_income + userNetIncome.Line235;
+            // Line235 is already in user_income; for example 40000 (236) + 0 + 2000 (235) gives
+            // 42000, and D21_1 = 42000.
+            UserT778.LineD21_1 = user_income;
             bool ClaimingOnC = IsChecked(UserT778, "Ca") || IsChecked(UserT778, "Cb") ||
                                IsChecked(UserT778, "Cc") || IsChecked(UserT778, "Cd") ||
                                IsChecked(UserT778, "Ce") || IsChecked(UserT778, "Cf");
