@@ -917,7 +917,7 @@ namespace ZenleRex.TaxEngine
                             // change, but only while either line totals above zero.
                             if (colName.Equals(Columns.Line24) ||
                                 colName.Equals(Columns.Line26_1) ||
-                                ((colName.Equals("ALL") || colName.Equals(Columns.Perc))
+                                ((colName.Equals("ALL", StringComparison.OrdinalIgnoreCase) || colName.Equals(Columns.Perc))
                                 && (GetMultiValue(engMgr.DataCache.UserT3, Columns.Line24) > 0
                                   || GetMultiValue(engMgr.DataCache.UserT3, Columns.Line26_1) > 0)))
                             {
@@ -994,7 +994,7 @@ namespace ZenleRex.TaxEngine
                             if (rc383.Line9 > rc383.L5882)
                             {
                                 if (rc383.L5883 > rc383.L5882)
-                                    rc383.L5883 = Sub(rc383.L5882, rc383.L5883);
+                                    rc383.L5883 = rc383.L5882;
                                 rc383.L5897 = Sub(rc383.L5882, rc383.L5883);
                                 rc383.Line9 = rc383.L5883 + rc383.L5897;
                             }
