@@ -860,7 +860,7 @@ namespace ZenleRex.TaxEngine
 
             foreach (TaxDataRep.T4Row t4Row in emptyRelatedRowsInT4)
             {
-                // Only the main lines are zeroed; BB, B2, L9 and L10 keep their old values.
+                // Every line copied from the T4 is zeroed, including BB, B2, L9 and L10.
                 int rl1RowNum = t4Row.RLId - 1;
 
                 //Set line value(s)
@@ -873,6 +873,10 @@ namespace ZenleRex.TaxEngine
                 engMgr.SetData(rl1, rl1.LineMColumn, rl1RowNum, 0d);
                 engMgr.SetData(rl1, rl1.LineNColumn, rl1RowNum, 0d);
                 engMgr.SetData(rl1, rl1.LineHColumn, rl1RowNum, 0d);
+                engMgr.SetData(rl1, rl1.LineBBColumn, rl1RowNum, 0d);
+                engMgr.SetData(rl1, rl1.LineB2Column, rl1RowNum, 0d);
+                engMgr.SetData(rl1, rl1.LineL9Column, rl1RowNum, 0d);
+                engMgr.SetData(rl1, rl1.LineL10Column, rl1RowNum, 0d);
             }
         }
         #endregion
