@@ -328,7 +328,7 @@ namespace ZenleRex.TaxEngine
 
             row.Line1_31 = TaxFormProcessor.LESSER(row.Line1_2, row.Line1_27);
 
-            // Unlike the CPP branch, this else branch leaves lines 1_32 to 1_35 as they are.
+            // As in the CPP branch, this else branch clears lines 1_32 to 1_35.
             if ( row.Line1_3 > row.LineG )
             {
                 row.Line1_32 = row.Line1_31;
@@ -342,6 +342,8 @@ namespace ZenleRex.TaxEngine
             }
             else
             {
+                row.Line1_35 = row.Line1_33 = row.Line1_34 = 0.0;
+                row.Line1_32 = 0.0;
                 row.Line1_36 = row.Line1_31;
             }
 
@@ -587,9 +589,9 @@ namespace ZenleRex.TaxEngine
                         row2.Line3_19 = row.Line1_57;
                         row2.Line3_20 = row2.Line3_18 - row2.Line3_19;
                         row2.Line3_21 = row2.Line3_17 + row2.Line3_20;
-                        // The amount is kept, sign-flipped, only when box 16A is negative.
+                        // The amount is kept, sign-flipped, only when it is negative.
                         // Otherwise it is zero.
-                        row2.Line3_21 = TaxFormProcessor.NEGATIVE(row.Line1_62) ? -row2.Line3_21 : 0.0;
+                        row2.Line3_21 = TaxFormProcessor.NEGATIVE(row2.Line3_21) ? -row2.Line3_21 : 0.0;
 
                         // The ratio is taken only when strictly between 0 and 1 and truncated to
                         // five decimals. For example, 150 over 600 gives 0.25.
@@ -620,7 +622,7 @@ namespace ZenleRex.TaxEngine
                     if ( TaxFormProcessor.POSITIVE(row.Line1_61) )
                     {
                         row2.Line3_29 = row.Line1_61;
-                        row2.Line3_30 = row.Line1_12;
+                        row2.Line3_30 = row2.Line3_12;
                         row2.Line3_31 = row2.Line3_29 - row2.Line3_30;
                     }
                     else
@@ -669,7 +671,7 @@ namespace ZenleRex.TaxEngine
                     if ( TaxFormProcessor.POSITIVE(row.Line1_68) )
                     {
                         row2.Line3_49 = row.Line1_68;
-                        row2.Line3_50 = row.Line1_50;
+                        row2.Line3_50 = row2.Line3_46;
                         row2.Line3_51 = row2.Line3_49 - row2.Line3_50;
                     }
                     else
@@ -726,6 +728,7 @@ namespace ZenleRex.TaxEngine
                     }
                     else
                     {
+                        row2.Line3_63 = row2.Line3_64 = row2.Line3_65 = 0.0;
                         row2.Line3_66 = row2.Line3_67 = row2.Line3_68 = 0.0;
                         row2.Line3_69 = 0.0;
                     }
