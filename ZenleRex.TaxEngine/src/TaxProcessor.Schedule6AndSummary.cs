@@ -1110,14 +1110,15 @@ public abstract partial class TaxProcessor : T5013ProcessorBase
         }
 
         /// <summary>
-        /// Zeroes the computed GST chart lines so that an ineligible return shows no credit. Each
-        /// helper returns quietly when its row is missing.
+        /// Zeroes the computed GST chart lines and the summary's GST credit so that an ineligible
+        /// return shows no credit. Each helper returns quietly when its row is missing.
         /// </summary>
         void ClearGSTClaim()
         {
             ClearGSTClaim1();
             ClearGSTClaim2();
             ClearGSTClaim3();
+            SetValue("Summery", "LGST", 0);
         }
 
         void ClearGSTClaim1()
@@ -1165,7 +1166,7 @@ public abstract partial class TaxProcessor : T5013ProcessorBase
 
         void ClearGSTClaim3()
         {
-            TaxDataRep.GSTC1Row row = (TaxDataRep.GSTC1Row)engMgr.DataCache.GSTC1.Rows[rowId];
+            TaxDataRep.GSTC3Row row = (TaxDataRep.GSTC3Row)engMgr.DataCache.GSTC3.Rows[rowId];
 
             if (row == null)
             {
@@ -1179,8 +1180,8 @@ public abstract partial class TaxProcessor : T5013ProcessorBase
             row.Line8 = 0;
             row.Line9 = 0;
             row.Line11 = 0;
-            row.Line12 = 0;
             row.Line13 = 0;
+            row.Line14 = 0;
         }
     }
 }
