@@ -783,7 +783,7 @@ namespace ZenleRex.TaxEngine
             double maxTaxAmount = remainingCreditAmount;
 
             if (maxTaxAmount > row.L6806) maxTaxAmount = row.L6806;
-            double maxQuotaIncome = Sub(totalIncomeWithoutSplit, maxTaxAmount);
+            double maxQuotaIncome = totalIncomeWithoutSplit + maxTaxAmount;
 
             double maxPensionAmount = Sub(row.Line13, maxQuotaIncome);
             double lowIncomeAmount = row.L6807;
