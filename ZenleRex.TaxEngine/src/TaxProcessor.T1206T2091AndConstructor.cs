@@ -514,7 +514,7 @@ namespace ZenleRex.TaxEngine
             InitMarriedStatus();
 
             // Only when linked are the spouse row references refreshed. The unlinked branch clears
-            // IsLinked and the manager but leaves those row fields as they were.
+            // IsLinked, the manager and those row fields.
             if (engMgr.SpouseReturnId != -1)
             {
                 IsLinked = true;
@@ -532,6 +532,14 @@ namespace ZenleRex.TaxEngine
             {
                 IsLinked = false;
                 _spouseEngMgr = null;
+                spUserFederalTax = null;
+                SP428 = null;
+                SPPWS = null;
+                SP479 = null;
+                SPuserInfo = null;
+                SPuserNetIncome = null;
+                spUserTaxableIncome = null;
+                SPuserIncome = null;
             }      
         }
 
@@ -624,6 +632,9 @@ namespace ZenleRex.TaxEngine
             TaxApplication.ProcessEndLoading -= endLoadingHandler;
             engMgr.ProcessTableRefresh -= tableRefreshEventHandler;
             engMgr.ProcessBeforeSave -= processBeforeSaveHandler;
+            engMgr.StartRefreshReturn -= startRefreshReturnEventHandler;
+            engMgr.EndRefreshReturn -= endRefreshReturnEventHandler;
+            engMgr.ProcessLinkChanged -= engMgr_ProcessLinkChanged;
             isActive = false;
         }
 
