@@ -118,7 +118,7 @@ namespace ZenleRex.TaxEngine
                     t4Limits += GetMultiValue(engMgr.DataCache.UserT4E, engMgr.DataCache.UserT4E.Line22Column);
                     t4Limits += GetMultiValue(engMgr.DataCache.UserT4E, engMgr.DataCache.UserT4E.Line24Column);
                     t4Limits += GetMultiValue(engMgr.DataCache.UserT4RIF, engMgr.DataCache.UserT4RIF.Line28Column);
-                    t4Limits += GetMultiValue(engMgr.DataCache.UserT4AP, engMgr.DataCache.UserT4A.Line22Column);
+                    t4Limits += GetMultiValue(engMgr.DataCache.UserT4AP, engMgr.DataCache.UserT4AP.Line22Column);
                     t4Limits += GetMultiValue(engMgr.DataCache.T5013, engMgr.DataCache.T5013.Line80Column);
                     if (!FS.IsLSplitNull() && IsChecked(FS.LSplit))
                     {
