@@ -294,7 +294,7 @@ namespace ZenleRex.TaxEngine
                 // The self-employment earnings used, Line4_21, are limited to the room left after
                 // the employment earnings already converted by CPPQCMultiplier.
                 f.Line4_21 = LESSER(f.Line4_3, f.Line4_20);
-                if (f.Line2_1 < f.Line4_27)
+                if (f.Line2_1 < f.Line4_17)
                 {
                     f.Line4_22 = f.Line4_17;
                     f.Line4_23 = f.Line2_1;
@@ -304,7 +304,7 @@ namespace ZenleRex.TaxEngine
                     else
                     {
                         f.Line4_25 = f.Line4_3;
-                        f.Line4_26 = f.Line4_18; f.Line4_27 = Sub(f.Line4_25, f.Line4_26); f.Line4_28 = Sub(f.Line4_21, f.Line4_28);
+                        f.Line4_26 = f.Line4_18; f.Line4_27 = Sub(f.Line4_25, f.Line4_26); f.Line4_28 = Sub(f.Line4_24, f.Line4_27);
                     }
                 }
                 else
