@@ -224,10 +224,10 @@ namespace ZenleRex.TaxEngine
             {
 
                 TaxEngineMessageCollection baseErrors = base.NetfileErrors;
-                // The && binds tighter than ||, so an empty Tlicho answer raises this error
-                // whatever the First Nation id is.
-                if (GetString(userInfo, "FirstNationId").Length == 5 && GetString("UserInfo", "Tlicho").Equals("No") ||
-                    GetString("UserInfo", "Tlicho").Length == 0)
+                // A five-character First Nation id with a Tlicho answer of "No" or no answer at
+                // all raises this error.
+                if (GetString(userInfo, "FirstNationId").Length == 5 && (GetString("UserInfo", "Tlicho").Equals("No") ||
+                    GetString("UserInfo", "Tlicho").Length == 0))
                 {
                     baseErrors.Add(TaxEngineNLS.ErrorMessage(MSGID.YukonFirstNationError));
                 }
@@ -378,9 +378,8 @@ namespace ZenleRex.TaxEngine
             rowP479.Line1 = DolMultiply(rowP479.Line2, 0.064);
 
 
-            // ProcessYT432 reads P428.Line67, and P428.Line68 reads P479.Line45. Because
-            // ProcessP428 calls this only after Line67 is set, Line68 in that same pass uses
-            // Line45 from the previous pass.
+            // ProcessYT432 reads P428.Line67, and P428.Line68 reads P479.Line45, so ProcessP428
+            // also runs it once Line67 is set and before Line68 is taken.
             ProcessYT432();
 
             TaxDataRep.YT1232Row rowYT1232 = engMgr.DataCache.YT1232.Rows[rowId] as TaxDataRep.YT1232Row;
@@ -676,6 +675,7 @@ namespace ZenleRex.TaxEngine
 
             rowP428.Line63_1 = Sub(rowP428.Line62_1, rowP428.Line63);
             rowP428.Line67 = Sub(rowP428.Line58, rowP428.Line63);
+            ProcessYT432();
             rowP428.Line68 = P479.Line45;
             rowP428.Line69 = Sub(rowP428.Line67, rowP428.Line68);
             rowP428.Line59 = PWS.Line20;
