@@ -37,7 +37,7 @@ namespace ZenleRex.TaxEngine2024
 
             try
             {
-                return (double) dt.Rows[0][dcl.Ordinal];
+                return Convert.ToDouble(dt.Rows[0][dcl.Ordinal]);
             }
             catch (Exception)
             {
@@ -54,16 +54,16 @@ namespace ZenleRex.TaxEngine2024
                 // A row of -1 means take the first row; row 0 on a one-row table also returns it
                 // without checking Seq.
                 if ((row == -1 && dt.Rows.Count > 0) || (row == 0 && dt.Rows.Count == 1))
-                    return (double) dt.Rows[0][dcl.Ordinal];
+                    return Convert.ToDouble(dt.Rows[0][dcl.Ordinal]);
 
                 // Reading Rows[row] first is a fast path for tables whose Seq matches row
                 // position; a mismatch or an out-of-range row falls through to the full scan.
                 if (row < dt.Rows.Count && row == (int) dt.Rows[row]["Seq"])
-                    return (double) dt.Rows[row][dcl.Ordinal];
+                    return Convert.ToDouble(dt.Rows[row][dcl.Ordinal]);
 
                 foreach (DataRow dr in dt.Rows)
                 {
-                    if (row == (int) dr["Seq"]) return (double) dr[dcl.Ordinal];
+                    if (row == (int) dr["Seq"]) return Convert.ToDouble(dr[dcl.Ordinal]);
                 }
 
                 return 0;
@@ -96,8 +96,8 @@ namespace ZenleRex.TaxEngine2024
                 if (dt.Rows[0].IsNull(dcl.Ordinal))
                     return 0;
 
-                // The unbox cast needs the cell to hold an int exactly; a long or decimal gives 0.
-                return (int) dt.Rows[0][dcl.Ordinal];
+                // Convert takes any numeric cell, so a long or decimal is read as its value.
+                return Convert.ToInt32(dt.Rows[0][dcl.Ordinal]);
             }
             catch (Exception)
             {
