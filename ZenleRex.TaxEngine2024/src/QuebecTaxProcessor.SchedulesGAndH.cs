@@ -133,20 +133,20 @@ namespace ZenleRex.TaxEngine2024
             TP_G.GC02 = 0;
             TP_G.GC03 = 0;
             TP_G.GC04 = 0;
-            // The split into GC01–GC04 happens only when US3.Line110 is nonzero. Otherwise all
+            // The split into GC01–GC04 happens only when FS3.Line110 is nonzero. Otherwise all
             // four stay at the 0 set just above. The Line110Pv checkbox sends each person's
             // amounts to the GC03/GC04 pair instead of the GC01/GC02 pair.
-            if (Nzero(US3.Line110))
+            if (Nzero(FS3.Line110))
             {
-                if (!IsChecked(US3, "Line110Pv_1"))
+                if (!IsChecked(FS3, "Line110Pv_1"))
                 {
-                    TP_G.GC01 = US3.Line109_1;
-                    TP_G.GC02 = US3.Line110_1;
+                    TP_G.GC01 = FS3.Line109_1;
+                    TP_G.GC02 = FS3.Line110_1;
                 }
-                else if (IsChecked(US3, "Line110Pv_1"))
+                else if (IsChecked(FS3, "Line110Pv_1"))
                 {
-                    TP_G.GC03 = US3.Line109_1;
-                    TP_G.GC04 = US3.Line110_1;
+                    TP_G.GC03 = FS3.Line109_1;
+                    TP_G.GC04 = FS3.Line110_1;
                 }
 
                 // The second person's amounts are added on top of the first person's, so both can
