@@ -324,12 +324,13 @@ namespace ZenleRex.TaxEngine2024
 				// the month alone. Only a two-digit month from 1 to 12 counts, and the field is
 				// then rewritten with the year prefix.
 				string mon = TP_U.Line1_1.Length < 6 ? TP_U.Line1_1 : TP_U.Line1_1.Substring(4, 2);
-				if (mon.Length == 2 && double.TryParse(mon, out start) && start > 0.001 && start < 12.001)
+				double startMon = 0;
+				if (mon.Length == 2 && double.TryParse(mon, out startMon) && startMon > 0.001 && startMon < 12.001)
 				{
 					// A start month m gives m-1 months before it. Moving in month m adds 12-m. For
 					// example, start 04 gives 3, and moving in at 10 adds 2, for 5. The total is
 					// capped at 12.
-					start -= 1;
+					start = startMon - 1;
 					if (TP_U.Line1_1.Length != 6) TP_U.Line1_1 = "2024" + mon;
 				}
 			}
@@ -349,9 +350,10 @@ namespace ZenleRex.TaxEngine2024
 			if ((!TP_U.IsLine5Null() && TP_U.Line5.Length >= 2) && isT4AP && !TP_U.IsElctNull() && IsChecked(TP_U.Elct))
 			{
 				string mon = TP_U.Line5.Length < 6 ? TP_U.Line5 : TP_U.Line5.Substring(4, 2);
-				if (mon.Length == 2 && double.TryParse(mon, out end) && end > 0.001 && end < 12.001)
+				double endMon = 0;
+				if (mon.Length == 2 && double.TryParse(mon, out endMon) && endMon > 0.001 && endMon < 12.001)
 				{
-					end -= 1;
+					end = endMon - 1;
 					if (TP_U.Line5.Length != 6) TP_U.Line5 = "2024" + mon;
 				}
 			}
