@@ -672,9 +672,9 @@ namespace ZenleRex.TaxEngine2024
                         // the two dividend gross-up divisors, to get amounts before gross-up.
                         engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineC1Column, nextRLId, dr.Line50 * perc / dividDeterm);
                         engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineC2Column, nextRLId, dr.Line32 * perc / dividOrdin);
-                        // Box J is not multiplied by perc, so for a partial share it comes from
-                        // the full slip amounts while the other boxes use the share.
-                        engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineJColumn, nextRLId, dr.Line50 / dividDeterm * L166CreditPerc + dr.Line32 / dividOrdin * L167CreditPerc);
+                        // Box J is multiplied by perc, so for a partial share it uses the share
+                        // like the other boxes.
+                        engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineJColumn, nextRLId, (dr.Line50 / dividDeterm * L166CreditPerc + dr.Line32 / dividOrdin * L167CreditPerc) * perc);
                         // Box A takes box 21 minus box 37, and that difference can be negative
                         // when box 37 is larger.
                         engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineAColumn, nextRLId, (dr.Line21 - dr.Line37) * perc);
@@ -690,8 +690,8 @@ namespace ZenleRex.TaxEngine2024
                         engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.DescColumn, nextRLId, dr.IsDescNull() ? "" : dr.Desc);
                     }
                 }
-                // A001, A5 and A6 are set on add, but this clear loop resets A5 and A6 only
-                // through the add path, so they are not zeroed here.
+                // A5 and A6 are set on add, and this clear loop zeroes them along with the
+                // other boxes.
                 foreach (TaxDataRep.UserT3Row dr in rlClear)
                 {
                     int nextRLId = dr.RLId - 1;
@@ -707,6 +707,8 @@ namespace ZenleRex.TaxEngine2024
                     engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineDColumn, nextRLId, 0d);
                     engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineKColumn, nextRLId, 0d);
                     engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineLColumn, nextRLId, 0d);
+                    engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineA5Column, nextRLId, 0d);
+                    engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.LineA6Column, nextRLId, 0d);
                     engMgr.SetData(_qcDataRep.RL16, _qcDataRep.RL16.DescColumn, nextRLId, "");
                 }
             }
