@@ -26,10 +26,15 @@ namespace ZenleRex.TaxEngine2024
             double Box20AllSum = 0;
             double Box21_1_AllSum = 0;
             double Box21_AE_Sum = 0; // net AE
-            // With no T5008 rows, only the first-period proceeds and net are cleared. The cost and
-            // expense fields and the second-period row keep their earlier values.
+            // With no T5008 rows, slot 8 of both periods is cleared.
             if (engMgr.DataCache.T5008 == null || engMgr.DataCache.T5008.Rows == null || engMgr.DataCache.T5008.Rows.Count == 0)
             {
+                FS3_1_2.AC_8 = Box20AllSum;
+                FS3_1_2.OE_8 = Box21_1_AllSum;
+                FS3_1_2.Line131_8 = Box21AllSum;
+                FS3_1_2.Line132_8 = Box21_AE_Sum;
+                FS3_1.AC_8 = Box20Sum;
+                FS3_1.OE_8 = Box21_1_Sum;
                 FS3_1.Line131_8 = Box21Sum;
                 FS3_1.Line132_8 = Box21_BE_Sum;
                 return;
