@@ -266,7 +266,7 @@ namespace ZenleRex.TaxEngine2024
                 m.Line4_16 = m.Line4_10 - m.Line4_12;
                 if (NEGATIVE(m.Line2_25) && POSITIVE(m.Line2_22))
                 {
-                    m.Line4_17 = m.Line2_25;
+                    m.Line4_17 = -m.Line2_25;
                     m.Line4_18 = LESSER(m.Line2_22, m.Line4_17);
                 }
                 else
@@ -377,7 +377,7 @@ namespace ZenleRex.TaxEngine2024
                     m.Line4_60 = m.Line4_57;
                     m.Line4_61 = -m.Line4_59;
                     m.Line4_63 = POSITIVE(m.Line4_55) ? LESSER(m.Line4_55, m.Line4_61) : 0;
-                    m.Line4_64 = m.Line4_61 + m.Line4_63;
+                    m.Line4_64 = m.Line4_61 - m.Line4_63;
                     m.Line4_64_1 = m.Line4_60 + m.Line4_63;
                     // This mirrors 2_36_1. The amount already moved at 4_55_6 is subtracted so
                     // 2_25 is shared once between the two sides.
