@@ -110,7 +110,7 @@ namespace ZenleRex.TaxEngine2024
             }
             else
             {
-                row.Line5_36 = 0;
+                row.Line5_32 = row.Line5_36 = 0;
             }
             // AJLine 27
             row.Line5_37 = Sub(row.Line5_29 , row.Line5_36);
@@ -188,6 +188,7 @@ namespace ZenleRex.TaxEngine2024
             if (POSITIVE_OR_ZERO(row.Line5_57))
             {
                 row.Line5_57_1 = row.Line5_58 = row.Line5_56;
+                row.Line5_57_6 = 0;
             }
             else
             {
@@ -300,8 +301,9 @@ namespace ZenleRex.TaxEngine2024
                 row.Line5_95 = 0;
                 row.Line5_96 = row.Line5_94;
             }
-            // Line 222 collects the enhanced and additional halves that are deductible. The base
-            // half goes to line 310 as a credit instead.
+            // Line 222 collects the other base half (5_89) and both halves of the first (5_86,
+            // 5_92) and second (5_93, 5_96) additional contributions, less the amounts paid. The
+            // base half on line 310 is the credit.
             row.Line5_97 = row.Line5_86 + row.Line5_89 + row.Line5_92 + row.Line5_93 + row.Line5_96;
             userNetIncome.Line222 = row.Line5_97;
             // When the return is four years late, the refund amount is moved into the federal
