@@ -687,9 +687,9 @@ namespace ZenleRex.TaxEngine2024
 
                     if (TaxFormProcessor.NEGATIVE(row.Line1_68) && TaxFormProcessor.POSITIVE(row.Line1_61))
                     {
-                        // This writes 3_22 and not 3_32, so the 3_32 read on the next line keeps
-                        // the value from a previous run.
-                        row_3.Line3_22 = -row.Line1_68;
+                        // 3_32 is the second-additional shortfall, which the next line caps by
+                        // the overpayment 1_61.
+                        row_3.Line3_32 = -row.Line1_68;
                         row_3.Line3_33 = TaxFormProcessor.POSITIVE(row.Line1_61)
                             ? TaxFormProcessor.LESSER(row.Line1_61, row_3.Line3_32)
                             : 0;
@@ -825,7 +825,7 @@ namespace ZenleRex.TaxEngine2024
                         row_3.Line3_75_4 = row_3.Line3_75_2 - row_3.Line3_75_3;
                         row_3.Line3_75_5 = row_3.Line3_75_1 + row_3.Line3_75_3;
                         row_3.Line3_75_6 = TaxFormProcessor.POSITIVE(row.Line1_68) &&
-                                           TaxFormProcessor.POSITIVE(row.Line1_75_4)
+                                           TaxFormProcessor.POSITIVE(row_3.Line3_75_4)
                             ? row.Line1_68
                             : 0;
                         row_3.Line3_75_7 = DolMultiply(row_3.Line3_75_6, row.Line1_6);
@@ -867,9 +867,8 @@ namespace ZenleRex.TaxEngine2024
                             : 0;
                         row_3.Line3_83 = row_3.Line3_81 - row_3.Line3_82;
                         row_3.Line3_84 = row_3.Line3_80 + row_3.Line3_82;
-                        // 3_100 is assigned only further down (at 3_100), so this test reads the
-                        // value from an earlier run or the initial value.
-                        if (TaxFormProcessor.POSITIVE(row.Line1_68) && TaxFormProcessor.POSITIVE(row_3.Line3_100))
+                        // 3_83 is the first-additional shortfall left after any base overpayment.
+                        if (TaxFormProcessor.POSITIVE(row.Line1_68) && TaxFormProcessor.POSITIVE(row_3.Line3_83))
                         {
                             row_3.Line3_84_1 = row.Line1_68 - row_3.Line3_75_11;
                         }
@@ -985,9 +984,9 @@ namespace ZenleRex.TaxEngine2024
                         row_4.Line4_5 = row_4.Line4_6 = row_4.Line4_7 = row_4.Line4_7_1 = 0;
                     }
 
-                    // This adds 4_7 and not the lesser value 4_7_1. In the non-Quebec path, 3_9
-                    // adds the lesser value 3_8.
-                    row_4.Line4_8 = row_4.Line4_4_2 + row_4.Line4_7;
+                    // This adds the lesser value 4_7_1, as 3_9 adds the lesser value 3_8 in the
+                    // non-Quebec path.
+                    row_4.Line4_8 = row_4.Line4_4_2 + row_4.Line4_7_1;
                     row_4.Line4_9 = DolMultiply(row_4.Line4_8, CPPMultiplier);
                     row_4.Line4_10 = row.Line1_39;
 
@@ -1068,8 +1067,8 @@ namespace ZenleRex.TaxEngine2024
                         row_4.Line4_33 = 0;
                     }
                     row_4.Line4_33_1 = row_4.Line4_31 + row_4.Line4_33;
-                    // 4_34 comes from 4_33 alone, while the non-Quebec path uses the total 3_34.
-                    row_4.Line4_34 = DolMultiply(row_4.Line4_33, 1 / CPP_QPP_SecContPer);
+                    // 4_34 comes from the total 4_33_1, as the non-Quebec path uses the total 3_34.
+                    row_4.Line4_34 = DolMultiply(row_4.Line4_33_1, 1 / CPP_QPP_SecContPer);
                 }
                 #endregion
 
