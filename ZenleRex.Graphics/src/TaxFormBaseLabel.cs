@@ -94,7 +94,7 @@ namespace ZenleRex.Graphics
 			outFile.Write("Label", label);
 			outFile.Write("Size", size);
 			outFile.Write("FontFamily", fontFamily);
-			outFile.Write("IsBold", isBold ? 1 : 0);
+			outFile.Write("IsBold", LinkId > 1 ? LinkId : (isBold ? 1 : 0));
 			// Italic and underline share one value: bit 1 is italic and bit 2 is underline.
 			// Example: both set writes 3.
 			int val =0;
@@ -102,6 +102,10 @@ namespace ZenleRex.Graphics
 				val=1;
             if (isUnderline)
                 val |= 2;
+            if (IsT1GenID)
+                val |= 4;
+            if (isBold && LinkId > 1)
+                val |= 8;
 			outFile.Write("IsItalic", val);
             if (outFile.Version >= 1.2f)
                 outFile.Write("W_Offset", 0f);
