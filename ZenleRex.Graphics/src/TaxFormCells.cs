@@ -42,7 +42,8 @@ namespace ZenleRex.Graphics
                 ColumnName = this.ColumnName,
                 ComponentFieldType = this.ComponentFieldType,
                 size = new STSize(this.size.Width, this.size.Height),
-                FunctionName = FunctionName
+                FunctionName = FunctionName,
+                FormLanguage = this.FormLanguage
             };
 
             cell.InitFields();
@@ -380,7 +381,10 @@ namespace ZenleRex.Graphics
                 height = this.height,
                 TableName = this.TableName,
                 ColumnName = this.ColumnName,
-                ComponentFieldType = this.ComponentFieldType
+                ComponentFieldType = this.ComponentFieldType,
+                name = this.name,
+                FormLanguage = this.FormLanguage,
+                FormColor = this.FormColor
 
             };
 
@@ -552,6 +556,23 @@ namespace ZenleRex.Graphics
             return "TaxFormCheckBoxNoPrint";
         }
 
+        public override TaxFormComponent Clone()
+        {
+            TaxFormCheckBoxNoPrint c = new TaxFormCheckBoxNoPrint(this.origin, this.origin, this.name, this.txtEnglish, this.txtFrench)
+            {
+                width = this.width,
+                height = this.height,
+                TableName = this.TableName,
+                ColumnName = this.ColumnName,
+                ComponentFieldType = this.ComponentFieldType,
+                FormLanguage = this.FormLanguage,
+                FormColor = this.FormColor
+            };
+
+            c.Initialize();
+            return c;
+        }
+
         public override void SetValue(object val)
         {
             if (val.Equals("Y"))
@@ -701,7 +722,8 @@ namespace ZenleRex.Graphics
             {
                 point1 = new STPoint(this.point1.X, this.point1.Y),
                 point2 = new STPoint(this.point2.X, this.point2.Y),
-                FormColor = this.FormColor
+                FormColor = this.FormColor,
+                FormLanguage = this.FormLanguage
             };
         }
 
