@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using CoreGraphics;
 using Foundation;
 using ObjCRuntime;
@@ -72,7 +73,7 @@ namespace ZenleRex.Graphics
                 {
                     // On focus the text becomes a plain editable number without separator or
                     // padding: 12 shows as "12", 12.5 as "12.50".
-                    txtField.StringValue = string.Format(Math.Round(currentAmount) == currentAmount ? "{0:0}" : "{0:0.00}", currentAmount);
+                    txtField.StringValue = string.Format(CultureInfo.InvariantCulture, Math.Round(currentAmount) == currentAmount ? "{0:0}" : "{0:0.00}", currentAmount);
                 };
                 txtField.EditingEnded += (sender, e) =>
                 {
@@ -164,7 +165,7 @@ namespace ZenleRex.Graphics
             // text is replaced by the formatted form. It must be cleared afterwards so that later
             // equal values are skipped again.
             localChange = true;
-            if (!double.TryParse(str, out d))
+            if (!double.TryParse(str, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out d))
             {
                 base.SetValue(0.0);
             }
@@ -219,6 +220,7 @@ namespace ZenleRex.Graphics
         public override void PrePrint(TaxFormDrawContext drwCtx)
         {
             _noCentSep = TaxFormComponent.IsT1KFS && !_t1KSNoCentSep;
+            SetDisplayValues();
         }
 
         /// <summary>
@@ -503,8 +505,8 @@ namespace ZenleRex.Graphics
         }
 
         /// <summary>
-        /// Copies only position, size and data binding. InitComp then builds a separate control and
-        /// reloads the value from the tax engine.
+        /// Copies only position, size, language and data binding. InitComp then builds a separate
+        /// control and reloads the value from the tax engine.
         /// </summary>
         public override TaxFormComponent Clone()
         {
@@ -515,6 +517,7 @@ namespace ZenleRex.Graphics
             t.TableName = this.TableName;
             t.ColumnName = this.ColumnName;
             t.ComponentFieldType = this.ComponentFieldType;
+            t.FormLanguage = this.FormLanguage;
             t.InitComp(origin);
             return t;
         }
