@@ -241,7 +241,7 @@ namespace ZenleRex.Graphics
 
         public override void Draw(TaxFormDrawContext ctx)
         {
-            if (FormLanguage != TaxFormLanguage.Bilingual)
+            if (FormLanguage != TaxFormLanguage.Bilingual && FormLanguage != ctx.drawLg)
                 return;
          
             if (_labels.GetLength(0) == 0)
