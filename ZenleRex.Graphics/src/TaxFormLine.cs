@@ -67,12 +67,22 @@ namespace ZenleRex.Graphics
 
         public override TaxFormComponent Clone(STPointF pt1)
         {
-            return new TaxFormLine(pt1, new STPointF(pt1.X + (point2.X - point1.X) , pt1.Y + (point2.Y - point1.Y)));
+            return new TaxFormLine(pt1, new STPointF(pt1.X + (point2.X - point1.X) , pt1.Y + (point2.Y - point1.Y)))
+            {
+                lineWidth = this.lineWidth,
+                FormColor = this.FormColor,
+                FormLanguage = this.FormLanguage
+            };
         }
 
         public override TaxFormComponent Clone()
         {
-            return new TaxFormLine(new STPointF(point1.X , point1.Y), new STPointF(point2.X, point2.Y));
+            return new TaxFormLine(new STPointF(point1.X , point1.Y), new STPointF(point2.X, point2.Y))
+            {
+                lineWidth = this.lineWidth,
+                FormColor = this.FormColor,
+                FormLanguage = this.FormLanguage
+            };
         }
 
         public override void Draw(TaxFormDrawContext ctx)
