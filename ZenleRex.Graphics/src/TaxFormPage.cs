@@ -368,6 +368,12 @@ namespace ZenleRex.Graphics {
 
         protected override void Dispose (bool disposing) {
             if (disposing) {
+                if (_AutoUpdate) {
+                    TaxApplication.ProcessEndProcessing -= new TaxApplication.ProcessEndProcessingEventHandler(taxEngine_ProcessEndProcessing);
+                    TaxApplication.RefreshLinkedReturnsToStart -= new TaxApplication.ProcessRefreshLinkedReturnsToStartHandler(taxEngine_RefreshLinkedReturnsToStart);
+                    TaxApplication.RefreshLinkedReturnsEnd -= new TaxApplication.ProcessRefreshLinkedReturnsEndHandler(taxEngine_RefreshLinkedReturnsEnd);
+                    _AutoUpdate = false;
+                    }
                 if (this.displayList != null) this.displayList.Dispose ();
                 this.displayList = null;
                 if (components != null) {
