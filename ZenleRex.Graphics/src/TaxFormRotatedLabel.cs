@@ -34,6 +34,7 @@ namespace ZenleRex.Graphics {
 						if (FormLanguage != TaxFormLanguage.BOTH && FormLanguage != ctx.drawLg) return ;
 						TaxFormMacDrawContext dgc = (TaxFormMacDrawContext)ctx;
 						if (dgc.context == null) return;
+						dgc.context.SaveState ();
 						
 						
 						try {
@@ -42,13 +43,12 @@ namespace ZenleRex.Graphics {
 							String str = label.Replace ("\\x20\\x20", " ");
 							str = str.Replace ("\\x20", " ");
 							str = str.Replace ("\\^", "");
-							if (Environment.OSVersion.Version.Major == 10) return;
+							if (Environment.OSVersion.Version.Major == 10) { dgc.context.RestoreState (); return; }
 							NSMutableAttributedString dsText = new NSMutableAttributedString (str);
 							NSRange rng = new NSRange (0, str.Length);
 							AddTextAttributes (dgc, dsText, rng);
 							// Moves to the label origin, shifted right by size in world units. It
 							// then rotates a quarter turn so the text runs upward.
-							dgc.context.SaveState ();
 							dgc.context.TranslateCTM ((origin.X + size) * ctx.xScale, 
 							                          (dgc.WorldHeight - origin.Y) * ctx.yScale);
 							dgc.context.RotateCTM ((float)(Math.PI / 2.0));
