@@ -24,6 +24,8 @@ namespace ZenleRex.Graphics {
         private TaxFormPage[] _tfps;
 
         private NSView _canves;
+        private ProcessEndRefresh _endRefreshHandler;
+        private ProcessRequireRefresh _requireRefreshHandler;
 
         public delegate void ProcessEndRefresh();
         public delegate void ProcessRequireRefresh();
@@ -87,7 +89,7 @@ namespace ZenleRex.Graphics {
                     TaxApplication.ProcessEndProcessing += new TaxApplication.ProcessEndProcessingEventHandler(taxEngine_ProcessEndProcessing);
                     // Exceptions are swallowed here because a throw inside a multicast event would
                     // stop the remaining canvases' handlers from running.
-                    TaxFormScrollableCanves.EndRefresh += new ProcessEndRefresh (delegate() { 
+                    TaxFormScrollableCanves.EndRefresh += _endRefreshHandler = new ProcessEndRefresh (delegate() { 
 						try
 							{
 							SetCanvesSize();
@@ -100,7 +102,7 @@ namespace ZenleRex.Graphics {
 						}
 						);
 
-					TaxFormScrollableCanves.RequireRefresh += new ProcessRequireRefresh (delegate() { 
+					TaxFormScrollableCanves.RequireRefresh += _requireRefreshHandler = new ProcessRequireRefresh (delegate() { 
 						foreach (TaxFormPage tfp in _tfps) tfp.ResetScale ();
 						});
 
@@ -178,6 +180,15 @@ namespace ZenleRex.Graphics {
 			if (_pageID == CurrentPageID) return;
 			foreach (TaxFormPage tfp in _tfps) tfp.Reload ();
 			if (!(_tfps.Length == 1 && _tfps[0].ForTslips))	CurrentPageID = _pageID;
+            }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing) {
+                TaxApplication.ProcessEndProcessing -= new TaxApplication.ProcessEndProcessingEventHandler(taxEngine_ProcessEndProcessing);
+                TaxFormScrollableCanves.EndRefresh -= _endRefreshHandler;
+                TaxFormScrollableCanves.RequireRefresh -= _requireRefreshHandler;
+            }
+            base.Dispose(disposing);
             }
         }
 
