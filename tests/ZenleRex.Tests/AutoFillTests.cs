@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using Xunit;
 using ZenleRex.TaxEngine;
 using ZenleRex.TDD;
+using ZenleRex.TDD.Schema;
 
 namespace ZenleRex.Tests
 {
@@ -97,6 +98,29 @@ namespace ZenleRex.Tests
             // The province symbol is stored as the province's name.
             Assert.Contains(engine.FindTable("T4").Rows.Cast<System.Data.DataRow>(), r => r["Line10"].ToString() == "Ontario");
             Assert.Equal(DateTime.Now.ToString("yyyyMMdd"), engine.GetString("NETFILE", "AFRdt"));
+        }
+        // A tuition certificate (T2202) of one session, 4 months full-time from January 2025 at
+        // 3,000 of fees: its preview lists the session; the three sessions without fees are left out.
+        [Fact]
+        public void Preview_ShowsATuitionCertificateOfOneSession()
+        {
+            TestHome.Use();
+            TaxApplication.taxFormLanguage = TaxFormLanguage.English;
+            TSlipDefinitions.ResourceNameSpace = "ElbeNor";
+            TDDDataRep rep = new TDDDataRep();
+            TDDDataRep.T2202Row row = rep.T2202.NewT2202Row();
+            row.IssuerName = "Seneca College";
+            row.LineA = 3000.0;
+            row.LineC = 4;
+            row["L19_1"] = 202501.0;
+            row["L20_1"] = 202504.0;
+            row["L22_1"] = 4.0;
+            row["L23_1"] = 3000.0;
+            rep.T2202.Rows.Add(row);
+
+            string html = TDDPreview.PreviewItem(new TaxListItem(TaxRowType.T2202, row));
+            Assert.Contains("<td>202501</td> <td>202504</td> <td></td> <td>4</td> <td>3000.00</td>", html);
+            Assert.EndsWith(TDDPreview.HTMLmessageTail, html);
         }
     }
 }

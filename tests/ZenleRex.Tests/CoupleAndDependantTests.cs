@@ -36,6 +36,28 @@ namespace ZenleRex.Tests
             Assert.Equal(5058.37, engine.GetValue("UserTaxResult", "Line420"), 2);
         }
 
+        // Ontario Child Benefit of a low-income family: 1,509 a year for each child while family
+        // income is at most 24,542, the amount that the reduction above it starts from.
+        [Fact]
+        public void OntarioChildBenefit_LowFamilyIncome_IsTheFullAmountPerChild()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            engine.SetData("UserInfo", "DateOfBirth", "19800101");
+            new OntarioTaxProcessor(engine, engine.ID);
+            engine.SetData("T4", "Line14", 0, 20000.0);
+
+            ChildInfoCollection dependants = new ChildInfoCollection();
+            ChildInfo.Init(dependants);
+            ChildInfo son = ChildInfo.AddChild(dependants, "Sam", "Smith");
+            son.dob = "20220101";
+            son.relation = "Son";
+            ChildInfo.CommitChanges(dependants);
+
+            Assert.Equal(1509.0, engine.GetValue("Summery", "OCB"), 2);
+        }
+
         static TaxEngineManager NewLinkedReturn(int sin, int spouseSin)
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);

@@ -57,5 +57,51 @@ namespace ZenleRex.Tests
             TaxEngineManager engine = new TaxEngineManager(driver, driver.ListUsers(null)[0]);
             Assert.Equal(4, engine.GetNumber("DependExp", "board", 1));
         }
+
+        // Dependants dialog, child care expenses: after the first of two expenses is removed, the
+        // one left (Pond Camp, 2,000) is the one that Modify changes to 2,500, and the removed one
+        // stays empty.
+        [Fact]
+        public void ChildCareExpense_ModifyAfterRemove_ChangesTheRowShown()
+        {
+            string file = Path.Combine(TestHome.Use(), "program", "Documents", "modexp-" + Guid.NewGuid().ToString("N") + ".25t");
+            WindowJobTests.Run(WindowJobTests.WizardToMaritalStatus +
+                "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\naction okClicked:\n" +
+                "action NextClicked: _nextButton\naction FinishClicked: _finishButton\n" +
+                "action ToolBarDependants:\naction AddBnt:\ntype _depFirstName Mia\ntype _depLastName Smith\naction DepOKBnt:\n" +
+                "action ChildCareExp: _childCareExpBnt\naction ExpAdd: _expAddBnt\ntype _expAddOrg Hill School\ntype _expAddExp 3000\naction ExpAddOK:\n" +
+                "action ExpAdd: _expAddBnt\ntype _expAddOrg Pond Camp\ntype _expAddExp 2000\naction ExpAddOK:\n" +
+                "select _expArrayControler 0\naction ExpRemove: _expRemoveBnt\nselect _expArrayControler 0\naction ExpModify: _expModifyBnt\n" +
+                "type _expAddExp 2500\naction ExpAddOK:\naction ExpClose:\naction OKPressed:\npanel " + file + "\naction MenuFile: 4\n");
+
+            SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
+            driver.Open();
+            TaxEngineManager engine = new TaxEngineManager(driver, driver.ListUsers(null)[0]);
+            Assert.Equal(0.0, engine.GetValue("DependExp", "exp", 1));
+            Assert.Equal(2500.0, engine.GetValue("DependExp", "exp", 2));
+            Assert.Equal("Pond Camp", engine.GetString("DependExp", "prov", 2));
+        }
+
+        // Dependants dialog, medical expenses: a second dependant whose medical expenses are
+        // opened and accepted unchanged claims none, not the 1,000 of the first one.
+        [Fact]
+        public void MedicalExpenses_SecondDependant_DoesNotTakeTheFirstOnesTotals()
+        {
+            string file = Path.Combine(TestHome.Use(), "program", "Documents", "med-" + Guid.NewGuid().ToString("N") + ".25t");
+            WindowJobTests.Run(WindowJobTests.WizardToMaritalStatus +
+                "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\naction okClicked:\n" +
+                "action NextClicked: _nextButton\naction FinishClicked: _finishButton\n" +
+                "action ToolBarDependants:\naction AddBnt:\ntype _depFirstName Mia\ntype _depLastName Smith\naction DepOKBnt:\n" +
+                "action MedicalExp: _medicalExp\ntype _medOth 1000\naction MedOK:\n" +
+                "action AddBnt:\ntype _depFirstName Leo\ntype _depLastName Smith\naction DepOKBnt:\n" +
+                "action MedicalExp: _medicalExp\naction MedOK:\naction OKPressed:\npanel " + file + "\naction MenuFile: 4\n");
+
+            SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
+            driver.Open();
+            TaxEngineManager engine = new TaxEngineManager(driver, driver.ListUsers(null)[0]);
+            Assert.Equal(1000.0, engine.GetValue("Dependant", "med", 0));
+            Assert.Equal(0.0, engine.GetValue("Dependant", "med", 1));
+            Assert.Equal(0.0, engine.GetValue("Dependant", "medP", 1));
+        }
     }
 }

@@ -49,6 +49,65 @@ namespace ZenleRex.Tests
             Assert.Equal(3356.10, engine.GetValue("UserFederalTax", "Line308"), 2);
         }
 
+        // Quebec Schedule 8 on employment under the basic exemption (T4 2,000) and a business
+        // statement of 20,000: the 1,500 of exemption the employment left unused comes off the
+        // self-employed earnings, so 18,500 pays the self-employed base contribution at 10.8%.
+        [Fact]
+        public void QuebecReturn_LowEmploymentAndBusiness_UnusedExemptionReducesSelfEmployedPart()
+        {
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
+
+            engine.SetData("T4", "Line10", 0, "QC");
+            engine.SetData("T4", "Line14", 0, 2000.0);
+            engine.SetData("RL1", "LineA", 0, 2000.0);
+            engine.SetData("T2124P1", "L8290", 0, 20000.0);
+
+            Assert.Equal(1500.0, engine.GetValue("FS8Q", "Line4_24"), 2);
+            Assert.Equal(1500.0, engine.GetValue("FS8Q", "Line4_28"), 2);
+            Assert.Equal(18500.0, engine.GetValue("FS8Q", "Line4_29"), 2);
+            Assert.Equal(1998.0, engine.GetValue("FS8Q", "Line4_42"), 2);
+        }
+
+        // A Quebec return with a CPP benefits slip (T4A(P) box 20 of 10,000, box 22 of 1,000 tax
+        // withheld): the 400 typed on line 438 stays under the cap of 45% of the slip's 1,000.
+        [Fact]
+        public void QuebecReturn_CppBenefitsTaxWithheld_CapsLine438AtItsShare()
+        {
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
+
+            engine.SetData("UserT4AP", "Line20", 0, 10000.0);
+            engine.SetData("UserT4AP", "Line22", 0, 1000.0);
+            engine.SetData("UserTaxResult", "Line438", 400.0);
+
+            Assert.Equal(400.0, engine.GetValue("UserTaxResult", "Line438"), 2);
+            Assert.Equal(600.0, engine.GetValue("UserTaxResult", "Line439"), 2);
+        }
+
+        // A single parent of one child, 10, with employment of 20,000 claims the GST credit on
+        // chart 3 (349 + 349 + 184 = 882). Once the credit is no longer asked for, neither the
+        // chart nor the summary's payments show it.
+        [Fact]
+        public void OntarioReturn_GstCreditWithdrawn_ClearsChart3AndSummary()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            engine.SetData("UserInfo", "DateOfBirth", "19800101");
+            new OntarioTaxProcessor(engine, engine.ID);
+
+            engine.SetData("Dependant", "dob", 0, "20150101");
+            engine.SetData("UserInfo", "GSTCredit", "GstYes");
+            engine.SetData("T4", "Line14", 0, 20000.0);
+            Assert.Equal(882.0, engine.GetValue("GSTC3", "Line14"), 2);
+            Assert.Equal(882.0, engine.GetValue("Summery", "LGST"), 2);
+
+            engine.SetData("UserInfo", "GSTCredit", "GstNo");
+
+            Assert.Equal(0.0, engine.GetValue("GSTC3", "Line14"), 2);
+            Assert.Equal(0.0, engine.GetValue("Summery", "LGST"), 2);
+            Assert.Equal(0.0, engine.GetValue("Summery", "July"), 2);
+        }
+
         // A T776 on a Quebec return (rents 24,000, expenses 9,000) goes through the TP-128 to the
         // return's line 126 (12600), its total and net income, and TP-1 line 136.
         [Fact]

@@ -111,6 +111,43 @@ namespace ZenleRex.Tests
             Assert.Equal(50000.0, engine.GetValue("T1163P1", "L9959"));
         }
 
+        // T1170 gains on gifts of property reach Schedule 3: shares in slot 10 of line 132,
+        // bonds in slot 3 of line 153 and other property in slot 4 of line 138; half of them is
+        // the taxable capital gain on line 127.
+        [Fact]
+        public void T1170_GainsOnGifts_ReachSchedule3AndLine127()
+        {
+            TaxEngineManager engine = NewReturn(e => new OntarioTaxProcessor(e, 0));
+
+            engine.SetData("T1170", "LA2_1", 10000.0);
+            engine.SetData("T1170", "LA3_1", 4000.0);
+            engine.SetData("T1170", "LB2_1", 8000.0);
+            engine.SetData("T1170", "LB3_1", 5000.0);
+            engine.SetData("T1170", "LC2_1", 7000.0);
+            engine.SetData("T1170", "LC3_1", 2000.0);
+
+            Assert.Equal(6000.0, engine.GetValue("FS3_1", "Line132"), 2);
+            Assert.Equal(3000.0, engine.GetValue("UserSchedule3", "Line153"), 2);
+            Assert.Equal(5000.0, engine.GetValue("UserSchedule3", "Line138"), 2);
+            Assert.Equal(7000.0, engine.GetValue("UserIncome", "Line127"), 2);
+        }
+
+        // T657: the deduction of an earlier year (2016: half of 200,000) is carried into the next
+        // year answered (2017: half of 300,000), so the deductions of prior years come to 250,000.
+        [Fact]
+        public void T657_DeductionsOfEarlierYears_AddUp()
+        {
+            TaxEngineManager engine = NewReturn(e => new OntarioTaxProcessor(e, 0));
+
+            engine.SetData("T657P2", "Line50", 200000.0);
+            engine.SetData("T657P1", "Q2", "Yes");
+            engine.SetData("T657P2", "Line69_1", 300000.0);
+            engine.SetData("T657P1", "Q4", "Yes");
+
+            Assert.Equal(250000.0, engine.GetValue("T657P2", "Line72"), 2);
+            Assert.Equal(250000.0, engine.GetValue("T657P2_1", "L_1B"), 2);
+        }
+
         // GST370: each expense row nets column 1 less column 2 into column 3, and the rows add up
         // to line 1.
         [Fact]

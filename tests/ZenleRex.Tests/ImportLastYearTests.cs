@@ -78,6 +78,30 @@ namespace ZenleRex.Tests
             Assert.Equal(61000.0, engine.GetValue("ProfileIncY1", "Line135", 0));
         }
 
+        // Lines the 2024 program did not store read back as null: here T657 holds line 25 alone,
+        // so its line 10 and last year's line 21700 are null, and line 25 still comes forward.
+        [Fact]
+        public void Import_WithNullCapitalGainLines_CarriesTheStoredOnesForward()
+        {
+            string file = Write2024Return("s3cret");
+            TaxEngine2024.SQLiteDbDriver driver = new TaxEngine2024.SQLiteDbDriver(file, "s3cret");
+            driver.Open();
+            DataTable inventory = new DataTable("UserInventory");
+            inventory.Columns.Add("SIN", typeof(int));
+            inventory.Columns.Add("Seq", typeof(int));
+            inventory.Columns.Add("TableName", typeof(string));
+            inventory.Rows.Add(Sin, 5, "T657");
+            driver.InsertRow(inventory.Rows[0]);
+            WriteValues(driver, "T657", "Line25", 250.0);
+            WriteValues(driver, "FedGeneral", "Line236", 61000.0);
+            driver.Close();
+            TaxEngineManager engine = new TaxEngineManager(false);
+
+            engine.ImportFromLastYear(file, "s3cret");
+
+            Assert.Equal(250.0, engine.GetValue("T657P1", "Line25"));
+        }
+
         [Fact]
         public void Import_WithWrongPassword_FailsWithPassword()
         {

@@ -112,6 +112,35 @@ namespace ZenleRex.Tests
                 }
         }
 
+        // A Yukon filer with no First Nation code leaves the settlement-land question
+        // unanswered; the validation asks for it only with a code.
+        [Fact]
+        public void YukonReturn_WithoutAFirstNationCode_IsNotAskedForTheSettlementLand()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Yukon");
+            engine.SetData("UserInfo", "SIN", 130692544);
+            engine.SetData("UserInfo", "DateOfBirth", "19800115");
+            engine.SetData("UserInfo", "FirstName", "Jane");
+            engine.SetData("UserInfo", "LastName", "Doe");
+            engine.SetData("UserInfo", "MaritalStatus", "6");
+            engine.SetData("UserInfo", "StreetNumb", "12");
+            engine.SetData("UserInfo", "StreetName", "Main Street");
+            engine.SetData("UserInfo", "City", "Whitehorse");
+            engine.SetData("UserInfo", "ProvTerr", "YT");
+            engine.SetData("UserInfo", "PostalCode", "Y1A1A1");
+            engine.SetData("UserInfo", "Language", "English");
+            TaxProcessor processor = new YukonTaxProcessor(engine, engine.ID);
+            engine.SetData("T4", "Line10", 0, "YT");
+            engine.SetData("T4", "Line14", 0, 52000.0);
+            engine.SetData("UserIncome", "ForeignProperty", "ForeignPropNo");
+            engine.SetData("NETFILE", "IndAct", "No");
+            engine.SetData("NETFILE", "Organ", "No");
+
+            Assert.DoesNotContain(TaxEngineNLS.ErrorMessage(MSGID.YukonFirstNationError), System.Linq.Enumerable.Cast<string>(processor.ValidateForNetfile(false)));
+        }
+
         [Fact]
         public void T4Box14_ComesOutUnderLine10100_InTheNetfileXml()
         {

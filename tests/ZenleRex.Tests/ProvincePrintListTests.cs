@@ -38,5 +38,41 @@ namespace ZenleRex.Tests
 
             Assert.Equal(new[] { "PF428", "PF479" }, forms.PrintForms.Cast<string>().ToArray());
         }
+
+        // Manitoba's Family Tax Benefit (MB428-A) goes to print when line 6147 of MB428 has an
+        // amount: on 10,000 of income it is 2,065 less 9% of the income, 1,165.
+        [Fact]
+        public void ManitobaForms_PrintList_HoldsTheFamilyTaxBenefitForm()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Manitoba");
+            new TaxReturnsMgr(null).CreateTaxProcessorForId(true, engine.ID, false);
+            engine.SetData("T4", "Line10", 0, "MB");
+            engine.SetData("T4", "Line14", 0, 10000.0);
+
+            ZenleRexMBForms forms = new ZenleRexMBForms(engine, null, 800, 1100);
+
+            Assert.Equal(1165.0, engine.GetValue("P428", "L6147"), 2);
+            Assert.Contains("MB428A", forms.PrintForms.Cast<string>());
+        }
+
+        // British Columbia's Schedule 12 attachment prints one page per 47 of its own expense
+        // rows (PS12Att), whatever the federal attachment holds: 48 rows take 2 pages.
+        [Fact]
+        public void BritishColumbiaS12Attachment_PrintsAPagePer47OfItsRows()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "British Columbia");
+            for (int i = 0; i < 48; i++)
+                engine.NewRow("PS12Att");
+
+            StringCollection pages = new StringCollection();
+            int[] rows = new ZenleRexS12AttachForm(29, true).AddPrintForms(pages);
+
+            Assert.Equal(new[] { 0, 48 }, rows);
+            Assert.Equal(2, pages.Count);
+        }
     }
 }

@@ -25,6 +25,23 @@ namespace ZenleRex.Tests
             Assert.Equal(3277.95, engine.GetValue("UserTaxResult", "Line428"), 2);
         }
 
+        // Above Alberta's first bracket (60,000 at 8%) Schedule AB(S11) takes the tax on taxable
+        // income over the first rate: 70,000 gives 4,800 + 10,000 x 10% = 5,800, and 5,800 x 12.5.
+        [Fact]
+        public void AlbertaReturn_AboveTheFirstBracket_Schedule11TaxableIncomeIsTaxOverTheFirstRate()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Alberta");
+            engine.SetData("UserInfo", "DateOfBirth", "19800101");
+            new AlbertaTaxProcessor(engine, engine.ID);
+
+            engine.SetData("T4", "Line14", 0, 70000.0);
+
+            Assert.Equal(5800.0, engine.GetValue("P428", "Line3"), 2);
+            Assert.Equal(72500.0, engine.GetValue("PS11", "Line7"), 2);
+        }
+
         // T2124 business income: the net income of the statement (T2124P4 Result, found by its Seq)
         // goes to line 135 (13500) of the return.
         [Fact]
@@ -38,6 +55,22 @@ namespace ZenleRex.Tests
             engine.SetData("T2124P1", "L8290", 0, 20000.0);
 
             Assert.Equal(20000.0, engine.GetValue("UserIncome", "Line135"), 2);
+        }
+
+        // A business statement of the second group (slot 24, T2125 number 7) works out its gross
+        // income and net income like the first group's, and reaches line 135 too.
+        [Fact]
+        public void OntarioReturn_SecondGroupBusinessStatement_GivesNetBusinessIncome()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            new OntarioTaxProcessor(engine, engine.ID);
+
+            engine.SetData("T2124P1", "L8290", 24, 10000.0);
+
+            Assert.Equal(10000.0, engine.GetValue("T2124P1", "L8299", 24), 2);
+            Assert.Equal(10000.0, engine.GetValue("UserIncome", "Line135"), 2);
         }
     }
 }

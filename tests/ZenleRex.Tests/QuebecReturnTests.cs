@@ -37,6 +37,47 @@ namespace ZenleRex.Tests
             Assert.Equal(5875.11, engine.GetValue("TP_D", "Line432"), 2);
         }
 
+        // Schedule J, home-support services for seniors: the credit is 38% of the expenses,
+        // at most 7,410 for a person living alone (38% of 30,000 would be 11,400).
+        [Fact]
+        public void QuebecReturn_ScheduleJ_CreditHeldToItsMaximum()
+        {
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
+
+            engine.SetData("TP_J", "Line50", 0, 30000.0);
+
+            Assert.Equal(7410.0, engine.GetValue("TP_J", "Line88"), 2);
+            Assert.Equal(7410.0, engine.GetValue("TP_D", "Line458"), 2);
+        }
+
+        // Two T5007 slips with box 10 (workers' compensation) alone and no RL-5: both amounts are
+        // income on TP-1 line 148.
+        [Fact]
+        public void QuebecReturn_T5007Box10_IsIncomeOnLine148()
+        {
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
+
+            engine.SetData("UserT5007", "Line10", 0, 5000.0);
+            engine.SetData("UserT5007", "Line10", 1, 3000.0);
+
+            Assert.Equal(8000.0, engine.GetValue("TP_D", "Line148"), 2);
+        }
+
+        // TP-80.AP, farming: motor vehicle expenses count for the business share of the distance
+        // driven, 8,000 of 20,000 km (40%) of 1,000 is 400.
+        [Fact]
+        public void QuebecReturn_TP80APVehicleExpenses_TakeTheBusinessShare()
+        {
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
+
+            engine.SetData("TP80AP_P2", "L300", 0, 20000.0);
+            engine.SetData("TP80AP_P2", "L300_1", 0, 8000.0);
+            engine.SetData("TP80AP_P2", "L314", 0, 1000.0);
+
+            Assert.Equal(40.0, engine.GetValue("TP80AP_P2", "L301"), 2);
+            Assert.Equal(400.0, engine.GetValue("TP80AP_P2", "L318"), 2);
+        }
+
         // Opening a saved Quebec return refreshes its stored TP-80 and TP-80.AP rows, whose
         // processors (TP80Processor over T2124, TP80_AP) read their CCA columns by name.
         [Fact]

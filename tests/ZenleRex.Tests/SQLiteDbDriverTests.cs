@@ -72,6 +72,25 @@ namespace ZenleRex.Tests
             Assert.Equal("PASSWORD", none.Message);
         }
 
+        // The SIN typed over in the info page and then put back before saving: the edits made
+        // before are written under the return's SIN.
+        [Fact]
+        public void SinChangedAndBack_BeforeSave_KeepsTheEdits()
+        {
+            string file = SaveNewReturn("");
+            TaxEngineManager engine = OpenReturn(file, "");
+
+            engine.SetData("UserIncome", "Line101", 61000.0);
+            engine.SIN = 130692544;
+            engine.SIN = Sin;
+            engine.Save();
+            engine.CloseDb();
+
+            TaxEngineManager loaded = OpenReturn(file, null);
+            Assert.Equal(61000.0, loaded.GetValue("UserIncome", "Line101"), 2);
+            loaded.CloseDb();
+        }
+
         [Fact]
         public void SaveAfterAChange_UpdatesTheStoredValue()
         {

@@ -160,6 +160,20 @@ namespace ZenleRex.Tests
             Assert.Equal(new object[] { 0 }, listed.indexList.Cast<object>().ToArray());
         }
 
+        // A T3 held at 50%: RL-16 box J, the dividend tax credit, is worked out from the same
+        // prorated dividends as boxes C1 and I (1,380 x 50% / 1.38 = 500, x 16.146% = 80.73).
+        [Fact]
+        public void T3HeldInPart_GivesRL16BoxJ_OnTheProratedDividends()
+        {
+            TaxEngineManager engine = QuebecReturnWithT4AndRL1();
+
+            engine.SetData("UserT3", "Perc", 0, 50.0);
+            engine.SetData("UserT3", "Line50", 0, 1380.0);
+
+            Assert.Equal(500.0, engine.GetValue("RL16", "LineC1", 0), 2);
+            Assert.Equal(80.73, engine.GetValue("RL16", "LineJ", 0), 2);
+        }
+
         [Theory]
         [InlineData("T4AP")]
         [InlineData("T4FHSA")]

@@ -190,5 +190,25 @@ namespace ZenleRex.Tests
             Assert.Contains("_maritalStatusList: NSPopUpButton 2 \"Widowed\"", output);
             Assert.Contains("_subtitleLbl: NSTextField \"Spouse Income\"", output);
         }
+
+        // A return saved with a bankruptcy (2025-03-10, 5,000 of income after it), opened again and
+        // the wizard walked through its more-info page: the date and the income stay stored.
+        [Fact]
+        public void Wizard_OnAReopenedReturn_KeepsTheBankruptcy()
+        {
+            string file = Path.Combine(ProgramHome(), "Documents", "bankrupt-" + Guid.NewGuid().ToString("N") + ".25t");
+            Run(WizardToMaritalStatus + "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\naction okClicked:\n" +
+                "action NextClicked: _nextButton\nstate _prebankruptCheck on\ntype _bankrupcyDate 2025-03-10\ntype _postBankrupcyIncTxt 5000\n" +
+                "action FinishClicked: _finishButton\npanel " + file + "\naction MenuFile: 4\n");
+            Run("panel " + file + "\naction MenuFile: 1\naction ToolBarWizard:\naction NextClicked: _nextButton\n" +
+                "action NextClicked: _nextButton\naction NextClicked: _nextButton\naction NextClicked: _nextButton\n" +
+                "action FinishClicked: _finishButton\naction MenuFile: 3\n");
+
+            SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
+            driver.Open();
+            TaxEngineManager engine = new TaxEngineManager(driver, driver.ListUsers(null)[0]);
+            Assert.Equal("20250310", engine.GetString("UserInfo", "DateOfBankrupt"));
+            Assert.Equal(5000.0, engine.GetValue("UserInfo", "PostBankruptInc"));
+        }
     }
 }
