@@ -1258,16 +1258,7 @@ namespace ZenleRex.TaxEngine
             // Not linked
             if (!lret.Equals("Yes"))
             {
-                mgr.RefreshTable("UserInfo");
-                mgr.RefreshTable("UserIncome");
-
-                if (mgr.ProvSymbol.Equals("QC"))
-                {
-                    this.SetProvincialDb(new TaxQCDataRep(), user.SIN, true);
-                }
-
-                ImportLastyearData transferData = new ImportLastyearData(this);
-                transferData.Transfer(mgr);
+                TransferUnlinked(mgr, user.SIN);
             }
             else
             {
@@ -1360,17 +1351,7 @@ namespace ZenleRex.TaxEngine
                             spMgr.Close();
                             spMgr = null;
                             mgr.IsLinkedReturns = false;
-
-                            mgr.RefreshTable("UserInfo");
-                            mgr.RefreshTable("UserIncome");
-
-                            if (mgr.ProvSymbol.Equals("QC"))
-                            {
-                                this.SetProvincialDb(new TaxQCDataRep(), user.SIN, true);
-                            }
-
-                            ImportLastyearData transferData = new ImportLastyearData(this);
-                            transferData.Transfer(mgr);
+                            TransferUnlinked(mgr, user.SIN);
                         }
                     }
                 }
@@ -1387,6 +1368,24 @@ namespace ZenleRex.TaxEngine
             // The previous-year engines can hold large data sets, so a collection is forced after
             // they are closed.
             GC.Collect();
+        }
+
+        /// <summary>
+        /// Copies a last-year return that is imported on its own, never linked or with its spouse
+        /// dead, into this return.
+        /// </summary>
+        private void TransferUnlinked(TaxEngine2024.TaxEngineManager mgr, int sin)
+        {
+            mgr.RefreshTable("UserInfo");
+            mgr.RefreshTable("UserIncome");
+
+            if (mgr.ProvSymbol.Equals("QC"))
+            {
+                this.SetProvincialDb(new TaxQCDataRep(), sin, true);
+            }
+
+            ImportLastyearData transferData = new ImportLastyearData(this);
+            transferData.Transfer(mgr);
         }
 
         internal void Activated()
