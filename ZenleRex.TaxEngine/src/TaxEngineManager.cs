@@ -1470,22 +1470,13 @@ namespace ZenleRex.TaxEngine
 
         public void SaveCopy(DbDriverInterface dbDriver)
         {
-            try
+            DataBaseAccess tmpDBAccess = new DataBaseAccess(this);
+            tmpDBAccess.SIN = this._SIN;
+            tmpDBAccess.InitFromMemory(this);
+            tmpDBAccess.DbDriver = dbDriver;
+            if (!tmpDBAccess.Save())
             {
-                DataBaseAccess tmpDBAccess = new DataBaseAccess(this);
-                tmpDBAccess.SIN = this._SIN;
-                tmpDBAccess.InitFromMemory(this);
-                tmpDBAccess.DbDriver = dbDriver;
-                bool ok = tmpDBAccess.Save();
-                if (!ok)
-                {
-                    throw new Exception("Save failed");
-                }
-
-            }
-            catch (Exception)
-            {
-                throw;
+                throw new Exception("Save failed");
             }
         }
 
