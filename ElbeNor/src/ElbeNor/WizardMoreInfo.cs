@@ -132,7 +132,7 @@ namespace ElbeNor {
 				int year = Convert.ToInt32 (s.Substring(0, 4));
 				_prebankruptCheck.State = NSCellStateValue.On;
 				_bankrupcyDate.DateValue = Utilities.DateTimeToNSDate (year, month, day);
-				_postBankrupcyIncTxt.StringValue = string.Format("{0:#.##}", taxEngine.GetData ("UserInfo", "PostBankruptInc").ToString ());
+				_postBankrupcyIncTxt.StringValue = taxEngine.GetData ("UserInfo", "PostBankruptInc").ToString ();
 			} else {
 				_prebankruptCheck.State = NSCellStateValue.Off;
 				_bankrupcyDate.Enabled = false;
