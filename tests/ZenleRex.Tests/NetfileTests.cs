@@ -20,9 +20,16 @@ namespace ZenleRex.Tests
         // the NETFILE validation asks answered.
         internal static TaxProcessor OntarioReturn(out TaxEngineManager engine)
         {
+            return SingleReturn("Ontario", "ON", "Ottawa", "K1A0B1", e => new OntarioTaxProcessor(e, e.ID), out engine);
+        }
+
+        // The same return in another province or territory.
+        private static TaxProcessor SingleReturn(string province, string code, string city, string postalCode,
+            Func<TaxEngineManager, TaxProcessor> newProcessor, out TaxEngineManager engine)
+        {
             TestHome.Use();
             engine = TaxApplication.NewReturn(true);
-            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            engine.SetData("UserInfo", "ResDec31", province);
             engine.SetData("UserInfo", "SIN", 130692544);
             engine.SetData("UserInfo", "DateOfBirth", "19800115");
             engine.SetData("UserInfo", "FirstName", "Jane");
@@ -30,12 +37,12 @@ namespace ZenleRex.Tests
             engine.SetData("UserInfo", "MaritalStatus", "6");
             engine.SetData("UserInfo", "StreetNumb", "12");
             engine.SetData("UserInfo", "StreetName", "Main Street");
-            engine.SetData("UserInfo", "City", "Ottawa");
-            engine.SetData("UserInfo", "ProvTerr", "ON");
-            engine.SetData("UserInfo", "PostalCode", "K1A0B1");
+            engine.SetData("UserInfo", "City", city);
+            engine.SetData("UserInfo", "ProvTerr", code);
+            engine.SetData("UserInfo", "PostalCode", postalCode);
             engine.SetData("UserInfo", "Language", "English");
-            TaxProcessor processor = new OntarioTaxProcessor(engine, engine.ID);
-            engine.SetData("T4", "Line10", 0, "ON");
+            TaxProcessor processor = newProcessor(engine);
+            engine.SetData("T4", "Line10", 0, code);
             engine.SetData("T4", "Line14", 0, 52000.0);
             engine.SetData("UserIncome", "ForeignProperty", "ForeignPropNo");
             engine.SetData("NETFILE", "IndAct", "No");
@@ -117,26 +124,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void YukonReturn_WithoutAFirstNationCode_IsNotAskedForTheSettlementLand()
         {
-            TestHome.Use();
-            TaxEngineManager engine = TaxApplication.NewReturn(true);
-            engine.SetData("UserInfo", "ResDec31", "Yukon");
-            engine.SetData("UserInfo", "SIN", 130692544);
-            engine.SetData("UserInfo", "DateOfBirth", "19800115");
-            engine.SetData("UserInfo", "FirstName", "Jane");
-            engine.SetData("UserInfo", "LastName", "Doe");
-            engine.SetData("UserInfo", "MaritalStatus", "6");
-            engine.SetData("UserInfo", "StreetNumb", "12");
-            engine.SetData("UserInfo", "StreetName", "Main Street");
-            engine.SetData("UserInfo", "City", "Whitehorse");
-            engine.SetData("UserInfo", "ProvTerr", "YT");
-            engine.SetData("UserInfo", "PostalCode", "Y1A1A1");
-            engine.SetData("UserInfo", "Language", "English");
-            TaxProcessor processor = new YukonTaxProcessor(engine, engine.ID);
-            engine.SetData("T4", "Line10", 0, "YT");
-            engine.SetData("T4", "Line14", 0, 52000.0);
-            engine.SetData("UserIncome", "ForeignProperty", "ForeignPropNo");
-            engine.SetData("NETFILE", "IndAct", "No");
-            engine.SetData("NETFILE", "Organ", "No");
+            TaxProcessor processor = SingleReturn("Yukon", "YT", "Whitehorse", "Y1A1A1", e => new YukonTaxProcessor(e, e.ID), out _);
 
             Assert.DoesNotContain(TaxEngineNLS.ErrorMessage(MSGID.YukonFirstNationError), System.Linq.Enumerable.Cast<string>(processor.ValidateForNetfile(false)));
         }
