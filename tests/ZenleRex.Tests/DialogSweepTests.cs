@@ -44,17 +44,13 @@ namespace ZenleRex.Tests
         public void ChildCareExpense_BoardingWeeks_KeptThroughTheNextOK()
         {
             string file = Path.Combine(TestHome.Use(), "program", "Documents", "board-" + Guid.NewGuid().ToString("N") + ".25t");
-            WindowJobTests.Run(WindowJobTests.WizardToMaritalStatus +
-                "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\naction okClicked:\n" +
-                "action NextClicked: _nextButton\naction FinishClicked: _finishButton\n" +
+            WindowJobTests.Run(WindowJobTests.NewOntarioReturn +
                 "action ToolBarDependants:\naction AddBnt:\ntype _depFirstName Mia\ntype _depLastName Smith\naction DepOKBnt:\n" +
                 "action ChildCareExp: _childCareExpBnt\naction ExpAdd: _expAddBnt\ntype _expAddOrg Hill School\n" +
                 "type _expAddExp 3000\ntype _expAddBoard 4\naction ExpAddOK:\naction ExpClose:\naction OKPressed:\n" +
                 "action ToolBarDependants:\naction OKPressed:\npanel " + file + "\naction MenuFile: 4\n");
 
-            SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
-            driver.Open();
-            TaxEngineManager engine = new TaxEngineManager(driver, driver.ListUsers(null)[0]);
+            TaxEngineManager engine = WindowJobTests.SavedReturn(file);
             Assert.Equal(4, engine.GetNumber("DependExp", "board", 1));
         }
 
@@ -65,18 +61,14 @@ namespace ZenleRex.Tests
         public void ChildCareExpense_ModifyAfterRemove_ChangesTheRowShown()
         {
             string file = Path.Combine(TestHome.Use(), "program", "Documents", "modexp-" + Guid.NewGuid().ToString("N") + ".25t");
-            WindowJobTests.Run(WindowJobTests.WizardToMaritalStatus +
-                "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\naction okClicked:\n" +
-                "action NextClicked: _nextButton\naction FinishClicked: _finishButton\n" +
+            WindowJobTests.Run(WindowJobTests.NewOntarioReturn +
                 "action ToolBarDependants:\naction AddBnt:\ntype _depFirstName Mia\ntype _depLastName Smith\naction DepOKBnt:\n" +
                 "action ChildCareExp: _childCareExpBnt\naction ExpAdd: _expAddBnt\ntype _expAddOrg Hill School\ntype _expAddExp 3000\naction ExpAddOK:\n" +
                 "action ExpAdd: _expAddBnt\ntype _expAddOrg Pond Camp\ntype _expAddExp 2000\naction ExpAddOK:\n" +
                 "select _expArrayControler 0\naction ExpRemove: _expRemoveBnt\nselect _expArrayControler 0\naction ExpModify: _expModifyBnt\n" +
                 "type _expAddExp 2500\naction ExpAddOK:\naction ExpClose:\naction OKPressed:\npanel " + file + "\naction MenuFile: 4\n");
 
-            SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
-            driver.Open();
-            TaxEngineManager engine = new TaxEngineManager(driver, driver.ListUsers(null)[0]);
+            TaxEngineManager engine = WindowJobTests.SavedReturn(file);
             Assert.Equal(0.0, engine.GetValue("DependExp", "exp", 1));
             Assert.Equal(2500.0, engine.GetValue("DependExp", "exp", 2));
             Assert.Equal("Pond Camp", engine.GetString("DependExp", "prov", 2));
@@ -88,17 +80,13 @@ namespace ZenleRex.Tests
         public void MedicalExpenses_SecondDependant_DoesNotTakeTheFirstOnesTotals()
         {
             string file = Path.Combine(TestHome.Use(), "program", "Documents", "med-" + Guid.NewGuid().ToString("N") + ".25t");
-            WindowJobTests.Run(WindowJobTests.WizardToMaritalStatus +
-                "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\naction okClicked:\n" +
-                "action NextClicked: _nextButton\naction FinishClicked: _finishButton\n" +
+            WindowJobTests.Run(WindowJobTests.NewOntarioReturn +
                 "action ToolBarDependants:\naction AddBnt:\ntype _depFirstName Mia\ntype _depLastName Smith\naction DepOKBnt:\n" +
                 "action MedicalExp: _medicalExp\ntype _medOth 1000\naction MedOK:\n" +
                 "action AddBnt:\ntype _depFirstName Leo\ntype _depLastName Smith\naction DepOKBnt:\n" +
                 "action MedicalExp: _medicalExp\naction MedOK:\naction OKPressed:\npanel " + file + "\naction MenuFile: 4\n");
 
-            SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
-            driver.Open();
-            TaxEngineManager engine = new TaxEngineManager(driver, driver.ListUsers(null)[0]);
+            TaxEngineManager engine = WindowJobTests.SavedReturn(file);
             Assert.Equal(1000.0, engine.GetValue("Dependant", "med", 0));
             Assert.Equal(0.0, engine.GetValue("Dependant", "med", 1));
             Assert.Equal(0.0, engine.GetValue("Dependant", "medP", 1));

@@ -5,11 +5,6 @@ namespace ZenleRex.Tests
     // Jobs of the program in use, run as the README starts it (user events on standard input).
     public class InUseFaultTests
     {
-        // A new Ontario return through the quick-start wizard (single taxpayer).
-        private const string NewOntarioReturn = WindowJobTests.WizardToMaritalStatus +
-            "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\naction okClicked:\n" +
-            "action NextClicked: _nextButton\naction FinishClicked: _finishButton\n";
-
         // Toolbar Wizard on the open return, its address page moved to Québec, then Finish.
         private const string MoveToQuebec =
             "action ToolBarWizard:\naction NextClicked: _nextButton\naction NextClicked: _nextButton\n" +
@@ -26,7 +21,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void ProvinceChange_RedrawsTheForms()
         {
-            string output = Run(NewOntarioReturn + MoveToQuebec + "fields _federalFormsTabGroup\n");
+            string output = Run(WindowJobTests.NewOntarioReturn + MoveToQuebec + "fields _federalFormsTabGroup\n");
 
             Assert.Contains("alert: Your province of residence has changed", output);
             Assert.Contains("_federalFormsTabGroup#1: CustomTextField at {211.1999969482422, 983.1915893554688}", output);

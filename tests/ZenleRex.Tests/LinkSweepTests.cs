@@ -6,17 +6,13 @@ namespace ZenleRex.Tests
     // the program (user events on standard input).
     public class LinkSweepTests
     {
-        private const string NewOntarioReturn = WindowJobTests.WizardToMaritalStatus +
-            "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\naction okClicked:\n" +
-            "action NextClicked: _nextButton\naction FinishClicked: _finishButton\n";
-
         // Tools > Close unused forms closes an empty T1032 added through the forms window; the
         // forms window opened next and closed with OK (nothing picked) leaves it closed (it
         // brought it back: 31 rows in the forms explorer again instead of 30).
         [Fact]
         public void CloseUnusedForms_FormsWindowOKKeepsThemClosed()
         {
-            string output = WindowJobTests.Run(NewOntarioReturn +
+            string output = WindowJobTests.Run(WindowJobTests.NewOntarioReturn +
                 "action ToolBarForms:\ntype formsFedSearchText T1032\naction FormsFedSearch: formsFedSearchText\n" +
                 "select _fedAvailArrayControler 0\naction FedAdd:\naction OKBnt:\ndump\n" +
                 "action MenuTools: 8\naction ToolBarForms:\naction OKBnt:\ndump\nalert 2\n");

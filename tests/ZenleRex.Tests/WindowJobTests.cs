@@ -22,10 +22,13 @@ namespace ZenleRex.Tests
             "type _streetNumb 10\ntype _streetName Main St\ntype _city Toronto\ntype _postalCode M5V2T6\nselect _provTerrList 8\n" +
             "action NextClicked: _nextButton\n";
 
-        // The same return finished, with a T4 of 55,000 (box 14).
-        internal const string NewReturnWithT4 = WizardToMaritalStatus +
+        // The same return finished (single taxpayer).
+        internal const string NewOntarioReturn = WizardToMaritalStatus +
             "select _maritalStatusList 5\naction MaritalStatusSelection: _maritalStatusList\naction okClicked:\n" +
-            "action NextClicked: _nextButton\naction FinishClicked: _finishButton\n" +
+            "action NextClicked: _nextButton\naction FinishClicked: _finishButton\n";
+
+        // The same return finished, with a T4 of 55,000 (box 14).
+        internal const string NewReturnWithT4 = NewOntarioReturn +
             "action TslipButton: _t4SlipBnt 2\ntype _fedTslipView#2 55000\n";
 
         // The program's own home (its settings and Documents folders), apart from the tests' one.
@@ -35,6 +38,14 @@ namespace ZenleRex.Tests
             Directory.CreateDirectory(Path.Combine(home, ".config"));
             Directory.CreateDirectory(Path.Combine(home, "Documents"));
             return home;
+        }
+
+        // The return that the program saved in the file (no password).
+        internal static TaxEngineManager SavedReturn(string file)
+        {
+            SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
+            driver.Open();
+            return new TaxEngineManager(driver, driver.ListUsers(null)[0]);
         }
 
         internal static string Run(string events, string lang = "C.UTF-8")
@@ -111,9 +122,7 @@ namespace ZenleRex.Tests
             Run(NewReturnWithT4 + "action ToolBarForms:\ntype formsFedSearchText T1135\naction FormsFedSearch: formsFedSearchText\n" +
                 add + add + add + "action OKBnt:\ntype _federalFormsTabGroup#4 1234\npanel " + file + "\naction MenuFile: 4\n");
 
-            SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
-            driver.Open();
-            TaxEngineManager engine = new TaxEngineManager(driver, driver.ListUsers(null)[0]);
+            TaxEngineManager engine = SavedReturn(file);
             Assert.Equal(1234.0, engine.GetValue("T1135_AT3", "Col1"));
             Assert.Equal(0.0, engine.GetValue("T1135_AT1", "Col1"));
         }
@@ -204,9 +213,7 @@ namespace ZenleRex.Tests
                 "action NextClicked: _nextButton\naction NextClicked: _nextButton\naction NextClicked: _nextButton\n" +
                 "action FinishClicked: _finishButton\naction MenuFile: 3\n");
 
-            SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
-            driver.Open();
-            TaxEngineManager engine = new TaxEngineManager(driver, driver.ListUsers(null)[0]);
+            TaxEngineManager engine = SavedReturn(file);
             Assert.Equal("20250310", engine.GetString("UserInfo", "DateOfBankrupt"));
             Assert.Equal(5000.0, engine.GetValue("UserInfo", "PostBankruptInc"));
         }
