@@ -22,7 +22,6 @@ namespace ElbeNor
         [Outlet]
         NSBox _topView { get; set; }
         #endregion
-        EditAmountList _editList;
         EditAmountList[] _editLists;
         int _row;
         string[,] infoList;
@@ -259,10 +258,10 @@ namespace ElbeNor
                             {
                                 _editLists[selectIndex] = new EditAmountList(infoList[selectIndex, 2], false);
                             }
-                            _editList = _editLists[selectIndex];
-                            if (_editList.ShowModal(Window))
+                            EditAmountList editList = _editLists[selectIndex];
+                            if (editList.ShowModal(Window))
                             {
-                                textFields[selectIndex].StringValue = AmountToString(_editList.Total);
+                                textFields[selectIndex].StringValue = AmountToString(editList.Total);
                             }
                             // The total is recomputed even when the detail dialog is cancelled.
                             ValueChanged(null, e);
@@ -433,7 +432,6 @@ namespace ElbeNor
                     }
                     _editLists[j] = null;
                 }
-                _editList = null;
                 foreach (string tab in sc)
                     taxEngine.RefreshTable(tab);
 
