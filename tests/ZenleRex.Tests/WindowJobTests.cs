@@ -217,5 +217,24 @@ namespace ZenleRex.Tests
             Assert.Equal("20250310", engine.GetString("UserInfo", "DateOfBankrupt"));
             Assert.Equal(5000.0, engine.GetValue("UserInfo", "PostBankruptInc"));
         }
+
+        // A linked couple saved with the password abc, then Tools > Password with reset ticked
+        // and xyz typed: the file loses its password, and so does the spouse's return, whose Save
+        // As then writes a file that opens without one.
+        [Fact]
+        public void PasswordReset_OnLinkedReturns_ClearsTheSpousesPasswordToo()
+        {
+            string file = Path.Combine(ProgramHome(), "Documents", "couple-" + Guid.NewGuid().ToString("N") + ".25t");
+            string password = "action MenuTools: 9\ntype _passText1 {0}\ntype _passText2 {0}\n";
+            Run(WizardToMaritalStatus + "select _maritalStatusList 0\naction MaritalStatusSelection: _maritalStatusList\n" +
+                "type _firstNameTxt Bob\ntype _lastNameTxt Smith\ntype _sin1Txt 193\ntype _sin2Txt 456\ntype _sin3Txt 787\n" +
+                "type _yearTxt 1979\nselect _monthList 3\nselect _dayList 9\naction DaySelection: _dayList\naction NextClicked: _nextButton\n" +
+                "type _incomeTxt 10000\naction IncomeChanged: _incomeTxt\naction NextClicked: _nextButton\naction FinishClicked: _finishButton\n" +
+                "panel " + file + ".first\naction MenuFile: 4\n" + string.Format(password, "abc") + "action PassOKClicked:\n" +
+                string.Format(password, "xyz") + "state _passCheckReset on\naction PassOKClicked:\n" +
+                "select taxExplorerRetTreeView 3\npanel " + file + "\naction MenuFile: 4\n");
+
+            Assert.Equal(193456787, SavedReturn(file).SIN);
+        }
     }
 }

@@ -188,11 +188,11 @@ public partial class MainWindow : NSWindow, ITaxReturnsMgr, IFormLinkDriver
                         {
                             TaxEngineManager spouseEngine = TaxApplication.EngineForId(spouseId);
                             // A linked spouse return is written into the same new database and
-                            // closed with it. It gets the typed text as its password, which is
-                            // empty when reset was chosen.
+                            // closed with it. It takes the main return's password, because its
+                            // data now lives in a file encrypted with that password.
                             spouseEngine.SaveAsToDb(newDbDriver);
                             spouseEngine.CloseDriverDb();
-                            spouseEngine.Password = _passText1.StringValue;
+                            spouseEngine.Password = this.taxEngine.Password;
                         }
                     }
                 }
