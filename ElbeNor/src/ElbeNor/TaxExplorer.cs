@@ -636,10 +636,6 @@ namespace ElbeNor
 			else {
 				imgText.Image = user_off;
 			}
-            
-			// Refresh reloads the whole outline each time a cell is drawn, and that reload can
-			// cause more cells to be drawn.
-			_main.Refresh ();
 		}
 
     }
