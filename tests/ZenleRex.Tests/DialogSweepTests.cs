@@ -91,5 +91,18 @@ namespace ZenleRex.Tests
             Assert.Equal(0.0, engine.GetValue("Dependant", "med", 1));
             Assert.Equal(0.0, engine.GetValue("Dependant", "medP", 1));
         }
+
+        // Line 10400's other employment income list: a second Add opens blank after a first row
+        // (Tips, 300) was added, so its OK with nothing typed adds no copy of that row.
+        [Fact]
+        public void AmountList_SecondAdd_OpensBlank()
+        {
+            string output = WindowJobTests.Run(WindowJobTests.NewOntarioReturn +
+                "double _federalFormsTabGroup#4\naction OtherIncomeClicked:\naction AddEntry:\ntype _descField Tips\n" +
+                "type _amountField 300\naction OkClick:\naction AddEntry:\naction OkClick:\ndump\n");
+
+            Assert.Contains("_arrayControler: NSArrayController 1 objects", output);
+            Assert.Contains("_total: NSTextField \"300\"", output);
+        }
     }
 }
