@@ -1052,7 +1052,7 @@ using System.Data;
             if (Nzero(GetValue("TP_D", "Line154")))
                 colPrints.Add("TP1Line154");
 
-            if (Nzero(GetValue("TP_D", "Line401")))
+            if (Nzero(GetValue("TP_D", "Line250")))
                 colPrints.Add("TP1Line250");
 
             if (Nzero(GetValue("TP_D", "Line297")))

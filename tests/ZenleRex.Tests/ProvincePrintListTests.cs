@@ -74,5 +74,21 @@ namespace ZenleRex.Tests
             Assert.Equal(new[] { 0, 48 }, rows);
             Assert.Equal(2, pages.Count);
         }
+
+        // A Quebec record print holds the line 250 page (the TP_D250 details) when line 250 has
+        // an amount: here 500 of other deductions on a return with no income, so no tax (line 401).
+        [Fact]
+        public void QuebecForms_RecordPrintList_HoldsTheLine250PageForItsAmount()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Québec");
+            engine.SetData("UserInfo", "DateOfBirth", "19800101");
+            QuebecTaxProcessor processor = new QuebecTaxProcessor(engine, engine.ID, true);
+            engine.SetData("TP_D250", "L081", 500.0);
+
+            Assert.Equal(500.0, engine.GetValue("TP_D", "Line250"), 2);
+            Assert.Contains("TP1Line250", new ZenleRexQCForms(engine, null, 800, 1100).GetRecordPrintForms(processor).Cast<string>());
+        }
     }
 }
