@@ -563,8 +563,8 @@ using System.Data;
         {
             // These are static labels, so the values set here apply to every form printed
             // afterwards, not just this instance.
-            ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_EN = "5005-RC E (24)";
-            ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_FR = "5005-RC F (24)";
+            ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_EN = "5005-RC E (25)";
+            ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_FR = "5005-RC F (25)";
             ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_PROV = "QC";
             QC_MAX_PUB_FORMID = Array.FindIndex(_QuebecForms, f => f.name.Equals("TPFW"));
         }
