@@ -563,8 +563,8 @@ using System.Data;
         {
             // These are static labels, so the values set here apply to every form printed
             // afterwards, not just this instance.
-            ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_EN = "5005-RC E (24)";
-            ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_FR = "5005-RC F (24)";
+            ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_EN = "5005-RC E (25)";
+            ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_FR = "5005-RC F (25)";
             ZenleRex.Graphics.TaxFormBaseLabel.T1GenID_Value_PROV = "QC";
             QC_MAX_PUB_FORMID = Array.FindIndex(_QuebecForms, f => f.name.Equals("TPFW"));
         }
@@ -1052,7 +1052,7 @@ using System.Data;
             if (Nzero(GetValue("TP_D", "Line154")))
                 colPrints.Add("TP1Line154");
 
-            if (Nzero(GetValue("TP_D", "Line401")))
+            if (Nzero(GetValue("TP_D", "Line250")))
                 colPrints.Add("TP1Line250");
 
             if (Nzero(GetValue("TP_D", "Line297")))
