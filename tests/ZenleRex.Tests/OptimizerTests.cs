@@ -51,5 +51,32 @@ namespace ZenleRex.Tests
             optimizer.ApplyResult();
             Assert.True(optimizer.Total >= optimizer._oldTotal);
         }
+
+        // The spouse had already carried 1,000 of 3,000 in donations forward: the optimizer
+        // shares out the whole 3,000 again, so all of it goes to this return, not only the
+        // 2,000 left beside the carry-forward.
+        [Fact]
+        public void DonationOptimizer_CarryForwardAlreadySet_SharesOutTheWholeDonation()
+        {
+            TestHome.Use();
+            TaxEngineManager spouse = NewReturn(130692544, 46454286);
+            TaxEngineManager me = NewReturn(46454286, 130692544);
+            foreach (TaxEngineManager engine in new TaxEngineManager[] { spouse, me })
+            {
+                TaxApplication.CurrentEngineManager = engine;
+                new OntarioTaxProcessor(engine, engine.ID);
+            }
+            me.SetData("T4", "Line14", 0, 90000.0);
+            spouse.SetData("S9Items", "Amount", 0, 3000.0);
+            spouse.SetData("UserSchedule9", "ToNextY", 1000.0);
+            TaxApplication.CurrentEngineManager = me;
+
+            DonationOptimizerMgr optimizer = new DonationOptimizerMgr(new NoProgress());
+            optimizer.Initialize();
+            optimizer.Run();
+
+            Assert.Equal(3000.0, optimizer._newTrfr2, 2);
+            Assert.Equal(0.0, optimizer._newCarry2, 2);
+        }
     }
 }

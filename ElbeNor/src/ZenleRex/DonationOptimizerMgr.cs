@@ -67,21 +67,17 @@ namespace ZenleRex
 			groupName2Text = engMgr2.GetString("UserInfo", "FirstName")+" "+engMgr2.GetString("UserInfo", "LastName");
 			
 			// Donations available to this person: slip amounts plus listed items plus last year's
-			// carry-in, minus what is already moved to the spouse or to next year. The result
-			// never goes below 0.
+			// carry-in, including what is already moved to the spouse or to next year, since Run
+			// shares all of it out again. The result never goes below 0.
 			_available1 = engMgr1.GetMultiValue( "T4", "Line46" ) + engMgr1.GetMultiValue( "UserT4A", "Line46" ) + engMgr1.GetMultiValue( "T5013", "Line103" );
 			_available1 += engMgr1.GetMultiValue( "S9Items", "Amount" );
 			_available1 += row1.FromLastY;
-			_available1 -= row1.ToSp;
-			_available1 -= row1.ToNextY;
 			if( _available1 < 0 )
 				_available1 = 0;
 
 			_available2 = engMgr2.GetMultiValue( "T4", "Line46" ) + engMgr2.GetMultiValue( "UserT4A", "Line46" ) + engMgr2.GetMultiValue( "T5013", "Line103" );
 			_available2 += engMgr2.GetMultiValue( "S9Items", "Amount" );
 			_available2 += row2.FromLastY;
-			_available2 -= row2.ToSp;
-			_available2 -= row2.ToNextY;
 			if( _available2 < 0 )
 				_available2 = 0;
 
