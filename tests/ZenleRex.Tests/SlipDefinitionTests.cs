@@ -211,6 +211,25 @@ namespace ZenleRex.Tests
             Assert.Equal(new object[] { 0 }, TSlipDefinitions.TslipFilledInfoList(slip).indexList.Cast<object>().ToArray());
         }
 
+        // Two T4 rows, the second emptied again: the slips printed for the records show only the
+        // first T4 ("[1]"), not an empty block for the second ("[2]").
+        [Fact]
+        public void SlipsForRecords_LeaveOutAnEmptyLaterRow()
+        {
+            TaxEngineManager engine = OntarioReturn();
+            engine.SetData("T4", "Line14", 0, 50000.0);
+            engine.SetData("T4", "Line14", 1, 100.0);
+            engine.SetData("T4", "Line14", 1, 0.0);
+
+            ZenleRexDynamicFormMgr records = new ZenleRexDynamicFormMgr(engine);
+            records.GenerateAdditionalPrintInfo(false);
+            TSlipDefinitions.AddTslipPrintInfo(records, engine);
+
+            List<string> labels = records.FormList.Cast<TaxComponentCollection>().SelectMany(page => page.OfType<TaxFormLabel>()).Select(label => label.Label).ToList();
+            Assert.Contains(labels, label => label.EndsWith("[1]"));
+            Assert.DoesNotContain(labels, label => label.EndsWith("[2]"));
+        }
+
         [Fact]
         public void QuebecReleves_SurviveSaveAsAndOpen()
         {

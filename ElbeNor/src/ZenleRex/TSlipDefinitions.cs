@@ -1191,9 +1191,6 @@ namespace ZenleRex
 		/// </summary>
 		private static void AddTslipPrintInfo(ZenleRexDynamicFormMgr frmMgr, TaxEngineManager engMgr, string[,] TslipDef)
 		{
-			// hasData is not reset between rows. Once one row has text or an amount, every later
-			// row of the same slip is also passed to the form manager.
-			bool hasData = false;
 			string tableName = TslipDef[0,3];
 			string tslipName = TslipDef[0,0];
 
@@ -1203,6 +1200,8 @@ namespace ZenleRex
 			for (int i=0;i<dt.Rows.Count;i++)
 			{
 				int seq = engMgr.GetSeq(dt,i);
+				// Each row is passed to the form manager only when it has text or an amount itself.
+				bool hasData = false;
                 ZenleRex.Forms.TslipInfoCollection tslipInfoList = new TslipInfoCollection();
 				for(int j = 1; j < TslipDef.GetLength(0); j++)
 				{
