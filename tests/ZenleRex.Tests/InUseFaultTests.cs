@@ -1,4 +1,8 @@
+using System;
+using System.IO;
+using System.Threading.Tasks;
 using Xunit;
+using ZenleRex.TaxEngine;
 
 namespace ZenleRex.Tests
 {
@@ -45,6 +49,47 @@ namespace ZenleRex.Tests
             Assert.Contains("\"0 00  \" at {395, 238}", after);
             Assert.Contains("\"0 00  \" at {395, 278}", after);
             Assert.Contains("\"0 00  \" at {395, 358}", after);
+        }
+
+        // A caller with no password prompt that supplies its own password.
+        class NoPrompt : ITaxReturnsMgr
+        {
+            public ITaxExplorer TaxFileExplorer => null;
+            public bool Enterprise => false;
+            public bool DBServicesEnabled => false;
+            public bool SupportsGetPassword => false;
+            public string Password => "wrong";
+            public bool OpeningBackupFile { get; set; }
+            public void SetCursor(bool busy) { }
+            public void ReportError(string msgE, string msgF, TaxEngineSeverity sev) { }
+            public bool ShowMessage(string title, string message) => true;
+            public string GetPassword(string errMsg, string backupLink, out int ret) { ret = 0; return ""; }
+            public void CreateReturnUI() { }
+            public void SetTitle(string title) { }
+            public void ReturnLoaded(bool isNewRet) { }
+            public void ReturnSelected(int sin, TaxProcessor proc) { }
+            public void InitT183() { }
+        }
+
+        // Its password is wrong and the protected return has no backup: the open gives up
+        // instead of trying the same password again for ever.
+        [Fact]
+        public void WrongPasswordWithoutPrompt_NoBackup_OpenGivesUp()
+        {
+            string file = Path.Combine(TestHome.Use(), Guid.NewGuid().ToString("N") + ".25t");
+            TaxEngineManager engine = new TaxEngineManager(false);
+            engine.SIN = 46454286;
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            engine.Password = "s3cret";
+            SQLiteDbDriver driver = new SQLiteDbDriver(file, engine.Password);
+            driver.CreateNewDb();
+            engine.SaveAsToDb(driver);
+            engine.CloseDb();
+
+            Task<bool> open = Task.Run(() => new TaxReturnsMgr(new NoPrompt()).OpenFile(file));
+
+            Assert.True(open.Wait(TimeSpan.FromSeconds(30)));
+            Assert.False(open.Result);
         }
     }
 }

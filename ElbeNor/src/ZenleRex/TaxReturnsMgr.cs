@@ -343,9 +343,9 @@ namespace ZenleRex
 										password = ReturnMgrInt.Password;
 										// Without a password prompt the caller supplies the
 										// password. The first pass tries the main file. If that
-										// fails and a ".backup" file exists, it sets
-										// OpeningBackupFile and returns false, so a second call
-										// can go straight to the backup.
+										// fails it returns false; when a ".backup" file exists it
+										// first sets OpeningBackupFile, so a second call can go
+										// straight to the backup.
 										if (!ReturnMgrInt.OpeningBackupFile)
 										{
 											try 
@@ -362,8 +362,8 @@ namespace ZenleRex
 												if (File.Exists(backupFileName))
 												{
 													ReturnMgrInt.OpeningBackupFile = true;
-													return false;
 												}
+												return false;
 											}
 										}
 							
