@@ -7,7 +7,7 @@ namespace ZenleRex.Tests
     // credit against, so the optimizer moves the spouse's donations to the other return.
     public class OptimizerTests
     {
-        class NoProgress : IDonationOptimizerMgr
+        class NoProgress : IDonationOptimizerMgr, IMedicalOptimizerMgr
         {
             public void UpdateProgress(int progress) { }
             public void InitBefore() { }
@@ -59,8 +59,8 @@ namespace ZenleRex.Tests
         public void DonationOptimizer_CarryForwardAlreadySet_SharesOutTheWholeDonation()
         {
             TestHome.Use();
-            TaxEngineManager spouse = NewReturn(130692544, 46454286);
-            TaxEngineManager me = NewReturn(46454286, 130692544);
+            TaxEngineManager spouse = NewReturn(193456795, 193456803);
+            TaxEngineManager me = NewReturn(193456803, 193456795);
             foreach (TaxEngineManager engine in new TaxEngineManager[] { spouse, me })
             {
                 TaxApplication.CurrentEngineManager = engine;
@@ -77,6 +77,32 @@ namespace ZenleRex.Tests
 
             Assert.Equal(3000.0, optimizer._newTrfr2, 2);
             Assert.Equal(0.0, optimizer._newCarry2, 2);
+        }
+
+        // The spouse had already moved 1,000 of 3,000 in medical expenses to this return: the
+        // optimizer tries the whole 3,000 again and moves all of it, the only move that clears
+        // this return's 3% threshold (2,700 on 90,000).
+        [Fact]
+        public void MedicalOptimizer_TransferAlreadySet_TriesTheWholeExpense()
+        {
+            TestHome.Use();
+            TaxEngineManager spouse = NewReturn(193456811, 193456829);
+            TaxEngineManager me = NewReturn(193456829, 193456811);
+            foreach (TaxEngineManager engine in new TaxEngineManager[] { spouse, me })
+            {
+                TaxApplication.CurrentEngineManager = engine;
+                new OntarioTaxProcessor(engine, engine.ID);
+            }
+            me.SetData("T4", "Line14", 0, 90000.0);
+            spouse.SetData("MedItems", "Amount", 0, 3000.0);
+            spouse.SetData("UserFederalTax", "Line330_TF", 1000.0);
+            TaxApplication.CurrentEngineManager = me;
+
+            MedicalOptimizerMgr optimizer = new MedicalOptimizerMgr(new NoProgress());
+            optimizer.Initialize();
+            optimizer.Run();
+
+            Assert.Equal(3000.0, optimizer._newTrfr2, 2);
         }
     }
 }

@@ -17,8 +17,8 @@ namespace ZenleRex
 
         /// <summary>
         /// Each capped category is limited per entry. For example, an entry of 900 against a cap of
-        /// 500 counts as 500. The amount already transferred (Line330_TF) is subtracted, so the
-        /// result is what is still available to move.
+        /// 500 counts as 500. The amount already transferred (Line330_TF) stays in, since Run
+        /// clears the transfers and moves the whole amount again.
         /// </summary>
         public double Available(UserFederalTaxRow row, TaxEngineManager engMgr)
         {
@@ -44,9 +44,6 @@ namespace ZenleRex
 
             //add the amount paid by insurance
             val += engMgr.GetMultiValue("T4", "Line85") + engMgr.GetMultiValue(engMgr.DataCache.UserT4A, "Line135");
-
-            // substract the amount already entered 
-            val -= row.Line330_TF;
 
             return val;
         }
