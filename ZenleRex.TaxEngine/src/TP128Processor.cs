@@ -1401,7 +1401,7 @@ namespace ZenleRex.TaxEngine
                 {
                     if(col.DataType == typeof(double))
                         engMgr.SetData(qcDataRep.KEY128,col.ColumnName,row,0.0);
-                    if(col.DataType == typeof(int))
+                    else if(col.DataType == typeof(int))
                         engMgr.SetData(qcDataRep.KEY128,col.ColumnName,row,0);
                     else
                         engMgr.SetData(qcDataRep.KEY128,col.ColumnName,row,"");
@@ -1431,7 +1431,7 @@ namespace ZenleRex.TaxEngine
                     {
                         if(col.DataType == typeof(double))
                             engMgr.SetData(_qcDataRep.KEY128,col.ColumnName,idx, 0.0);
-                        if(col.DataType == typeof(int))
+                        else if(col.DataType == typeof(int))
                             engMgr.SetData(_qcDataRep.KEY128,col.ColumnName,idx, 0);
                         else
                             engMgr.SetData(_qcDataRep.KEY128,col.ColumnName,idx, "");
