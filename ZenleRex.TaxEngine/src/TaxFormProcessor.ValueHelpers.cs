@@ -1085,9 +1085,7 @@ namespace ZenleRex.TaxEngine
         }
         internal static bool IsT4AToRL2Line(string line)
         {
-            // Reads the same T4AtORL1Lines list as IsT4AToRL1Line, so both methods give the same
-            // answer for any line.
-            foreach (string l in T4AtORL1Lines)
+            foreach (string l in T4AToRL2Lines)
             {
                 if (l.Equals(line))
                 {

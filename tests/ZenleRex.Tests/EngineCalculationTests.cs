@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Xunit;
 using ZenleRex.TaxEngine;
 
@@ -123,6 +124,30 @@ namespace ZenleRex.Tests
             Assert.Equal(15000.0, engine.GetValue("TP128", "L378", 0), 2);
             Assert.Equal(15000.0, engine.GetValue("TP_D", "Line136"), 2);
             Assert.Equal(15000.0, engine.GetValue("TP_D", "Line275"), 2);
+        }
+
+        // A Quebec T4A with RL-1 amounts (box 32, its relevé linked) gets a box 16 amount, which
+        // belongs on the RL-2: the user is told so.
+        [Fact]
+        public void QuebecReturn_T4AWithRL1Amounts_BoxOfTheRL2IsPointedOut()
+        {
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
+            engine.SetData("UserT4A", "Line32", 0, 1000.0);
+            engine.SetData("UserT4A", "RLId", 0, 1);
+
+            List<string> messages = new List<string>();
+            TaxApplication.ProcessErrorEventHandler onError = (sender, msg, sev) => messages.Add(msg);
+            TaxApplication.ProcessError += onError;
+            try
+            {
+                engine.SetData("UserT4A", "Line16", 0, 500.0);
+            }
+            finally
+            {
+                TaxApplication.ProcessError -= onError;
+            }
+
+            Assert.Contains(TaxEngineNLS.ErrorMessage2(MSGID.T4AHasRL1AndRL2Info, "RL1[1]", "RL2"), messages);
         }
     }
 }
