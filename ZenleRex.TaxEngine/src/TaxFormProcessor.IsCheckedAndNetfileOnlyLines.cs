@@ -608,23 +608,23 @@ namespace ZenleRex.TaxEngine
 
             if ((int)t2209.ForIcn1N == 0)
             {
-                t2209.ForTcn1N = 0;
                 t2209.L433 = Sub(t2209.L433, t2209.ForIcn1N);
                 t2209.L431 = Sub(t2209.L431, t2209.ForTcn1N);
+                t2209.ForTcn1N = 0;
             }
 
             if ((int)t2209.ForIcn2N == 0)
             {
-                t2209.ForTcn2N = 0;
                 t2209.L433 = Sub(t2209.L433, t2209.ForIcn2N);
                 t2209.L431 = Sub(t2209.L431, t2209.ForTcn2N);
+                t2209.ForTcn2N = 0;
             }
 
             if ((int)t2209.ForIcn3N == 0)
             {
-                t2209.ForTcn3N = 0;
                 t2209.L433 = Sub(t2209.L433, t2209.ForIcn3N);
                 t2209.L431 = Sub(t2209.L431, t2209.ForTcn3N);
+                t2209.ForTcn3N = 0;
             }
 
             if ((int)t2209.L433 == 0)

@@ -129,6 +129,24 @@ namespace ZenleRex.Tests
             Assert.DoesNotContain(TaxEngineNLS.ErrorMessage(MSGID.YukonFirstNationError), System.Linq.Enumerable.Cast<string>(processor.ValidateForNetfile(false)));
         }
 
+        // T2209 for two countries: the second has 50 of foreign tax and no income. NETFILE drops
+        // that country, and its tax with it from the total (line 431), which keeps the first's 150.
+        [Fact]
+        public void ForeignTaxOfACountryWithoutIncome_IsTakenOffTheTotalForNetfile()
+        {
+            TaxProcessor processor = OntarioReturn(out TaxEngineManager engine);
+            engine.SetData("T2209", "ForIcn1", 1000.0);
+            engine.SetData("T2209", "ForTcn1", 150.0);
+            engine.SetData("T2209", "ForTcn2", 50.0);
+            Assert.Equal(200.0, engine.GetValue("T2209", "L431"), 2);
+
+            engine.DisableNotification = true;
+            processor.ProcessNetfileOnlyLines();
+            engine.DisableNotification = false;
+
+            Assert.Equal(150.0, engine.GetValue("T2209", "L431"), 2);
+        }
+
         [Fact]
         public void T4Box14_ComesOutUnderLine10100_InTheNetfileXml()
         {
