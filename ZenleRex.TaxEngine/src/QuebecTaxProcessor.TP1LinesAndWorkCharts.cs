@@ -505,9 +505,14 @@ namespace ZenleRex.TaxEngine
                 TaxQCDataRep.TP_D246Row TP_D246 =
                     _qcDataRep.TP_D246.Rows[0] as TaxQCDataRep.TP_D246Row;
 
-                // amt is summed from the stored TP_D276 lines before lines 1 through 4 and 9 are
-                // refreshed below. The returned total therefore reflects values from the previous
-                // computation.
+                TP_D276.Line1 = GetMultiValue(_qcDataRep.RL5, "LineI");
+                TP_D276.Line2 = TP_D246.L014 + TP_D246.L0113;
+                TP_D276.Line3 = TP_D246.L017;
+                TP_D276.Line4 = TP_D250.L12_1;
+                TP_D276.Line9 = GetValue(_qcDataRep.TP_N, "Line64");
+
+                // amt is summed after lines 1 through 4 and 9 are refreshed above, so the total
+                // matches the lines that Line277's code is taken from.
                 amt = TP_D276.Line1 +
                     TP_D276.Line2 +
                     TP_D276.Line3 +
@@ -517,12 +522,6 @@ namespace ZenleRex.TaxEngine
                     TP_D276.Line7 +
                     TP_D276.Line8 +
                     TP_D276.Line9;
-
-                TP_D276.Line1 = GetMultiValue(_qcDataRep.RL5, "LineI");
-                TP_D276.Line2 = TP_D246.L014 + TP_D246.L0113;
-                TP_D276.Line3 = TP_D246.L017;
-                TP_D276.Line4 = TP_D250.L12_1;
-                TP_D276.Line9 = GetValue(_qcDataRep.TP_N, "Line64");
 
 
                 int L277Code = 0;
