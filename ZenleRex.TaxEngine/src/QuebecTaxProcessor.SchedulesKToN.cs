@@ -554,9 +554,9 @@ namespace ZenleRex.TaxEngine
             if (!IsChecked(engMgr.DataCache.FS10.Rows[0], "L12Over"))
             {
                 double fs10Line12 = GetValue(engMgr.DataCache.FS10, "L12");
-                // A negative Line27 is out of sync when any federal amount is present. A positive
-                // one is out of sync when the two values differ.
-                if ((TP_L.Line27 > 0 && !DblEqual(fs10Line12, TP_L.Line27)) || (TP_L.Line27 < 0 && Nzero(fs10Line12)))
+                // A zero or negative Line27 is out of sync when any federal amount is present. A
+                // positive one is out of sync when the two values differ.
+                if ((TP_L.Line27 > 0 && !DblEqual(fs10Line12, TP_L.Line27)) || (TP_L.Line27 <= 0 && Nzero(fs10Line12)))
                 {
                     if (!avoid_reentry)
                     {
