@@ -95,5 +95,20 @@ namespace ZenleRex.Tests
 
             Assert.Equal(0.0, engine.GetValue("TP80AP_P3", "L457"), 2);
         }
+
+        // The child assistance estimate: line 12 answered Yes, then No again, leaves line 4 at
+        // the basic amount of line 1 alone.
+        [Fact]
+        public void QuebecReturn_ChildAssistanceLine12BackToNo_DropsItsAmount()
+        {
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
+
+            engine.SetData("TP_SD", "Claim", 0, "Yes");
+            engine.SetData("TP_SD", "Line12", 0, "Yes");
+            Assert.Equal(476.0, engine.GetValue("QCIS", "Line4_1"), 2);
+            engine.SetData("TP_SD", "Line12", 0, "No");
+
+            Assert.Equal(329.0, engine.GetValue("QCIS", "Line4_1"), 2);
+        }
     }
 }
