@@ -25,12 +25,13 @@ namespace ZenleRex.Tests
             return engine;
         }
 
-        [Fact]
-        public void DonationOptimizer_MovesTheClaimToTheSpouseWhoCanUseIt()
+        // Two linked Ontario returns, this one with a T4 of 90,000 and the current one: gives the
+        // spouse's return.
+        static TaxEngineManager Couple(int spouseSin, int sin)
         {
             TestHome.Use();
-            TaxEngineManager spouse = NewReturn(130692544, 46454286);
-            TaxEngineManager me = NewReturn(46454286, 130692544);
+            TaxEngineManager spouse = NewReturn(spouseSin, sin);
+            TaxEngineManager me = NewReturn(sin, spouseSin);
             // The calculators come once both returns are open, as when linked returns are loaded.
             foreach (TaxEngineManager engine in new TaxEngineManager[] { spouse, me })
             {
@@ -38,8 +39,14 @@ namespace ZenleRex.Tests
                 new OntarioTaxProcessor(engine, engine.ID);
             }
             me.SetData("T4", "Line14", 0, 90000.0);
+            return spouse;
+        }
+
+        [Fact]
+        public void DonationOptimizer_MovesTheClaimToTheSpouseWhoCanUseIt()
+        {
+            TaxEngineManager spouse = Couple(130692544, 46454286);
             spouse.SetData("S9Items", "Amount", 0, 3000.0);
-            TaxApplication.CurrentEngineManager = me;
 
             DonationOptimizerMgr optimizer = new DonationOptimizerMgr(new NoProgress());
             optimizer.Initialize();
@@ -58,18 +65,9 @@ namespace ZenleRex.Tests
         [Fact]
         public void DonationOptimizer_CarryForwardAlreadySet_SharesOutTheWholeDonation()
         {
-            TestHome.Use();
-            TaxEngineManager spouse = NewReturn(193456795, 193456803);
-            TaxEngineManager me = NewReturn(193456803, 193456795);
-            foreach (TaxEngineManager engine in new TaxEngineManager[] { spouse, me })
-            {
-                TaxApplication.CurrentEngineManager = engine;
-                new OntarioTaxProcessor(engine, engine.ID);
-            }
-            me.SetData("T4", "Line14", 0, 90000.0);
+            TaxEngineManager spouse = Couple(193456795, 193456803);
             spouse.SetData("S9Items", "Amount", 0, 3000.0);
             spouse.SetData("UserSchedule9", "ToNextY", 1000.0);
-            TaxApplication.CurrentEngineManager = me;
 
             DonationOptimizerMgr optimizer = new DonationOptimizerMgr(new NoProgress());
             optimizer.Initialize();
@@ -85,18 +83,9 @@ namespace ZenleRex.Tests
         [Fact]
         public void MedicalOptimizer_TransferAlreadySet_TriesTheWholeExpense()
         {
-            TestHome.Use();
-            TaxEngineManager spouse = NewReturn(193456811, 193456829);
-            TaxEngineManager me = NewReturn(193456829, 193456811);
-            foreach (TaxEngineManager engine in new TaxEngineManager[] { spouse, me })
-            {
-                TaxApplication.CurrentEngineManager = engine;
-                new OntarioTaxProcessor(engine, engine.ID);
-            }
-            me.SetData("T4", "Line14", 0, 90000.0);
+            TaxEngineManager spouse = Couple(193456811, 193456829);
             spouse.SetData("MedItems", "Amount", 0, 3000.0);
             spouse.SetData("UserFederalTax", "Line330_TF", 1000.0);
-            TaxApplication.CurrentEngineManager = me;
 
             MedicalOptimizerMgr optimizer = new MedicalOptimizerMgr(new NoProgress());
             optimizer.Initialize();

@@ -80,11 +80,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void QuebecForms_RecordPrintList_HoldsTheLine250PageForItsAmount()
         {
-            TestHome.Use();
-            TaxEngineManager engine = TaxApplication.NewReturn(true);
-            engine.SetData("UserInfo", "ResDec31", "Québec");
-            engine.SetData("UserInfo", "DateOfBirth", "19800101");
-            QuebecTaxProcessor processor = new QuebecTaxProcessor(engine, engine.ID, true);
+            TaxEngineManager engine = QuebecReturnTests.NewReturn(out QuebecTaxProcessor processor);
             engine.SetData("TP_D250", "L081", 500.0);
 
             Assert.Equal(500.0, engine.GetValue("TP_D", "Line250"), 2);

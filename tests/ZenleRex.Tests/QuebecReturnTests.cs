@@ -8,13 +8,15 @@ namespace ZenleRex.Tests
     public class QuebecReturnTests
     {
         // A new return of a Quebec resident born in 1980, worked out by the Quebec processor.
-        internal static TaxEngineManager NewReturn()
+        internal static TaxEngineManager NewReturn() => NewReturn(out _);
+
+        internal static TaxEngineManager NewReturn(out QuebecTaxProcessor processor)
         {
             TestHome.Use();
             TaxEngineManager engine = TaxApplication.NewReturn(true);
             engine.SetData("UserInfo", "ResDec31", "Québec");
             engine.SetData("UserInfo", "DateOfBirth", "19800101");
-            new QuebecTaxProcessor(engine, engine.ID, true);
+            processor = new QuebecTaxProcessor(engine, engine.ID, true);
             return engine;
         }
 
