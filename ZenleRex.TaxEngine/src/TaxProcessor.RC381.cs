@@ -1135,7 +1135,9 @@ namespace ZenleRex.TaxEngine
                         row3.Line4_98 = TaxFormProcessor.POSITIVE(row.Line1_53) ? TaxFormProcessor.LESSER(row.Line1_53, row3.Line4_97) : 0.0;
                         row3.Line4_99 = row3.Line4_97 - row3.Line4_98;
                         row3.Line4_100 = row3.Line4_96 + row3.Line4_98;
-                        row3.Line4_101 = TaxFormProcessor.POSITIVE(row.Line1_68) && TaxFormProcessor.POSITIVE(row3.Line4_99) ? TaxFormProcessor.LESSER(row.Line1_68, row3.Line4_99) : 0.0;
+                        // As on 1_87 and 3_104, only the second-part excess that 4_94 did not
+                        // already use can cover this shortfall.
+                        row3.Line4_101 = TaxFormProcessor.POSITIVE(row.Line1_68) && TaxFormProcessor.POSITIVE(row3.Line4_99) ? TaxFormProcessor.LESSER(row.Line1_68 - row3.Line4_94, row3.Line4_99) : 0.0;
                         row3.Line4_102 = row3.Line4_100 + row3.Line4_101;
                     }
 

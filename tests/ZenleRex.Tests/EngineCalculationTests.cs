@@ -109,6 +109,26 @@ namespace ZenleRex.Tests
             Assert.Equal(0.0, engine.GetValue("Summery", "July"), 2);
         }
 
+        // A Quebec return with business income of 20,000 and an Ontario T4 (30,000, CPP of 500
+        // where more is due, 100 in box 16A where none is due under the maximum): the 100 over
+        // covers part of the base shortfall and is not counted again for the first additional
+        // part, so line 22215 is that part of the CPP paid, 500 x 1 / 5.95 = 84.03.
+        [Fact]
+        public void QuebecReturn_CppSlipWithSecondAdditionalExcess_UsesTheExcessOnce()
+        {
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
+
+            engine.SetData("T4", "Line10", 0, "ON");
+            engine.SetData("T4", "Line14", 0, 30000.0);
+            engine.SetData("T4", "Line16", 0, 500.0);
+            engine.SetData("T4", "Line16A", 0, 100.0);
+            engine.SetData("T2124P1", "L8290", 0, 20000.0);
+
+            Assert.Equal(100.0, engine.GetValue("RC381_4", "Line4_94"), 2);
+            Assert.Equal(0.0, engine.GetValue("RC381_4", "Line4_101"), 2);
+            Assert.Equal(84.03, engine.GetValue("UserNetIncome", "L22215"), 2);
+        }
+
         // A T776 on a Quebec return (rents 24,000, expenses 9,000) goes through the TP-128 to the
         // return's line 126 (12600), its total and net income, and TP-1 line 136.
         [Fact]
