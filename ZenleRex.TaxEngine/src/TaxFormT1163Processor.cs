@@ -1481,10 +1481,9 @@ namespace ZenleRex.TaxEngine
 
             str = GetString(row1, "Nisa");
             str = str.Length == 0 ? "00000000" : str;
-            // Left-pads with zeros to eight characters; a value longer than eight would never
-            // reach eight and the loop would not end.
+            // Left-pads with zeros to eight characters; a longer value is written as it is.
             if (str.Length != 8)
-                for (; str.Length != 8; str = "0" + str) ;
+                for (; str.Length < 8; str = "0" + str) ;
 
             outStream.Write("TIA*PIN**" + str + sep);
             ++segCount;

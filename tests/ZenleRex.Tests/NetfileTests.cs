@@ -147,6 +147,24 @@ namespace ZenleRex.Tests
             Assert.Equal(150.0, engine.GetValue("T2209", "L431"), 2);
         }
 
+        // T1163's selected financial data for a farm whose program number has nine digits: the
+        // number is written as it is (the zero padding to eight never ended).
+        [Fact]
+        public void T1163WithANineDigitProgramNumber_IsWrittenInItsFinancialData()
+        {
+            OntarioReturn(out TaxEngineManager engine);
+            engine.SetData("T1163P2", "C31", 50000);
+            engine.SetData("T1163P1", "Nisa", "123456789");
+            MemoryStream memory = new MemoryStream();
+            StreamWriter writer = new StreamWriter(memory);
+
+            TaxFormProcessor t1163 = engine.GetProcessor("T1163P1", 0);
+            Assert.True(System.Threading.Tasks.Task.Run(() => t1163.GenerateNetfileSFD(writer, 0, 1)).Wait(30000));
+
+            writer.Flush();
+            Assert.Contains("TIA*PIN**123456789\r", System.Text.Encoding.UTF8.GetString(memory.ToArray()));
+        }
+
         [Fact]
         public void T4Box14_ComesOutUnderLine10100_InTheNetfileXml()
         {
