@@ -417,7 +417,7 @@ namespace ZenleRex.TaxEngine
                         int year = Convert.ToInt32(dependantRow.dob.Substring(0, 4));
                         // The reference year is fixed in code, so the child and adult tests move
                         // with it and must be changed together each tax year. A dependant born
-                        // exactly 18 years before passes neither test and is never counted.
+                        // exactly 18 years before is an adult.
                         if (2025 - year < 18)
                         {
                             // A minor counts when withTP is missing or starts with "Y", which
@@ -428,7 +428,7 @@ namespace ZenleRex.TaxEngine
                                 continue;
                             }
                         }
-                        if (2025 - year > 18)
+                        if (2025 - year >= 18)
                         {
                             // An adult dependant counts only when a tuition transfer is recorded
                             // for them.

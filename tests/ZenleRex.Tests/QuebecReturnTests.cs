@@ -112,5 +112,20 @@ namespace ZenleRex.Tests
 
             Assert.Equal(329.0, engine.GetValue("QCIS", "Line4_1"), 2);
         }
+
+        // Schedule K: a dependant who turns 18 in the year, with a tuition transfer, is a child
+        // for the line 44 deduction of a taxpayer who is not married. The RL-1 income, entered
+        // last, works the TP-1 out again and keeps the return out of the low-income exemption.
+        [Fact]
+        public void QuebecReturn_ScheduleKDependantTurning18WithTuitionTransfer_CountsOnLine44()
+        {
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
+
+            engine.SetData("Dependant", "dob", 0, "20070601");
+            engine.SetData("Dependant", "TuiTr_p", 0, 2000.0);
+            engine.SetData("RL1", "LineA", 0, 60000.0);
+
+            Assert.Equal(12110.0, engine.GetValue("TP_K", "Line44"), 2);
+        }
     }
 }
