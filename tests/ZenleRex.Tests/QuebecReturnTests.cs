@@ -127,5 +127,19 @@ namespace ZenleRex.Tests
 
             Assert.Equal(12110.0, engine.GetValue("TP_K", "Line44"), 2);
         }
+
+        // TP-776.42: the employment deductions of TP-1 line 207 (here RL-1 box D1) are counted
+        // in line 157.11 beside line 228's amount, and half of the total goes to line 158.
+        [Fact]
+        public void QuebecReturn_TP776_42Line207_CountsInLine157_11()
+        {
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
+
+            engine.SetData("RL1", "LineD1", 0, 500.0);
+
+            Assert.Equal(500.0, engine.GetValue("TP_D", "Line207"), 2);
+            Assert.Equal(500.0, engine.GetValue("TP776_42", "L157_11"), 2);
+            Assert.Equal(250.0, engine.GetValue("TP776_42", "L158"), 2);
+        }
     }
 }
