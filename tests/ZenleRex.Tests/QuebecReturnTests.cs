@@ -112,5 +112,34 @@ namespace ZenleRex.Tests
 
             Assert.Equal(329.0, engine.GetValue("QCIS", "Line4_1"), 2);
         }
+
+        // Schedule K: a dependant who turns 18 in the year, with a tuition transfer, is a child
+        // for the line 44 deduction of a taxpayer who is not married. The RL-1 income, entered
+        // last, works the TP-1 out again and keeps the return out of the low-income exemption.
+        [Fact]
+        public void QuebecReturn_ScheduleKDependantTurning18WithTuitionTransfer_CountsOnLine44()
+        {
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
+
+            engine.SetData("Dependant", "dob", 0, "20070601");
+            engine.SetData("Dependant", "TuiTr_p", 0, 2000.0);
+            engine.SetData("RL1", "LineA", 0, 60000.0);
+
+            Assert.Equal(12110.0, engine.GetValue("TP_K", "Line44"), 2);
+        }
+
+        // TP-776.42: the employment deductions of TP-1 line 207 (here RL-1 box D1) are counted
+        // in line 157.11 beside line 228's amount, and half of the total goes to line 158.
+        [Fact]
+        public void QuebecReturn_TP776_42Line207_CountsInLine157_11()
+        {
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
+
+            engine.SetData("RL1", "LineD1", 0, 500.0);
+
+            Assert.Equal(500.0, engine.GetValue("TP_D", "Line207"), 2);
+            Assert.Equal(500.0, engine.GetValue("TP776_42", "L157_11"), 2);
+            Assert.Equal(250.0, engine.GetValue("TP776_42", "L158"), 2);
+        }
     }
 }
