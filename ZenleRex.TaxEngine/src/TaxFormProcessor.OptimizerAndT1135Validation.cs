@@ -283,7 +283,7 @@ namespace ZenleRex.TaxEngine
 			for(int i=1; i <= 4; i++)
 			{
                 string val = GetString("T1135_AT" + tabeid, "Code", i-1).Trim();
-				if(!ValidCountryCode(val, allowOTH))
+				if(val.Length != 0 && !ValidCountryCode(val, allowOTH))
 				{
 					country = val;
 					return false;

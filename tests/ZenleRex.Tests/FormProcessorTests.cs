@@ -162,5 +162,23 @@ namespace ZenleRex.Tests
             Assert.Equal(700.0, engine.GetValue("GST370", "GST3_1"), 2);
             Assert.Equal(1200.0, engine.GetValue("GST370", "Line1"), 2);
         }
+
+        // T1135 part B with one foreign bank account (section 1, USA): the rows and sections left
+        // empty have no country code to check, so the form is valid.
+        [Fact]
+        public void T1135PartB_OneAccount_IsValid()
+        {
+            TaxProcessor processor = NetfileTests.OntarioReturn(out TaxEngineManager engine);
+            engine.SetData("T1135", "id_code", "1");
+            engine.SetData("T1135", "AorB", "B");
+            engine.SetData("T1135", "c_pname", "Jane Doe");
+            engine.SetData("T1135_AT1", "Desc", 0, "Bank account");
+            engine.SetData("T1135_AT1", "Code", 0, "USA");
+            engine.SetData("T1135_AT1", "Col1", 0, 150000.0);
+            engine.SetData("T1135_AT1", "Col2", 0, 120000.0);
+            engine.SetData("T1135_AT1", "Col3", 0, 100.0);
+
+            Assert.Empty(processor.ValidateT1135());
+        }
     }
 }
