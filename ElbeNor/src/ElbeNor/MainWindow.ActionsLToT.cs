@@ -130,6 +130,7 @@ public partial class MainWindow : NSWindow, ITaxReturnsMgr, IFormLinkDriver
         // The backup sits next to the return file, e.g. "/x/a.tax" becomes "/x/a.tax.bak". The
         // finally block always deletes it, whether the change succeeded or failed.
         string backupPath = _fileName + ".bak";
+        bool deleted = false;
         // A first entry with an empty confirmation is rejected before the equality test. Without
         // this check, "abc" vs "" would go on to the mismatch message instead of the "re-type"
         // prompt.
@@ -177,6 +178,7 @@ public partial class MainWindow : NSWindow, ITaxReturnsMgr, IFormLinkDriver
                     // The old file must be gone before the driver creates a fresh database at the
                     // same path under the new password.
                     File.Delete(_fileName);
+                    deleted = true;
                     SQLiteDbDriver newDbDriver = new SQLiteDbDriver(_fileName, taxEngine.Password);
                     newDbDriver.CreateNewDb();
                     this.taxEngine.SaveAsToDb(newDbDriver);
@@ -199,8 +201,8 @@ public partial class MainWindow : NSWindow, ITaxReturnsMgr, IFormLinkDriver
             }
             catch (Exception e)
             {
-                // restore file
-                if (!File.Exists(_fileName) && File.Exists(backupPath))
+                // restore file, also over a new database that failed part way at its path
+                if (deleted && File.Exists(backupPath))
                 {
                     File.Copy(backupPath, _fileName, true);
                 }
