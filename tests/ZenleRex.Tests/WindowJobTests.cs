@@ -218,6 +218,22 @@ namespace ZenleRex.Tests
             Assert.Equal(5000.0, engine.GetValue("UserInfo", "PostBankruptInc"));
         }
 
+        // The returns list holds a linked pair (rows 1 to 3, counting 2) and then a single
+        // return (row 4): selecting the single one, number 2, selects its row, not the pair's
+        // second return.
+        [Fact]
+        public void ReturnsList_SelectAfterAPair_SelectsTheSingleReturn()
+        {
+            ElbeNor.TaxExplorer explorer = new ElbeNor.TaxExplorer(new AppKit.NSOutlineView());
+            explorer.AddReturn("Bob", 193456787, null);
+            explorer.LinkReturn("Ann and Bob", "Ann", 46454286, null);
+            explorer.AddReturn("Carl", 130692544, null);
+
+            explorer.Select(2);
+
+            Assert.Equal(130692544, explorer.SelectedRow.SIN);
+        }
+
         // A linked couple saved with the password abc, then Tools > Password with reset ticked
         // and xyz typed: the file loses its password, and so does the spouse's return, whose Save
         // As then writes a file that opens without one.

@@ -470,22 +470,26 @@ namespace ElbeNor
 		public void Select(int idx)
 		{
 			int count = 0;
+			// A pair counts 2 but takes 3 rows (its own and its two returns'), so each pair passed
+			// puts the rows after it one further than count.
+			int pairs = 0;
 			foreach (TaxPayer tp in this.TaxPayers[0].Children)
 			{
 				if (tp.Children.Count != 0)
 				{
 					if (count == idx) {
-						_treeView.SelectRow(count+2, false);
+						_treeView.SelectRow(count+pairs+2, false);
 						break;
 					}
 					else {
 						count += 2;
+						pairs += 1;
 					}
 				}
 				else {
 					if (count == idx)
 					{
-						_treeView.SelectRow(count+1, false);
+						_treeView.SelectRow(count+pairs+1, false);
 						break;
 					}
 					else {
