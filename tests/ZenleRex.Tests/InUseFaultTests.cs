@@ -71,25 +71,49 @@ namespace ZenleRex.Tests
             public void InitT183() { }
         }
 
+        // An Ontario return saved in the file under this password.
+        private static void SaveProtected(string file, string password)
+        {
+            TaxEngineManager engine = new TaxEngineManager(false);
+            engine.SIN = 46454286;
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            engine.Password = password;
+            SQLiteDbDriver driver = new SQLiteDbDriver(file, engine.Password);
+            driver.CreateNewDb();
+            engine.SaveAsToDb(driver);
+            engine.CloseDb();
+        }
+
         // Its password is wrong and the protected return has no backup: the open gives up
         // instead of trying the same password again for ever.
         [Fact]
         public void WrongPasswordWithoutPrompt_NoBackup_OpenGivesUp()
         {
             string file = Path.Combine(TestHome.Use(), Guid.NewGuid().ToString("N") + ".25t");
-            TaxEngineManager engine = new TaxEngineManager(false);
-            engine.SIN = 46454286;
-            engine.SetData("UserInfo", "ResDec31", "Ontario");
-            engine.Password = "s3cret";
-            SQLiteDbDriver driver = new SQLiteDbDriver(file, engine.Password);
-            driver.CreateNewDb();
-            engine.SaveAsToDb(driver);
-            engine.CloseDb();
+            SaveProtected(file, "s3cret");
 
             Task<bool> open = Task.Run(() => new TaxReturnsMgr(new NoPrompt()).OpenFile(file));
 
             Assert.True(open.Wait(TimeSpan.FromSeconds(30)));
             Assert.False(open.Result);
+        }
+
+        // Its password opens the backup only: the first call gives up, the second loads the
+        // backup, which is left as it was, not replaced by the main file that failed to open.
+        [Fact]
+        public void WrongPasswordWithoutPrompt_BackupLoaded_BackupKept()
+        {
+            string file = Path.Combine(TestHome.Use(), Guid.NewGuid().ToString("N") + ".25t");
+            SaveProtected(file, "s3cret");
+            SaveProtected(file + ".backup", "wrong");
+            TaxReturnsMgr manager = new TaxReturnsMgr(new NoPrompt());
+
+            Assert.False(manager.OpenFile(file));
+            Assert.True(manager.OpenFile(file));
+            TaxApplication.CurrentEngineManager.Close();
+
+            // Still the backup's own file: it opens under its password.
+            new SQLiteDbDriver(file + ".backup", "wrong").Open();
         }
     }
 }

@@ -376,6 +376,10 @@ namespace ZenleRex
 												drv.Open();
 												throwAwayPwd = false;
 												productType = drv.ProductType;
+												// As with the prompt's option 2, the backup is the
+												// file loaded: FileName must not stay the bad main
+												// file, which CreateBackup would copy over it.
+												fname = backupFileName;
 											}
 											catch (Exception pwd)
 											{
