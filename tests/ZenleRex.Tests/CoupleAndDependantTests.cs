@@ -58,6 +58,31 @@ namespace ZenleRex.Tests
             Assert.Equal(1509.0, engine.GetValue("Summery", "OCB"), 2);
         }
 
+        // A copy of a child (ChildInfo.MakeCopy) with two child care expenses, committed: each
+        // expense goes to its own row of DependExp, not both to the row of the child's number.
+        [Fact]
+        public void ChildCopy_ChildCareExpenses_CommitToTheirOwnRows()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            new OntarioTaxProcessor(engine, engine.ID);
+
+            ChildInfoCollection dependants = new ChildInfoCollection();
+            ChildInfo.Init(dependants);
+            ChildInfo son = ChildInfo.AddChild(dependants, "Sam", "Smith");
+            son.Expenses.Add(new ChildCareExp(ChildCareExp.nextExpSeq++, "Daycare", 0, 2000, 0, 0));
+            son.Expenses.Add(new ChildCareExp(ChildCareExp.nextExpSeq++, "Camp", 0, 3000, 0, 0));
+            ChildInfo copy = new ChildInfo("", "");
+            copy.MakeCopy(son);
+            ChildInfoCollection copies = new ChildInfoCollection();
+            copies.Add(copy);
+            ChildInfo.CommitChanges(copies);
+
+            Assert.Equal(2000.0, engine.GetValue("DependExp", "exp", son.Expenses[0].SEQ), 2);
+            Assert.Equal(3000.0, engine.GetValue("DependExp", "exp", son.Expenses[1].SEQ), 2);
+        }
+
         static TaxEngineManager NewLinkedReturn(int sin, int spouseSin)
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);

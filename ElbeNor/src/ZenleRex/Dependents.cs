@@ -137,7 +137,7 @@ namespace ZenleRex
 
             _expenses.Clear();
             for (int i = 0; i < cp.Expenses.Count; i++)
-                _expenses.Add(new ChildCareExp(cp.SEQ, cp.Expenses[i].Org, cp.Expenses[i].Board, cp.Expenses[i].Exp, cp.Expenses[i].ExpQC, cp.Expenses[i].ExpFed));
+                _expenses.Add(new ChildCareExp(cp.Expenses[i].SEQ, cp.Expenses[i].Org, cp.Expenses[i].Board, cp.Expenses[i].Exp, cp.Expenses[i].ExpQC, cp.Expenses[i].ExpFed));
         }
 
         //-------------------------------------------------
