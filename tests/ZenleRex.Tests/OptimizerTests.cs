@@ -77,6 +77,27 @@ namespace ZenleRex.Tests
             Assert.Equal(0.0, optimizer._newCarry2, 2);
         }
 
+        // The spouse's 2,660 in donations, 860 of them already moved to this return: on 19,000
+        // this return uses 800 and the spouse on 21,000 uses 1,800, so no split the search steps
+        // through (133 apart) does as well and the opening one is kept. The carry-forward search
+        // then starts from this return's claim of 860 and moves one step of 43 to next year.
+        [Fact]
+        public void DonationOptimizer_OpeningSplitKept_CarriesForwardFromItsClaim()
+        {
+            TaxEngineManager spouse = Couple(193456852, 193456860);
+            TaxApplication.CurrentEngineManager.SetData("T4", "Line14", 0, 19000.0);
+            spouse.SetData("T4", "Line14", 0, 21000.0);
+            spouse.SetData("S9Items", "Amount", 0, 2660.0);
+            spouse.SetData("UserSchedule9", "ToSp", 860.0);
+
+            DonationOptimizerMgr optimizer = new DonationOptimizerMgr(new NoProgress());
+            optimizer.Initialize();
+            optimizer.Run();
+
+            Assert.Equal(860.0, optimizer._newTrfr2, 2);
+            Assert.Equal(43.0, optimizer._newCarry1, 2);
+        }
+
         // The spouse had already moved 1,000 of 3,000 in medical expenses to this return: the
         // optimizer tries the whole 3,000 again and moves all of it, the only move that clears
         // this return's 3% threshold (2,700 on 90,000).

@@ -22,9 +22,13 @@ namespace ZenleRex
 
 		public double _oldTrfr1;
 		public double _oldCarry1;
+		public double _oldFromSp1;
+		public double _oldClaim1;
 
 		public double _oldTrfr2;
 		public double _oldCarry2;
+		public double _oldFromSp2;
+		public double _oldClaim2;
 
 		public double _newTrfr1;
 		public double _newCarry1;
@@ -93,6 +97,10 @@ namespace ZenleRex
 			_newCarry1 = _oldCarry1 = row1.ToNextY;
 			_newTrfr2 = _oldTrfr2 = row2.ToSp;
 			_newCarry2 = _oldCarry2 = row2.ToNextY;
+			_oldFromSp1 = row1.FromSp;
+			_oldClaim1 = row1.Claim;
+			_oldFromSp2 = row2.FromSp;
+			_oldClaim2 = row2.Claim;
 			_orgBalance1 = result1.Line484 - result1.Line485;
 			_orgBalance2 = result2.Line484 - result2.Line485;
 			_oldTotal = Total;
@@ -587,8 +595,12 @@ namespace ZenleRex
 		{
 			row1.ToSp = _oldTrfr1;
 			row1.ToNextY = _oldCarry1;
+			row1.FromSp = _oldFromSp1;
+			row1.Claim = _oldClaim1;
 			row2.ToSp = _oldTrfr2;
 			row2.ToNextY = _oldCarry2;
+			row2.FromSp = _oldFromSp2;
+			row2.Claim = _oldClaim2;
 		}
 
 		/// <summary>
