@@ -200,6 +200,7 @@ namespace ZenleRex.Tests
         [Theory]
         [InlineData("T5", "T5", "Line13")]
         [InlineData("T3", "UserT3", "Line22")]
+        [InlineData("T4A-1", "UserT4A", "Line198")]
         public void SlipOnUnlinkedReturn_ListedByEachOfItsAmounts(string slip, string table, string box)
         {
             TaxEngineManager engine = OntarioReturn();

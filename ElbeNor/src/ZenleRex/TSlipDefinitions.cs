@@ -178,8 +178,9 @@ namespace ZenleRex
 					nodesToRemove.Add(@"Line437_2");
 				}
 
-				// Neither box checked removes both L6805 fields. Quebec box only keeps L6805 and
-				// drops L6805M. Both boxes keep L6805M and drop L6805.
+				// Neither box checked removes both L6805 fields. LSplit only (this return transfers
+				// the tax withheld) keeps L6805M, the amount taken off, and drops L6805. Both boxes
+				// (this return receives it) keep L6805, the amount added, and drop L6805M.
 				if(!isSplitPaymentQ)
 				{
 					// remove string fields
@@ -859,7 +860,8 @@ namespace ZenleRex
 				int seq = engMgr.GetSeq(dt,j);
 				for(int i = 1; i < TslipDef.GetLength(0); i++)
 				{
-					if(TslipDef[i,4].Equals("$") && Nzero(engMgr.GetValue(tableName,TslipDef[i,3],seq)))
+					// The second half of a split slip (T4A-1) leaves the first half's rows empty.
+					if("$".Equals(TslipDef[i,4]) && Nzero(engMgr.GetValue(tableName,TslipDef[i,3],seq)))
 					{
 						tslipFilledInfo.indexList.Add(seq);
 						// The break records each seq at most once, even when several amounts on
