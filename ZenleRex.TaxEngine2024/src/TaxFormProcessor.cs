@@ -342,7 +342,7 @@ namespace ZenleRex.TaxEngine2024
 
                         Int32 L305sin = 0;
                         // A SIN that is not an integer, equals this filer's SIN, or, when married,
-                        // equals the positive SIN in userInfo is rejected.
+                        // equals the spouse's SIN is rejected.
                         if (!Int32.TryParse(FS5Row.L305sin, out L305sin))
                         {
                             SinError = true;
@@ -351,7 +351,7 @@ namespace ZenleRex.TaxEngine2024
                         {
                             SinError = true;
                         }
-                        else if (IsMaried && userInfo.SIN > 0 && L305sin == userInfo.SIN)
+                        else if (IsMaried && userInfo.SpouseSIN > 0 && L305sin == userInfo.SpouseSIN)
                         {
                             SinError = true;
                         }

@@ -347,6 +347,8 @@ namespace ZenleRex.TaxEngine2024
             }
             else
             {
+                row.Line1_35 = row.Line1_33 = row.Line1_34 = 0.0;
+                row.Line1_32 = 0.0;
                 row.Line1_36 = row.Line1_31;
             }
 
