@@ -530,9 +530,7 @@ namespace ZenleRex.TaxEngine
 
                 rowP2.Line81N = LESSER(LESSER(rowP1.Line18_1, rowP1.Line31), rowP2.Line81M);
             }
-            else rowP2.Line81N = rowP2.Line81M = rowP2.Line81L = rowP2.Line81 = rowP2.Line80 = rowP2.Line79 = rowP2.Line76 =
-                rowP2.Line76_5 = rowP2.Line75 = rowP2.Line74D = rowP2.Line74C
-                    = rowP2.Line74 = 0;
+            else rowP2.Line81N = rowP2.Line81M = rowP2.Line81L = rowP2.Line76_5 = 0;
 
 
             rowP2.Line82 = 500000.0;

@@ -148,6 +148,19 @@ namespace ZenleRex.Tests
             Assert.Equal(250000.0, engine.GetValue("T657P2_1", "L_1B"), 2);
         }
 
+        // T657: the 2017 farm or fishing year (Q5) answered and the 2024 year (Q18) not: Q5's
+        // cumulative amount (half of 100,000) stays on line 80, which both years share.
+        [Fact]
+        public void T657_Q5Answered_Q18NotAnswered_KeepsQ5Lines()
+        {
+            TaxEngineManager engine = NewReturn(e => new OntarioTaxProcessor(e, 0));
+
+            engine.SetData("T657P2", "Line76_1", 100000.0);
+            engine.SetData("T657P1", "Q5", "Yes");
+
+            Assert.Equal(50000.0, engine.GetValue("T657P2", "Line80"), 2);
+        }
+
         // GST370: each expense row nets column 1 less column 2 into column 3, and the rows add up
         // to line 1.
         [Fact]
