@@ -611,7 +611,7 @@ namespace ZenleRex.TaxEngine
 
 
             total = 0;
-            for (int i = 2; i < 18; i++)
+            for (int i = 2; i < 19; i++)
                 total += GetInt("T1163P3", "ex3" + i.ToString());
 
             row3.TotalD =

@@ -161,6 +161,18 @@ namespace ZenleRex.Tests
             Assert.Equal(50000.0, engine.GetValue("T657P2", "Line80"), 2);
         }
 
+        // T1163: an amount in the last expense slot of page 3 (the 17th, ex318) is an expense
+        // like the others.
+        [Fact]
+        public void T1163_LastExpenseSlot_CountsInTotalD()
+        {
+            TaxEngineManager engine = NewReturn(e => new OntarioTaxProcessor(e, 0));
+
+            engine.SetData("T1163P3", "ex318", 500);
+
+            Assert.Equal(500.0, engine.GetValue("T1163P3", "TotalD"), 2);
+        }
+
         // GST370: each expense row nets column 1 less column 2 into column 3, and the rows add up
         // to line 1.
         [Fact]
