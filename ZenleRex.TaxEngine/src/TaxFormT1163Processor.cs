@@ -1513,7 +1513,7 @@ namespace ZenleRex.TaxEngine
             ++segCount;
 
             str = GetString(row1, "Aafc").Equals("No") ? "2" : "1";
-            outStream.Write("TIA*FEE**" + str + sep);
+            outStream.Write("TIA*FPO**" + str + sep);
             ++segCount;
 
             if (GetString(row1, "Dsstr").Equals("Yes"))

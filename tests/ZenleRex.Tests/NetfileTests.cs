@@ -165,6 +165,25 @@ namespace ZenleRex.Tests
             Assert.Contains("TIA*PIN**123456789\r", System.Text.Encoding.UTF8.GetString(memory.ToArray()));
         }
 
+        // T1163's financial data for a farm that answers the AAFC question Yes and is no feeder
+        // association member: the feeder segment says 0 and the answer goes under FPO alone.
+        [Fact]
+        public void T1163AafcAnswer_IsNotWrittenAsTheFeederFlag()
+        {
+            OntarioReturn(out TaxEngineManager engine);
+            engine.SetData("T1163P2", "C31", 50000);
+            engine.SetData("T1163P1", "Aafc", "Yes");
+            MemoryStream memory = new MemoryStream();
+            StreamWriter writer = new StreamWriter(memory);
+
+            engine.GetProcessor("T1163P1", 0).GenerateNetfileSFD(writer, 0, 1);
+
+            writer.Flush();
+            string sfd = System.Text.Encoding.UTF8.GetString(memory.ToArray());
+            Assert.Contains("TIA*FEE**0\r", sfd);
+            Assert.DoesNotContain("TIA*FEE**1\r", sfd);
+        }
+
         [Fact]
         public void T4Box14_ComesOutUnderLine10100_InTheNetfileXml()
         {
