@@ -1478,7 +1478,7 @@ if ( !row1.IsWbSt5Null() && row1.WbSt5.Length > 5 ) nWebs++;
 				spouseEngineMgr.SetData("T2042P4","P" + partNum + "name", row, engMgr.GetString("UserInfo",  "FirstName")); 
 				spouseEngineMgr.SetData("T2042P4","P" + partNum + "Lname", row, engMgr.GetString("UserInfo", "LastName")); 
 				spouseEngineMgr.SetData("T2042P4","P" + partNum + "Perc", row, row1.partperc);
-				spouseEngineMgr.SetData("T2042P4","P" + partNum + "Addr", row, engMgr.GetString("T2124P2", "P" + partNum + "Addr", row ));
+				spouseEngineMgr.SetData("T2042P4","P" + partNum + "Addr", row, engMgr.GetString("T2042P4", "P" + partNum + "Addr", row ));
 				
 				spouseEngineMgr.SuspendProcessing("T2042P5");
 				foreach ( DataColumn col in row5.Table.Columns )
