@@ -747,7 +747,7 @@ namespace ZenleRex.TaxEngine2024
                     }
                     else
                     {
-                        row_3.Line3_53 = 0;
+                        row_3.Line3_49 = row_3.Line3_53 = 0;
                     }
 
                     row_3.Line3_54 = row_3.Line3_46 - row_3.Line3_53;
