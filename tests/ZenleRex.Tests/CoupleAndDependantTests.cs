@@ -83,6 +83,54 @@ namespace ZenleRex.Tests
             Assert.Equal(3000.0, engine.GetValue("DependExp", "exp", son.Expenses[1].SEQ), 2);
         }
 
+        // A copy of a child with a fitness fee, a provincial adoption amount and the caregiver
+        // claim, committed: the copy keeps them instead of writing zeros and "No" over them.
+        [Fact]
+        public void ChildCopy_FeesAndClaims_CommitTheChildsValues()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            new OntarioTaxProcessor(engine, engine.ID);
+
+            ChildInfoCollection dependants = new ChildInfoCollection();
+            ChildInfo.Init(dependants);
+            ChildInfo son = ChildInfo.AddChild(dependants, "Sam", "Smith");
+            son.fitness = 500;
+            son.adoptionP = 1000;
+            son.caregiver_claim = true;
+            ChildInfo copy = new ChildInfo("", "");
+            copy.MakeCopy(son);
+            ChildInfoCollection copies = new ChildInfoCollection();
+            copies.Add(copy);
+            ChildInfo.CommitChanges(copies);
+
+            Assert.Equal(500.0, engine.GetValue("Dependant", "Fitn", son.SEQ), 2);
+            Assert.Equal(1000.0, engine.GetValue("Dependant", "Adp_p", son.SEQ), 2);
+            Assert.Equal("Yes", engine.GetString("Dependant", "CaregiverClm", son.SEQ));
+        }
+
+        // A child with a child care expense, committed, then cleared (ChildInfo.ClearContent) and
+        // committed again: the stored expense row is zeroed.
+        [Fact]
+        public void ChildCleared_ChildCareExpense_IsZeroedInItsRow()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            new OntarioTaxProcessor(engine, engine.ID);
+
+            ChildInfoCollection dependants = new ChildInfoCollection();
+            ChildInfo.Init(dependants);
+            ChildInfo son = ChildInfo.AddChild(dependants, "Sam", "Smith");
+            son.Expenses.Add(new ChildCareExp(ChildCareExp.nextExpSeq++, "Daycare", 0, 2000, 0, 0));
+            ChildInfo.CommitChanges(dependants);
+            son.ClearContent();
+            ChildInfo.CommitChanges(dependants);
+
+            Assert.Equal(0.0, engine.GetValue("DependExp", "exp", son.Expenses[0].SEQ), 2);
+        }
+
         static TaxEngineManager NewLinkedReturn(int sin, int spouseSin)
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);

@@ -90,9 +90,12 @@ namespace ZenleRex
         //-------------------------------------------------
         public void ClearContent()
         {
+            ChildCareExpCollection expenses = _expenses; // Init replaces the list; its rows are cleared below
             Init();
+            _expenses = expenses;
             for (int i = 0; i < _expenses.Count; i++)
             {
+                _expenses[i].isDeleted = true; // so that CommitChanges writes the cleared row
                 _expenses[i].Org   = "";
                 _expenses[i].Board = 0;
                 _expenses[i].Exp   = 0;
@@ -116,7 +119,11 @@ namespace ZenleRex
             withTP     = cp.withTP;
             netIncome  = cp.netIncome;
             qcNetIncome= cp.qcNetIncome;
+            incomeNil  = cp.incomeNil;
             adoption   = cp.adoption;
+            adoptionP  = cp.adoptionP;
+            fitness    = cp.fitness;
+            arts       = cp.arts;
             medicalExp_F = cp.medicalExp_F;
             medicalExp_P = cp.medicalExp_P;
             medicalExpA= cp.medicalExpA;
@@ -129,6 +136,10 @@ namespace ZenleRex
             tuitionTrsf_P    = cp.tuitionTrsf_P;
             tuitionTrsf_P_claim= cp.tuitionTrsf_P_claim;
             tuitionTrsf_P2   = cp.tuitionTrsf_P2;
+            med_claim          = cp.med_claim;
+            eligible_dep_claim = cp.eligible_dep_claim;
+            infirm_claim       = cp.infirm_claim;
+            caregiver_claim    = cp.caregiver_claim;
             transfer   = cp.transfer.MakeCopy();
             sin        = cp.sin;
             infirm     = cp.infirm;
