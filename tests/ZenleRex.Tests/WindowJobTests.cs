@@ -234,6 +234,22 @@ namespace ZenleRex.Tests
             Assert.Equal(130692544, explorer.SelectedRow.SIN);
         }
 
+        // The pair Ann and Bob, then Carl: Ann, whose pair is still shown, linked with Carl
+        // leaves it, and Bob goes back as a single return.
+        [Fact]
+        public void ReturnsList_LinkAReturnOfAPair_TakesItOutOfThatPair()
+        {
+            ElbeNor.TaxExplorer explorer = new ElbeNor.TaxExplorer(new AppKit.NSOutlineView());
+            explorer.AddReturn("Bob", 193456787, null);
+            explorer.LinkReturn("Ann and Bob", "Ann", 46454286, null);
+            explorer.AddReturn("Carl", 130692544, null);
+            explorer.ShowReturn(46454286);
+
+            explorer.LinkReturn("Carl and Ann", 130692544);
+
+            Assert.Equal(193456787, explorer.TaxPayers[0].Children[0].SIN);
+        }
+
         // A linked couple saved with the password abc, then Tools > Password with reset ticked
         // and xyz typed: the file loses its password, and so does the spouse's return, whose Save
         // As then writes a file that opens without one.

@@ -405,6 +405,15 @@ namespace ElbeNor
             int otherSin = otherReturn.SIN;
             int currentOne1Sin = currentOne1.SIN;
 
+            // A return still shown in a pair leaves it first; the pair's other return goes back as
+            // a separate entry at the end of the list, as UnlinkReturns does.
+            foreach (TaxPayer pair in TaxPayers[0].Children.ToArray())
+                if (pair.Children.Remove(otherReturn) | pair.Children.Remove(currentOne1))
+                {
+                    TaxPayers[0].Children.Remove(pair);
+                    TaxPayers[0].Children.AddRange(pair.Children);
+                }
+
             // Reorder and link two returns
             TaxPayers[0].Children.Remove(otherReturn);
             TaxPayers[0].Children.Remove(currentOne1);
