@@ -250,6 +250,20 @@ namespace ZenleRex.Tests
             Assert.Equal(193456787, explorer.TaxPayers[0].Children[0].SIN);
         }
 
+        // Tools > Password on a saved return whose backup can't be written (a folder has its
+        // name): the user is told that the change failed, and the return keeps no password.
+        [Fact]
+        public void PasswordChange_Failing_IsReportedAndKeepsTheOldPassword()
+        {
+            string file = Path.Combine(ProgramHome(), "Documents", "pw-" + Guid.NewGuid().ToString("N") + ".25t");
+            Directory.CreateDirectory(file + ".bak");
+            string output = Run(NewReturnWithT4 + "panel " + file + "\naction MenuFile: 4\naction MenuTools: 9\n" +
+                "type _passText1 abc\ntype _passText2 abc\naction PassOKClicked:\npanel " + file + "\naction MenuFile: 4\n");
+
+            Assert.Contains("alert: Unable to save the return.", output);
+            Assert.Equal(46454286, SavedReturn(file).SIN);
+        }
+
         // A linked couple saved with the password abc, then Tools > Password with reset ticked
         // and xyz typed: the file loses its password, and so does the spouse's return, whose Save
         // As then writes a file that opens without one.

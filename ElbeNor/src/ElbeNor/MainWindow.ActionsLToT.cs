@@ -150,9 +150,9 @@ public partial class MainWindow : NSWindow, ITaxReturnsMgr, IFormLinkDriver
         }
         if (_passText1.StringValue.Equals(_passText2.StringValue))
         {
+            string oldPw = this.taxEngine.Password;
             try
             {
-                string oldPw = this.taxEngine.Password;
                 bool isModified = false;
                 // Reset wins over anything typed. It only acts when a password already exists, so
                 // resetting an unprotected file changes nothing and writes nothing.
@@ -206,6 +206,11 @@ public partial class MainWindow : NSWindow, ITaxReturnsMgr, IFormLinkDriver
                 {
                     File.Copy(backupPath, _fileName, true);
                 }
+                // The change failed: the return keeps its old password, as its file does, and the
+                // user is told.
+                this.taxEngine.Password = oldPw;
+                ReportError(this, "Unable to save the return.\nError details: " + e.Message,
+                            "Impossible d'enregistrer la declaration.\nErreur: " + e.Message, TaxEngineSeverity.Critical);
             }
             finally
             {
