@@ -724,8 +724,8 @@ namespace ZenleRex.TaxEngine
             }
         }
         /// <summary>
-        /// Only the listed First Nation ids get a 95% share. Any other non-empty id still sets
-        /// useFirstNationTax but returns 0, and a null or empty id returns 0 with the flag false.
+        /// Only the listed First Nation ids get a 95% share and set useFirstNationTax. Any other
+        /// id, null or empty, returns 0 with the flag false.
         /// Exceptions raised while reading the id are swallowed, leaving 0.
         /// </summary>
         private double percentage(out bool useFirstNationTax)
@@ -736,7 +736,6 @@ namespace ZenleRex.TaxEngine
             {
                 if (!userInfo.IsFirstNationIdNull() && userInfo.FirstNationId.ToString().Length != 0)
                 {
-                    useFirstNationTax = true;
                     switch (userInfo.FirstNationId)
                     {
                         case "11001": // Carcross/Tagish First Nation
@@ -750,6 +749,7 @@ namespace ZenleRex.TaxEngine
                         case "11007": // Ross River Dena Council
                         case "11009": // Selkirk First Nation
                         case "11010": // Teslin Tlingit Council
+                            useFirstNationTax = true;
                             p = 95;
                             break;
                     }
@@ -789,8 +789,8 @@ namespace ZenleRex.TaxEngine
             }
             else
             {
-                // Without a First Nation id, every P479 First Nation line and both tax result
-                // lines are zeroed, so values from an earlier id do not linger.
+                // Without a listed First Nation id, every P479 First Nation line and both tax
+                // result lines are zeroed, so values from an earlier id do not linger.
                 rowP479.Line40 = rowP479.Line41 = rowP479.Line42 = rowP479.Line43 = rowP479.Line44 = rowP479.Line45 = rowP479.Line46 = userTaxResult.Line432 = 0;
                 userTaxResult.Line441 = 0;
             }

@@ -72,5 +72,23 @@ namespace ZenleRex.Tests
             Assert.Equal(10000.0, engine.GetValue("T2124P1", "L8299", 24), 2);
             Assert.Equal(10000.0, engine.GetValue("UserIncome", "Line135"), 2);
         }
+
+        // Yukon First Nations tax credit (YT432): a First Nation id that is not listed, written
+        // in one batch as an opened return's data is, gives no share and no territorial abatement.
+        [Fact]
+        public void YukonReturn_UnlistedFirstNationId_AbatesNoTerritorialTax()
+        {
+            TestHome.Use();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Yukon");
+            new YukonTaxProcessor(engine, engine.ID);
+            engine.SetData("T4", "Line14", 0, 60000.0);
+
+            engine.StartTransaction();
+            engine.SetData("UserInfo", "FirstNationId", "12345");
+            engine.CommitTransaction();
+
+            Assert.Equal(0.0, engine.GetValue("P479", "Line45"), 2);
+        }
     }
 }
