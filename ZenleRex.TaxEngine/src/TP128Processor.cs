@@ -953,10 +953,9 @@ namespace ZenleRex.TaxEngine
                     tp1086_23_12row.Amt_7 + tp1086_23_12row.Amt_8;
             }
 
-            if (TP1086_23_12Arow != null) 
+            if (TP1086_23_12Arow != null && tp1086_23_12row != null) 
             {
-                // Adds the TP-1086 part A amounts to the total of the main row; this dereferences
-                // tp1086_23_12row.
+                // Adds the TP-1086 part A amounts to the total of the main row.
                 tp1086_23_12row.Amt_T +=
                     TP1086_23_12Arow.Amt_3 + TP1086_23_12Arow.Amt_4 +
                     TP1086_23_12Arow.Amt_5 + TP1086_23_12Arow.Amt_6 +
@@ -1134,7 +1133,7 @@ namespace ZenleRex.TaxEngine
 
             // the solepart and part data from form 1086-23-12,
             // this look like the data for NetFile v14.0
-            if (tp1086_23_12row.Amt_T > 0) 
+            if (tp1086_23_12row != null && tp1086_23_12row.Amt_T > 0) 
             {
                 if (tp1086_23_12row.IsSoleNull () == false && IsChecked (tp1086_23_12row.Sole))
                     tp1086_23_12row.V900 = 1;
@@ -1198,7 +1197,7 @@ namespace ZenleRex.TaxEngine
             }
 
             // Handling the Sole and Partenership data
-            if (TP1086_23_12Arow != null && Nzero (tp1086_23_12row.Amt_T)) 
+            if (TP1086_23_12Arow != null && tp1086_23_12row != null && Nzero (tp1086_23_12row.Amt_T)) 
             {
                 if (TP1086_23_12Arow.IsTVQ1_3Null () == false && TP1086_23_12Arow.IsTVQ2_3Null () == false) 
                 {
