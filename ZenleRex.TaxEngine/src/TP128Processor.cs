@@ -646,8 +646,7 @@ namespace ZenleRex.TaxEngine
                         L524 = LocalGetIntValue("TP128P5_1", L524Name);
                         
                         // An amount above total L450, or a day count above 365, is reset to 0, and
-                        // that line then yields 0. The locals keep the values read before the
-                        // reset.
+                        // that line then yields 0.
                         if (L522 > tprow.L450)
                             row5[L522Name] = 0;
 
@@ -656,6 +655,11 @@ namespace ZenleRex.TaxEngine
 
                         if (L524 > 365)
                             row5[L524Name] = 0;
+
+                        // Re-read after the reset, so a reset value yields 0 here.
+                        L522 = LocalGetValue("TP128P5_1", L522Name);
+                        L523 = LocalGetIntValue("TP128P5_1", L523Name);
+                        L524 = LocalGetIntValue("TP128P5_1", L524Name);
                         if(L522 == 0 || L523 == 0 || L524 == 0)
                         {
                             row5[$"L52{i}_6"] = 0;

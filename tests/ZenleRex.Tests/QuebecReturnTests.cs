@@ -141,5 +141,20 @@ namespace ZenleRex.Tests
             Assert.Equal(500.0, engine.GetValue("TP776_42", "L157_11"), 2);
             Assert.Equal(250.0, engine.GetValue("TP776_42", "L158"), 2);
         }
+
+        // TP-128 part 5: an amount above line 450 (0 here) is reset to 0, so the line gives no
+        // area portion (1,000 for 73 of 365 days would add 200 to line 370.1).
+        [Fact]
+        public void QuebecReturn_TP128Part5AmountOverLine450_GivesNoAreaPortion()
+        {
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
+
+            engine.SetData("TP128P5_1", "L520_4", 0, 73);
+            engine.SetData("TP128P5_1", "L520_5", 0, 365);
+            engine.SetData("TP128P5_1", "L520_3", 0, 1000.0);
+
+            Assert.Equal(0.0, engine.GetValue("TP128P5_1", "L520_6", 0), 2);
+            Assert.Equal(0.0, engine.GetValue("TP128", "L370_1", 0), 2);
+        }
     }
 }
