@@ -709,6 +709,9 @@ namespace ZenleRex.TaxEngine
 
                         if (L63_4 == 0 || L63_5 == 0 || L63_6 == 0)
                         {
+                            // A line that gave an amount before takes it back out of A9{i+1}_1.
+                            if (Nzero(toDbl(row5, L53_7)))
+                                LocalSetValue("TP128", $"A9{i+1}_1", 0);
                             row5[L53_7] = 0;
                         }
                         else 

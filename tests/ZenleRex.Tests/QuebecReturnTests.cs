@@ -156,5 +156,22 @@ namespace ZenleRex.Tests
             Assert.Equal(0.0, engine.GetValue("TP128P5_1", "L520_6", 0), 2);
             Assert.Equal(0.0, engine.GetValue("TP128", "L370_1", 0), 2);
         }
+
+        // TP-128 part 5: 1,000 for 73 of 365 days puts 200 in column 9.1 of the first CCA column;
+        // clearing the amount takes it out again, so it no longer reduces the CCA (line 500).
+        [Fact]
+        public void QuebecReturn_TP128Part5LineCleared_DropsItsColumn9_1()
+        {
+            TaxEngineManager engine = QuebecReturnTests.NewReturn();
+
+            engine.SetData("TP128P5_1", "L530_5", 0, 73);
+            engine.SetData("TP128P5_1", "L530_6", 0, 365);
+            engine.SetData("TP128P5_1", "L530_4", 0, 1000.0);
+            Assert.Equal(200.0, engine.GetValue("TP128", "A91_1", 0), 2);
+            engine.SetData("TP128P5_1", "L530_4", 0, "");
+
+            Assert.Equal(0.0, engine.GetValue("TP128", "A91_1", 0), 2);
+            Assert.Equal(0.0, engine.GetValue("TP128", "L500", 0), 2);
+        }
     }
 }
