@@ -204,8 +204,8 @@ namespace ZenleRex.TaxEngine
             if (Nzero (tprow.L38))
                 prop = tprow.L38 / 100.0;
 
-            // A zero or negative L38 gives prop 0 and leaves the amounts unscaled.
-            if (prop <= 0 || prop > 100.0)
+            // A zero or negative L38, or one above 100, leaves the amounts unscaled.
+            if (prop <= 0 || prop > 1.0)
                 return;
 
             foreach (DataRow r in map.Rows) 
@@ -257,7 +257,7 @@ namespace ZenleRex.TaxEngine
                         if (Nzero (tprow.L38))
                             prop = tprow.L38 / 100.0;
                         int val = 0;
-                        if (prop > 0 && prop <= 100.0 &&
+                        if (prop > 0 && prop <= 1.0 &&
                             int.TryParse (toCol.Substring (1, 1), out val) && val > 1 && val < 5)
                         {
                             SetValue (_qcDataRep.TP128, toCol, _rowId,
