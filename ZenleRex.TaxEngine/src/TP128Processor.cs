@@ -191,9 +191,10 @@ namespace ZenleRex.TaxEngine
         }
                 
         /// <summary>
-        /// Scales the copied CCA cells by the area portion in L38, read as a percent, so 60 gives a
-        /// factor of 0.6. Only columns whose second character is 2, 3 or 4 (A2x, A3x, A4x) are
-        /// scaled; A1x, A8x and A10x are left alone.
+        /// Sets the copied CCA cells to their T776 amounts scaled by the area portion in L38, read as
+        /// a percent, so 60 gives a factor of 0.6 and a new L38 does not scale them twice. Only
+        /// columns whose second character is 2, 3 or 4 (A2x, A3x, A4x) are scaled; A1x, A8x and
+        /// A10x are left alone.
         /// </summary>
         private void FixCCAAmounts ()
         {
@@ -219,7 +220,7 @@ namespace ZenleRex.TaxEngine
                     if (int.TryParse (tcol.Substring (1, 1), out val) && val > 1 && val < 5) 
                     {
                         SetValue (_qcDataRep.TP128, tcol, _rowId,
-                             GetValue (_qcDataRep.TP128, tcol, _rowId) * prop);
+                             GetValue ((string) r ["Ftab"], (string) r ["Fcol"], _rowId) * prop);
                     }
                 }
             }
@@ -248,8 +249,8 @@ namespace ZenleRex.TaxEngine
                     toTable = (string) r ["Ttab"];
                     toCol = (string) r ["Tcol"];
                     engMgr.SetData (toTable, toCol, row, engMgr.GetData (fromTable, fromCol, row));
-                    // A single CCA cell is scaled alone here, because FixCCAAmounts would rescale
-                    // every cell already scaled.
+                    // A single CCA cell is scaled alone here, rather than redoing every cell
+                    // through FixCCAAmounts.
                     if (toCol.StartsWith ("A"))
                     {
                         // apply the area portion to this CCA cell only
